@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Fenvonex
+{
+    public partial class frmShoraka : FormTemplate
+    {
+    }
+}
