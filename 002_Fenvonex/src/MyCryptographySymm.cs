@@ -88,8 +88,9 @@ namespace Fenvonex {
                 using (var memStream = new MemoryStream(DataForProcess)) {
                     using (var transformer = curCryptor.CreateDecryptor(encKey, encIV)) {
                         using (var cryptStream = new CryptoStream(memStream, transformer, CryptoStreamMode.Read)) {
-                            using (var decryptReader = new StreamReader(cryptStream)) {
-                                DecryptedData = System.Text.Encoding.Unicode.GetBytes(decryptReader.ReadToEnd());
+                            using (var decrypted = new MemoryStream()) {
+                                cryptStream.CopyTo(decrypted);
+                                DecryptedData = decrypted.ToArray();
                             }
                         }
                     }
