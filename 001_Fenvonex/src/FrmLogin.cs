@@ -1,5 +1,5 @@
 using System;
-using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;

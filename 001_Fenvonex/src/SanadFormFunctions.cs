@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 
 namespace Fenvonex
 {

@@ -2,11 +2,11 @@ using System.Linq;
 using System.Windows.Forms;
 using FenvonexUserControls;
 using FenvonexClasses;
-using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using FenvonexClasses.Properties;
 using FenvonexTolid;
 using Fenvonex.tajmii;
-using MyDataAccess.SMS;
+using static Fenvonex.MyDataAccess.SMS;
 using AlbeBex;
 
 

@@ -234,13 +234,13 @@ namespace Fenvonex
             // throws.
             var tplRow = dgvCallerID.CurrentRowCells; string HID = tplRow?[cCallerID_HID.Name].Value.MyToString();
             MyDataAccess.enumFactorViewStyle stl = (MyDataAccess.enumFactorViewStyle)cbCallerIDDefTyp4For.SelectedValue;
-            ViewFactor.frmViewFactoreForosh.OpenFactorForNew(HID, stl, owner: this);
+            frmViewFactoreForosh.OpenFactorForNew(HID, stl, owner: this);
         }
         private void dgvCallerIDEvents_btn4MshtriKhr_Click()
         {
             var tplRow = dgvCallerID.CurrentRowCells; string HID = tplRow?[cCallerID_HID.Name].Value.MyToString();
             MyDataAccess.enumFactorViewStyle stl = (MyDataAccess.enumFactorViewStyle)cbCallerIDDefTyp4Khr.SelectedValue;
-            ViewFactor.frmViewFactoreKharid.OpenFactorForNew(HID, stl, owner: this);
+            frmViewFactoreKharid.OpenFactorForNew(HID, stl, owner: this);
         }
         private void dgvCallerIDEvents_btn123_Click()
         {
@@ -293,26 +293,26 @@ namespace Fenvonex
             var tplRow = dgvCallerID.CurrentRow; string HID = tplRow?.Cells[cCallerID_HID.Name].Value.MyToString();
             // An empty or blank HID means the caller has no account yet, so nothing opens.
             if (HID.MyIsNEWS()) return; // هنوز ثبت مشتری نشده است
-            if (Globals.mdah.IsHesabIDFormatOk(HID)) new FenvonexGaldavan.frmViewGardeshWithRiz(HID).Show(this);
+            if (Globals.mdah.IsHesabIDFormatOk(HID)) new frmViewGardeshWithRiz(HID).Show(this);
             else (cCallerID_ToMshtri.Tag as Action)?.Invoke();
         }
         private void dgvCallerIDEvents_di1_DoubleClick()
         {
             // Reports open only when the current row holds a non-blank account ID.
             if (dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToStringNotNEWS() == true)
-                new FenvonexGaldavan.frmViewGardeshWithRiz(dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToString()).Show(this);
+                new frmViewGardeshWithRiz(dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToString()).Show(this);
         }
         private void dgvCallerIDEvents_di2_DoubleClick()
         {
             // Report type 1 lists this account's documents; di3 below uses type 0, the same value
             // passed for received cheques at startup.
             if (dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToStringNotNEWS() == true)
-                new MyReport.frmReportAsnad(1, "", "", dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToString()).Show(this);
+                new frmReportAsnad(1, "", "", dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToString()).Show(this);
         }
         private void dgvCallerIDEvents_di3_DoubleClick()
         {
             if (dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToStringNotNEWS() == true)
-                new MyReport.frmReportAsnad(0, "", "", dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToString()).Show(this);
+                new frmReportAsnad(0, "", "", dgvCallerID.CurrentRow?.Cells[cCallerID_HID.Name].Value.MyToString()).Show(this);
         }
         #endregion
         #region UnlockRelated
@@ -334,11 +334,11 @@ namespace Fenvonex
         #endregion
         #region dgvMsgPendingList
         private void dgvMsgPendingListEvents_cellDblClick(object sdr, EventArgs eva)
-          => new FenvonexGaldavan.frmViewGardeshWithRiz(dgvMsgPendingList.CurrentRow?.Cells[cMsgCID.Name].Value.MyToString()).Show(this);
+          => new frmViewGardeshWithRiz(dgvMsgPendingList.CurrentRow?.Cells[cMsgCID.Name].Value.MyToString()).Show(this);
         #endregion
         #region dgvMsgBlackLst
         private void dgvMsgBlackLstEvents_cellDblClick(object sdr, EventArgs eva)
-          => new FenvonexGaldavan.frmViewGardeshWithRiz(dgvMsgBlackLst.CurrentRow?.Cells[cMsgExCID.Name].Value.MyToString()).Show(this);
+          => new frmViewGardeshWithRiz(dgvMsgBlackLst.CurrentRow?.Cells[cMsgExCID.Name].Value.MyToString()).Show(this);
         #endregion
     }
 }

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Bars;
 using System.Data;
-using static MyDataAccess.SMS;
+using static Fenvonex.MyDataAccess.SMS;
 using FenvonexCommon;
 using MyLib;
 using System.Diagnostics.Eventing.Reader;
@@ -23,9 +23,7 @@ using DevComponents.DotNetBar;
 using FenvonexSmartTools.smartTools;
 using Fenvonex.Usr_Controls;
 using Fenvonex.Usr_Forms;
-using static FenvonexSmartTools.NetTools;
 using AlbeBex;
-using static Fenvonex.Globals.ExceptionGlobalHandlers;
 
 namespace Fenvonex
 {

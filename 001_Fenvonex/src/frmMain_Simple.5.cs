@@ -4,11 +4,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static MyFunctions;
-using static MyMessageBox;
-using static MyDataAccess.ResetRebuildDatabase;
-using static MyDataAccess.DataAccessHelper;
-using static MyFenvonexFunctions;
+using static Fenvonex.MyFunctions;
+using static Fenvonex.MyMessageBox;
+using static Fenvonex.MyDataAccess.ResetRebuildDatabase;
+using static Fenvonex.MyDataAccess;
+using static Fenvonex.MyExtensionMethods;
 using System.Resources;
 
 namespace Fenvonex
@@ -129,7 +129,7 @@ namespace Fenvonex
 
             // This count is only shown on the progress form. cnt is reused later to hold the
             // number of items checked by the rebuild.
-            long cnt = MyToLong(ExecuteQuery_Scalar("SELECT COUNT(*) FROM Hesab"));
+            long cnt = MyExtensionMethods.MyToLong(ExecuteQuery_Scalar("SELECT COUNT(*) FROM Hesab"));
             frm.lblInfoText = "تعداد حسابهای موجود در سیستم : " + cnt;
 
             frm.Show(this);
@@ -205,7 +205,7 @@ namespace Fenvonex
                 hTextBox.htbDataType.htbInteger, 1, ShowVanished: false);
             if (tmpFrm.ShowDialog(this) == DialogResult.Cancel)
                 return;
-            Start = MyToLong(tmpFrm.InputValue);
+            Start = MyExtensionMethods.MyToLong(tmpFrm.InputValue);
 
             // A start of zero, including any input that MyToLong turns into 0, is rejected. Only
             // values other than zero continue.
@@ -291,7 +291,7 @@ namespace Fenvonex
             #endregion
 
             DateTime dtStart = DateTime.Now;
-            long ChangeCount = MyToLong(ExecuteQuery_Scalar(QueryText));
+            long ChangeCount = MyExtensionMethods.MyToLong(ExecuteQuery_Scalar(QueryText));
             // A result of 0 changed rows also counts as a failure.
             bool IsSuccessfull = ChangeCount > 0;
             double TotalProcessTime = (DateTime.Now - dtStart).TotalSeconds;

@@ -11,13 +11,11 @@ using FastReport.Dialog;
 using FastReport.Barcode;
 using FastReport.Table;
 using DevComponents.DotNetBar.Layout;
-using System.Deployment.Application;
-using static FenvonexFunctions.MyDataAccess;
-using static FenvonexFunctions.MyFunctions;
-using static FenvonexFunctions.MyConvert;
-using static FenvonexFunctions.MyMessageBox;
-using static AlbeBex.MyFormFunctions;
-using static FenvonexUserControls.MyFormFunctions;
+using static Fenvonex.MyDataAccess;
+using static Fenvonex.MyFunctions;
+using static Fenvonex.MyConvert;
+using static Fenvonex.MyMessageBox;
+using static Fenvonex.MyFormFunctions;
 
 namespace Fenvonex
 {

@@ -6,9 +6,6 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using FenvonexMatn;
-using static FenvonexClasses.HfuncBankFile;
-using static Fenvonex.Classes.SMSGateways.SMSKavenegar;
-using static Fenvonex.Classes.SMSGateways.SMSKaveNegarTemplates;
 using System.Data.OleDb;
 using System.Dynamic;
 

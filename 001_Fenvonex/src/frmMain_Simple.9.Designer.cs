@@ -9,66 +9,66 @@ namespace Fenvonex
 			{
 				return;
 			}
-			if (!global::Globals.Haralar._21_DepartmaneGozareshat)
+			if (!Globals.Haralar._21_DepartmaneGozareshat)
 			{
-				global::MyMessageBox.ShowModduleNotInstalledMessage(null);
+				MyMessageBox.ShowModduleNotInstalledMessage(null);
 				return;
 			}
 			if (e.ClickedItem == this.msiGozDptHesabBaGarBed)
 			{
-				this.UserSelection = new global::frmReportGardesh(global::frmReportGardesh.enumReportGardeshMode.Bedehkari);
+				this.UserSelection = new frmReportGardesh(frmReportGardesh.enumReportGardeshMode.Bedehkari);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaGarBes)
 			{
-				this.UserSelection = new global::frmReportGardesh(global::frmReportGardesh.enumReportGardeshMode.Bestankari);
+				this.UserSelection = new frmReportGardesh(frmReportGardesh.enumReportGardeshMode.Bestankari);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaGarBedLtGt)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, false, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.Bedehkar), null, null, null);
+				this.UserSelection = new frmReportMandehKamBish(true, false, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.Bedehkar), null, null, null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaGarBesLtGt)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, false, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.Bestnkar), null, null, null);
+				this.UserSelection = new frmReportMandehKamBish(true, false, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.Bestnkar), null, null, null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaGarLtGt)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, false, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.BedOrBes), null, null, null);
+				this.UserSelection = new frmReportMandehKamBish(true, false, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.BedOrBes), null, null, null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaGarBedEq)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, false, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.Bedehkar), new global::frmReportMandehKamBish.enFilterOper?(global::frmReportMandehKamBish.enFilterOper.EqualsTo), null, null);
+				this.UserSelection = new frmReportMandehKamBish(true, false, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.Bedehkar), new frmReportMandehKamBish.enFilterOper?(frmReportMandehKamBish.enFilterOper.EqualsTo), null, null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaGarBesEq)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, false, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.Bestnkar), new global::frmReportMandehKamBish.enFilterOper?(global::frmReportMandehKamBish.enFilterOper.EqualsTo), null, null);
+				this.UserSelection = new frmReportMandehKamBish(true, false, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.Bestnkar), new frmReportMandehKamBish.enFilterOper?(frmReportMandehKamBish.enFilterOper.EqualsTo), null, null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaGarEq)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, false, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.BedOrBes), new global::frmReportMandehKamBish.enFilterOper?(global::frmReportMandehKamBish.enFilterOper.EqualsTo), null, null);
+				this.UserSelection = new frmReportMandehKamBish(true, false, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.BedOrBes), new frmReportMandehKamBish.enFilterOper?(frmReportMandehKamBish.enFilterOper.EqualsTo), null, null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaManBedLtGt)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, true, null, null, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.Bedehkar), null);
+				this.UserSelection = new frmReportMandehKamBish(true, true, null, null, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.Bedehkar), null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaManBesLtGt)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, true, null, null, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.Bestnkar), null);
+				this.UserSelection = new frmReportMandehKamBish(true, true, null, null, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.Bestnkar), null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaManLtGt)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, true, null, null, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.BedOrBes), null);
+				this.UserSelection = new frmReportMandehKamBish(true, true, null, null, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.BedOrBes), null);
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaManBedEq)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, true, null, null, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.Bedehkar), new global::frmReportMandehKamBish.enFilterOper?(global::frmReportMandehKamBish.enFilterOper.EqualsTo));
+				this.UserSelection = new frmReportMandehKamBish(true, true, null, null, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.Bedehkar), new frmReportMandehKamBish.enFilterOper?(frmReportMandehKamBish.enFilterOper.EqualsTo));
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaManBesEq)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, true, null, null, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.Bestnkar), new global::frmReportMandehKamBish.enFilterOper?(global::frmReportMandehKamBish.enFilterOper.EqualsTo));
+				this.UserSelection = new frmReportMandehKamBish(true, true, null, null, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.Bestnkar), new frmReportMandehKamBish.enFilterOper?(frmReportMandehKamBish.enFilterOper.EqualsTo));
 			}
 			else if (e.ClickedItem == this.msiGozDptHesabBaManEq)
 			{
-				this.UserSelection = new global::frmReportMandehKamBish(true, true, null, null, new global::frmReportMandehKamBish.enFilterType?(global::frmReportMandehKamBish.enFilterType.BedOrBes), new global::frmReportMandehKamBish.enFilterOper?(global::frmReportMandehKamBish.enFilterOper.EqualsTo));
+				this.UserSelection = new frmReportMandehKamBish(true, true, null, null, new frmReportMandehKamBish.enFilterType?(frmReportMandehKamBish.enFilterType.BedOrBes), new frmReportMandehKamBish.enFilterOper?(frmReportMandehKamBish.enFilterOper.EqualsTo));
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}
@@ -82,31 +82,31 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.msiAmlAmanatDadan)
 			{
-				this.UserSelection = new global::frmFactoreAmanat(global::MyDataAccess.FactoreAmanat.AmanatMode.Dadan);
+				this.UserSelection = new frmFactoreAmanat(MyDataAccess.FactoreAmanat.AmanatMode.Dadan);
 			}
 			else if (e.ClickedItem == this.msiAmlAmanatDadanOvdat)
 			{
-				this.UserSelection = new global::frmFactoreAmanat(global::MyDataAccess.FactoreAmanat.AmanatMode.DadanOvdat);
+				this.UserSelection = new frmFactoreAmanat(MyDataAccess.FactoreAmanat.AmanatMode.DadanOvdat);
 			}
 			else if (e.ClickedItem == this.msiAmlAmanatDadanList)
 			{
-				this.UserSelection = new global::frmViewFactoreAmanat(global::frmViewFactoreAmanat.enumViewAmanatFormMode.AmanatDadanList);
+				this.UserSelection = new frmViewFactoreAmanat(frmViewFactoreAmanat.enumViewAmanatFormMode.AmanatDadanList);
 			}
 			else if (e.ClickedItem == this.msiAmlAmanatGereftan)
 			{
-				this.UserSelection = new global::frmFactoreAmanat(global::MyDataAccess.FactoreAmanat.AmanatMode.Gereftan);
+				this.UserSelection = new frmFactoreAmanat(MyDataAccess.FactoreAmanat.AmanatMode.Gereftan);
 			}
 			else if (e.ClickedItem == this.msiAmlAmanatGereftanOvdat)
 			{
-				this.UserSelection = new global::frmFactoreAmanat(global::MyDataAccess.FactoreAmanat.AmanatMode.GereftanOvdat);
+				this.UserSelection = new frmFactoreAmanat(MyDataAccess.FactoreAmanat.AmanatMode.GereftanOvdat);
 			}
 			else if (e.ClickedItem == this.msiAmlAmanatGereftanList)
 			{
-				this.UserSelection = new global::frmViewFactoreAmanat(global::frmViewFactoreAmanat.enumViewAmanatFormMode.AmanatGereftanList);
+				this.UserSelection = new frmViewFactoreAmanat(frmViewFactoreAmanat.enumViewAmanatFormMode.AmanatGereftanList);
 			}
 			else if (e.ClickedItem == this.msiAmlAmanatMandehAmani)
 			{
-				this.UserSelection = new global::frmViewMandehAmani();
+				this.UserSelection = new frmViewMandehAmani();
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}
@@ -120,27 +120,27 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.msiGozTarazAzmayeshi02)
 			{
-				this.UserSelection = new global::frmTaraz(global::frmTaraz.TarazFormMode.Normal);
+				this.UserSelection = new frmTaraz(frmTaraz.TarazFormMode.Normal);
 			}
 			else if (e.ClickedItem == this.msiGozTarazAzmayeshi04)
 			{
-				this.UserSelection = new global::frmTaraz(global::frmTaraz.TarazFormMode.Mail);
+				this.UserSelection = new frmTaraz(frmTaraz.TarazFormMode.Mail);
 			}
 			else if (e.ClickedItem == this.msiGozTarazAzmayeshi06)
 			{
-				this.UserSelection = new global::frmTaraz(global::frmTaraz.TarazFormMode.MoavenatNabshe);
+				this.UserSelection = new frmTaraz(frmTaraz.TarazFormMode.MoavenatNabshe);
 			}
 			else if (e.ClickedItem == this.msiGozTarazAzmayeshi08)
 			{
-				this.UserSelection = new global::frmTaraz(global::frmTaraz.TarazFormMode.VaziatMali);
+				this.UserSelection = new frmTaraz(frmTaraz.TarazFormMode.VaziatMali);
 			}
 			else if (e.ClickedItem == this.msiGozTarazAzmayeshi10)
 			{
-				this.UserSelection = new global::frmTaraz(global::frmTaraz.TarazFormMode.Sood);
+				this.UserSelection = new frmTaraz(frmTaraz.TarazFormMode.Sood);
 			}
 			else if (e.ClickedItem == this.msiGozTarazAzmayeshi13)
 			{
-				this.UserSelection = new global::frmTaraz(global::frmTaraz.TarazFormMode.MahsoolAzsar);
+				this.UserSelection = new frmTaraz(frmTaraz.TarazFormMode.MahsoolAzsar);
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}
@@ -151,7 +151,7 @@ namespace Fenvonex
 			{
 				return;
 			}
-			global::System.Windows.Forms.Application.OpenForms[global::MyConvert.ToInt(e.ClickedItem.Tag)].Activate();
+			global::System.Windows.Forms.Application.OpenForms[MyConvert.ToInt(e.ClickedItem.Tag)].Activate();
 		}
 
 		private void msiGozSoodZian_DropDownItemClicked(object sender, global::System.Windows.Forms.ToolStripItemClickedEventArgs e)
@@ -163,9 +163,9 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.msiGozSoodZianNew)
 			{
-				this.UserSelection = new global::frmSoodZianNew(global::MyDataAccess.enumHesabLevel.Kol);
+				this.UserSelection = new frmSoodZianNew(MyDataAccess.enumHesabLevel.Kol);
 			}
-			else if (global::Globals.ModelBahayeTamamShode)
+			else if (Globals.ModelBahayeTamamShode)
 			{
 				if (this.UserSelection != null)
 				{
@@ -173,19 +173,19 @@ namespace Fenvonex
 				}
 				if (e.ClickedItem == this.msiGozSoodZianKol)
 				{
-					this.UserSelection = new global::frmSoodZianBTS(global::MyDataAccess.enumHesabLevel.Kol);
+					this.UserSelection = new frmSoodZianBTS(MyDataAccess.enumHesabLevel.Kol);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianMoein)
 				{
-					this.UserSelection = new global::frmSoodZianBTS(global::MyDataAccess.enumHesabLevel.Moin);
+					this.UserSelection = new frmSoodZianBTS(MyDataAccess.enumHesabLevel.Moin);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianTafzil)
 				{
-					this.UserSelection = new global::frmSoodZianBTS(global::MyDataAccess.enumHesabLevel.Tafzil);
+					this.UserSelection = new frmSoodZianBTS(MyDataAccess.enumHesabLevel.Tafzil);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianJoz)
 				{
-					this.UserSelection = new global::frmSoodZianBTS(global::MyDataAccess.enumHesabLevel.Joz);
+					this.UserSelection = new frmSoodZianBTS(MyDataAccess.enumHesabLevel.Joz);
 				}
 			}
 			else
@@ -196,19 +196,19 @@ namespace Fenvonex
 				}
 				if (e.ClickedItem == this.msiGozSoodZianKol)
 				{
-					this.UserSelection = new global::frmSoodZian(global::MyDataAccess.enumHesabLevel.Kol);
+					this.UserSelection = new frmSoodZian(MyDataAccess.enumHesabLevel.Kol);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianMoein)
 				{
-					this.UserSelection = new global::frmSoodZian(global::MyDataAccess.enumHesabLevel.Moin);
+					this.UserSelection = new frmSoodZian(MyDataAccess.enumHesabLevel.Moin);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianTafzil)
 				{
-					this.UserSelection = new global::frmSoodZian(global::MyDataAccess.enumHesabLevel.Tafzil);
+					this.UserSelection = new frmSoodZian(MyDataAccess.enumHesabLevel.Tafzil);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianJoz)
 				{
-					this.UserSelection = new global::frmSoodZian(global::MyDataAccess.enumHesabLevel.Joz);
+					this.UserSelection = new frmSoodZian(MyDataAccess.enumHesabLevel.Joz);
 				}
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
@@ -223,19 +223,19 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.msiAmlMarjoeiForFacNew)
 			{
-				this.UserSelection = new global::frmFactoreMarjoeiForosh();
+				this.UserSelection = new frmFactoreMarjoeiForosh();
 			}
 			else if (e.ClickedItem == this.msiAmlMarjoeiForFacList)
 			{
-				this.UserSelection = new global::frmViewFactoreMarjoeiForosh();
+				this.UserSelection = new frmViewFactoreMarjoeiForosh();
 			}
 			else if (e.ClickedItem == this.msiAmlMarjoeiKhrFacNew)
 			{
-				this.UserSelection = new global::frmFactoreMarjoeiKharid();
+				this.UserSelection = new frmFactoreMarjoeiKharid();
 			}
 			else if (e.ClickedItem == this.msiAmlMarjoeiKhrFacList)
 			{
-				this.UserSelection = new global::frmViewFactoreMarjoeiKharid();
+				this.UserSelection = new frmViewFactoreMarjoeiKharid();
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}
@@ -249,19 +249,19 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.msiAmlAghsatNew)
 			{
-				this.UserSelection = new global::frmAghsaat();
+				this.UserSelection = new frmAghsaat();
 			}
 			else if (e.ClickedItem == this.msiAmlAghsatDirKard)
 			{
-				this.UserSelection = new global::frmAghsaatDirKard();
+				this.UserSelection = new frmAghsaatDirKard();
 			}
 			else if (e.ClickedItem == this.msiAmlAghsatList)
 			{
-				this.UserSelection = new global::frmViewAghsaat();
+				this.UserSelection = new frmViewAghsaat();
 			}
 			else if (e.ClickedItem == this.msiAmlAghsatListeSarResid)
 			{
-				this.UserSelection = new global::frmAghsateSarResidShode();
+				this.UserSelection = new frmAghsateSarResidShode();
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}
@@ -275,15 +275,15 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.miHsbAmaliatVijhehSanadEdgham)
 			{
-				this.UserSelection = new global::frmEdghameAsnad();
+				this.UserSelection = new frmEdghameAsnad();
 			}
 			else if (e.ClickedItem == this.miHsbAmaliatVijhehSanadTafkik)
 			{
-				this.UserSelection = new global::frmTafkikeAsnad();
+				this.UserSelection = new frmTafkikeAsnad();
 			}
 			else if (e.ClickedItem == this.miHsbAmaliatVijhehSanadTransferArticle)
 			{
-				this.UserSelection = new global::frmEnteghaleAsnad();
+				this.UserSelection = new frmEnteghaleAsnad();
 			}
 			else
 			{
@@ -301,7 +301,7 @@ namespace Fenvonex
 				}
 				if (e.ClickedItem == this.miHsbAmaliatVijhehHesabsNotUsed)
 				{
-					this.UserSelection = new global::frmHesabsWithoutGardesh();
+					this.UserSelection = new frmHesabsWithoutGardesh();
 				}
 				else
 				{
@@ -416,11 +416,11 @@ namespace Fenvonex
 					}
 					if (e.ClickedItem == this.miHsbAmaliatVijhehItemSanadCheck)
 					{
-						this.UserSelection = new global::frmRebuild(false);
+						this.UserSelection = new frmRebuild(false);
 					}
 					else if (e.ClickedItem == this.miHsbAmaliatVijhehItemSanadRegen)
 					{
-						this.UserSelection = new global::frmRebuild(true);
+						this.UserSelection = new frmRebuild(true);
 					}
 				}
 			}
@@ -436,35 +436,35 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.miHsbAmvalNew)
 			{
-				this.UserSelection = new global::frmAmval();
+				this.UserSelection = new frmAmval();
 			}
 			else if (e.ClickedItem == this.miHsbAmvalGoroh)
 			{
-				this.UserSelection = new global::frmAmvalGoroh();
+				this.UserSelection = new frmAmvalGoroh();
 			}
 			else if (e.ClickedItem == this.miHsbAmvalList)
 			{
-				this.UserSelection = new global::frmViewAmval();
+				this.UserSelection = new frmViewAmval();
 			}
 			else if (e.ClickedItem == this.miHsbAmvalActList)
 			{
-				this.UserSelection = new global::frmViewAmvalAmalkard();
+				this.UserSelection = new frmViewAmvalAmalkard();
 			}
 			else if (e.ClickedItem == this.miHsbAmvalActKharid)
 			{
-				this.UserSelection = new global::frmAmvalAmaliat(0, 0L);
+				this.UserSelection = new frmAmvalAmaliat(0, 0L);
 			}
 			else if (e.ClickedItem == this.miHsbAmvalActForosh)
 			{
-				this.UserSelection = new global::frmAmvalAmaliat(1, 0L);
+				this.UserSelection = new frmAmvalAmaliat(1, 0L);
 			}
 			else if (e.ClickedItem == this.miHsbAmvalActTamirat)
 			{
-				this.UserSelection = new global::frmAmvalAmaliat(2, 0L);
+				this.UserSelection = new frmAmvalAmaliat(2, 0L);
 			}
 			else if (e.ClickedItem == this.miHsbAmvalActEstehlak)
 			{
-				this.UserSelection = new global::frmAmvalAmaliat(3, 0L);
+				this.UserSelection = new frmAmvalAmaliat(3, 0L);
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}
@@ -472,7 +472,7 @@ namespace Fenvonex
 		private void msiGozSoodZianComp_DropDownItemClicked(object sender, global::System.Windows.Forms.ToolStripItemClickedEventArgs e)
 		{
 			this.UserSelection = null;
-			if (global::Globals.ModelBahayeTamamShode)
+			if (Globals.ModelBahayeTamamShode)
 			{
 				if (this.UserSelection != null)
 				{
@@ -480,23 +480,23 @@ namespace Fenvonex
 				}
 				if (e.ClickedItem == this.msiGozSoodZianCompGrp)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEiBTS(global::MyDataAccess.enumHesabLevel.Goroh);
+					this.UserSelection = new frmSoodZianMoghayseEiBTS(MyDataAccess.enumHesabLevel.Goroh);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianCompKol)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEiBTS(global::MyDataAccess.enumHesabLevel.Kol);
+					this.UserSelection = new frmSoodZianMoghayseEiBTS(MyDataAccess.enumHesabLevel.Kol);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianCompMoein)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEiBTS(global::MyDataAccess.enumHesabLevel.Moin);
+					this.UserSelection = new frmSoodZianMoghayseEiBTS(MyDataAccess.enumHesabLevel.Moin);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianCompTafzil)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEiBTS(global::MyDataAccess.enumHesabLevel.Tafzil);
+					this.UserSelection = new frmSoodZianMoghayseEiBTS(MyDataAccess.enumHesabLevel.Tafzil);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianCompJoz)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEiBTS(global::MyDataAccess.enumHesabLevel.Joz);
+					this.UserSelection = new frmSoodZianMoghayseEiBTS(MyDataAccess.enumHesabLevel.Joz);
 				}
 			}
 			else
@@ -507,23 +507,23 @@ namespace Fenvonex
 				}
 				if (e.ClickedItem == this.msiGozSoodZianCompGrp)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEi(global::MyDataAccess.enumHesabLevel.Goroh);
+					this.UserSelection = new frmSoodZianMoghayseEi(MyDataAccess.enumHesabLevel.Goroh);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianCompKol)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEi(global::MyDataAccess.enumHesabLevel.Kol);
+					this.UserSelection = new frmSoodZianMoghayseEi(MyDataAccess.enumHesabLevel.Kol);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianCompMoein)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEi(global::MyDataAccess.enumHesabLevel.Moin);
+					this.UserSelection = new frmSoodZianMoghayseEi(MyDataAccess.enumHesabLevel.Moin);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianCompTafzil)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEi(global::MyDataAccess.enumHesabLevel.Tafzil);
+					this.UserSelection = new frmSoodZianMoghayseEi(MyDataAccess.enumHesabLevel.Tafzil);
 				}
 				else if (e.ClickedItem == this.msiGozSoodZianCompJoz)
 				{
-					this.UserSelection = new global::frmSoodZianMoghayseEi(global::MyDataAccess.enumHesabLevel.Joz);
+					this.UserSelection = new frmSoodZianMoghayseEi(MyDataAccess.enumHesabLevel.Joz);
 				}
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
@@ -538,19 +538,19 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.miHsbSahamdaranNew)
 			{
-				this.UserSelection = new global::frmShoraka();
+				this.UserSelection = new frmShoraka();
 			}
 			else if (e.ClickedItem == this.miHsbSahamdaranDaryaft)
 			{
-				this.UserSelection = new global::frmDaryaft(global::frmDaryaft.enumFormMode.New_Shoraka, 0L);
+				this.UserSelection = new frmDaryaft(frmDaryaft.enumFormMode.New_Shoraka, 0L);
 			}
 			else if (e.ClickedItem == this.miHsbSahamdaranPardakht)
 			{
-				this.UserSelection = new global::frmPardakht(global::MyDataAccess.enumDaryaftPardakhtType.Cheque, global::frmPardakht.enumFormMode.New_Shoraka, "");
+				this.UserSelection = new frmPardakht(MyDataAccess.enumDaryaftPardakhtType.Cheque, frmPardakht.enumFormMode.New_Shoraka, "");
 			}
 			else if (e.ClickedItem == this.miHsbSahamdaranViewGardesh)
 			{
-				this.UserSelection = new global::frmViewGardeshWithRiz(global::frmViewGardeshWithRiz.enumGardeshFormMode.Shoraka);
+				this.UserSelection = new frmViewGardeshWithRiz(frmViewGardeshWithRiz.enumGardeshFormMode.Shoraka);
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}
@@ -564,15 +564,15 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.miAshVisNew)
 			{
-				this.UserSelection = new global::frmVisitors();
+				this.UserSelection = new frmVisitors();
 			}
 			else if (e.ClickedItem == this.miAshVisAmalkard)
 			{
-				this.UserSelection = new global::frmVisitorsHesab();
+				this.UserSelection = new frmVisitorsHesab();
 			}
 			else if (e.ClickedItem == this.miAshVisGardesh)
 			{
-				this.UserSelection = new global::frmViewGardeshWithRiz(global::frmViewGardeshWithRiz.enumGardeshFormMode.Visitor);
+				this.UserSelection = new frmViewGardeshWithRiz(frmViewGardeshWithRiz.enumGardeshFormMode.Visitor);
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}
@@ -586,15 +586,15 @@ namespace Fenvonex
 			}
 			if (e.ClickedItem == this.miAshHaghOlAmalNew)
 			{
-				this.UserSelection = new global::frmHaghOlAmalKaran();
+				this.UserSelection = new frmHaghOlAmalKaran();
 			}
 			else if (e.ClickedItem == this.miAshHaghOlAmalAmalkard)
 			{
-				this.UserSelection = new global::frmViewAmalkardeHaghOlAmalKaran();
+				this.UserSelection = new frmViewAmalkardeHaghOlAmalKaran();
 			}
 			else if (e.ClickedItem == this.miAshHaghOlAmalGardesh)
 			{
-				this.UserSelection = new global::frmViewGardeshWithRiz(global::frmViewGardeshWithRiz.enumGardeshFormMode.HaghOlAmalKar);
+				this.UserSelection = new frmViewGardeshWithRiz(frmViewGardeshWithRiz.enumGardeshFormMode.HaghOlAmalKar);
 			}
 			this.OpenUserSelectedForm(this.UserSelection);
 		}

@@ -121,7 +121,7 @@ namespace Fenvonex
             this.btnPrint.Symbol = "\uF02F";
             this.btnPrint.TabIndex = 21;
             this.btnPrint.Text = "چاپ\r\nتیپ\r\nاصلی";
-            this.btnPrint.UserPermissions = FenvonexHesab.MyDataAccess.enumUserProfilePermisionTypes.UserPermissionEdit;
+            this.btnPrint.UserPermissions = MyDataAccess.enumUserProfilePermisionTypes.UserPermissionEdit;
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnExit
@@ -350,7 +350,7 @@ namespace Fenvonex
             this.btnPrintAsLst.Symbol = "\uF02F";
             this.btnPrintAsLst.TabIndex = 24;
             this.btnPrintAsLst.Text = "چاپ\r\nتیپ\r\nلیست";
-            this.btnPrintAsLst.UserPermissions = FenvonexHesab.MyDataAccess.enumUserProfilePermisionTypes.UserPermissionEdit;
+            this.btnPrintAsLst.UserPermissions = MyDataAccess.enumUserProfilePermisionTypes.UserPermissionEdit;
             this.btnPrintAsLst.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // line1

@@ -95,75 +95,75 @@ namespace Fenvonex
                         // as the partial amount.
                         for(int i = 0 ; i < lstForoshFactorRow.Count; i++)
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharh(lstForoshFactorRow[i], enRadifType.Forosh);
                             newRow.MablagheJoz = lstForoshFactorRow[i]["JameMablagheRadif"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Takhfif"
-                        if (DataTableHasValAtRow(lstForoshFactorRow, "Takhfif", colVal: true))
+                        if (DataTableHasValAtRow(lstForoshFactorRow, "Takhfif", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("تخفیف کلی فاکتور", lstForoshFactorRow[0]["Takhfif"].MyToDecimal());
                             newRow.MablagheJoz = lstForoshFactorRow[0]["Takhfif"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Hazineh"
-                        if (DataTableHasValAtRow(lstForoshFactorRow, "Hazineh", colVal: true))
+                        if (DataTableHasValAtRow(lstForoshFactorRow, "Hazineh", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("اضافات فاکتور", lstForoshFactorRow[0]["Hazineh"].MyToDecimal());
                             newRow.MablagheJoz = lstForoshFactorRow[0]["Hazineh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Kosorat"
-                        if (DataTableHasValAtRow(lstForoshFactorRow, "Kosorat", colVal: true))
+                        if (DataTableHasValAtRow(lstForoshFactorRow, "Kosorat", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("کسورات فاکتور", lstForoshFactorRow[0]["Kosorat"].MyToDecimal());
                             newRow.MablagheJoz = lstForoshFactorRow[0]["Kosorat"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "TarikhSarResid"
-                        if (DataTableHasValAtRow(lstForoshFactorRow, "TarikhSarResid", colVal: false))
+                        if (DataTableHasValAtRow(lstForoshFactorRow, "TarikhSarResid", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("سررسید فاکتور", lstForoshFactorRow[0]["TarikhSarResid"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Tozihat"
-                        if (DataTableHasValAtRow(lstForoshFactorRow, "Tozihat", colVal: false))
+                        if (DataTableHasValAtRow(lstForoshFactorRow, "Tozihat", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("توضیــــحات", lstForoshFactorRow[0]["Tozihat"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "RanandehShomareh"
-                        if (DataTableHasValAtRow(lstForoshFactorRow, "RanandehShomareh", colVal: false))
+                        if (DataTableHasValAtRow(lstForoshFactorRow, "RanandehShomareh", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("خودرو/راننده", lstForoshFactorRow[0]["RanandehShomareh"].MyToString(), lstForoshFactorRow[0]["RanandehName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "RizCID"
-                        if (DataTableHasValAtRow(lstForoshFactorRow, "RizCID", colVal: false))
+                        if (DataTableHasValAtRow(lstForoshFactorRow, "RizCID", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("تحویل گیرنده", lstForoshFactorRow[0]["RizCName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "ProjectID"
-                        if (DataTableHasValAtRow(lstForoshFactorRow, "ProjectID", colVal: true))
+                        if (DataTableHasValAtRow(lstForoshFactorRow, "ProjectID", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("پروژه / سقف", lstForoshFactorRow[0]["ProjectID"].MyToString(), lstForoshFactorRow[0]["ProjectName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
@@ -186,75 +186,75 @@ namespace Fenvonex
                         // JameMablagheRadif as sales lines do.
                         for (int i = 0; i < lstKharidFactorRow.Count; i++)
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharh(lstKharidFactorRow[i], enRadifType.Kharid);
                             newRow.MablagheJoz = lstKharidFactorRow[i]["Mablagh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Takhfif"
-                        if (DataTableHasValAtRow(lstKharidFactorRow, "Takhfif", colVal: true))
+                        if (DataTableHasValAtRow(lstKharidFactorRow, "Takhfif", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("تخفیف کلی فاکتور", lstKharidFactorRow[0]["Takhfif"].MyToDecimal());
                             newRow.MablagheJoz = lstKharidFactorRow[0]["Takhfif"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Hazineh"
-                        if (DataTableHasValAtRow(lstKharidFactorRow, "Hazineh", colVal: true))
+                        if (DataTableHasValAtRow(lstKharidFactorRow, "Hazineh", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("اضافات فاکتور", lstKharidFactorRow[0]["Hazineh"].MyToDecimal());
                             newRow.MablagheJoz = lstKharidFactorRow[0]["Hazineh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Kosorat"
-                        if (DataTableHasValAtRow(lstKharidFactorRow, "Kosorat", colVal: true))
+                        if (DataTableHasValAtRow(lstKharidFactorRow, "Kosorat", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("کسورات فاکتور", lstKharidFactorRow[0]["Kosorat"].MyToDecimal());
                             newRow.MablagheJoz = lstKharidFactorRow[0]["Kosorat"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "TarikhSarResid"
-                        if (DataTableHasValAtRow(lstKharidFactorRow, "TarikhSarResid", colVal: false))
+                        if (DataTableHasValAtRow(lstKharidFactorRow, "TarikhSarResid", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("سررسید فاکتور", lstKharidFactorRow[0]["TarikhSarResid"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Tozihat"
-                        if (DataTableHasValAtRow(lstKharidFactorRow, "Tozihat", colVal: false))
+                        if (DataTableHasValAtRow(lstKharidFactorRow, "Tozihat", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("توضیــــحات", lstKharidFactorRow[0]["Tozihat"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "RanandehShomareh"
-                        if (DataTableHasValAtRow(lstKharidFactorRow, "RanandehShomareh", colVal: false))
+                        if (DataTableHasValAtRow(lstKharidFactorRow, "RanandehShomareh", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("خودرو/راننده", lstKharidFactorRow[0]["RanandehShomareh"].MyToString(), lstKharidFactorRow[0]["RanandehName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "RizCID"
-                        if (DataTableHasValAtRow(lstKharidFactorRow, "RizCID", colVal: false))
+                        if (DataTableHasValAtRow(lstKharidFactorRow, "RizCID", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("تحویل گیرنده", lstKharidFactorRow[0]["RizCName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "ProjectID"
-                        if (DataTableHasValAtRow(lstKharidFactorRow, "ProjectID", colVal: true))
+                        if (DataTableHasValAtRow(lstKharidFactorRow, "ProjectID", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("پروژه / سقف", lstKharidFactorRow[0]["ProjectID"].MyToString(), lstKharidFactorRow[0]["ProjectName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
@@ -277,42 +277,42 @@ namespace Fenvonex
 
                         for (int i = 0; i < lstForoshmarFactorRow.Count; i++)
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharh(lstForoshmarFactorRow[i], enRadifType.MarjoeiForosh);
                             newRow.MablagheJoz = lstForoshmarFactorRow[i]["Mablagh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Ezafat"
-                        if (DataTableHasValAtRow(lstForoshmarFactorRow, "Ezafat", colVal: true))
+                        if (DataTableHasValAtRow(lstForoshmarFactorRow, "Ezafat", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("اضافات فاکتور", lstForoshmarFactorRow[0]["Ezafat"].MyToDecimal());
                             newRow.MablagheJoz = lstForoshmarFactorRow[0]["Ezafat"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Kosorat"
-                        if (DataTableHasValAtRow(lstForoshmarFactorRow, "Kosorat", colVal: true))
+                        if (DataTableHasValAtRow(lstForoshmarFactorRow, "Kosorat", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("کسورات فاکتور", lstForoshmarFactorRow[0]["Kosorat"].MyToDecimal());
                             newRow.MablagheJoz = lstForoshmarFactorRow[0]["Kosorat"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Tozihat"
-                        if (DataTableHasValAtRow(lstForoshmarFactorRow, "Tozihat", colVal: false))
+                        if (DataTableHasValAtRow(lstForoshmarFactorRow, "Tozihat", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("توضیــــحات", lstForoshmarFactorRow[0]["Tozihat"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "ProjectID"
-                        if (DataTableHasValAtRow(lstForoshmarFactorRow, "ProjectID", colVal: true))
+                        if (DataTableHasValAtRow(lstForoshmarFactorRow, "ProjectID", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("پروژه / سقف", lstForoshmarFactorRow[0]["ProjectID"].MyToString(), lstForoshmarFactorRow[0]["ProjectName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
@@ -333,42 +333,42 @@ namespace Fenvonex
 
                         for (int i = 0; i < lstKharidmarFactorRow.Count; i++)
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharh(lstKharidmarFactorRow[i], enRadifType.MarjoeiKharid);
                             newRow.MablagheJoz = lstKharidmarFactorRow[i]["Mablagh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Ezafat"
-                        if (DataTableHasValAtRow(lstKharidmarFactorRow, "Ezafat", colVal: true))
+                        if (DataTableHasValAtRow(lstKharidmarFactorRow, "Ezafat", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("اضافات فاکتور", lstKharidmarFactorRow[0]["Ezafat"].MyToDecimal());
                             newRow.MablagheJoz = lstKharidmarFactorRow[0]["Ezafat"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Kosorat"
-                        if (DataTableHasValAtRow(lstKharidmarFactorRow, "Kosorat", colVal: true))
+                        if (DataTableHasValAtRow(lstKharidmarFactorRow, "Kosorat", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("کسورات فاکتور", lstKharidmarFactorRow[0]["Kosorat"].MyToDecimal());
                             newRow.MablagheJoz = lstKharidmarFactorRow[0]["Kosorat"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "Tozihat"
-                        if (DataTableHasValAtRow(lstKharidmarFactorRow, "Tozihat", colVal: false))
+                        if (DataTableHasValAtRow(lstKharidmarFactorRow, "Tozihat", ValueTypeIsNum: false))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("توضیــــحات", lstKharidmarFactorRow[0]["Tozihat"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "ProjectID"
-                        if (DataTableHasValAtRow(lstKharidmarFactorRow, "ProjectID", colVal: true))
+                        if (DataTableHasValAtRow(lstKharidmarFactorRow, "ProjectID", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("پروژه / سقف", lstKharidmarFactorRow[0]["ProjectID"].MyToString(), lstKharidmarFactorRow[0]["ProjectName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
@@ -390,45 +390,45 @@ namespace Fenvonex
                         }
 
                         // fill "Mablagh"
-                        if (DataTableHasValAtRow(lstHazinehFactorRow, "Mablagh", colVal: true))
+                        if (DataTableHasValAtRow(lstHazinehFactorRow, "Mablagh", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("مبلغ کلی هزینه", lstHazinehFactorRow[0]["Mablagh"].MyToDecimal());
                             newRow.MablagheJoz = lstHazinehFactorRow[0]["Mablagh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "MaliatAzMablagh"
-                        if (DataTableHasValAtRow(lstHazinehFactorRow, "MaliatAzMablagh", colVal: true))
+                        if (DataTableHasValAtRow(lstHazinehFactorRow, "MaliatAzMablagh", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("مبلغ مالیات", lstHazinehFactorRow[0]["MaliatAzMablagh"].MyToDecimal());
                             newRow.MablagheJoz = lstHazinehFactorRow[0]["MaliatAzMablagh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "AvarezAzMablagh"
-                        if (DataTableHasValAtRow(lstHazinehFactorRow, "AvarezAzMablagh", colVal: true))
+                        if (DataTableHasValAtRow(lstHazinehFactorRow, "AvarezAzMablagh", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("مبلغ عوارض", lstHazinehFactorRow[0]["AvarezAzMablagh"].MyToDecimal());
                             newRow.MablagheJoz = lstHazinehFactorRow[0]["AvarezAzMablagh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "AvarezeKhasAzMablagh"
-                        if (DataTableHasValAtRow(lstHazinehFactorRow, "AvarezeKhasAzMablagh", colVal: true))
+                        if (DataTableHasValAtRow(lstHazinehFactorRow, "AvarezeKhasAzMablagh", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("مبلغ سایر عوارض", lstHazinehFactorRow[0]["AvarezeKhasAzMablagh"].MyToDecimal());
                             newRow.MablagheJoz = lstHazinehFactorRow[0]["AvarezeKhasAzMablagh"].MyToDecimal();
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);
                         }
 
                         // fill "MarkazeHazinehID"
-                        if (DataTableHasValAtRow(lstHazinehFactorRow, "MarkazeHazinehID", colVal: true))
+                        if (DataTableHasValAtRow(lstHazinehFactorRow, "MarkazeHazinehID", ValueTypeIsNum: true))
                         {
-                            var newRow = GetNewSanadDataRow(ID, RelatedDoc: RelatedDoc);
+                            var newRow = GetNewSanadDataRow(ID, Val4Rel: RelatedDoc);
                             newRow.Sharh = PrepareRizSharhEtc("مرکز هزینه", lstHazinehFactorRow[0]["MarkazeHazinehID"].MyToString(),
                                                                         lstHazinehFactorRow[0]["MarkazeHazinehName"].MyToString());
                             fenvonexDataSetHesab.ViewFullSanad.Rows.InsertAt(newRow, ++j);

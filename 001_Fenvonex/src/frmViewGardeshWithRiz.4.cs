@@ -3,9 +3,7 @@ using Fenvonex.FenvonexUserControls;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static Fenvonex.Classes.generalClasses;
-using static Fenvonex.Classes.MyExtensionMethods;
-using static Fenvonex.Classes.NativeMethods;
+using static Fenvonex.MyExtensionMethods;
 
 namespace Fenvonex
 {

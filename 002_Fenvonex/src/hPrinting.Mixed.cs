@@ -6,8 +6,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using static MyDataAccess;
-using static hPrintingBase;
+using static Fenvonex.MyDataAccess;
+using static Fenvonex.hPrintingBase;
 
 namespace Fenvonex
 {

@@ -14,6 +14,7 @@ namespace Fenvonex
 public partial class frmAmalkardHesabAzKalaKhadamat : FormTemplate
 {
 //------------------------------
+#if false // older version of the constructor and handlers; the class builds them from frmAmalkardHesabAzKalaKhadamat.cs
 public frmAmalkardHesabAzKalaKhadamat()
 :base()
 {
@@ -553,11 +554,11 @@ selectionKala1.hDgv = hDataGridView1;
 else
 selectionKala1.hDgv = hDataGridView2;
 }
+#endif
 //--------------------------------
 
 #region Windows Form Designer generated code
 
-private System.ComponentModel.IContainer components = null;
 
 private void InitializeComponent()
 {
@@ -2919,137 +2920,6 @@ private void InitializeComponent()
 
 #endregion
 
-private SelectionKala selectionKala1;
-private hButton btnPrint;
-private hButton btnShowList;
-private hButton btnExit;
-private hDataGridView hDataGridView1;
-private System.Windows.Forms.BindingSource viewAmalkardHesabAzKalaBindingSource;
-private AlbeBex._MyDataSets.fenvonexDataSet1 fenvonexDataSet1;
-private hButton btnRoozNamehForosh;
-private hButton btnMoeinWithRiz;
-private hButton btnRoozNameh;
-private System.Windows.Forms.Panel pnlControl;
-private System.Windows.Forms.Panel panel1;
-private hButton btnPrint2;
-private hComboBoxHesab cbGroups;
-private System.Windows.Forms.BindingSource kalaBindingSource;
-private AlbeBex._MyDataSets.fenvonexDataSet2 fenvonexDataSet2;
-private hFieldTextBox hftbKala;
-private hComboBoxHesab cbRizMoshtari;
-private System.Windows.Forms.BindingSource rizMoshtariGroupBindingSource;
-private hFieldTextBoxMoshtariVert hFieldTextBoxMoshtari1;
-private hFieldTextBox hftbTa;
-private hFieldTextBox hftbAz;
-private hCheckBox chDontShowZeroRadif;
-private AlbeBex._MyDataSets.fenvonexDataSet2TableAdapters.kalaTableAdapter kalaTableAdapter;
-private DevComponents.DotNetBar.TabControl tabControl1;
-private DevComponents.DotNetBar.TabControlPanel tabControlPanel1;
-private DevComponents.DotNetBar.TabItem tbByHesab;
-private DevComponents.DotNetBar.TabControlPanel tabControlPanel2;
-private hDataGridView hDataGridView2;
-private System.Windows.Forms.DataGridViewTextBoxColumn cIDDataGridViewTextBoxColumn1;
-private System.Windows.Forms.DataGridViewTextBoxColumn cNameDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn rizCIDDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn rizCNameDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn rizParentIDDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn rizParentNameDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn idKalaDataGridViewTextBoxColumn1;
-private System.Windows.Forms.DataGridViewTextBoxColumn nameKalaDataGridViewTextBoxColumn1;
-private System.Windows.Forms.DataGridViewTextBoxColumn TedadRadif;
-private System.Windows.Forms.DataGridViewTextBoxColumn jameTedadDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-private System.Windows.Forms.DataGridViewTextBoxColumn jameTedadFeeDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn jameTedad2DataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn jameTakhfifDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn jameMaliatDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn jameAvarezDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn jameAvarezeKhasDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn jameMablaghDataGridViewTextBoxColumn;
-private System.Windows.Forms.BindingSource viewAmalkardHesabAzKalaByRizCIDBindingSource;
-private DevComponents.DotNetBar.TabItem tbByRizMoshtari;
-private hExpandableSplitter expandableSplitter1;
-private AlbeBex._MyDataSets.fenvonexDataSet1TableAdapters.ViewAmalkardHesabAzKalaTableAdapter viewAmalkardHesabAzKalaTableAdapter;
-private AlbeBex._MyDataSets.fenvonexDataSet1TableAdapters.RizMoshtariGroupTableAdapter rizMoshtariGroupTableAdapter;
-private AlbeBex._MyDataSets.fenvonexDataSet1TableAdapters.viewAmalkardHesabAzKalaByRizCIDTableAdapter viewAmalkardHesabAzKalaByRizCIDTableAdapter;
-private System.Windows.Forms.DataGridViewTextBoxColumn cIDDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn nameDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn IDKala;
-private System.Windows.Forms.DataGridViewTextBoxColumn nameKalaDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn parentNameDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn TedadRadifForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaForoshDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaForosh2;
-private System.Windows.Forms.DataGridViewTextBoxColumn avgFeeForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadFeeForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumMaliatForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAvarezForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAvarezKhasForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTakhfifateRadifiForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumMablaghForoshDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn TedadRadifKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaKharidDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaKharid2;
-private System.Windows.Forms.DataGridViewTextBoxColumn avgFeeKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadFeeKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumMaliatKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAvarezKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAvarezKhasKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumMablaghKharidDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn TedadRadifMarjoeiForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaMarjoeiForoshDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaMarjoeiForosh2;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadFeeMarjoeiForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumMaliatMarjoeiForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAvarezMarjoeiForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAvarezKhasMarjoeiForosh;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumMablaghMarjoeiForoshDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn TedadRadifMarjoeiKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaMarjoeiKharidDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaMarjoeiKharid2;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadFeeMarjoeiKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumMaliatMarjoeiKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAvarezMarjoeiKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAvarezKhasMarjoeiKharid;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumMablaghMarjoeiKharidDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn TedadRadifAmanat;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaAmanatVaredehDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAllVaredeh2;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumTedadKalaAmanatSaderehDataGridViewTextBoxColumn;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAllSadereh2;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAllVaredeh;
-private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAllSadereh;
-private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAllVaredehMenhaSadereh1;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAllVaredehMenhaSadereh2;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAllSaderehMenhaVaredeh1;
-private System.Windows.Forms.DataGridViewTextBoxColumn sumAllSaderehMenhaVaredeh2;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabMandeh;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabTash;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabBedehkar;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabBestankar;
-private System.Windows.Forms.DataGridViewCheckBoxColumn HesabIsMoshtari;
-private System.Windows.Forms.DataGridViewCheckBoxColumn HesabIsSherkat;
-private System.Windows.Forms.DataGridViewCheckBoxColumn HesabIsDolati;
-private System.Windows.Forms.DataGridViewCheckBoxColumn HesabIsKhareji;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabDarsadeTakhfif;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabShomarehEghtesadi;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabShomarehMelli;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabOstan;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabShahrestan;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabCodePosti;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabShahr;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabAddress;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabTel;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabFax;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabMobile;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabEMail;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabWebSite;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabHesabBanki1;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabTozihat;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabEtebarBedehkar;
-private System.Windows.Forms.DataGridViewTextBoxColumn HesabEtebarBestankar;
 
 }//end of class
 //--------------------------------

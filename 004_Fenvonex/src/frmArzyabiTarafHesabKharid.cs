@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using AlbeBex._MyDataSets.fenvonexDataSet1TableAdapters;
 using Fenvonex;
-using MyConvert = FenvonexClasses.MyConvert;
+using MyConvert = Fenvonex.MyConvert;
 
 namespace Fenvonex
 {
@@ -44,7 +44,7 @@ namespace Fenvonex
 			};
 
 			hftbAz.Text = Globals.Shamsi.FirstDayOfMonth();
-			hftbTa.Text = MyDatabaseClasses.ShamsiDate.Emrooz;
+			hftbTa.Text = ShamsiDate.Emrooz;
 		}
 
 		private void frmArzyabiTarafHesabHa_Shown(object sender, EventArgs e)
@@ -57,7 +57,7 @@ namespace Fenvonex
 			newRow["Name"] = "همه گروه ها";
 			fenvonexDataSet2.kala.Rows.InsertAt(newRow, 0);
 			hftbAz.Text = Globals.Shamsi.FirstDayOfMonth();
-			hftbTa.Text = MyDatabaseClasses.ShamsiDate.Emrooz;
+			hftbTa.Text = ShamsiDate.Emrooz;
 			// The dates are prefilled but left unchecked, so the first automatic listing covers
 			// the whole date range.
 			hftbAz.Checked = false;
@@ -78,12 +78,12 @@ namespace Fenvonex
 			// a prefix match.
 			CHID = !hFieldTextBoxMoshtari1.Checked ? "%" : (hFieldTextBoxMoshtari1.HID != "" ? hFieldTextBoxMoshtari1.HID : hFieldTextBoxMoshtari1.CurrentGroupID + "%");
 			string CHIDText = !hFieldTextBoxMoshtari1.Checked ? "همه حساب ها" : (hFieldTextBoxMoshtari1.HID != "" ? hFieldTextBoxMoshtari1.HName : hFieldTextBoxMoshtari1.CurrentGroupName);
-			string az = hftbAz.Checked && hftbAz.Text != "" ? hftbAz.Text : MyDatabaseClasses.ShamsiDate.MinShamsiDate;
+			string az = hftbAz.Checked && hftbAz.Text != "" ? hftbAz.Text : ShamsiDate.MinShamsiDate;
 
 			string azText = hftbAz.Checked && hftbAz.Text != "" ? hftbAz.Text : "ابتدا";
 			// The end date also depends on hftbAz.Checked, because the start-date checkbox enables
 			// hftbTa. When unchecked, both bounds widen to the min and max dates.
-			string ta = hftbAz.Checked && hftbTa.Text != "" ? hftbTa.Text : MyDatabaseClasses.ShamsiDate.MaxShamsiDate;
+			string ta = hftbAz.Checked && hftbTa.Text != "" ? hftbTa.Text : ShamsiDate.MaxShamsiDate;
 			string taText = hftbAz.Checked && hftbTa.Text != "" ? hftbTa.Text : "انتها";
 			string KalaKhadamatText = cbKalaKhadamat.Text;
 

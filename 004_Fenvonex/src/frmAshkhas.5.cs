@@ -9,9 +9,9 @@ using System.Drawing;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using static Fenvonex.MeDataAccess;
-using static MyDataAccess.MeEnum;
-using static MyDataAccess.MeSqlExtensions;
-using static MyDataAccess.StaticValues_HSN;       //StUiSoundPlayer
+using static Fenvonex.MyDataAccess.MeEnum;
+using static Fenvonex.MyDataAccess.MeSqlExtensions;
+using static Fenvonex.MyDataAccess.StaticValues_HSN;       //StUiSoundPlayer
 using static hPresentLibrary.hSndExtensions;      // StUiSoundPlayer, LoadWav_FromResource (OK)
 using static Fenvonex.ExtFormMethods;                // MyAs, ExecStoreProc
 using static hPresentLibrary.DGVColumnFormatting; //هدایت جستجو، تعیین فرمت هر ستون و غیرقابل حذف بودن

@@ -15,7 +15,7 @@ using static Fenvonex.MyFormFunctions;
 using static Fenvonex.MyFunctions4Control;
 using static FenvonexHesab.HesabFunctions;
 using static RalmeLor.CodeGenerator;
-using static FenvonexUserControls.MyFunctions;
+using static Fenvonex.MyFunctions;
 
 namespace Fenvonex
 {

@@ -108,7 +108,7 @@ namespace Fenvonex
              if (hDataGridView1.Rows.Count == 0)
                   return;
 
-            MyDataAccess.hPrinting HPrint = new hPrinting();
+            hPrinting HPrint = new hPrinting();
             HPrint.PrintListeCheqPardakhti(this, this.hDataGridView1.DataSource, lblPanel.Text);
 
         }

@@ -1601,7 +1601,7 @@ namespace Fenvonex
             this.cbOstan.Size = new System.Drawing.Size(250, 26);
             this.cbOstan.TabIndex = 9;
             this.cbOstan.ValueMember = "OstanID";
-            this.cbOstan.SelectedIndexChanged += new Fenvonex.hComboBoxHesab.dlgSelectedIndexChanged(this.cbOstan_SelectedIndexChanged);
+            this.cbOstan.SelectedIndexChanged += new System.EventHandler(this.cbOstan_SelectedIndexChanged);
             // 
             // tTMSOstanBindingSource
             // 
@@ -2161,7 +2161,7 @@ namespace Fenvonex
             this.cbGroups.Size = new System.Drawing.Size(224, 26);
             this.cbGroups.TabIndex = 0;
             this.cbGroups.ValueMember = "ID";
-            this.cbGroups.SelectedIndexChanged += new Fenvonex.hComboBoxHesab.dlgSelectedIndexChanged(this.cbGroups_SelectedIndexChanged);
+            this.cbGroups.SelectedIndexChanged += new System.EventHandler(this.cbGroups_SelectedIndexChanged);
             // 
             // viewFullMoshtariBindingSource1
             // 

@@ -7,7 +7,7 @@ using FastReport;
 
 namespace Fenvonex
 {
-    public partial class frmFactorKharid : hForms.FormTemplate
+    public partial class frmFactorKharid : FormTemplate
     {
         void NewFactor()
         {

@@ -1429,7 +1429,7 @@ namespace Fenvonex
             this.hftbJameFactor.TextRightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.hftbJameFactor.TextWidth = 115;
             this.hftbJameFactor.WordWrap = false;
-            this.hftbJameFactor.OnTextChanged += new FenvonexUserControls.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
+            this.hftbJameFactor.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
             // 
             // hftbGhabelePardakht
             // 
@@ -1532,7 +1532,7 @@ namespace Fenvonex
             this.hftbJameMaliat.TextRightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.hftbJameMaliat.TextWidth = 115;
             this.hftbJameMaliat.WordWrap = false;
-            this.hftbJameMaliat.OnTextChanged += new FenvonexUserControls.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
+            this.hftbJameMaliat.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
             // 
             // hftbJamePardakhti
             // 
@@ -1634,7 +1634,7 @@ namespace Fenvonex
             this.hftbJameAvarez.TextRightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.hftbJameAvarez.TextWidth = 115;
             this.hftbJameAvarez.WordWrap = false;
-            this.hftbJameAvarez.OnTextChanged += new FenvonexUserControls.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
+            this.hftbJameAvarez.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
             // 
             // btnPardakhtiHa
             // 
@@ -1719,7 +1719,7 @@ namespace Fenvonex
             this.hfAvarezKhas.TextRightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.hfAvarezKhas.TextWidth = 115;
             this.hfAvarezKhas.WordWrap = false;
-            this.hfAvarezKhas.OnTextChanged += new FenvonexUserControls.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
+            this.hfAvarezKhas.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
             // 
             // hftbKosorat
             // 
@@ -1770,7 +1770,7 @@ namespace Fenvonex
             this.hftbKosorat.TextRightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.hftbKosorat.TextWidth = 108;
             this.hftbKosorat.WordWrap = false;
-            this.hftbKosorat.OnTextChanged += new FenvonexUserControls.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
+            this.hftbKosorat.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
             // 
             // hftbTakhfif
             // 
@@ -1821,7 +1821,7 @@ namespace Fenvonex
             this.hftbTakhfif.TextRightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.hftbTakhfif.TextWidth = 115;
             this.hftbTakhfif.WordWrap = false;
-            this.hftbTakhfif.OnTextChanged += new FenvonexUserControls.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
+            this.hftbTakhfif.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
             // 
             // btnKasrEzaf
             // 
@@ -1906,7 +1906,7 @@ namespace Fenvonex
             this.hftbEzafat.TextRightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.hftbEzafat.TextWidth = 108;
             this.hftbEzafat.WordWrap = false;
-            this.hftbEzafat.OnTextChanged += new FenvonexUserControls.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
+            this.hftbEzafat.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbJameFactor_OnTextChanged);
             // 
             // panel1
             // 

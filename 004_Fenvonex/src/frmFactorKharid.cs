@@ -4,8 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using MyDataAccess = FenvonexClasses.MyDataAccess;
-using MyFields = FenvonexClasses.MyFields;
+using MyDataAccess = Fenvonex.MyDataAccess;
 
 namespace Fenvonex
 {

@@ -1194,7 +1194,7 @@ namespace Fenvonex
             this.hftbJameFactor.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbJameFactor.TextMaxLength = 18;
             this.hftbJameFactor.TextReadOnly = true;
-            this.hftbJameFactor.OnTextChanged += new AlbeBex.hTextBox.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
+            this.hftbJameFactor.OnTextChanged += new Fenvonex.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
             // 
             // hftbGhabelePardakht
             // 
@@ -1240,7 +1240,7 @@ namespace Fenvonex
             this.hftbJameMaliat.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbJameMaliat.TextMaxLength = 18;
             this.hftbJameMaliat.TextReadOnly = true;
-            this.hftbJameMaliat.OnTextChanged += new AlbeBex.hTextBox.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
+            this.hftbJameMaliat.OnTextChanged += new Fenvonex.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
             // 
             // hftbJameAvarez
             // 
@@ -1262,7 +1262,7 @@ namespace Fenvonex
             this.hftbJameAvarez.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbJameAvarez.TextMaxLength = 18;
             this.hftbJameAvarez.TextReadOnly = true;
-            this.hftbJameAvarez.OnTextChanged += new AlbeBex.hTextBox.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
+            this.hftbJameAvarez.OnTextChanged += new Fenvonex.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
             // 
             // btnPardakhtiHa
             // 
@@ -1299,7 +1299,7 @@ namespace Fenvonex
             this.hfAvarezKhas.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hfAvarezKhas.TextMaxLength = 18;
             this.hfAvarezKhas.TextReadOnly = true;
-            this.hfAvarezKhas.OnTextChanged += new AlbeBex.hTextBox.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
+            this.hfAvarezKhas.OnTextChanged += new Fenvonex.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
             // 
             // hftbTakhfif
             // 
@@ -1319,7 +1319,7 @@ namespace Fenvonex
             this.hftbTakhfif.TextDataType = AlbeBex.hTextBox.htbDataType.money;
             this.hftbTakhfif.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbTakhfif.TextMaxLength = 18;
-            this.hftbTakhfif.OnTextChanged += new AlbeBex.hTextBox.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
+            this.hftbTakhfif.OnTextChanged += new Fenvonex.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
             // 
             // btnKasrEzaf
             // 
@@ -1378,7 +1378,7 @@ namespace Fenvonex
             this.hftbKosorat.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbKosorat.TextMaxLength = 18;
             this.hftbKosorat.TextReadOnly = true;
-            this.hftbKosorat.OnTextChanged += new AlbeBex.hTextBox.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
+            this.hftbKosorat.OnTextChanged += new Fenvonex.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
             // 
             // hftbEzafat
             // 
@@ -1399,7 +1399,7 @@ namespace Fenvonex
             this.hftbEzafat.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbEzafat.TextMaxLength = 18;
             this.hftbEzafat.TextReadOnly = true;
-            this.hftbEzafat.OnTextChanged += new AlbeBex.hTextBox.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
+            this.hftbEzafat.OnTextChanged += new Fenvonex.dlgTextChanged(this.hFieldTextBox7_OnTextChanged);
             // 
             // panel1
             // 

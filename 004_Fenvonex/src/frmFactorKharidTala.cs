@@ -18,10 +18,10 @@ namespace Fenvonex
         private hFieldTextBox hftbSerial;
         private hFieldTextBox hftbTarikh;
         private hDataGridView hDataGridView1;
-        private fenvonexDataSet2 fenvonexDataSet2;
+        private AlbeBex._MyDataSets.fenvonexDataSet2 fenvonexDataSet2;
         private BindingSource anbarhaBindingSource;
         private AnbarhaTableAdapter anbarhaTableAdapter;
-        private fenvonexDataSet1 fenvonexDataSet1;
+        private AlbeBex._MyDataSets.fenvonexDataSet1 fenvonexDataSet1;
         private viewFullFactoreKharidTableAdapter viewFullFactoreKharidTableAdapter1;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem toolStripMenuItem1;

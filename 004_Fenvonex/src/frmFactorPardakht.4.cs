@@ -21,7 +21,7 @@ using MyFx.Classes;
 using MyFx.Classes.SQL.StoredProcedures;
 namespace Fenvonex
 {
-    public partial class frmFactorPardakht : AlbeBex.FormTemplate
+    public partial class frmFactorPardakht : FormTemplate
     {
         private void tb3hftbShCheq_Leave(object sender, EventArgs e)
         {
@@ -420,15 +420,6 @@ namespace Fenvonex
         {
             tb2FillDastehCheqList();
             tb2FillHesabInfo(true);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

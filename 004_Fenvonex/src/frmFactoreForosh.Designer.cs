@@ -434,7 +434,7 @@ namespace Fenvonex
             this.cbFactorSeries.Size = new System.Drawing.Size(120, 26);
             this.cbFactorSeries.TabIndex = 0;
             this.cbFactorSeries.ValueMember = "";
-            this.cbFactorSeries.SelectedIndexChanged += new hComboBoxHesab.dlgSelectedIndexChanged(this.hComboBoxFactorSeries_SelectedIndexChanged);
+            this.cbFactorSeries.SelectedIndexChanged += new System.EventHandler(this.hComboBoxFactorSeries_SelectedIndexChanged);
             // 
             // panel3
             // 

@@ -36,7 +36,6 @@ namespace Fenvonex
 
         #region Controls
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel panel1;
         private hFieldTextBox hftbSerial;
         private System.Windows.Forms.Panel panel2;

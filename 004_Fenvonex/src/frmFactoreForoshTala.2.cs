@@ -6,16 +6,16 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using static FenvonexClasses.MyDataAccess;
-using static FenvonexClasses.MyMessageBox;
+using static Fenvonex.MyDataAccess;
+using static Fenvonex.MyMessageBox;
 using static System.Windows.Forms.DataGridViewTriState;
 using static System.Windows.Forms.DialogResult;
 using static System.Windows.Forms.Keys;
 using static System.Windows.Forms.MessageBoxButtons;
 using static System.Windows.Forms.MessageBoxIcon;
-using static FenvonexClasses.MyExtensionMethods;
+using static Fenvonex.MyExtensionMethods;
 using static Fenvonex.Globals;
-using static FenvonexClasses.MySQLServerClass;
+using static Fenvonex.MySQLServerClass;
 using DevComp2 = DevComponents.DotNetBar;
 
 namespace Fenvonex
@@ -94,11 +94,11 @@ namespace Fenvonex
         private long GetFactorIDRangeLow()
         {
             // Returns 0 when no series is selected.
-            return (cbFactorSeries.SelectedValue as Globals.clsItemIDRangeInfo.IdRange)?.IdMin ?? 0;
+            return (cbFactorSeries.SelectedValue as clsItemIDRangeInfo.IdRange)?.IdMin ?? 0;
         }
         private long GetFactorIDRangeHigh()
         {
-            return (cbFactorSeries.SelectedValue as Globals.clsItemIDRangeInfo.IdRange)?.IdMax ?? 0;
+            return (cbFactorSeries.SelectedValue as clsItemIDRangeInfo.IdRange)?.IdMax ?? 0;
         }
 
         private void FillFormLists()
@@ -125,7 +125,7 @@ namespace Fenvonex
             // selected. If no range contains it, the current selection is kept.
             cbFactorSeries.SelectedIndex = hftbSerial.NumericValueLong <= 0 ? cbFactorSeries.SelectedIndex
                 : MyConvert.GetFirstGTEqualZeroVal(
-                    ((cbFactorSeries.DataSource as BindingSource).DataSource as List<KeyValuePair<Globals.clsItemIDRangeInfo.IdRange, string>>).FindIndex(x => FID.Between(x.Key.IdMin, x.Key.IdMax)),
+                    ((cbFactorSeries.DataSource as BindingSource).DataSource as List<KeyValuePair<clsItemIDRangeInfo.IdRange, string>>).FindIndex(x => FID.Between(x.Key.IdMin, x.Key.IdMax)),
                     cbFactorSeries.SelectedIndex
                 );
             // Clear has already run, so a missing invoice leaves the form empty after the message.

@@ -379,7 +379,7 @@ namespace Fenvonex
             this.hftbDarsadeSood.TextColor = System.Drawing.SystemColors.WindowText;
             this.hftbDarsadeSood.TextDataType = Fenvonex.UserControls.hTextBox.htbDataType.XPInt;
             this.hftbDarsadeSood.TextMaxLength = 18;
-            this.hftbDarsadeSood.OnTextChanged += new Fenvonex.UserControls.Base.hTextBoxBase.dlgTextChanged(this.hftbDarsadeSood_OnTextChanged);
+            this.hftbDarsadeSood.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbDarsadeSood_OnTextChanged);
             // 
             // hftbNerkheRoozeTala
             // 
@@ -613,7 +613,7 @@ namespace Fenvonex
             this.hftbJameKosorat.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbJameKosorat.TextMaxLength = 18;
             this.hftbJameKosorat.TextReadOnly = true;
-            this.hftbJameKosorat.OnTextChanged += new Fenvonex.UserControls.Base.hTextBoxBase.dlgTextChanged(this.hftbMabalegh_OnTextChanged);
+            this.hftbJameKosorat.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbMabalegh_OnTextChanged);
             // 
             // hftbJameMaliat
             // 
@@ -654,7 +654,7 @@ namespace Fenvonex
             this.hftbJameMablagh.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbJameMablagh.TextMaxLength = 18;
             this.hftbJameMablagh.TextReadOnly = true;
-            this.hftbJameMablagh.OnTextChanged += new Fenvonex.UserControls.Base.hTextBoxBase.dlgTextChanged(this.hftbMabalegh_OnTextChanged);
+            this.hftbJameMablagh.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbMabalegh_OnTextChanged);
             // 
             // hftbJameAvarez
             // 
@@ -693,7 +693,7 @@ namespace Fenvonex
             this.hftbTakhfifeKolli.TextDataType = Fenvonex.UserControls.hTextBox.htbDataType.XPInt;
             this.hftbTakhfifeKolli.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbTakhfifeKolli.TextMaxLength = 18;
-            this.hftbTakhfifeKolli.OnTextChanged += new Fenvonex.UserControls.Base.hTextBoxBase.dlgTextChanged(this.hftbMabalegh_OnTextChanged);
+            this.hftbTakhfifeKolli.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbMabalegh_OnTextChanged);
             // 
             // hftbJameEzafat
             // 
@@ -713,7 +713,7 @@ namespace Fenvonex
             this.hftbJameEzafat.TextFont = new System.Drawing.Font("hNazanin", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbJameEzafat.TextMaxLength = 18;
             this.hftbJameEzafat.TextReadOnly = true;
-            this.hftbJameEzafat.OnTextChanged += new Fenvonex.UserControls.Base.hTextBoxBase.dlgTextChanged(this.hftbMabalegh_OnTextChanged);
+            this.hftbJameEzafat.OnTextChanged += new Fenvonex.dlgTextChanged(this.hftbMabalegh_OnTextChanged);
             // 
             // hftbGhabelePardakht
             // 

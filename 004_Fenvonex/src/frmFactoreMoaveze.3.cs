@@ -2,7 +2,7 @@ namespace Fenvonex
 {
     using FenvonexClasses;
     using FenvonexUserControls;
-    using MyDataAccess;
+    using static MyDataAccess;
     using lcgsmSMSLib;
     using System;
     using System.Linq;

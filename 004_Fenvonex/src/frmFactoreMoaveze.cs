@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Fenvonex.Assistance;
 using System.Data.SqlClient;
-using Fenvonex.MyDataAccess;
+using static Fenvonex.MyDataAccess;
 
 using System.Data.SqlTypes;
 using FenvonexClasses;

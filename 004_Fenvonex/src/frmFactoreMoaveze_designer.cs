@@ -937,7 +937,7 @@ namespace Fenvonex
 			// 
 			// hftbDarsadeSood
 			// 
-			((hTextBox.hFieldTextBoxBase)(this.hftbDarsadeSood))._SettingNameForSave = "frmFactoreMoaveze/hftbDarsadeSood/_Value";
+			((hFieldTextBox)(this.hftbDarsadeSood))._SettingNameForSave = "frmFactoreMoaveze/hftbDarsadeSood/_Value";
 			this.hftbDarsadeSood.AutoGetValueFromRegistery = true;
 			this.hftbDarsadeSood.AutoShowListOnEnter = false;
 			this.hftbDarsadeSood.Caption = "%سود";
@@ -962,7 +962,7 @@ namespace Fenvonex
 			// 
 			// hftbNerkheRoozeTala
 			// 
-			((hTextBox.hFieldTextBoxBase)(this.hftbNerkheRoozeTala))._SettingNameForSave = "frmFactoreMoaveze/hftbNerkheRoozeTala/_Value";
+			((hFieldTextBox)(this.hftbNerkheRoozeTala))._SettingNameForSave = "frmFactoreMoaveze/hftbNerkheRoozeTala/_Value";
 			this.hftbNerkheRoozeTala.AutoShowListOnEnter = false;
 			this.hftbNerkheRoozeTala.Caption = "نرخ طلای 750";
 			this.hftbNerkheRoozeTala.CaptionBackColor = System.Drawing.Color.Black;
@@ -1135,7 +1135,7 @@ namespace Fenvonex
 			// 
 			// hftbTarikh
 			// 
-			((hTextBox.hFieldTextBoxBase)(this.hftbTarikh))._SettingNameForSave = "frmFactoreMoaveze/hftbTarikh/_Value";
+			((hFieldTextBox)(this.hftbTarikh))._SettingNameForSave = "frmFactoreMoaveze/hftbTarikh/_Value";
 			this.hftbTarikh.AutoShowListOnEnter = false;
 			this.hftbTarikh.Caption = "تاریخ";
 			this.hftbTarikh.CaptionSizeWidth = 35;
@@ -1205,7 +1205,7 @@ namespace Fenvonex
 			// 
 			// hftbSerial
 			// 
-			((hTextBox.hFieldTextBoxBase)(this.hftbSerial))._SettingNameForSave = "frmFactoreMoaveze/hftbSerial/_Value";
+			((hFieldTextBox)(this.hftbSerial))._SettingNameForSave = "frmFactoreMoaveze/hftbSerial/_Value";
 			this.hftbSerial.AutoShowListOnEnter = false;
 			this.hftbSerial.Caption = "سریال";
 			this.hftbSerial.CaptionAutoSize = true;
@@ -1278,7 +1278,7 @@ namespace Fenvonex
 			// 
 			// hftbTozihat
 			// 
-			((hTextBox.hFieldTextBoxBase)(this.hftbTozihat))._SettingNameForSave = "frmFactoreMoaveze/hftbTozihat/_Value";
+			((hFieldTextBox)(this.hftbTozihat))._SettingNameForSave = "frmFactoreMoaveze/hftbTozihat/_Value";
 			this.hftbTozihat.AutoShowListOnEnter = false;
 			this.hftbTozihat.Caption = "توضیحات";
 			this.hftbTozihat.CaptionSizeWidth = 65;
@@ -1364,7 +1364,7 @@ namespace Fenvonex
 			// 
 			// hftbGhabelePardakht
 			// 
-			((hTextBox.hFieldTextBoxBase)(this.hftbGhabelePardakht))._SettingNameForSave = "frmFactoreMoaveze/hftbGhabelePardakht/_Value";
+			((hFieldTextBox)(this.hftbGhabelePardakht))._SettingNameForSave = "frmFactoreMoaveze/hftbGhabelePardakht/_Value";
 			this.hftbGhabelePardakht.AutoShowListOnEnter = false;
 			this.hftbGhabelePardakht.Caption = "قابل دریافت از مشتری";
 			this.hftbGhabelePardakht.CaptionBackColor = System.Drawing.Color.Black;
@@ -1390,7 +1390,7 @@ namespace Fenvonex
 			// 
 			// hftbJameVaredeh
 			// 
-			((hTextBox.hFieldTextBoxBase)(this.hftbJameVaredeh))._SettingNameForSave = "frmFactoreMoaveze/hftbJameVaredeh/_Value";
+			((hFieldTextBox)(this.hftbJameVaredeh))._SettingNameForSave = "frmFactoreMoaveze/hftbJameVaredeh/_Value";
 			this.hftbJameVaredeh.AutoShowListOnEnter = false;
 			this.hftbJameVaredeh.Caption = "جمع تحویل گرفته شده";
 			this.hftbJameVaredeh.CaptionSizeWidth = 130;
@@ -1413,7 +1413,7 @@ namespace Fenvonex
 			// 
 			// hftbJameSadereh
 			// 
-			((hTextBox.hFieldTextBoxBase)(this.hftbJameSadereh))._SettingNameForSave = "frmFactoreMoaveze/hftbJameSadereh/_Value";
+			((hFieldTextBox)(this.hftbJameSadereh))._SettingNameForSave = "frmFactoreMoaveze/hftbJameSadereh/_Value";
 			this.hftbJameSadereh.AutoShowListOnEnter = false;
 			this.hftbJameSadereh.Caption = "جـمع تحویل داده شده";
 			this.hftbJameSadereh.CaptionSizeWidth = 130;

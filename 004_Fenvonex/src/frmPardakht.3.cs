@@ -99,7 +99,7 @@ namespace Fenvonex
 			{
 				Name = "__btn_Add",
 				HelpTextUnderForm = "اضافه کردن گروه جدید",
-				Symbol = MyDataAccess.hDataGridView.___Symbol_Add,
+				Symbol = hDataGridView.___Symbol_Add,
 				SymbolSize = 12f,
 				SymbolColor = Color.Blue,
 				Width = 20,
@@ -114,7 +114,7 @@ namespace Fenvonex
 			{
 				Name = "__btn_Del",
 				HelpTextUnderForm = "حــذف کردن گروه جاری",
-				Symbol = MyDataAccess.hDataGridView.___Symbol_Del2,
+				Symbol = hDataGridView.___Symbol_Del2,
 				SymbolSize = 12f,
 				SymbolColor = Color.Red,
 				Width = 20,

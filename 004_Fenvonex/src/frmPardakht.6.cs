@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Fenvonex
 {
-    using MyDataAccess = FenvonexClasses.MyDataAccess;
+    using static Fenvonex.MyDataAccess;
     public partial class frmPardakht : FormTemplate
     {
         #region tabKolliat

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using FarsiLibrary.Utils;
-using Fenvonex.MyExtensionMethods;
+using static Fenvonex.MyExtensionMethods;
 using Fenvonex.Account.UserControls;
 using Fenvonex.Account.BaseProjectHesab;
 using System.Windows.Forms.Design;

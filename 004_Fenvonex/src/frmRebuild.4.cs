@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using FenvonexUserControls.MyChart;
 using System.Data.SqlClient;
 using FenbeTraFACNLib.Data;
-using static FenbeTraFACNLib.Data.MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using static FenbeTraFACNLib.Action.Misc;
 using FenbeTraFACNLib.Action;
 

@@ -10,7 +10,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static HaseReportClass.UsefulFunctions;
-using static MyFunctions;
+using static Fenvonex.MyFunctions;
 
 namespace Fenvonex
 {

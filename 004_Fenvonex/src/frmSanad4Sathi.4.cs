@@ -10,7 +10,7 @@ using DevComponents.DotNetBar;
 
 namespace Fenvonex
 {
-    public partial class frmSanad4Sathi : AlbeBexClasses.FormTemplate
+    public partial class frmSanad4Sathi : FormTemplate
     {
         /// <summary>
         /// Builds the voucher form; the four hidden account pickers feed the Kol, Moein, Tafzil and

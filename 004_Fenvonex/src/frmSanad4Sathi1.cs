@@ -13,7 +13,7 @@ using FenvonexReports.ReportForms;
 
 namespace Fenvonex
 {
-    public partial class frmSanad4Sathi : AlbeBex.FormTemplate
+    public partial class frmSanad4Sathi : FormTemplate
     {
         private void contextMenuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {

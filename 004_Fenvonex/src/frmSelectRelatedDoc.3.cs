@@ -3,7 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Fenvonex.Common;
-using Fenvonex.MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using System.Linq;
 
 using MyLib;

@@ -97,8 +97,8 @@ namespace Fenvonex
             tb8cbBaskoolStopBits.Text = Settings.GetSettingFromRegistery(tb8cbBaskoolStopBits.Tag?.ToString() ?? "",tb8cbBaskoolStopBits.Text);
             tb8chShowVaznInMainPage.Checked = Settings.GetSettingFromRegistery(tb8chShowVaznInMainPage.Tag?.ToString() ?? "",false);
 
-            tb8hftbMagentoLink.Checked = FenvonexClasses.MyClasses.Globals.MagentoLink_Enabled;
-            tb8hftbMagentoLink.Text = FenvonexClasses.MyClasses.Globals.MagentoLink_Address.CoallesceForNEWS(tb8hftbMagentoLink.Text);
+            tb8hftbMagentoLink.Checked = Globals.MagentoLink_Enabled;
+            tb8hftbMagentoLink.Text = Globals.MagentoLink_Address.CoallesceForNEWS(tb8hftbMagentoLink.Text);
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 namespace Fenvonex
 {
-    public partial class frmSettings : Fenvonex.ClassTemplate.FormTemplate
+    public partial class frmSettings : FormTemplate
     {
         /// <summary>
         /// Lays out the company-details fields, query options and inventory-method controls; each

@@ -989,11 +989,11 @@ namespace Fenvonex
 		private DevComponents.DotNetBar.ExpandableSplitter expandableSplitter4;
 		private System.Windows.Forms.Panel pnlTajmi4;
 		private hDataGridView hdgvTaj4;
-		private hTextBox.hTextBoxColumn cTajTedadFee4;
-		private hTextBox.hTextBoxColumn cTajMaliat4;
-		private hTextBox.hTextBoxColumn cTajAvarez4;
-		private hTextBox.hTextBoxColumn cTajMablagh4;
-		private hTextBox.hTextBoxColumn cTajTedadRadif4;
+		private hDataGridViewColumn cTajTedadFee4;
+		private hDataGridViewColumn cTajMaliat4;
+		private hDataGridViewColumn cTajAvarez4;
+		private hDataGridViewColumn cTajMablagh4;
+		private hDataGridViewColumn cTajTedadRadif4;
 		private System.Windows.Forms.DataGridViewButtonColumn cTajOvdat4;
 		private System.Windows.Forms.DataGridViewTextBoxColumn cTajRowsDataTable4;
 		private System.Windows.Forms.Panel panel7;

@@ -12,14 +12,14 @@ using FenvonexConstants;
 using DevComponents.DotNetBar;
 
 using FenvonexCommon;
-using static FenvonexCommon.MyFunctions;
+using static Fenvonex.MyFunctions;
 using static FenvonexCommon.PublicProcedures;
 using static FenvonexCommon.Configs;
 using static FenvonexCommon.MyPicture;
-using static FenvonexCommon.MyMessageBox;
+using static Fenvonex.MyMessageBox;
 using static AlbeBex.PublicPrintProcedures;
-using static FenvonexCommon.MyConvert;
-using static FenvonexCommon.MyExtensionMethods;
+using static Fenvonex.MyConvert;
+using static Fenvonex.MyExtensionMethods;
 
 namespace Fenvonex
 {

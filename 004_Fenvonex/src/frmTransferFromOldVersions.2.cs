@@ -5,8 +5,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using static FenvonexClasses.MyDataAccess;
-using static FenvonexClasses.MyFunctions;
+using static Fenvonex.MyDataAccess;
+using static Fenvonex.MyFunctions;
 using static FenvonexClasses.MySqlClasses;
 
 namespace Fenvonex

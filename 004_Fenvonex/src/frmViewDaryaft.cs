@@ -493,7 +493,7 @@ namespace Fenvonex
             // Wires the footer ledger button to open the detailed account turnover for the CID of
             // the current grid row.
             this.SetFormFooterButtonPosAndEventHandler(this.btnMoeinWithRiz, new Action<string>(this.OpenfrmViewGardeshWithRiz), this.hDataGridView1, this.cCID);
-            btnToDouble.LockIsOkForThisItem = Fenvonex.Resources.Globals.Haralar._11_Double;
+            btnToDouble.LockIsOkForThisItem = Globals.Haralar._11_Double;
             // The original captions are kept in the Tags. CountSelectedItems later replaces
             // btnPrintResid's Tag with an int count.
             btnToDouble.Tag = btnToDouble.Text;

@@ -8,7 +8,7 @@ using FenvonexClasses;
 using static FenvonexClasses.ConstData;
 using DevComponents.DotNetBar;
 using FenvonexUserControls;
-using static MyDataAccess.Hoghogh;
+using static Fenvonex.MyDataAccess.Hoghogh;
 
 namespace Fenvonex
 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using FenvonexClasses;
 using FenvonexUserControls;
-using static FenvonexClasses.HDataGridView;
+using static Fenvonex.hDataGridView;
 
 namespace Fenvonex
 {

@@ -5,9 +5,9 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Fenvonex.Globals;
-using static MyDataAccess.Personnel;
-using static MyExtensionMethods;
+using static Fenvonex.Globals;
+using static Fenvonex.MyDataAccess.Personnel;
+using static Fenvonex.MyExtensionMethods;
 namespace Fenvonex
 {
     public partial class frmHoghoghImport : FormTemplate

@@ -7,7 +7,7 @@ namespace Fenvonex
     using System.Linq;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
-    using MyDataAccess;
+    using static MyDataAccess;
     using DataGridView = hDataGridView;
 
     public partial class frmSoodZianNew : FormTemplate

@@ -1,17 +1,17 @@
-using History = MyDataAccess.BaseInfo.History;
-using LoginInfo = MyDataAccess.Security.LoginInfo;
-using SysLog = MyDataAccess.Security.SysLog;
-using FenvonexSysLogType = MyDataAccess.Security.FenvonexSysLogType;
+using History = Fenvonex.MyDataAccess.BaseInfo.History;
+using LoginInfo = Fenvonex.MyDataAccess.Security.LoginInfo;
+using SysLog = Fenvonex.MyDataAccess.Security.SysLog;
+using FenvonexSysLogType = Fenvonex.MyDataAccess.Security.FenvonexSysLogType;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using MyExtensionMethods;
 using MyDataAccess;
-using TolidType = MyDataAccess.Tolid.enTolidTypes;
-using TolidRadifType = MyDataAccess.Tolid.enTolidRadifTypes;
-using TolidRadifFeeType = MyDataAccess.Tolid.enTolidRadifFeeTypes;
-using TolidFormul = MyDataAccess.Tolid.TolidFormul;
-using TolidFormulRadif = MyDataAccess.Tolid.TolidFormulRadif;
+using TolidType = Fenvonex.MyDataAccess.Tolid.enTolidTypes;
+using TolidRadifType = Fenvonex.MyDataAccess.Tolid.enTolidRadifTypes;
+using TolidRadifFeeType = Fenvonex.MyDataAccess.Tolid.enTolidRadifFeeTypes;
+using TolidFormul = Fenvonex.MyDataAccess.Tolid.TolidFormul;
+using TolidFormulRadif = Fenvonex.MyDataAccess.Tolid.TolidFormulRadif;
 
 namespace Fenvonex
 {

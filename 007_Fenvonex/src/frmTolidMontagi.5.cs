@@ -114,7 +114,7 @@ namespace Fenvonex
         }
 
 
-        private void hftbFormul_ListItemSelected(object sender, Classes.ListItemSelectedEventArgs e)
+        private void hftbFormul_ListItemSelected(object sender, ListItemSelectedEventArgs e)
         {
             // Reacts only to a user's selection, so setting the formula while loading a run does
             // not reload or clear its rows.

@@ -6,10 +6,10 @@ namespace Fenvonex
     using System;
     using System.Collections.Generic;
     using static TelsaRio._MyDataSets.fenvonexDataSetTolid;
-    using static Fenvonex.MyLib.MyExtensionMethods;
+    using static Fenvonex.MyExtensionMethods;
     using static System.Linq.Enumerable;
 
-    public partial class frmTolidMontagiTajmiei : FenvonexUserControls.FormTemplate
+    public partial class frmTolidMontagiTajmiei : FormTemplate
     {
         /// <summary>
         /// Returns the production rows stored in the Tag of this grid cell, or null when that Tag

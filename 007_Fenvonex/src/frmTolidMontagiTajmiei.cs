@@ -1,5 +1,5 @@
 using DevComponents.DotNetBar;
-using Fenvonex.MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using Fenvonex._MyDataSets;
 using FenvonexDGVExtentions;
 using TelsaRio._MyControls;

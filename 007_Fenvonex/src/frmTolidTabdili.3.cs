@@ -6,14 +6,14 @@ using System.Windows.Forms;
 using FenvonexClasses;
 using FenvonexUserControls;
 using MyUtils.ExtensionClasses;
-using MyDataAccess = FenvonexClasses.MyDataAccess;
+using MyDataAccess = Fenvonex.MyDataAccess;
 using System.Linq;
 using DevComponents.DotNetBar;
 
 
 namespace Fenvonex
 {
-    public partial class frmTolidTabdili : FenvonexClasses.FormTemplate
+    public partial class frmTolidTabdili : FormTemplate
     {
 
         #region _dgvTol Methods

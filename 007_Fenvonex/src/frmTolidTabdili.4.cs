@@ -4,7 +4,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Fenvonex.MyExtensionMethods;
+using static Fenvonex.MyExtensionMethods;
 using Fenvonex.MyToolsAndExtensions;
 using Fenvonex.MyClasses;
 using Fenvonex.MyClasses.MyMessageBox;
@@ -13,7 +13,7 @@ using Fenvonex._MyDataSets;
 using System.ComponentModel;
 using Fenvonex.MyClasses.MyConvert;
 using Fenvonex.MyClasses.MyAppLocalAndRegistry;
-using static Fenvonex.MyToolsAndExtensions.hDataGridView;
+using static Fenvonex.hDataGridView;
 using TelsaRio._MyDataSets;
 
 namespace Fenvonex

@@ -1205,6 +1205,25 @@ namespace Fenvonex
             return curItm != null ? (FindParentForm(curItm?.Owner) ?? (FindParentForm(curItm?.OwnerItem?.Owner) ?? FindParentForm(curItm.GetCurrentParent()))) : null;
         }
 
+        /// <summary>
+        /// Lets the tables take rows that break their typed-dataset rules (missing values, longer
+        /// text, read-only columns, keys), for tables filled from other queries than their own.
+        /// </summary>
+        public static void DisableDatatableConstrants(params DataTable[] arTables)
+        {
+            foreach (var dt in arTables ?? new DataTable[0])
+            {
+                if (dt == null) continue;
+                if (dt.DataSet != null) dt.DataSet.EnforceConstraints = false;
+                foreach (DataColumn dc in dt.Columns)
+                {
+                    dc.AllowDBNull = true;
+                    dc.ReadOnly = false;
+                    if (dc.DataType == typeof(string)) dc.MaxLength = -1;
+                }
+            }
+        }
+
         public static void DoRefineDgv(hDataGridView dgvToCheck, params (DataGridViewColumn Column, Type Datatype)[] arCols)
         {
             dgvToCheck.EndEdit();

@@ -417,8 +417,8 @@ namespace Fenvonex
                         // The enum value is formatted by its name into the LIKE, so the FactorType
                         // column must hold the enum's name text.
                         var type = (_TableToShow == enumFactorToShow.ResidAnbarSadereh)
-                            ? Fenvonex.DataSetBaseTableAdapters.MyDataAccess.ResidAnbar.ResidAnbarType.Sadereh
-                            : Fenvonex.DataSetBaseTableAdapters.MyDataAccess.ResidAnbar.ResidAnbarType.Varedeh;
+                            ? MyDataAccess.ResidAnbar.ResidAnbarType.Sadereh
+                            : MyDataAccess.ResidAnbar.ResidAnbarType.Varedeh;
 
                         if (MyExtensionMethods.MyIsNotNEWS(this.IDKalaToFilter))
                         {
@@ -499,11 +499,11 @@ namespace Fenvonex
                         // Hav_HavalehType must compare equal to those names. Plain HavalehForosh
                         // matches no branch here, gets null, and so lists every type.
                         var HavalehTypeSql =
-                            _TableToShow == enumFactorToShow.HavalehForosh_ForoshBiDi ? string.Format(" AND (([Hav_HavalehType]='{0}') OR ([Hav_HavalehType]='{1}'))", Fenvonex.DataSetBaseTableAdapters.MyDataAccess.HavalehForosh.enHavalehType.Forosh, Fenvonex.DataSetBaseTableAdapters.MyDataAccess.HavalehForosh.enHavalehType.BiDirected) :
-                            _TableToShow == enumFactorToShow.HavalehForosh_KharidBiDi ? string.Format(" AND (([Hav_HavalehType]='{0}') OR ([Hav_HavalehType]='{1}'))", Fenvonex.DataSetBaseTableAdapters.MyDataAccess.HavalehForosh.enHavalehType.Kharid, Fenvonex.DataSetBaseTableAdapters.MyDataAccess.HavalehForosh.enHavalehType.BiDirected) :
-                            _TableToShow == enumFactorToShow.HavalehForosh_ForoshJust ? string.Format(" AND  ([Hav_HavalehType]='{0}')", Fenvonex.DataSetBaseTableAdapters.MyDataAccess.HavalehForosh.enHavalehType.Forosh) :
-                            _TableToShow == enumFactorToShow.HavalehForosh_KharidJust ? string.Format(" AND  ([Hav_HavalehType]='{0}')", Fenvonex.DataSetBaseTableAdapters.MyDataAccess.HavalehForosh.enHavalehType.Kharid) :
-                            _TableToShow == enumFactorToShow.HavalehForosh_BiDirected ? string.Format(" AND ([Hav_HavalehType]='{0}')", Fenvonex.DataSetBaseTableAdapters.MyDataAccess.HavalehForosh.enHavalehType.BiDirected) :
+                            _TableToShow == enumFactorToShow.HavalehForosh_ForoshBiDi ? string.Format(" AND (([Hav_HavalehType]='{0}') OR ([Hav_HavalehType]='{1}'))", MyDataAccess.HavalehForosh.enHavalehType.Forosh, MyDataAccess.HavalehForosh.enHavalehType.BiDirected) :
+                            _TableToShow == enumFactorToShow.HavalehForosh_KharidBiDi ? string.Format(" AND (([Hav_HavalehType]='{0}') OR ([Hav_HavalehType]='{1}'))", MyDataAccess.HavalehForosh.enHavalehType.Kharid, MyDataAccess.HavalehForosh.enHavalehType.BiDirected) :
+                            _TableToShow == enumFactorToShow.HavalehForosh_ForoshJust ? string.Format(" AND  ([Hav_HavalehType]='{0}')", MyDataAccess.HavalehForosh.enHavalehType.Forosh) :
+                            _TableToShow == enumFactorToShow.HavalehForosh_KharidJust ? string.Format(" AND  ([Hav_HavalehType]='{0}')", MyDataAccess.HavalehForosh.enHavalehType.Kharid) :
+                            _TableToShow == enumFactorToShow.HavalehForosh_BiDirected ? string.Format(" AND ([Hav_HavalehType]='{0}')", MyDataAccess.HavalehForosh.enHavalehType.BiDirected) :
                             null;
 
                         // FROM uses the bare view name. Only the subqueries above take the mDbName

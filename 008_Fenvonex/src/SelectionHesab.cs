@@ -91,7 +91,12 @@ namespace Fenvonex
             ///همه حساب های نهایی قابل استفاده در سند
             /// </summary>
             [Description("همه حساب های نهایی قابل استفاده در سند  ")]
-            UsableHesabs = 32768
+            UsableHesabs = 32768,
+            /// <summary>
+            ///حساب های قابل استفاده در سند به همراه دیگر حساب ها
+            /// </summary>
+            [Description("حساب های قابل استفاده به همراه دیگر حساب ها")]
+            UsableHesabsWithOther = 65536
         }
         #endregion Enums
 
@@ -204,6 +209,7 @@ namespace Fenvonex
                     dt = Globals.MemoryDataTables.HesabAllHesabsWithGroup;
                     break;
                 case enumHesabListType.AllHesabs:
+                case enumHesabListType.UsableHesabsWithOther:
                     dt = Globals.MemoryDataTables.HesabAllHesabs;
                     break;
                 case enumHesabListType.UsableHesabs:
@@ -301,7 +307,8 @@ namespace Fenvonex
                     HesabListType == enumHesabListType.Kol ? "انتخاب حساب کل" :
                     HesabListType == enumHesabListType.Moein ? "انتخاب حساب معین" :
                     HesabListType == enumHesabListType.Tafzil ? "انتخاب حساب تفضیلی" :
-                    HesabListType == enumHesabListType.UsableHesabs ? "انتخاب حساب" : HintText;
+                    HesabListType == enumHesabListType.UsableHesabs ? "انتخاب حساب" :
+                    HesabListType == enumHesabListType.UsableHesabsWithOther ? "انتخاب حساب" : HintText;
         }
         #endregion Overrided Methods 
 

@@ -50,7 +50,27 @@ namespace Fenvonex
             /// <summary>
             /// همه حسابهای مربوط به معین ارسالی
             /// </summary>
-            AllHesabFromMoein
+            AllHesabFromMoein,
+            /// <summary>
+            /// حسابهای غیر نهایی (غیر قابل استفاده در سند) مربوط به کد حساب کل ارسالی
+            /// </summary>
+            UnusableHesabFromKol,
+            /// <summary>
+            /// همه حسابها بدون گروه های حساب
+            /// </summary>
+            AllHesabs,
+            /// <summary>
+            /// گروه های حساب
+            /// </summary>
+            Goroh,
+            /// <summary>
+            /// فهرست خالی: هیچ حسابی نمایش داده نمی شود
+            /// </summary>
+            Invisibled,
+            /// <summary>
+            /// همه حسابهای مربوط به کد حساب کل ارسالی (همان AllHesabFromKol)
+            /// </summary>
+            ALLHesabFromKol = AllHesabFromKol
         }
         #endregion Enums 
 
@@ -129,14 +149,14 @@ namespace Fenvonex
                         // 'parent*'), so all descendants are included. For example, parent "101"
                         // matches "101002". The other types need exact equality with the parent
                         // column.
-                        if (new SelectionHesabByRadifType[] { SelectionHesabByRadifType.UsableHesabFromKol, SelectionHesabByRadifType.UsableHesabFromMoein, SelectionHesabByRadifType.AllHesabFromKol, SelectionHesabByRadifType.AllHesabFromMoein }.Contains(HesabListType))
+                        if (new SelectionHesabByRadifType[] { SelectionHesabByRadifType.UsableHesabFromKol, SelectionHesabByRadifType.UsableHesabFromMoein, SelectionHesabByRadifType.AllHesabFromKol, SelectionHesabByRadifType.AllHesabFromMoein, SelectionHesabByRadifType.UnusableHesabFromKol }.Contains(HesabListType))
                         {
                             //اگر به صورت سلسله مراتبی نمایش داده می شود به روش دیگر فیلتر آن گذاشته می شوند
                             if (ParentHesabID.MyIsNotNEWS() && value.MyIsNotNEWS())
                                 dvData.RowFilter = string.Concat("([", RowFilter_ParentID_ColName, "] LIKE '", ParentHesabID, "*') AND (" + value + ")");
                             else if (ParentHesabID.MyIsNotNEWS() && value.MyIsNEWS())
                                 dvData.RowFilter = "([" + RowFilter_ParentID_ColName + "] LIKE '" + ParentHesabID + "*')";
-                            else if (HesabListType == SelectionHesabByRadifType.Kol)//در صورتی که حساب پدر خالی باشد و فهرست حسابهای کل طلبی باشد فیلتر جدید مورد استفاده قرار می گیرد
+                            else if (HesabListType == SelectionHesabByRadifType.Kol || HesabListType == SelectionHesabByRadifType.AllHesabs || HesabListType == SelectionHesabByRadifType.Goroh)//در صورتی که حساب پدر خالی باشد و فهرست حسابهای کل طلبی باشد فیلتر جدید مورد استفاده قرار می گیرد
                                 dvData.RowFilter = value;
                             else
                                 dvData.RowFilter = "1=0";
@@ -149,7 +169,7 @@ namespace Fenvonex
                                 dvData.RowFilter = "([" + RowFilter_ParentID_ColName + "]='" + ParentHesabID + "') AND (" + value + ")";
                             else if (ParentHesabID.MyIsNotNEWS() && value.MyIsNEWS())
                                 dvData.RowFilter = "([" + RowFilter_ParentID_ColName + "]='" + ParentHesabID + "')";
-                            else if (HesabListType == SelectionHesabByRadifType.Kol)//در صورتی که حساب پدر خالی باشد و فهرست حسابهای کل طلبی باشد فیلتر جدید مورد استفاده قرار می گیرد
+                            else if (HesabListType == SelectionHesabByRadifType.Kol || HesabListType == SelectionHesabByRadifType.AllHesabs || HesabListType == SelectionHesabByRadifType.Goroh)//در صورتی که حساب پدر خالی باشد و فهرست حسابهای کل طلبی باشد فیلتر جدید مورد استفاده قرار می گیرد
                                 dvData.RowFilter = value;
                             else
                                 dvData.RowFilter = "1=0";
@@ -227,6 +247,29 @@ namespace Fenvonex
                 case SelectionHesabByRadifType.AllHesabFromMoein:
                     ListBindingSource.SuspendBinding();
                     dtData = Globals.MemoryDataTables.HesabAllFromMoein.Copy();
+                    ListBindingSource.ResumeBinding();
+                    break;
+                case SelectionHesabByRadifType.UnusableHesabFromKol:
+                    ListBindingSource.SuspendBinding();
+                    {
+                        // The accounts under a Kol that are not usable in a document: all of them
+                        // less the usable ones.
+                        var usableIDs = new System.Collections.Generic.HashSet<string>(Globals.MemoryDataTables.HesabUsableFromKol.Rows.Cast<System.Data.DataRow>().Select(r => r["ID"].MyToString()));
+                        var dtUnusable = Globals.MemoryDataTables.HesabAllFromKol.Copy();
+                        dtUnusable.Rows.Cast<System.Data.DataRow>().Where(r => usableIDs.Contains(r["ID"].MyToString())).ToList().ForEach(r => r.Delete());
+                        dtUnusable.AcceptChanges();
+                        dtData = dtUnusable;
+                    }
+                    ListBindingSource.ResumeBinding();
+                    break;
+                case SelectionHesabByRadifType.AllHesabs:
+                    ListBindingSource.SuspendBinding();
+                    dtData = Globals.MemoryDataTables.HesabAllHesabs.Copy();
+                    ListBindingSource.ResumeBinding();
+                    break;
+                case SelectionHesabByRadifType.Goroh:
+                    ListBindingSource.SuspendBinding();
+                    dtData = Globals.MemoryDataTables.HesabGoroh.Copy();
                     ListBindingSource.ResumeBinding();
                     break;
                 default:

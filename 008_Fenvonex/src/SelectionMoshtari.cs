@@ -26,7 +26,11 @@ namespace Fenvonex
             /// <summary>
             /// ریز مشتری: همه مشتریان تحت عنوان ریز مشتری
             /// </summary>
-            RizMoshtari
+            RizMoshtari,
+            /// <summary>
+            /// اشخاص: همه اشخاص، پر شده مانند مشتریان
+            /// </summary>
+            Ashkhas
         }
         #endregion Enums 
 

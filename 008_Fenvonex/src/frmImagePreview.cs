@@ -275,7 +275,7 @@ namespace Fenvonex
             imgPrview_BtnFulScr.Click += (sdr, eva) =>
             {
                 if (imgPrview_PctImage.Image != null)
-                    frmImageView.ShowImageFullScreen(associatedImage: imgPrview_PctImage.Image, title: imgPrview_LblTitle?.Text, owner: imgPrview_BtnFulScr.FindForm());
+                    frmImageView.ShowImageFullScreen(imgPrview_PctImage.Image, null, imgPrview_BtnFulScr.FindForm(), imgPrview_LblTitle?.Text);
             };
             imgPrview_BtnRotate.Click += (sdr, eva) =>
             {
@@ -293,7 +293,7 @@ namespace Fenvonex
                 if (imgToSave == null) { MyMessageBox.Show("کادر تصویر خالی است بنابراین نمیتوانید آن را ذخیره کنید."); return; }
                 // The dialog is offered only the image's own RawFormat, so the file is saved in
                 // the format the image was loaded in.
-                string saveImgPath = new MyFunctions4File().BrowseForFiles_Save_Image("لطفا محل ذخیره تصویر مورد نظر را انتخاب نمایید", suggestFileName: "", fileExtensionFormat: new[] { imgPrview_PctImage.Image.RawFormat }, suggestFileExtensionFormat: null, initialSpecialFolder: null, checkFileExists: true, defaultExt: true, owner: imgPrview_BtnSave.FindForm());
+                string saveImgPath = new MyFunctions4File().BrowseForFiles_Save_Image("لطفا محل ذخیره تصویر مورد نظر را انتخاب نمایید", FileName: "", TargetFileFormat: new[] { imgPrview_PctImage.Image.RawFormat }, DefaultFileFormat: null, InitialDirectory: null, CheckFileExists: true, FrmOwner: imgPrview_BtnSave.FindForm());
 
                 // A cancelled dialog returns an empty path and nothing is saved.
                 if (saveImgPath.MyIsNEWS()) return;
@@ -302,7 +302,7 @@ namespace Fenvonex
                     // Save errors, such as a locked or read-only path, are reported instead of
                     // thrown.
                     imgToSave.Save(saveImgPath);
-                    ShowSuccessMessage(title: "ذخیره در فایل", messageText: $"مسیر فایل : {saveImgPath}");
+                    ShowSuccessMessage("ذخیره در فایل", $"مسیر فایل : {saveImgPath}");
                 }
                 catch (Exception ex)
                 { ShowException(ex); }
@@ -540,9 +540,8 @@ namespace Fenvonex
 
             pnlItmInfAx_BtnLoadFile.Click += (sdr, eva) =>
             {
-                string filePath = new MyFunctions4File().BrowseForFiles_Open_Image(selectFileTitle: "لطفا فایل تصویر آیتم مورد نظر را انتخاب نمایید",
-                                                                                   showImageInformSupport: true,
-                                                                                   owner: pnlItmInfAx.FindForm()
+                string filePath = new MyFunctions4File().BrowseForFiles_Open_Image(Title: "لطفا فایل تصویر آیتم مورد نظر را انتخاب نمایید",
+                                                                                   FrmOwner: pnlItmInfAx.FindForm()
                                                                                    )?.FirstOrDefault();
 
                 // A cancelled dialog gives null or empty, and nothing changes.
@@ -619,11 +618,11 @@ namespace Fenvonex
                 // A device whose Tag is empty opens the capture dialog. Otherwise its Tag is
                 // passed to open that video source directly.
                 CheckBoxItem curDevice = pnlItmInfAx_BtnByWebCam.SubItems.OfType<CheckBoxItem>().FirstOrDefault(x => x.Checked);
-                (bool hasAnyErro, Image img, Exception ex, DialogResult dr) = new MyWebCam().CaptureImage(curDevice.Tag.MyToStringNEWS() ? MyWebCam.enCaptureMethod.CaptureDialog : MyWebCam.enCaptureMethod.CaptureOpenVideo, pnlItmInfAx_PctItmImage, curDevice.Tag.MyToString());
+                (bool capOk, Image img) = new MyWebCam().CaptureImage(curDevice.Tag.MyToStringNEWS() ? MyWebCam.enCaptureMethod.API : MyWebCam.enCaptureMethod.AForge, pnlItmInfAx_PctItmImage, curDevice.Tag.MyToString());
             };
             pnlItmInfAx_BtnSaveFile.Click += (sdr, eva) =>
             {
-                new MyFunctions4File().SaveImageToDisk(pnlItmInfAx.FindForm(), pnlItmInfAx_PctItmImage.Image, itmTitle: pnlItmInfAx_LblItmTitle.Text, showSuccessMessage: true);
+                new MyFunctions4File().SaveImageToDisk(pnlItmInfAx.FindForm(), pnlItmInfAx_PctItmImage.Image, pnlItmInfAx_LblItmTitle.Text, true);
             };
             pnlItmInfAx_BtnSaveChng.Click += (sdr, eva) =>
             {
@@ -650,7 +649,7 @@ namespace Fenvonex
                 // argument.
                 act4DbSet?.Invoke(id.MyToString(), pnlItmInfAx_PctItmImage.Image, null);
 
-                if (!internal_Cancel_Pass) ShowSuccessMessage(title: "ثبت تغییرات تصویر آیتم در دیتابیس", messageText: $"آیتم : [{id}][{pnlItmInfAx_LblItmTitle.Text}]");
+                if (!internal_Cancel_Pass) ShowSuccessMessage("ثبت تغییرات تصویر آیتم در دیتابیس", $"آیتم : [{id}][{pnlItmInfAx_LblItmTitle.Text}]");
 
                 if (!internal_Cancel_Pass) act4ReFillList?.Invoke(id);
             };
@@ -665,7 +664,7 @@ namespace Fenvonex
             pnlItmInfAx_BtnFullScrn.Click += (sdr, eva) =>
             {
                 if (pnlItmInfAx_PctItmImage.Image != null)
-                    frmImageView.ShowImageFullScreen(associatedImage: pnlItmInfAx_PctItmImage.Image, title: pnlItmInfAx_LblItmTitle?.Text, owner: pnlItmInfAx.FindForm());
+                    frmImageView.ShowImageFullScreen(pnlItmInfAx_PctItmImage.Image, null, pnlItmInfAx.FindForm(), pnlItmInfAx_LblItmTitle?.Text);
             };
             pnlItmInfAx_BtnDelImage.Click += (sdr, eva) =>
             {

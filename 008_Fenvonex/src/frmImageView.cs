@@ -706,12 +706,12 @@ namespace Fenvonex
                 {
                     // An image without a path has no extension, so the first supported image type
                     // stands in for it. For example, "Photo.JPG" becomes "jpg".
-                    string curFileExt = Path.GetExtension(__CurrentImgePath).MyToString().ToLower().Trim('.').ToLower().CoallesceForNEWS(MyFunctions4File.SupportedImageTypes[0].SupportedExtension);
+                    string curFileExt = Path.GetExtension(__CurrentImgePath).MyToString().ToLower().Trim('.').ToLower().CoallesceForNEWS(MyFunctions4File.SupportedImageTypes[0].Item2);
 
                     /*---> Get sub-files recursively and select all image files supported as in the original file & folder. */
                     var files = Directory.GetFiles(BaseDir.MyIsNotNEWS() ? BaseDir : Path.GetDirectoryName(__CurrentImgePath), "*.*", BaseDir.MyIsNotNEWS() ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly)
                         .Select(x => new { File = x, Ext = Path.GetExtension(x).MyToString().ToLower().Trim('.') })
-                        .Where(x => x.Ext == curFileExt || MyFunctions4File.SupportedImageTypes.Any(aki => aki.SupportedExtension == x.Ext.ToLower())).ToList();
+                        .Where(x => x.Ext == curFileExt || MyFunctions4File.SupportedImageTypes.Any(aki => aki.Item2 == x.Ext.ToLower())).ToList();
 
                     // Directory.GetFiles returns paths built from the searched folder, so the
                     // current path is made full before comparing; a relative or differently

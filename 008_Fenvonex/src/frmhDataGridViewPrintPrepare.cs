@@ -360,7 +360,7 @@ namespace Fenvonex
                 if (hdrTxt?.Contains("\r") == true)
                 {
                     var t1 = _WorkingDgv.GetColGrpName(hdrTxt);
-                    hdrTxt = string.Join("", t1.arrDecomposedColGrpName.Select(x => "[" + x + "]")) + t1.arrColGroupSepName.Last();
+                    hdrTxt = string.Join("", t1.Item5.Select(x => "[" + x + "]")) + t1.Item4.Last();
                 }
                 return hdrTxt;
             }

@@ -34,7 +34,7 @@ namespace Fenvonex
             // control's entry is not erased.
             base.Leave += delegate { if (this._ParentFormAsFrmTmplt?._LastFocusedControl == this) this._ParentFormAsFrmTmplt._LastFocusedControl = null; };
             base.Enter += delegate { MyFormFunctions.SetMainFormFooterHelpText(this.HelpTextUnderForm4Use); };
-            base.Leave += delegate { MyFormFunctions.SetMainFormFooterHelpText(); };
+            base.Leave += delegate { MyFormFunctions.SetMainFormFooterHelpText(true); };
             base.Enter += delegate
             {
                 // FocusCuesEnabled always reads false, so the pulse depends only on PulseOnFocus.
@@ -54,7 +54,7 @@ namespace Fenvonex
             };
             // An expanded popup closes when focus leaves the button.
             base.Leave += delegate { if (this.Expanded) this.Expanded = false; };
-            hSuperToolTip.ToolTipForControlCreate_SetEvents(this, useUserproperties: false);
+            hSuperToolTip.ToolTipForControlCreate_SetEvents(this, false);
         }
 
         private static readonly Color __DefVal_TextColor = Color.Black;
@@ -174,7 +174,7 @@ namespace Fenvonex
                  :
                 "کلیـد : " + ShortcutKey.TranslateKeyCombination(true) + "\n" +
                 "عنوان : " + ShortcutCaption.CoallesceForNEWS(Text, VerticalText),
-                image: GetSymbolImage(sizesymbolx: 30, sizesymboly: 30));
+                bodyImage: GetSymbolImage(sizesymbolx: 30, sizesymboly: 30));
         }
         #endregion
 
@@ -904,7 +904,7 @@ namespace Fenvonex
             var bf = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
             // The checked-changed event is raised through reflection on a non-public method of the
             // inner button item.
-            mf.MyInvokeMethod(this.ButtonItem, "InvokeCheckedChanged", bf);
+            mf.MyInvokeMethod(this.ButtonItem, "InvokeCheckedChanged", bf, null);
         }
         public override void PerformClick()
         {
@@ -948,11 +948,11 @@ namespace Fenvonex
             {
                 // The current row of each grid is saved before the click and restored afterwards,
                 // so a refresh inside the handler does not move the selection.
-                lstDgv?.ForEach(x => x?.SetCurRowIndexAsLastSavedRowIndex(selectNoneCell: false));
+                lstDgv?.ForEach(x => x?.SetCurRowIndexAsLastSavedRowIndex());
             },
             () =>
             {
-                lstDgv?.ForEach(x => x?.SetLastSavedRowIndexAsCurIndex(selectNoneCell: false));
+                lstDgv?.ForEach(x => x?.SetLastSavedRowIndexAsCurIndex());
             });
             return;
         }

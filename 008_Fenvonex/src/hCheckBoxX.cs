@@ -119,7 +119,7 @@ namespace Fenvonex
             // The base caption is hidden from the start. OnPaint draws the text instead, using the
             // colour for the checked state.
             base.TextVisible = false;
-            hSuperToolTip.ToolTipForControlCreate_SetEvents((Control)this, false);
+            hSuperToolTip.ToolTipForControlCreate_SetEvents(this, false);
             // Applies the colour for the initial unchecked state before the first paint.
             CheckForeColorWithCheckedState();
         }
@@ -1459,8 +1459,8 @@ namespace Fenvonex
             }
             set
             {
-                base.BackgroundStyle.TextAlignment = MyFunctionsExtensionMethods.GetHorizontalAlignFromContentAlignment(value);
-                base.BackgroundStyle.TextLineAlignment = MyFunctionsExtensionMethods.GetVerticalAlignFromContentAlignment(value);
+                base.BackgroundStyle.TextAlignment = (eStyleTextAlignment)MyFunctionsExtensionMethods.GetHorizontalAlignFromContentAlignment(value);
+                base.BackgroundStyle.TextLineAlignment = (eStyleTextAlignment)MyFunctionsExtensionMethods.GetVerticalAlignFromContentAlignment(value);
             }
         }
 
@@ -1574,8 +1574,8 @@ namespace Fenvonex
             }
             using (StringFormat stringFormat = new StringFormat()
             {
-                Alignment = base.BackgroundStyle.TextAlignment,
-                LineAlignment = base.BackgroundStyle.TextLineAlignment,
+                Alignment = (StringAlignment)base.BackgroundStyle.TextAlignment,
+                LineAlignment = (StringAlignment)base.BackgroundStyle.TextLineAlignment,
                 Trimming = StringTrimming.None
             })
             {

@@ -154,7 +154,7 @@ namespace Fenvonex
         {
             get
             {
-                return this.CheckIfIsInsideOtherControl(out ___IsInsideUserControl_TopControl);
+                return MyFormFunctions.CheckIfIsInsideOtherControl(this, out ___IsInsideUserControl_TopControl);
             }
         }
 

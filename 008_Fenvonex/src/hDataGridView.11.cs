@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using static FenvonexClasses.MyGlobal.MyExtensionMethods;
+using static Fenvonex.MyExtensionMethods;
 using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace Fenvonex
@@ -444,9 +444,9 @@ namespace Fenvonex
         private void hmiColsCaptionsItem_Click(object sender, EventArgs e)
         {
             ToolStripMenuItem clickedItem = sender as ToolStripMenuItem; if (clickedItem == null) return;
-            if ((clickedItem != miDgvMnuItmColsCaptionReset) && MyToString(clickedItem.Tag).MyIsNotNEWS())
+            if ((clickedItem != miDgvMnuItmColsCaptionReset) && clickedItem.Tag.MyToString().MyIsNotNEWS())
             {
-                DataGridViewColumn curCol = Columns[MyToString(clickedItem.Tag)];
+                DataGridViewColumn curCol = Columns[clickedItem.Tag.MyToString()];
                 string s = curCol.HeaderText;
 
                 frmInputBox ib = new frmInputBox("عنوان ستون انتخابی", "عنوان ستون انتخابی", hTextBox.htbDataType.String, null, false, null, "ID", "Name", true) { InputValue = (!ColumnHdrGrouping) ? s : s?.Replace("\r", "///") };

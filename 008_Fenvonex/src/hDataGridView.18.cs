@@ -84,7 +84,7 @@ public partial class hDataGridView : DataGridView, IFenvonexControls, IFenvonexC
 			/// Gives false for the live grid itself, for null, and for a grid with no columns,
 			/// because a null count compared with 0 is false.
 			/// </summary>
-			private bool asl(DataGridView x) => !ReferenceEquals(x, liveDataGridView) && x?.Columns?.Count > 0;
+			private bool IsOtherDgv(DataGridView x) => !ReferenceEquals(x, liveDataGridView) && x?.Columns?.Count > 0;
 		}
 	}
 	#endregion

@@ -57,7 +57,7 @@ namespace Fenvonex
             #endregion Select File Name and Path
             // The grid is rendered page by page as EMF images through the print pipeline. Those
             // image files are then combined into the PDF, so the page layout matches printing.
-            var LstRetValFile = ExportDataGridViewAsPrintDoc(WorkingDgv: WorkingDgv, UsePageSetup: true, TitleTop: TitleTop, TitleSub: TitleSub, TitleFooter: TitleFooter, TitleSubFooter: TitleSubFooter, ShowSummaryRow: ShowSummaryRow, Export2Pdf: true, dlgOwnerDrawCell: dlgOwnerDrawCell, dlgOwnerDrawCellAfter: dlgOwnerDrawCellAfter, ImageFormatForPdfImg: ImageFormat.Emf) as List<string>;
+            var LstRetValFile = ExportDataGridViewAsPrintDoc(WorkingDgv: WorkingDgv, ShowPrintPrepareWindow: true, TitleTop: TitleTop, TitleSub: TitleSub, TitleFooter: TitleFooter, TitleSubFooter: TitleSubFooter, ShowSummaryRow: ShowSummaryRow, ExportMode: true, dlgOwnerDrawCell: dlgOwnerDrawCell, dlgOwnerDrawCellAfter: dlgOwnerDrawCellAfter, ExportMode_TargetImageFormat: ImageFormat.Emf) as List<string>;
             #region Makeing pdf from images list
             if (LstRetValFile?.Count > 0)
             {

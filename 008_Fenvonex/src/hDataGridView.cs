@@ -307,10 +307,6 @@ namespace Fenvonex
 
 		#region [• Blank Area •] 
 
-		private bool _BlankAreaGridShow = true;
-		private bool _BlankAreaGridHorizontal = false;
-		private bool _BlankAreaGridVertical = true;
-		private Color _BlankAreaGridFillColor = Color.Black;
 		#endregion
 
 		#region [• Grid Lines •] 
@@ -327,8 +323,6 @@ namespace Fenvonex
 
 		#region [• Top Sum Boxes •] 
 
-		private bool _ShowSumsUnderGrid = true;
-		public bool _SummaryRowValuesCalcSuspend_Value = false;
 		#endregion
 
 		public bool _SumBoxesVisible = false;
@@ -339,9 +333,6 @@ namespace Fenvonex
 
 		#region [• Search Box •] 
 
-		private hFieldTextBox __SearchTargetControl_Value = null;
-		private hFieldTextBox __SearchTargetControl4Filter_Value = null;
-		private bool _ShowSearchBoxOverGrid = true;
 		public bool _SearchBoxVisible = false;
 		private bool __SearchBoxInitDone = false;
 		private hTextBox htbSearchBox = null;
@@ -356,10 +347,6 @@ namespace Fenvonex
 
 		#region [• Show Hidden Cols Boxes •] 
 
-		private bool _ShowDeleteColumn = false;
-		private bool _ShowRadifColumn = false;
-		private bool _ShowSelectionColumn = false;
-		private string _RadifColumnHeaderText = "ردیف";
 		private DataGridViewTriState __SelectionColumnDefaultValue_Value;
 
 		#endregion
@@ -369,12 +356,9 @@ namespace Fenvonex
 		/// The start time is paired with the flag below to suppress CellValueChanged for a period.
 		/// CellValueChangedEvenIfSuppressFlagIsTrue is raised regardless of the flag.
 		/// </summary>
-		private DateTime _SupressCellValueChangedEventStartTime;
-		private bool _SupressCellValueChangedEvent = false;
 		#endregion
 
 		#region [• Side Menu •] 
-		private bool _SideMenuIsVisible = true;
 
 		[Category ( "_Side Menu/Items" )]
 		[DefaultValue ( true )]
@@ -479,10 +463,8 @@ namespace Fenvonex
 		private string _SettingNameForSave_LastSavePath4Export_Img = "hDataGridView_ExportLastSavePath_Img";
 		private string _SettingNameForSave_LastSavePath4Export_Pdf = "hDataGridView_ExportLastSavePath_Pdf";
 
-		private string ___SettingNameForSave_Value = null;
 		#endregion
 
-		private Form __ParentFormVal = null;
 		private Control ___IsInsideUserControl_TopControl = null;
 
 		/// <summary>

@@ -162,7 +162,7 @@ namespace Fenvonex
         [DefaultValue(null)]
         [Category("Settings"), Description("Parent form containing this control")]
         [RefreshProperties(RefreshProperties.All)]
-        public Form _ParentForm => this.__ParentFormVal ?? (this.__ParentFormVal = this.FindParentForm());
+        public Form _ParentForm => this.__ParentFormVal ?? (this.__ParentFormVal = MyFormFunctions.FindParentForm(this));
 
         [DefaultValue(null)]
         [Category("Settings"), Description("Parent form containing this control as FormTemplate class")]
@@ -171,7 +171,7 @@ namespace Fenvonex
         private Control ___IsInsideUserControl_TopControl;
         [DefaultValue(false)]
         [Category("Settings"), Description("Indicate if current control is used inside another control")]
-        public bool _IsInsideUserControl { get { return this.CheckIfIsInsideOtherControl(out ___IsInsideUserControl_TopControl); } }
+        public bool _IsInsideUserControl { get { return MyFormFunctions.CheckIfIsInsideOtherControl(this, out ___IsInsideUserControl_TopControl); } }
 
         private string ___SettingNameForSave_Value;
         [DefaultValue(null)]

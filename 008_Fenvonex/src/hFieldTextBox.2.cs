@@ -30,14 +30,14 @@ namespace Fenvonex
 
             // Shows this field's help text in the main form footer while it has focus, and resets
             // the footer on Leave.
-            Enter += (sdr, eva) => MyFormFunctions.SetMainFormFooterHelpText(text: HelpTextUnderForm4Use, warnAllowMinimun6Char: false);
+            Enter += (sdr, eva) => MyFormFunctions.SetMainFormFooterHelpText(HelpTextUnderForm4Use);
             Leave += (sdr, eva) => MyFormFunctions.SetMainFormFooterHelpText(true);
             base.KeyDown += (sdr, eva) =>
             {
                 // Enter acts like Tab when TextAdvaceFocusOnEnterKey is set, and Shift+Enter moves
                 // backward. It applies only while the user control itself holds focus.
                 if (eva.KeyCode.HasFlag(Keys.Return) && base.Focused && TextAdvaceFocusOnEnterKey)
-                    SendKeysSendTab(shift: eva.Shift);
+                    SendKeysSendTab(eva.Shift);
             };
 
             InnerhTextBox.PreviewKeyDown += (sdr, eva) =>
@@ -67,7 +67,7 @@ namespace Fenvonex
 
             // Tooltip events are hooked for both hover and other triggers, since setOnlyMouseHover
             // is false.
-            hSuperToolTip.ToolTipForControlCreate_SetEvents(ctrl: this, setOnlyMouseHover: false);
+            hSuperToolTip.ToolTipForControlCreate_SetEvents(this, false);
         }
 
         void InnerhTextBox_KeyPress(object sender, KeyPressEventArgs e)
@@ -597,19 +597,4 @@ namespace Fenvonex
         }
     }
 
-    #region Delegates
-    /// <summary>
-    /// These delegates return bool, and for ListItemSelectedBefore the result decides whether a
-    /// selection is accepted or the field is blanked.
-    /// </summary>
-    public delegate bool dlgTextChanged(string txtValue, TextChangeSources txtSrcType);
-    public delegate bool dlgListItemSelected(string selvID, DataRow selvRowData);
-    public delegate bool dlgCheckChanged(string chkValue, CheckChangeSources chkSrcType);
-
-    /// <summary>
-    /// Modifier defaults to None, so handlers can be called with a key code alone.
-    /// </summary>
-    public delegate void dlgKeyDown(Keys eKeyCode, Keys eModifier = Keys.None);
-
-    #endregion Delegates
 }

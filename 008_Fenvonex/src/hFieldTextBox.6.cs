@@ -463,7 +463,7 @@ namespace Fenvonex
             this.InnerhTextBox.Text = (PersianDateConverter.ToPersianDate(_PersianMonthView.SelectedDateTime)).MyToString().Substring(2, 8);
             this.InnerhTextBox.Focus();
 
-            this.InnerhTextBox.ForwardSelectionForTarikh(true);
+            this.InnerhTextBox.ForwardSelectionForTarikh(true, false);
 
             // Navigation keys are released before the calendar hides, so arrow keys edit the date
             // again.

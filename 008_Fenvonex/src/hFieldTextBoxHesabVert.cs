@@ -8,8 +8,6 @@ using XmlSettings;
 
 namespace Fenvonex
 {
-    public delegate void HesabChanged(object sender, EventArgs e);
-
     [DefaultEvent("HesabChanged")]
     public class hFieldTextBoxHesabVert : UserControl, IFenvonexTextControls
     {
@@ -31,7 +29,7 @@ namespace Fenvonex
         {
             // Caches the first form found. A null result is stored as null, so the lookup runs
             // again on the next read.
-            get { return __ParentFormVal ?? (__ParentFormVal = NORMELORTools.MyFormFunctions.FindParentForm(this)); }
+            get { return __ParentFormVal ?? (__ParentFormVal = MyFormFunctions.FindParentForm(this)); }
         }
         private Form __ParentFormVal;
 
@@ -50,7 +48,7 @@ namespace Fenvonex
         {
             // The getter has a side effect: it stores the outermost containing control in
             // ___IsInsideUserControl_TopControl.
-            get { return NORMELORTools.MyFormFunctions.CheckIfIsInsideOtherControl(this, out ___IsInsideUserControl_TopControl); }
+            get { return MyFormFunctions.CheckIfIsInsideOtherControl(this, out ___IsInsideUserControl_TopControl); }
         }
         private Control ___IsInsideUserControl_TopControl;
 
@@ -69,7 +67,7 @@ namespace Fenvonex
                 {
                     // C# evaluates arguments left to right, so the _IsInsideUserControl getter
                     // fills ___IsInsideUserControl_TopControl before that field is passed.
-                    SName = XmlSettings.Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
+                    SName = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                 }
                 else
                 {
@@ -79,7 +77,7 @@ namespace Fenvonex
                     }
                     else
                     {
-                        SName = ___SettingNameForSave_Value = XmlSettings.Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
+                        SName = ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                     }
                 }
                 return SName;
@@ -88,7 +86,7 @@ namespace Fenvonex
             {
                 if (Globals.IsDesignMode)
                 {
-                    ___SettingNameForSave_Value = XmlSettings.Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
+                    ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                 }
                 else
                 {
@@ -130,7 +128,7 @@ namespace Fenvonex
         {
             if (ToolTipText.MyIsNotNEWS())
             {
-                return FenvonexTools.hSuperToolTip.ToolTipForControlCreateToolTip(objToUse, ToolTipText, Caption, HelpTextUnderForm);
+                return hSuperToolTip.ToolTipForControlCreateToolTip(objToUse, ToolTipText, Caption, HelpTextUnderForm);
             }
             else
             {
@@ -222,6 +220,8 @@ namespace Fenvonex
         [Description("")]
         [DefaultValue(true)]
         public bool ShowNewButton { get { return __ShowNewButton; } set { __ShowNewButton = value; btnNewItem.Visible = value; } }
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool NewHesabButtonVisible { get { return ShowNewButton; } set { ShowNewButton = value; } }
 
 #region hesab specefic properties
 
@@ -714,7 +714,7 @@ namespace Fenvonex
             this.Enter += delegate (object sdr, EventArgs eva) { MyFormFunctions.SetMainFormFooterHelpText(HelpTextUnderForm4Use, false); };
             this.Leave += delegate (object sdr, EventArgs eva) { MyFormFunctions.SetMainFormFooterHelpText(true); };
             AutoSetSize();
-            FenvonexTools.hSuperToolTip.ToolTipForControlCreate_SetEvents(this);
+            hSuperToolTip.ToolTipForControlCreate_SetEvents(this);
         }
         #endregion // of [Constructor] 
 

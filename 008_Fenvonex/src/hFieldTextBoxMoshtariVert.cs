@@ -140,7 +140,7 @@ namespace Fenvonex
             });
             this.Leave += new EventHandler(delegate (object sdr, EventArgs eva)
             {
-                MyFormFunctions.SetMainFormFooterHelpText();
+                MyFormFunctions.SetMainFormFooterHelpText(true);
             });
 
             if (Globals.IsDesignMode == false)

@@ -121,7 +121,7 @@ namespace Fenvonex
                         // and other branches only suppress on success, so a cancelled dialog there
                         // lets the key through.
                         e.Handled = e.SuppressKeyPress = true;
-                        if (frmInputBox.GetUserInput(out string newValue, "لطفا تعداد [روز] برای [اضافه شدن به] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [روز] که [اضافه] خواهد شد", dataType: hTextBox.htbDataType.JustNumbers, defaultValue: 1))
+                        if (frmInputBox.GetUserInput("لطفا تعداد [روز] برای [اضافه شدن به] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [روز] که [اضافه] خواهد شد", null, hTextBox.htbDataType.JustNumbers, 1, FindForm()) is (true, string newValue))
                         {
                             // The count is converted with MyToInt; the dialog only allows digits
                             // and defaults to 1, so a blank or odd entry depends on how MyToInt
@@ -135,7 +135,7 @@ namespace Fenvonex
                     }
                     else if (!e.Control && !e.Alt && !e.Shift && e.KeyCode == System.Windows.Forms.Keys.Subtract)
                     {
-                        if (frmInputBox.GetUserInput(out string newValue, "لطفا تعداد [روز] برای [کســر شدن از] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [روز] که [کســر] خواهد شد", dataType: hTextBox.htbDataType.JustNumbers, defaultValue: 1))
+                        if (frmInputBox.GetUserInput("لطفا تعداد [روز] برای [کســر شدن از] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [روز] که [کســر] خواهد شد", null, hTextBox.htbDataType.JustNumbers, 1, FindForm()) is (true, string newValue))
                         {
                             InnerhTextBox.Text = Globals.Shamsi.AddDay(GetTarikhInsideTextBox(), -newValue.MyToInt());
                             InnerhTextBox.MakeSelectionForTarikh(false, false, false, true);
@@ -144,7 +144,7 @@ namespace Fenvonex
                     }
                     else if (e.Control && !e.Alt && !e.Shift && e.KeyCode == System.Windows.Forms.Keys.Add)
                     {
-                        if (frmInputBox.GetUserInput(out string newValue, "لطفا تعداد [ماه] برای [اضافه شدن به] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [ماه] که [اضافه] خواهد شد", dataType: hTextBox.htbDataType.JustNumbers, defaultValue: 1))
+                        if (frmInputBox.GetUserInput("لطفا تعداد [ماه] برای [اضافه شدن به] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [ماه] که [اضافه] خواهد شد", null, hTextBox.htbDataType.JustNumbers, 1, FindForm()) is (true, string newValue))
                         {
                             InnerhTextBox.Text = Globals.Shamsi.AddMonth(GetTarikhInsideTextBox(), newValue.MyToInt());
                             InnerhTextBox.MakeSelectionForTarikh(false, false, true);
@@ -152,7 +152,7 @@ namespace Fenvonex
                     }
                     else if (e.Control && !e.Alt && !e.Shift && e.KeyCode == System.Windows.Forms.Keys.Subtract)
                     {
-                        if (frmInputBox.GetUserInput(out string newValue, "لطفا تعداد [ماه] برای [کســر شدن از] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [ماه] که [کســر] خواهد شد", dataType: hTextBox.htbDataType.JustNumbers, defaultValue: 1))
+                        if (frmInputBox.GetUserInput("لطفا تعداد [ماه] برای [کســر شدن از] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [ماه] که [کســر] خواهد شد", null, hTextBox.htbDataType.JustNumbers, 1, FindForm()) is (true, string newValue))
                         {
                             InnerhTextBox.Text = Globals.Shamsi.AddMonth(GetTarikhInsideTextBox(), -newValue.MyToInt());
                             InnerhTextBox.MakeSelectionForTarikh(false, false, true);
@@ -160,7 +160,7 @@ namespace Fenvonex
                     }
                     else if (!e.Control && e.Alt && !e.Shift && e.KeyCode == System.Windows.Forms.Keys.Add)
                     {
-                        if (frmInputBox.GetUserInput(out string newValue, "لطفا تعداد [هفته] برای [اضافه شدن به] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [هفته] که [اضافه] خواهد شد", dataType: hTextBox.htbDataType.JustNumbers, defaultValue: 1))
+                        if (frmInputBox.GetUserInput("لطفا تعداد [هفته] برای [اضافه شدن به] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [هفته] که [اضافه] خواهد شد", null, hTextBox.htbDataType.JustNumbers, 1, FindForm()) is (true, string newValue))
                         {
                             // A week is seven days. For example, an entry of 3 adds 21 days.
                             InnerhTextBox.Text = Globals.Shamsi.AddDay(GetTarikhInsideTextBox(), newValue.MyToInt() * 7);
@@ -169,7 +169,7 @@ namespace Fenvonex
                     }
                     else if (!e.Control && e.Alt && !e.Shift && e.KeyCode == System.Windows.Forms.Keys.Subtract)
                     {
-                        if (frmInputBox.GetUserInput(out string newValue, "لطفا تعداد [هفته] برای [کســر شدن از] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [هفته] که [کســر] خواهد شد", dataType: hTextBox.htbDataType.JustNumbers, defaultValue: 1))
+                        if (frmInputBox.GetUserInput("لطفا تعداد [هفته] برای [کســر شدن از] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [هفته] که [کســر] خواهد شد", null, hTextBox.htbDataType.JustNumbers, 1, FindForm()) is (true, string newValue))
                         {
                             // The minus sign binds to the count before the multiply, so an entry
                             // of 2 gives -14 days.
@@ -179,7 +179,7 @@ namespace Fenvonex
                     }
                     else if (!e.Control && !e.Alt && e.Shift && e.KeyCode == System.Windows.Forms.Keys.Add)
                     {
-                        if (frmInputBox.GetUserInput(out string newValue, "لطفا تعداد [سال] برای [اضافه شدن به] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [سال] که [اضافه] خواهد شد", dataType: hTextBox.htbDataType.JustNumbers, defaultValue: 1))
+                        if (frmInputBox.GetUserInput("لطفا تعداد [سال] برای [اضافه شدن به] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [سال] که [اضافه] خواهد شد", null, hTextBox.htbDataType.JustNumbers, 1, FindForm()) is (true, string newValue))
                         {
                             // Years are applied as twelve months, so the Shamsi month arithmetic
                             // also handles leap-year ends. For example, 2 years becomes AddMonth
@@ -190,7 +190,7 @@ namespace Fenvonex
                     }
                     else if (!e.Control && !e.Alt && e.Shift && e.KeyCode == System.Windows.Forms.Keys.Subtract)
                     {
-                        if (frmInputBox.GetUserInput(out string newValue, "لطفا تعداد [سال] برای [کســر شدن از] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [سال] که [کســر] خواهد شد", dataType: hTextBox.htbDataType.JustNumbers, defaultValue: 1))
+                        if (frmInputBox.GetUserInput("لطفا تعداد [سال] برای [کســر شدن از] تاریخ [" + GetTarikhInsideTextBox() + "] را وارد نمایید", "تعداد [سال] که [کســر] خواهد شد", null, hTextBox.htbDataType.JustNumbers, 1, FindForm()) is (true, string newValue))
                         {
                             InnerhTextBox.Text = Globals.Shamsi.AddMonth(GetTarikhInsideTextBox(), -newValue.MyToInt() * 12);
                             InnerhTextBox.MakeSelectionForTarikh(false, true, false, false);

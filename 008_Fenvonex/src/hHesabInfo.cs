@@ -4,9 +4,9 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using static FenvonexClasses.Globals;
-using static FenvonexClasses.MyExtensionMethods;
-using static FenvonexClasses.MyFormFunctions;
+using static Fenvonex.Globals;
+using static Fenvonex.MyExtensionMethods;
+using static Fenvonex.MyFormFunctions;
 
 namespace Fenvonex
 {
@@ -34,14 +34,14 @@ namespace Fenvonex
             if (ToolTipText.MyIsNotNEWS())
                 return hSuperToolTip.ToolTipForControlCreateToolTip
                     (
-                    objToUse: objToUse,
-                    ttText: ToolTipText,
-                    ttTitle: Caption,
-                    ttHelpText: this.HelpTextUnderForm,
-                    ttAppendTextOnClasses: null,
-                    ttDynamicTooltipHtmlFile: null,
-                    ttColor: eTooltipColor.Default,
-                    ttCtrlID: null
+                    objToUse,
+                    ToolTipText,
+                    Caption,
+                    this.HelpTextUnderForm,
+                    null,
+                    null,
+                    eTooltipColor.Default,
+                    null
                     );
 
             return null;
@@ -92,19 +92,19 @@ namespace Fenvonex
                 // In design mode the name is recomputed on every read; at runtime the first
                 // computed name is cached and reused.
                 if (Globals.IsDesignMode)
-                    res = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, suffix: "_Value");
+                    res = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                 else
                     if (___SettingNameForSave_Value.MyIsNotNEWS())
                     res = (___SettingNameForSave_Value) ?? "";
                 else
-                    res = (___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, suffix: "_Value"));
+                    res = (___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value"));
                 return res;
             }
             set
             {
                 // In design mode the assigned value is ignored and the name is recomputed.
                 if (Globals.IsDesignMode)
-                    ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, suffix: "_Value");
+                    ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                 else
                     ___SettingNameForSave_Value = value;
             }

@@ -180,8 +180,8 @@ namespace Fenvonex
         {
             if (ToolTipText.MyIsNEWS() == false)
             {
-                return hSuperToolTip.ToolTipForControlCreateToolTip(obj: objToUse,
-                    tooltipText: ToolTipText, titelText: Text, footerText: HelpTextUnderForm);
+                return hSuperToolTip.ToolTipForControlCreateToolTip(objToUse,
+                    ToolTipText, Text, HelpTextUnderForm);
             }
             return null;
         }

@@ -180,7 +180,7 @@ namespace Fenvonex
                 // re-parenting. At run time it is computed once and cached.
                 if (Globals.IsDesignMode)
                 {
-                    result = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, targetPropertyName: "_Value");
+                    result = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                 }
                 else
                 {
@@ -190,7 +190,7 @@ namespace Fenvonex
                     }
                     else
                     {
-                        result = ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, targetPropertyName: "_Value");
+                        result = ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                     }
                 }
 
@@ -203,7 +203,7 @@ namespace Fenvonex
                 {
                     // In design mode the assigned value is ignored and the name is always
                     // regenerated from the control's position.
-                    ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, targetPropertyName: "_Value");
+                    ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                 }
                 else
                 {

@@ -66,7 +66,7 @@ namespace Fenvonex
             };
             Leave += (sdr, eva) =>
             {
-                MyFormFunctions.SetMainFormFooterHelpText(show: true);
+                MyFormFunctions.SetMainFormFooterHelpText(true);
             };
             //------------------------------------------------
             KeyDown += hRadioButton_KeyDown;
@@ -122,7 +122,7 @@ namespace Fenvonex
         /// <summary>
         /// Footer text with the extra part joined by " - ". The extra part is always "" here.
         /// </summary>
-        private String HelpTextUnderForm4Use { get { return HelpTextUnderForm._Append(" - ", __HelpTextUnderForm_Extra); } }
+        private String HelpTextUnderForm4Use { get { return HelpTextUnderForm.MyAppend(" - ", __HelpTextUnderForm_Extra); } }
         //------------------------------------------------
         [Category("Settings"), Description("Parent form containing this control")]
         [RefreshProperties(RefreshProperties.All)]

@@ -79,7 +79,7 @@ namespace Fenvonex
         {
             if (ToolTipText.MyIsNotNEWS())
             {
-                return hSuperToolTip.ToolTipForControlCreateToolTip(objToUse, ToolTipText, Text: Text, UnderFormHelpText: HelpTextUnderForm);
+                return hSuperToolTip.ToolTipForControlCreateToolTip(objToUse, ToolTipText, Text, HelpTextUnderForm);
             }
             else { return null; }
         }
@@ -156,7 +156,7 @@ namespace Fenvonex
 
                 if (Globals.IsDesignMode)
                 {
-                    namePathVal = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, objPropertyName: "_Value");
+                    namePathVal = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                 }
                 else
                 {
@@ -166,7 +166,7 @@ namespace Fenvonex
                     }
                     else
                     {
-                        namePathVal = ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, objPropertyName: "_Value");
+                        namePathVal = ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value");
                     }
                 }
 
@@ -175,7 +175,7 @@ namespace Fenvonex
             set
             {
                 //Set value by get method if in design mode because value must not be changed in design mode.
-                if (Globals.IsDesignMode) { ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, objPropertyName: "_Value"); return; }
+                if (Globals.IsDesignMode) { ___SettingNameForSave_Value = Settings.GetSettingName(this, _ParentForm, _IsInsideUserControl, ___IsInsideUserControl_TopControl, "_Value"); return; }
                 ___SettingNameForSave_Value = value;
             }
         }

@@ -171,7 +171,7 @@ namespace Fenvonex
         {
             // Returns null when ToolTipText is empty, so no tooltip is built for this switch.
             return ToolTipText.MyIsNEWS() ? null : hSuperToolTip.ToolTipForControlCreateToolTip(objToUse,
-                caption: ToolTipText, tooltip: Text, footerText: HelpTextUnderForm);
+                ToolTipText, Text, HelpTextUnderForm);
         }//End of ToolTipObjectCreate
 
         #endregion ==========ToolTip==========

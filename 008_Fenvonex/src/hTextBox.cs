@@ -1717,7 +1717,7 @@ namespace Fenvonex
         /// false, true). A caret exactly on a slash counts as the part before it. If there is no
         /// slash, ElementAtOrDefault gives 0 for both positions.
         /// </summary>
-        public (bool,bool,bool) FindCurentSelectedPart4Tarikh(string ValToCheck, int SelStart)
+        public (bool seleY, bool seleM, bool seleD) FindCurentSelectedPart4Tarikh(string ValToCheck, int SelStart)
         {
             (bool, bool, bool) valRetVal = default((bool, bool, bool));
             var firstSlash = ValToCheck.AllIndexesOf('/').ElementAtOrDefault(0);
@@ -1892,7 +1892,7 @@ namespace Fenvonex
         /// Same test as the date version, using colons. A caret on a colon belongs to the part
         /// before it.
         /// </summary>
-        public (bool, bool, bool) FindCurentSelectedPart4TimeHMS(string ValToCheck, int SelStart)
+        public (bool h, bool m, bool s) FindCurentSelectedPart4TimeHMS(string ValToCheck, int SelStart)
         {
             (bool, bool, bool) valRetVal;
             var firstSlash = ValToCheck.AllIndexesOf(':').ElementAtOrDefault(0);
@@ -1907,7 +1907,7 @@ namespace Fenvonex
         /// Two-part version: the second item is true for any caret after the first colon, because a
         /// missing second colon reads as position 0 only when the first test has already failed.
         /// </summary>
-        public (bool, bool) FindCurentSelectedPart4TimeHM(string ValToCheck, int SelStart) {
+        public (bool h, bool m) FindCurentSelectedPart4TimeHM(string ValToCheck, int SelStart) {
             (bool, bool) valRetVal;
             var firstSlash = ValToCheck.AllIndexesOf(':').ElementAtOrDefault(0);
             var secondSlash = ValToCheck.AllIndexesOf(':').ElementAtOrDefault(1);

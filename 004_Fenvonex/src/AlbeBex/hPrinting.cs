@@ -22,6 +22,7 @@ using FastReport;
 
 namespace AlbeBex
 {
+    using MyDataAccess = Fenvonex.MyDataAccess;
     public class hPrinting
     {
         /// <summary>

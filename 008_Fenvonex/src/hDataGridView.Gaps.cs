@@ -1,0 +1,623 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+
+namespace Fenvonex
+{
+    /// <summary>
+    /// Members of hDataGridView that its other files call: menu symbols, print titles, font
+    /// zoom, header-click sorting, the search box filter, saved column layouts and the export to
+    /// a DataTable.
+    /// </summary>
+    public partial class hDataGridView
+    {
+        #region Designer
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+        #endregion
+
+        #region Menu symbols
+        public static string ___Symbol_Save => "\uf0c7";
+        public static string ___Symbol_Print => "\uf02f";
+        public static string ___Symbol_Print2 => "\uf02f";
+        public static string ___Symbol_Refresh => "\uf021";
+        public static string ___Symbol_Del => "\uf014";
+        public static string ___Symbol_Del2 => "\uf1f8";
+        public static string ___Symbol_Add => "\uf067";
+        #endregion
+
+        #region Settings of the screens' designer code
+        /// <summary>
+        /// Settings that the screens' designer code gives every grid, as it gives them to the
+        /// selection lists; they are kept, and the grid draws the same either way.
+        /// </summary>
+        [DefaultValue(false)]
+        public bool ShowSimpleList { get; set; }
+
+        [DefaultValue(false)]
+        public bool ShowSideButtonsVertically { get; set; }
+
+        [DefaultValue(false)]
+        public bool AddSummaryRowAfterFillingList { get; set; }
+
+        public void BeginInit() => ((ISupportInitialize)this).BeginInit();
+
+        public void EndInit() => ((ISupportInitialize)this).EndInit();
+
+        public void DoRefineDgv(params (DataGridViewColumn Column, Type Datatype)[] arCols)
+        {
+            MyFormFunctions.DoRefineDgv(this, arCols);
+        }
+        #endregion
+
+        #region Cell painting
+        private StringFormat _Def_OnCellPainting_StrFmt_Mid_Hor { get; } = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+        private StringFormat _Def_OnCellPainting_StrFmt_Mid_Ver { get; } = new StringFormat(StringFormatFlags.DirectionVertical) { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+
+        /// <summary>
+        /// Height a cell needs for its content.
+        /// </summary>
+        private int iz(DataGridViewCell cell) => cell.PreferredSize.Height;
+        #endregion
+
+        #region Print titles
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string PrintTitles_TopTitle
+        {
+            get { return _SettingNameForSave.MyIsNEWS() ? __PrintTitles_TopTitle : Settings.GetControlSetting(_SettingNameForSave_PrintTitles_TopTitle, "", false); }
+            set { __PrintTitles_TopTitle = value; if (_SettingNameForSave.MyIsNotNEWS()) Settings.SaveControlSetting(_SettingNameForSave_PrintTitles_TopTitle, value ?? "", false); }
+        }
+        private string __PrintTitles_TopTitle;
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string PrintTitles_SubTitle
+        {
+            get { return _SettingNameForSave.MyIsNEWS() ? __PrintTitles_SubTitle : Settings.GetControlSetting(_SettingNameForSave_PrintTitles_SubTitle, "", false); }
+            set { __PrintTitles_SubTitle = value; if (_SettingNameForSave.MyIsNotNEWS()) Settings.SaveControlSetting(_SettingNameForSave_PrintTitles_SubTitle, value ?? "", false); }
+        }
+        private string __PrintTitles_SubTitle;
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string PrintTitles_FooterTop
+        {
+            get { return _SettingNameForSave.MyIsNEWS() ? __PrintTitles_FooterTop : Settings.GetControlSetting(_SettingNameForSave_PrintTitles_FooterTop, "", false); }
+            set { __PrintTitles_FooterTop = value; if (_SettingNameForSave.MyIsNotNEWS()) Settings.SaveControlSetting(_SettingNameForSave_PrintTitles_FooterTop, value ?? "", false); }
+        }
+        private string __PrintTitles_FooterTop;
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string PrintTitles_FooterSub
+        {
+            get { return _SettingNameForSave.MyIsNEWS() ? __PrintTitles_FooterSub : Settings.GetControlSetting(_SettingNameForSave_PrintTitles_FooterSub, "", false); }
+            set { __PrintTitles_FooterSub = value; if (_SettingNameForSave.MyIsNotNEWS()) Settings.SaveControlSetting(_SettingNameForSave_PrintTitles_FooterSub, value ?? "", false); }
+        }
+        private string __PrintTitles_FooterSub;
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DGVPrinter.PrintLocation PrintTitlesLocation_TopTitle
+        {
+            get { return _SettingNameForSave.MyIsNEWS() ? __PrintTitlesLocation_TopTitle : (DGVPrinter.PrintLocation)Settings.GetControlSetting(_SettingNameForSave_PrintTitlesLocation_TopTitle, (int)DGVPrinter.PrintLocation.FirstOnly, false); }
+            set { __PrintTitlesLocation_TopTitle = value; if (_SettingNameForSave.MyIsNotNEWS()) Settings.SaveControlSetting(_SettingNameForSave_PrintTitlesLocation_TopTitle, (int)value, false); }
+        }
+        private DGVPrinter.PrintLocation __PrintTitlesLocation_TopTitle = DGVPrinter.PrintLocation.FirstOnly;
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DGVPrinter.PrintLocation PrintTitlesLocation_SubTitle
+        {
+            get { return _SettingNameForSave.MyIsNEWS() ? __PrintTitlesLocation_SubTitle : (DGVPrinter.PrintLocation)Settings.GetControlSetting(_SettingNameForSave_PrintTitlesLocation_SubTitle, (int)DGVPrinter.PrintLocation.FirstOnly, false); }
+            set { __PrintTitlesLocation_SubTitle = value; if (_SettingNameForSave.MyIsNotNEWS()) Settings.SaveControlSetting(_SettingNameForSave_PrintTitlesLocation_SubTitle, (int)value, false); }
+        }
+        private DGVPrinter.PrintLocation __PrintTitlesLocation_SubTitle = DGVPrinter.PrintLocation.FirstOnly;
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DGVPrinter.PrintLocation PrintTitlesLocation_FooterTop { get; set; } = DGVPrinter.PrintLocation.All;
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DGVPrinter.PrintLocation PrintTitlesLocation_FooterSub { get; set; } = DGVPrinter.PrintLocation.All;
+        #endregion
+
+        #region Font zoom
+        private (float Row, float Hdr)? __DefaultFontSizes;
+
+        /// <summary>
+        /// Applies the font sizes saved for this grid (after the default sizes are noted once).
+        /// </summary>
+        public void LoadLastFontSize()
+        {
+            if (Globals.IsDesignMode || _SettingNameForSave.MyIsNEWS()) return;
+            if (__DefaultFontSizes == null)
+                __DefaultFontSizes = (DefaultCellStyle.Font?.Size ?? Font.Size, ColumnHeadersDefaultCellStyle.Font?.Size ?? Font.Size);
+
+            decimal rowSize = Settings.GetControlSetting(_SettingNameForSave_FontSizeRow, 0m, false);
+            decimal hdrSize = Settings.GetControlSetting(_SettingNameForSave_FontSizeHdr, 0m, false);
+            Font lastFont = DefaultCellStyle.Font ?? Font;
+            if (rowSize > 0)
+                DefaultCellStyle.Font = MyFont.SetFontSize(lastFont, (float)rowSize, 0F);
+            if (hdrSize > 0)
+                ColumnHeadersDefaultCellStyle.Font = MyFont.SetFontSize(ColumnHeadersDefaultCellStyle.Font ?? Font, (float)hdrSize, 0F);
+            if (rowSize > 0)
+                SetRowsHeightAfterFontChange(lastFont, DefaultCellStyle.Font);
+        }
+
+        /// <summary>
+        /// Saves the current font sizes; Reset restores the sizes the grid had at first and
+        /// clears what was saved.
+        /// </summary>
+        public void SaveCurFontSize(bool Reset)
+        {
+            if (Reset)
+            {
+                if (__DefaultFontSizes != null)
+                {
+                    Font lastFont = DefaultCellStyle.Font ?? Font;
+                    DefaultCellStyle.Font = MyFont.SetFontSize(lastFont, __DefaultFontSizes.Value.Row, 0F);
+                    ColumnHeadersDefaultCellStyle.Font = MyFont.SetFontSize(ColumnHeadersDefaultCellStyle.Font ?? Font, __DefaultFontSizes.Value.Hdr, 0F);
+                    SetRowsHeightAfterFontChange(lastFont, DefaultCellStyle.Font);
+                }
+                if (_SettingNameForSave.MyIsNotNEWS())
+                {
+                    Settings.SaveControlSetting(_SettingNameForSave_FontSizeRow, "", false);
+                    Settings.SaveControlSetting(_SettingNameForSave_FontSizeHdr, "", false);
+                }
+                return;
+            }
+            if (_SettingNameForSave.MyIsNEWS()) return;
+            Settings.SaveControlSetting(_SettingNameForSave_FontSizeRow, (DefaultCellStyle.Font ?? Font).Size, false);
+            Settings.SaveControlSetting(_SettingNameForSave_FontSizeHdr, (ColumnHeadersDefaultCellStyle.Font ?? Font).Size, false);
+        }
+
+        /// <summary>
+        /// Scales the row heights by the change of font height.
+        /// </summary>
+        public void SetRowsHeightAfterFontChange(Font OldFont, Font NewFont)
+        {
+            if (OldFont == null || NewFont == null || OldFont.Height == 0) return;
+            float k = (float)NewFont.Height / OldFont.Height;
+            RowTemplate.Height = Math.Max(5, (int)Math.Round(RowTemplate.Height * k));
+            foreach (DataGridViewRow r in Rows)
+                r.Height = Math.Max(r.MinimumHeight, (int)Math.Round(r.Height * k));
+            ColumnHeadersHeight = Math.Max(4, (int)Math.Round(ColumnHeadersHeight * k));
+        }
+        #endregion
+
+        #region Overloads the callers use
+        public static bool SetSortColumnToDataSource(DataGridView dgvToSet, object DgvDataSrc, string DataMemberName)
+        {
+            var arSortColumns = dgvToSet?.SortedColumn == null ? null
+                : new List<(DataGridViewColumn Column, SortOrder Order)> { (dgvToSet.SortedColumn, dgvToSet.SortOrder) };
+            return SetSortColumnToDataSource(dgvToSet, DgvDataSrc, DataMemberName, arSortColumns);
+        }
+
+        public void ShowSummaryFooter(bool SyncCols)
+        {
+            ShowSummaryFooter(SyncCols, false);
+        }
+
+        public void LoadColumnsLayout(bool SetVisiblity, bool SetWidth, bool CheckWithCurWidth)
+        {
+            LoadColumnsLayout(SetVisiblity, SetWidth, CheckWithCurWidth, false);
+        }
+
+        public static string ExportDataGridViewAsImages(hDataGridView WorkingDgv, bool OpenAfterExport = true)
+        {
+            return ExportDataGridViewAsImages(WorkingDgv, ImageFormat.Jpeg, OpenAfterExport);
+        }
+        #endregion
+
+        #region Sorting by header click
+        /// <summary>
+        /// A click on a header cycles that column through ascending, descending and unsorted;
+        /// with Ctrl held the other sorted columns are kept, so rows sort by several columns.
+        /// </summary>
+        private void hDataGridView_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || e.ColumnIndex < 0) return;
+            var col = Columns[e.ColumnIndex];
+            if (col.Name.StartsWith(_DeleteColumnName) || col.Name.StartsWith(_SelectionColumnName) || col.Name.StartsWith(_RadifColumnName)) return;
+            if (DataSource != null && !col.IsDataBound) return;
+
+            SortOrder cur = __arrSortColsList.TryGetValue(col, out var o) ? o : SortOrder.None;
+            SortOrder next = cur == SortOrder.None ? SortOrder.Ascending : cur == SortOrder.Ascending ? SortOrder.Descending : SortOrder.None;
+
+            var lst = ModifierKeys.HasFlag(Keys.Control)
+                ? __arrSortColsList4OrdNo.Where(c => !ReferenceEquals(c, col) && __arrSortColsList.ContainsKey(c)).Select(c => (Column: c, Order: __arrSortColsList[c])).ToList()
+                : new List<(DataGridViewColumn Column, SortOrder Order)>();
+            if (next != SortOrder.None)
+                lst.Add((col, next));
+
+            EndEdit();
+            if (lst.Count == 0)
+                ClearSortFromDgvDataSource(this, col);
+            else
+                Sort(lst.ToArray());
+
+            __arrSortColsList = lst.ToDictionary(x => x.Column, x => x.Order);
+            __arrSortColsList4OrdNo = lst.Select(x => x.Column).ToList();
+            Invalidate();
+        }
+
+        private void hDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && DoubleClickButton != null)
+                DoubleClickButton.PerformClick();
+        }
+
+        /// <summary>
+        /// A right click on a cell makes it current and opens the grid's menu.
+        /// </summary>
+        private void HDataGridView_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right) return;
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                try { CurrentCell = this[e.ColumnIndex, e.RowIndex]; } catch { }
+            }
+            btnDGVShowMenu_Click(this, EventArgs.Empty);
+        }
+        #endregion
+
+        #region Search box
+        private static bool? _prpSearchBoxUseOrOpForMultiCol;
+        private static bool? _prpSearchBoxUseStartWithMethod;
+
+        /// <summary>
+        /// Builds the search box shown over the grid (once): the text, the column to search in,
+        /// the two search options and a close button.
+        /// </summary>
+        private void PreparePnlSearchBox()
+        {
+            if (!__SearchBoxInitDone)
+            {
+                pnlSearchBox = new GroupPanel { Name = "pnlSearchBox", Visible = false, Width = 420, Height = 58, RightToLeft = RightToLeft.Yes };
+                lblSearchBoxHeader = new LabelX { Name = "lblSearchBoxHeader", Text = "جستجو در لیست", Dock = DockStyle.Top, Height = 18 };
+                htbSearchBox = new hTextBox { Name = "htbSearchBox", Dock = DockStyle.Fill, RightToLeft = RightToLeft.Yes };
+                cbSearchBox = new hComboBoxHesab { Name = "cbSearchBox", Dock = DockStyle.Right, Width = 130 };
+                chSearchBoxUseStartWithMethod = new hCheckBox { Name = "chSearchBoxUseStartWithMethod", Text = "از ابتدا", Dock = DockStyle.Right, Width = 60 };
+                chSearchBoxUseOrOpForMultiExp = new hCheckBox { Name = "chSearchBoxUseOrOpForMultiExp", Text = "یا", Dock = DockStyle.Right, Width = 40 };
+                btnSearchBoxClose = new hButton { Name = "btnSearchBoxClose", Text = "×", Dock = DockStyle.Left, Width = 24 };
+                lblSearchBoxComment = new LabelX { Name = "lblSearchBoxComment", Text = "", Dock = DockStyle.Bottom, Height = 0 };
+
+                pnlSearchBox.Controls.Add(htbSearchBox);
+                pnlSearchBox.Controls.Add(cbSearchBox);
+                pnlSearchBox.Controls.Add(chSearchBoxUseStartWithMethod);
+                pnlSearchBox.Controls.Add(chSearchBoxUseOrOpForMultiExp);
+                pnlSearchBox.Controls.Add(btnSearchBoxClose);
+                pnlSearchBox.Controls.Add(lblSearchBoxHeader);
+                pnlSearchBox.Controls.Add(lblSearchBoxComment);
+                Controls.Add(pnlSearchBox);
+
+                htbSearchBox.TextChangedAfter += htbSearchBox_TextChangedAfter;
+                pnlSearchBox.Leave += pnlSearchBox_Leave;
+                cbSearchBox.SelectedValueChanged += ctlSearchBoxItems_ReCheckSearchBox;
+                chSearchBoxUseStartWithMethod.CheckedChanged += (sdr, eva) => { prpSearchBoxUseStartWithMethod = chSearchBoxUseStartWithMethod.Checked; ctlSearchBoxItems_ReCheckSearchBox(sdr, eva); };
+                chSearchBoxUseOrOpForMultiExp.CheckedChanged += (sdr, eva) => { prpSearchBoxUseOrOpForMultiCol = chSearchBoxUseOrOpForMultiExp.Checked; ctlSearchBoxItems_ReCheckSearchBox(sdr, eva); };
+                btnSearchBoxClose.Click += (sdr, eva) => { HideSearchBox(); if (CanSelect) Focus(); };
+                __SearchBoxInitDone = true;
+            }
+
+            // The column list follows the grid's current visible bound columns; the first item
+            // searches all of them.
+            var dtCols = new DataTable();
+            dtCols.Columns.Add("ID", typeof(string));
+            dtCols.Columns.Add("Name", typeof(string));
+            dtCols.Rows.Add("", "همه ستون ها");
+            foreach (var c in ColsAsEnumerable.Where(x => x.Visible && x.DataPropertyName.MyIsNotNEWS()))
+                dtCols.Rows.Add(c.DataPropertyName, c.HeaderText.MyIsNotNEWS() ? c.HeaderText : c.DataPropertyName);
+            cbSearchBox.DisplayMember = "Name";
+            cbSearchBox.ValueMember = "ID";
+            cbSearchBox.DataSource = dtCols;
+        }
+
+        /// <summary>
+        /// The DataView behind the grid's data source, or null for an unbound grid.
+        /// </summary>
+        private DataView DataViewOfDataSource()
+        {
+            object src = DataSource;
+            if (src is BindingSource bs)
+            {
+                if (bs.List is DataView bv) return bv;
+                src = bs.DataSource;
+            }
+            if (src is DataView dv) return dv;
+            if (src is DataTable dt) return dt.DefaultView;
+            if (src is DataSet ds && DataMember.MyIsNotNEWS() && ds.Tables.Contains(DataMember)) return ds.Tables[DataMember].DefaultView;
+            return null;
+        }
+
+        /// <summary>
+        /// Filters the bound rows by FilterText in ColumnName (all visible bound columns when
+        /// empty). Words are matched each on its own, joined by OR or AND; UseStartWithMethod
+        /// matches the start of the value instead of any part. Empty text removes the filter.
+        /// </summary>
+        public void SetRowFilterToDataSource(string FilterText, string ColumnName = null, bool UseOrOperatorForMultiExp = false, bool UseStartWithMethod = false)
+        {
+            var dv = DataViewOfDataSource();
+            if (dv == null) return;
+
+            string flt = "";
+            if (FilterText.MyIsNotNEWS())
+            {
+                var tblCols = dv.Table.Columns;
+                var cols = ColsAsEnumerable
+                    .Where(x => x.DataPropertyName.MyIsNotNEWS() && tblCols.Contains(x.DataPropertyName))
+                    .Where(x => ColumnName.MyIsNEWS() ? x.Visible : (x.DataPropertyName == ColumnName || x.Name == ColumnName))
+                    .Select(x => x.DataPropertyName).Distinct().ToList();
+                var words = FilterText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                var exps = words.Select(w =>
+                {
+                    string t = MySQLServerClass.CheckExprForLikeOperator(w);
+                    string pat = UseStartWithMethod ? t + "%" : "%" + t + "%";
+                    return "(" + string.Join(" OR ", cols.Select(c => "CONVERT([" + c + "], 'System.String') LIKE '" + pat + "'")) + ")";
+                }).Where(x => x != "()").ToList();
+                flt = string.Join(UseOrOperatorForMultiExp ? " OR " : " AND ", exps);
+            }
+            try
+            {
+                if (DataSource is BindingSource bs) bs.Filter = flt;
+                else dv.RowFilter = flt;
+            }
+            catch { dv.RowFilter = ""; }
+        }
+        #endregion
+
+        #region Context menu
+        /// <summary>
+        /// Makes the menu ready before it opens: the base items are built once, the column list
+        /// is emptied so it is built again for the current columns, and the row items follow the
+        /// grid's settings.
+        /// </summary>
+        private void PrepareContextMenu()
+        {
+            InitContextMenuBaseItems();
+            if (_InitialColsListMenuItemsCount < 0)
+                _InitialColsListMenuItemsCount = miDgvMnuItmColsManage.DropDownItems.Count;
+            while (miDgvMnuItmColsManage.DropDownItems.Count > _InitialColsListMenuItemsCount)
+                miDgvMnuItmColsManage.DropDownItems.RemoveAt(miDgvMnuItmColsManage.DropDownItems.Count - 1);
+
+            miDgvMnuItmRowsNew.Visible = AllowUserToAddRows && !ReadOnly;
+            miDgvMnuItmRowsDel.Visible = AllowUserToDeleteRows && !ReadOnly;
+            miDgvMnuSepDoubleClick.Visible = miDgvMnuItmDblClickBtn.Visible = DoubleClickButton != null;
+            _ContextMenuPrepareDone = _ContextMenuInitDone = true;
+        }
+
+        /// <summary>
+        /// Ticks the column items of the column menu by the columns' visibility.
+        /// </summary>
+        private void ReLoadColsManageMenuCheckBoxes()
+        {
+            if (miDgvMnuItmColsManage == null || _InitialColsListMenuItemsCount < 0) return;
+            for (int i = _InitialColsListMenuItemsCount; i < miDgvMnuItmColsManage.DropDownItems.Count; i++)
+            {
+                var mi = miDgvMnuItmColsManage.DropDownItems[i] as ToolStripMenuItem;
+                var col = mi?.Tag == null ? null : Columns[mi.Tag.ToString()];
+                if (col != null) mi.Checked = col.Visible;
+            }
+            if (miDgvMnuItmColsManageItmShowRadifCol != null)
+                miDgvMnuItmColsManageItmShowRadifCol.Checked = ShowRadifColumn;
+        }
+        #endregion
+
+        #region Column layouts saved by name
+        private const string __ColLayoutItemPrefix = "__miColLayoutSavedByName_";
+
+        /// <summary>
+        /// Lists the saved layouts under MenuItem, each as "Caption : name".
+        /// </summary>
+        private void ColLayoutsSavedByName_AddAsSubItems(hMenuItem MenuItem, string Caption)
+        {
+            if (MenuItem == null) return;
+            foreach (var old in MenuItem.DropDownItems.Cast<ToolStripItem>().Where(x => x.Name.StartsWith(__ColLayoutItemPrefix)).ToList())
+                MenuItem.DropDownItems.Remove(old);
+            foreach (var name in ColumnsSavedByNameLayoutList.Keys)
+            {
+                var mi = new hMenuItem { Name = __ColLayoutItemPrefix + name, Text = Caption + " : " + name, Tag = name, ShortCommand = "" };
+                MenuItem.DropDownItems.Add(mi);
+            }
+        }
+
+        private string ColLayoutsSavedByName_NameOf(hMenuItem Item)
+        {
+            return Item != null && Item.Name.StartsWith(__ColLayoutItemPrefix) ? Item.Tag as string : null;
+        }
+
+        /// <summary>
+        /// Shows just the columns of the saved layout (in its order), keeps the other columns
+        /// hidden and saves the grid's layout.
+        /// </summary>
+        private bool ColLayoutsSavedByName_Apply(string LayoutName)
+        {
+            if (LayoutName == null || !ColumnsSavedByNameLayoutListAsCols.TryGetValue(LayoutName, out var cols)) return false;
+            foreach (DataGridViewColumn c in Columns)
+                if (!c.Name.StartsWith(_DeleteColumnName) && !c.Name.StartsWith(_SelectionColumnName))
+                    c.Visible = cols.Contains(c.Name);
+            int di = 0;
+            foreach (var n in cols)
+                if (Columns[n] != null) Columns[n].DisplayIndex = Math.Min(di++, Columns.Count - 1);
+            SaveColumnsLayout();
+            ReLoadColsManageMenuCheckBoxes();
+            return true;
+        }
+
+        private void ColLayoutsSavedByName_DoLoadALayout(hMenuItem Item)
+        {
+            ColLayoutsSavedByName_Apply(ColLayoutsSavedByName_NameOf(Item));
+        }
+
+        /// <summary>
+        /// Prints the rows with just the columns of the picked layout.
+        /// </summary>
+        private void ColLayoutsSavedByName_DoPrintLayout(hMenuItem Item)
+        {
+            var name = ColLayoutsSavedByName_NameOf(Item);
+            if (name == null || !ColumnsSavedByNameLayoutListAsCols.TryGetValue(name, out var cols)) return;
+            _ContextMenuStrip?.Close();
+            var arrCols = cols.Select(n => Columns[n]).Where(c => c != null).ToArray();
+            btnPrintDgv_Click(true, null, null, null, arrCols);
+        }
+
+        /// <summary>
+        /// Saves the visible columns under a name the user gives and lists it again in the menus.
+        /// </summary>
+        private void ColLayoutsSavedByName_SaveCurLayout((hMenuItem, string)[] _itemsToUpdate)
+        {
+            _ContextMenuStrip?.Close();
+            var (ok, name) = frmInputBox.GetUserInput("نام ستون بندی جاری را وارد نمایید", "ذخیره ستون بندی", null, hTextBox.htbDataType.String, "", FindForm());
+            if (!ok || name.MyIsNEWS()) return;
+            var lst = ColumnsSavedByNameLayoutListAsCols;
+            lst[name.Trim()] = ColsAsEnumerable.Where(x => x.Visible).OrderBy(x => x.DisplayIndex).Select(x => x.Name).ToList();
+            ColumnsSavedByNameLayoutListAsCols = lst;
+            foreach (var (mi, cap) in _itemsToUpdate ?? new (hMenuItem, string)[0])
+                ColLayoutsSavedByName_AddAsSubItems(mi, cap);
+        }
+
+        /// <summary>
+        /// Deletes the picked layout, or with _horizon every saved layout, and lists the rest.
+        /// </summary>
+        private void ColLayoutsSavedByName_DeletSavedItm(hMenuItem Item, bool _horizon, (hMenuItem, string)[] _itemsToUpdate)
+        {
+            var lst = ColumnsSavedByNameLayoutListAsCols;
+            if (_horizon)
+                lst.Clear();
+            else
+            {
+                var name = ColLayoutsSavedByName_NameOf(Item);
+                if (name == null || !lst.Remove(name)) return;
+            }
+            ColumnsSavedByNameLayoutListAsCols = lst;
+            foreach (var (mi, cap) in _itemsToUpdate ?? new (hMenuItem, string)[0])
+                ColLayoutsSavedByName_AddAsSubItems(mi, cap);
+        }
+
+        /// <summary>
+        /// Saves the given columns as a layout under a name the user gives; gives whether it was
+        /// saved and the name.
+        /// </summary>
+        public (bool, string) ColLayoutsSavedByName_SaveCurLayout(List<string> ColumnNames)
+        {
+            if (ColumnNames == null || ColumnNames.Count == 0) return (false, null);
+            var (ok, name) = frmInputBox.GetUserInput("نام ستون بندی جاری را وارد نمایید", "ذخیره ستون بندی", null, hTextBox.htbDataType.String, "", FindForm());
+            if (!ok || name.MyIsNEWS()) return (false, null);
+            name = name.Trim();
+            var lst = ColumnsSavedByNameLayoutListAsCols;
+            lst[name] = ColumnNames.ToList();
+            ColumnsSavedByNameLayoutListAsCols = lst;
+            return (true, name);
+        }
+
+        /// <summary>
+        /// Deletes the layout saved under LayoutName.
+        /// </summary>
+        public bool ColLayoutsSavedByName_DeletSavedItm(string LayoutName)
+        {
+            var lst = ColumnsSavedByNameLayoutListAsCols;
+            if (LayoutName == null || !lst.Remove(LayoutName)) return false;
+            ColumnsSavedByNameLayoutListAsCols = lst;
+            return true;
+        }
+        #endregion
+
+        #region Export as DataTable
+        /// <summary>
+        /// The grid's rows as a DataTable with one column per grid column, named by header text.
+        /// ReverseColumnOrder lists the columns right to left; JustVisibleColumns leaves hidden
+        /// columns out; JustColumnsWithHeaderTextSet leaves out columns without a header;
+        /// KeepValueTypes keeps numbers and dates typed (else the shown text is exported).
+        /// </summary>
+        public static DataTable ExportDataGridviewAsDataTable(hDataGridView dgv, bool ReverseColumnOrder = false, bool JustVisibleColumns = true, bool JustColumnsWithHeaderTextSet = false, bool KeepValueTypes = true)
+        {
+            var dt = new DataTable(dgv?.Name.CoallesceForNEWS("Table") ?? "Table");
+            if (dgv == null) return dt;
+
+            var cols = dgv.ColsAsEnumerable
+                .Where(x => !x.Name.StartsWith(_DeleteColumnName) && !x.Name.StartsWith(_SelectionColumnName))
+                .Where(x => !JustVisibleColumns || x.Visible)
+                .Where(x => !JustColumnsWithHeaderTextSet || x.HeaderText.MyIsNotNEWS())
+                .OrderBy(x => x.DisplayIndex).ToList();
+            if (ReverseColumnOrder) cols.Reverse();
+
+            var names = new HashSet<string>();
+            foreach (var c in cols)
+            {
+                string n = (c.HeaderText.MyIsNotNEWS() ? c.HeaderText : c.Name).Replace("\r", " ").Replace("\n", " ").Trim();
+                string u = n; int k = 2;
+                while (!names.Add(u)) u = n + " " + k++;
+                Type t = typeof(string);
+                if (KeepValueTypes && c.ValueType != null && c.ValueType != typeof(object))
+                    t = Nullable.GetUnderlyingType(c.ValueType) ?? c.ValueType;
+                if (t == typeof(byte[]) || typeof(Image).IsAssignableFrom(t)) t = typeof(string);
+                dt.Columns.Add(u, t);
+            }
+
+            foreach (DataGridViewRow r in dgv.Rows)
+            {
+                if (r.IsNewRow || !r.Visible) continue;
+                var vals = new object[cols.Count];
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    var cell = r.Cells[cols[i].Index];
+                    if (dt.Columns[i].DataType == typeof(string))
+                        vals[i] = (KeepValueTypes ? cell.Value?.ToString() : cell.FormattedValue?.ToString()) ?? "";
+                    else if (cell.Value == null || cell.Value is DBNull)
+                        vals[i] = DBNull.Value;
+                    else
+                    {
+                        try { vals[i] = Convert.ChangeType(cell.Value, dt.Columns[i].DataType); }
+                        catch { vals[i] = DBNull.Value; }
+                    }
+                }
+                dt.Rows.Add(vals);
+            }
+            return dt;
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Compares grid rows by several columns in turn, each ascending or descending; numbers and
+    /// dates by value, other values as text.
+    /// </summary>
+    public class __clsMultiColSortComparer : IComparer
+    {
+        private readonly DataGridView _dgv;
+        private readonly (DataGridViewColumn Column, SortOrder Order)[] _cols;
+
+        public __clsMultiColSortComparer(DataGridView dgv, params (DataGridViewColumn Column, SortOrder Order)[] arrSortCols)
+        {
+            _dgv = dgv;
+            _cols = (arrSortCols ?? new (DataGridViewColumn, SortOrder)[0]).Where(x => x.Column != null && x.Order != SortOrder.None).ToArray();
+        }
+
+        public int Compare(object x, object y)
+        {
+            var r1 = x as DataGridViewRow;
+            var r2 = y as DataGridViewRow;
+            if (r1 == null || r2 == null) return 0;
+            foreach (var c in _cols)
+            {
+                int res = CompareValues(r1.Cells[c.Column.Index].Value, r2.Cells[c.Column.Index].Value);
+                if (res != 0) return c.Order == SortOrder.Descending ? -res : res;
+            }
+            return r1.Index.CompareTo(r2.Index);
+        }
+
+        private static int CompareValues(object a, object b)
+        {
+            bool na = a == null || a is DBNull, nb = b == null || b is DBNull;
+            if (na || nb) return na == nb ? 0 : (na ? -1 : 1);
+            if (a is IComparable ca && a.GetType() == b.GetType()) return ca.CompareTo(b);
+            if (decimal.TryParse(a.ToString(), out var da) && decimal.TryParse(b.ToString(), out var db)) return da.CompareTo(db);
+            return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture);
+        }
+    }
+}
