@@ -110,7 +110,7 @@ namespace Fenvonex
         /// Shows the box with extra controls under the field (ExtraControls, e.g. a switch the
         /// caller reads afterwards) and gives back whether OK was pressed and the value entered.
         /// </summary>
-        public static (bool, string) GetUserInput(string Prompt, string Caption, object ComboDataSource, hTextBox.htbDataType DataType, object DefaultValue, IWin32Window Owner, params Control[] ExtraControls)
+        public static (bool isOk, string val) GetUserInput(string Prompt, string Caption, object ComboDataSource, hTextBox.htbDataType DataType, object DefaultValue, IWin32Window Owner, params Control[] ExtraControls)
         {
             using (var frm = new frmInputBox(Prompt, Caption, DataType, DefaultValue, ComboDataSource != null, ComboDataSource))
             {

@@ -102,6 +102,9 @@ CREATE TABLE [Moshtari] (
     [Perma] nvarchar(250) NULL,
     [Tozihat] nvarchar(max) NULL,
     [Operator] nvarchar(250) NULL,
+    [EtebareBestankar] money NULL,
+    [HaddeEtebariBed] money NULL,
+    [AxThumb] varbinary(max) NULL,
     [MoshFeeGroupingForoshName] nvarchar(250) NULL,
     [MoshFeeGroupingKharidID] nvarchar(50) NULL,
     [MoshFeeGroupingKharidName] nvarchar(250) NULL,
@@ -168,7 +171,8 @@ CREATE TABLE [Peimankaran] (
     [Tel] nvarchar(50) NULL,
     [Mobile] nvarchar(50) NULL,
     [Address] nvarchar(max) NULL,
-    [Tozihat] nvarchar(max) NULL
+    [Tozihat] nvarchar(max) NULL,
+    [Dastmozd] money NULL
 )
 GO
 CREATE TABLE [Shoraka] (
@@ -186,6 +190,7 @@ CREATE TABLE [Shoraka] (
     [IsAvvalDore] bit NULL,
     [IsEnabled] bit NULL,
     [Tozihat] nvarchar(max) NULL,
+    [AxThumb] varbinary(max) NULL,
     [ShakhsTypeID] nvarchar(50) NULL,
     [ShakhsTypeName] nvarchar(250) NULL,
     [HesabTarikheSabt] nvarchar(10) NULL,
@@ -229,7 +234,6 @@ CREATE TABLE [Shoraka] (
     [Hsb_Tash] nvarchar(250) NULL,
     [Hsb_Type] nvarchar(250) NULL,
     [Ax] varbinary(max) NULL,
-    [AxThumb] nvarchar(250) NULL,
     [CardexID1] nvarchar(250) NULL,
     [CardexID2] nvarchar(250) NULL,
     [CardexID3] nvarchar(250) NULL,
@@ -251,7 +255,7 @@ CREATE TABLE [TTMS_ShahrOstan] (
 )
 GO
 CREATE TABLE [Users] (
-    [ID] nvarchar(50) NOT NULL PRIMARY KEY,
+    [ID] int NOT NULL PRIMARY KEY,
     [Name] nvarchar(250) NULL,
     [Pass] nvarchar(250) NULL,
     [Password] nvarchar(250) NULL
@@ -261,18 +265,18 @@ CREATE TABLE [SecurityLog] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Tarikh] nvarchar(10) NULL,
     [Saat] nvarchar(8) NULL,
-    [UserID] nvarchar(50) NULL,
+    [UserID] int NULL,
     [UserName] nvarchar(250) NULL,
     [ActionName] nvarchar(250) NULL,
     [LogActionID] nvarchar(50) NULL,
     [LogActionName] nvarchar(250) NULL,
     [LogActionSharh] nvarchar(max) NULL,
     [Tozihat] nvarchar(max) NULL,
-    [Action] nvarchar(250) NULL,
+    [Zaman] nvarchar(250) NULL,
     [Detail] nvarchar(250) NULL,
-    [Query] nvarchar(250) NULL,
     [ComputerName] nvarchar(250) NULL,
-    [Zaman] nvarchar(250) NULL
+    [Action] nvarchar(250) NULL,
+    [Query] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [Sanad] (
@@ -296,11 +300,11 @@ CREATE TABLE [Sanad] (
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
     [UserName] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL,
-    [SanadID] bigint NULL,
-    [X] nvarchar(250) NULL,
-    [EkeKoliJanebe] nvarchar(250) NULL,
-    [IfExistsOnlyKoliHow] nvarchar(250) NULL
+    [Sharh] nvarchar(max) NULL,
+    [RelatedDoc] nvarchar(250) NULL,
+    [IsAutomatic] bit NULL,
+    [IsDaem] bit NULL,
+    [SanadRadif] int NULL
 )
 GO
 CREATE TABLE [SanadRadif] (
@@ -315,8 +319,11 @@ CREATE TABLE [SanadRadif] (
     [ShomarehPeigiri] nvarchar(50) NULL,
     [Tarikh] nvarchar(10) NULL,
     [AccessKey] nvarchar(50) NULL,
-    [RadifID] nvarchar(50) NULL,
-    [RelatedDocID] nvarchar(50) NULL
+    [Bedehkar] money NULL,
+    [Bestankar] money NULL,
+    [RelatedDocID] bigint NULL,
+    [RadifID] bigint NULL,
+    [SanadRadif] int NULL
 )
 GO
 CREATE TABLE [Sanad_Preview] (
@@ -370,15 +377,23 @@ CREATE TABLE [Kala] (
     [Packing] nvarchar(250) NULL,
     [TedadDarPack] money NULL,
     [KalaLocation] nvarchar(250) NULL,
-    [Eshantion] bit NULL,
+    [Eshantion] money NULL,
     [MarkazeHazinehID] nvarchar(50) NULL,
     [Ax] varbinary(max) NULL,
     [Perma] bit NULL,
     [Tozihat] nvarchar(max) NULL,
+    [Mojodi] money NULL,
+    [MojodiRiali] money NULL,
     [IDKala] nvarchar(50) NULL,
-    [X] nvarchar(250) NULL,
+    [FeeForosh] money NULL,
+    [DarsadeTakhfif] money NULL,
+    [Mahal] nvarchar(250) NULL,
+    [Ayar] money NULL,
+    [OjrateGeram] money NULL,
+    [LastNerkheBazar] money NULL,
     [T_Ayar] money NULL,
     [T_OjratGeram] money NULL,
+    [Kal_DarsadeTakhfif] money NULL,
     [FeeGroup] nvarchar(50) NULL
 )
 GO
@@ -425,7 +440,7 @@ CREATE TABLE [KalaFeeDefaultTypes] (
 GO
 CREATE TABLE [KalaFeeInfo] (
     [KalaID] nvarchar(50) NULL,
-    [FeeGroupingID] nvarchar(50) NULL,
+    [FeeGroupingID] bigint NULL,
     [FeeGroupingName] nvarchar(250) NULL,
     [Fee] money NULL,
     [KalaName] nvarchar(250) NULL,
@@ -438,7 +453,7 @@ CREATE TABLE [KalaFeeInfo] (
 )
 GO
 CREATE TABLE [SanadAnbar] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] bigint NOT NULL PRIMARY KEY,
     [Tarikh] nvarchar(10) NULL,
     [AnbarID] nvarchar(50) NULL,
     [IDKala] nvarchar(50) NULL,
@@ -455,8 +470,10 @@ CREATE TABLE [SanadAnbar] (
     [FactorAK] nvarchar(50) NULL,
     [AccessKey] nvarchar(50) NULL,
     [Action] nvarchar(250) NULL,
-    [NameKala] nvarchar(250) NULL,
-    [AnbarName] nvarchar(250) NULL
+    [KalaName] nvarchar(250) NULL,
+    [AnbarName] nvarchar(250) NULL,
+    [Sharh] nvarchar(max) NULL,
+    [NameKala] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [ResidAnbar] (
@@ -473,6 +490,8 @@ CREATE TABLE [ResidAnbar] (
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
     [UserName] nvarchar(250) NULL,
+    [SanadAnbarID] bigint NULL,
+    [RelatedDocID] bigint NULL,
     [Type] nvarchar(250) NULL
 )
 GO
@@ -582,7 +601,8 @@ CREATE TABLE [DaryafteKala] (
     [NameKala] nvarchar(250) NULL,
     [TedadKala] money NULL,
     [Mablagh] money NULL,
-    [Tozihat] nvarchar(max) NULL
+    [Tozihat] nvarchar(max) NULL,
+    [PrintCount] int NULL
 )
 GO
 CREATE TABLE [Factor] (
@@ -620,6 +640,7 @@ CREATE TABLE [Factor] (
     [AghsaatID] bigint NULL,
     [RizCID] nvarchar(50) NULL,
     [RizCName] nvarchar(250) NULL,
+    [SanadAccessKey] nvarchar(50) NULL,
     [CAddress] nvarchar(max) NULL,
     [DarsadAvarez] money NULL,
     [DarsadeMaliat] money NULL,
@@ -666,6 +687,7 @@ CREATE TABLE [FactorKala] (
     [B_VaznePor] money NULL,
     [TM_Moddat] nvarchar(250) NULL,
     [B_VazneKhali] money NULL,
+    [Tozihat] nvarchar(max) NULL,
     [T_Ayar] money NULL,
     [T_FeeTala] money NULL,
     [T_OjratGeramDarsad] money NULL,
@@ -726,7 +748,8 @@ CREATE TABLE [FactoreKharid] (
     [AccessKey] nvarchar(50) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL
+    [UserName] nvarchar(250) NULL,
+    [SanadAccessKey] nvarchar(50) NULL
 )
 GO
 CREATE TABLE [FactoreKharidKala] (
@@ -761,6 +784,7 @@ CREATE TABLE [FactoreKharidKala] (
     [FactorType] nvarchar(250) NULL,
     [B_VaznePor] money NULL,
     [TM_Moddat] nvarchar(250) NULL,
+    [B_VazneKhali] money NULL,
     [T_Ayar] money NULL,
     [T_FeeTala] money NULL,
     [T_OjratGeramDarsad] money NULL,
@@ -853,13 +877,20 @@ CREATE TABLE [FactoreMarjoeieForosh] (
     [SanadAnbarID] bigint NULL,
     [TozihateRadif] nvarchar(250) NULL,
     [FactoreKharidID] nvarchar(50) NULL,
+    [FactorID] nvarchar(50) NULL,
+    [RadifeFactor] int NULL,
+    [TakhfifeKala] money NULL,
+    [TakhfifeKalaBeforeMaliatAvarez] money NULL,
+    [MablaghMenhaTakhfif] money NULL,
+    [B_VaznePor] money NULL,
+    [B_VazneKhali] money NULL,
+    [TM_Moddat] nvarchar(250) NULL,
     [T_Ayar] money NULL,
     [T_FeeTala] money NULL,
     [T_OjratGeramDarsad] money NULL,
     [T_OjratGeram] money NULL,
     [T_Ojrat] money NULL,
     [T_Sood] money NULL,
-    [TakhfifeKala] money NULL,
     [MablagheMaliat] money NULL,
     [MablagheAvarez] money NULL,
     [MablagheAvarezeKhas] money NULL,
@@ -915,13 +946,20 @@ CREATE TABLE [FactoreMarjoeiKharid] (
     [Mablagh] money NULL,
     [SanadAnbarID] bigint NULL,
     [TozihateRadif] nvarchar(250) NULL,
+    [FactorID] nvarchar(50) NULL,
+    [RadifeFactor] int NULL,
+    [TakhfifeKala] money NULL,
+    [TakhfifeKalaBeforeMaliatAvarez] money NULL,
+    [MablaghMenhaTakhfif] money NULL,
+    [B_VaznePor] money NULL,
+    [B_VazneKhali] money NULL,
+    [TM_Moddat] nvarchar(250) NULL,
     [T_Ayar] money NULL,
     [T_FeeTala] money NULL,
     [T_OjratGeramDarsad] money NULL,
     [T_OjratGeram] money NULL,
     [T_Ojrat] money NULL,
     [T_Sood] money NULL,
-    [TakhfifeKala] money NULL,
     [T_OftDarsad] money NULL,
     [T_OftMablagh] money NULL,
     [SrcRelatedDoc] nvarchar(250) NULL,
@@ -1085,7 +1123,8 @@ CREATE TABLE [Sefaresh] (
     [TozihateRadif] nvarchar(250) NULL,
     [TahvileDarkhasti] nvarchar(250) NULL,
     [TarikheTahvil] nvarchar(10) NULL,
-    [JameRadif] money NULL
+    [JameRadif] money NULL,
+    [RelatedDocTarikh] nvarchar(10) NULL
 )
 GO
 CREATE TABLE [FactoreMoaveze] (
@@ -1238,7 +1277,8 @@ CREATE TABLE [HazinehFactor] (
     [Tozihat] nvarchar(max) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL
+    [UserName] nvarchar(250) NULL,
+    [SanadAccessKey] nvarchar(50) NULL
 )
 GO
 CREATE TABLE [HazinehFactorList] (
@@ -1323,19 +1363,27 @@ CREATE TABLE [Tashilat] (
     [RelatedDocName] nvarchar(250) NULL,
     [Mablagh] money NULL,
     [Tozihat] nvarchar(max) NULL,
-    [Bank] nvarchar(250) NULL,
-    [FaseleyeAghsat] money NULL,
-    [GhabelePardakht] money NULL,
-    [IsAvvalDore] bit NULL,
-    [IsSingleStep] bit NULL,
-    [MablagheGhest] money NULL,
+    [SanadID] bigint NULL,
+    [Zaman] nvarchar(250) NULL,
+    [TypeID] nvarchar(50) NULL,
+    [TypeName] nvarchar(250) NULL,
     [Name] nvarchar(250) NULL,
+    [Bank] nvarchar(250) NULL,
     [Shobeh] nvarchar(250) NULL,
     [ShomarehHesab] nvarchar(50) NULL,
+    [AvvalDore] bit NULL,
+    [MablaghKhales] money NULL,
+    [TedadAghsat] bigint NULL,
+    [MablaghGhest] money NULL,
+    [FaseleyeAghsat] money NULL,
     [Sood] money NULL,
+    [GhabelePardakht] money NULL,
+    [TarikhShoro] nvarchar(10) NULL,
+    [IsSingleStep] bit NULL,
+    [IsAvvalDore] bit NULL,
+    [MablagheGhest] money NULL,
     [TargetHID] nvarchar(50) NULL,
-    [TedadGhest] money NULL,
-    [TypeID] nvarchar(50) NULL
+    [TedadGhest] money NULL
 )
 GO
 CREATE TABLE [TashilatRadif] (
@@ -1345,6 +1393,8 @@ CREATE TABLE [TashilatRadif] (
     [RdfMablaghGhabelePardakht] money NULL,
     [RdfTarikhTasfiye] nvarchar(10) NULL,
     [Tozihat] nvarchar(max) NULL,
+    [Mablagh] money NULL,
+    [Pardakht] bit NULL,
     [RdfMablaghGhest] money NULL,
     [RdfMablaghJarimehTakhir1] money NULL,
     [RdfMablaghJarimehTakhir2] money NULL,
@@ -1446,9 +1496,15 @@ CREATE TABLE [Pardakht] (
     [FactoreHazinehID] nvarchar(50) NULL,
     [FactoreMoavezeID] nvarchar(50) NULL,
     [IsPishPardakht] bit NULL,
-    [ItmGroupingID] nvarchar(50) NULL,
     [ShomarehCheq] nvarchar(50) NULL,
-    [SaleMali] nvarchar(250) NULL
+    [ItmGroupingID] nvarchar(50) NULL,
+    [ItmGroupingName] nvarchar(250) NULL,
+    [HesabID] nvarchar(50) NULL,
+    [HesabName] nvarchar(250) NULL,
+    [TarikhSarResid] nvarchar(10) NULL,
+    [IsPishDarPar] bit NULL,
+    [SaleMali] nvarchar(250) NULL,
+    [SanadAccessKey] nvarchar(50) NULL
 )
 GO
 CREATE TABLE [Daryaft] (
@@ -1528,7 +1584,15 @@ CREATE TABLE [Daryaft] (
     [FactoreDarAmadID] nvarchar(50) NULL,
     [IsPishDaryaft] bit NULL,
     [ItmGroupingID] nvarchar(50) NULL,
+    [ItmGroupingName] nvarchar(250) NULL,
     [ShomarehCheq] nvarchar(50) NULL,
+    [TarikhSarResid] nvarchar(10) NULL,
+    [HesabID] nvarchar(50) NULL,
+    [HesabName] nvarchar(250) NULL,
+    [IsPishDarPar] bit NULL,
+    [SanadAccessKey] nvarchar(50) NULL,
+    [HazinehVosol] money NULL,
+    [VosolHesabID] nvarchar(50) NULL,
     [SaleMali] nvarchar(250) NULL
 )
 GO
@@ -1660,7 +1724,8 @@ CREATE TABLE [HesabeBanki] (
     [ShobehCash3] nvarchar(250) NULL,
     [ShobehCash3Tel] nvarchar(50) NULL,
     [ShobehCash3Mob] nvarchar(250) NULL,
-    [ShobehCash3Add] nvarchar(250) NULL
+    [ShobehCash3Add] nvarchar(250) NULL,
+    [PrintFileName4Vagozari] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [Sandoogh] (
@@ -1673,7 +1738,8 @@ CREATE TABLE [TankhahGardanHa] (
     [ID] nvarchar(50) NOT NULL PRIMARY KEY,
     [Name] nvarchar(250) NULL,
     [TankhahDar] nvarchar(250) NULL,
-    [Tozihat] nvarchar(max) NULL
+    [Tozihat] nvarchar(max) NULL,
+    [TankhahDarName] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [DastehCheq] (
@@ -1683,6 +1749,9 @@ CREATE TABLE [DastehCheq] (
     [Az] nvarchar(250) NULL,
     [Ta] nvarchar(250) NULL,
     [Tozihat] nvarchar(max) NULL,
+    [AzShomareh] bigint NULL,
+    [TaShomareh] bigint NULL,
+    [PrintFileName] nvarchar(250) NULL,
     [HID] nvarchar(50) NULL,
     [IsActive] bit NULL
 )
@@ -1735,6 +1804,9 @@ CREATE TABLE [TolidTolid] (
     [UserName] nvarchar(250) NULL,
     [AnbarName] nvarchar(250) NULL,
     [ItemTypeName] nvarchar(250) NULL,
+    [FeeFinal] money NULL,
+    [FeeTotalBTS] money NULL,
+    [FeeAfterKarfarma] money NULL,
     [Type] nvarchar(250) NULL,
     [AnbareMaghsadID] nvarchar(50) NULL,
     [DarsadeSood] money NULL,
@@ -1797,37 +1869,47 @@ CREATE TABLE [P_Personnel] (
     [DeviceID] nvarchar(50) NULL,
     [TarikhTarkKar] nvarchar(10) NULL,
     [Tozihat] nvarchar(max) NULL,
+    [GroupID] nvarchar(50) NULL,
+    [PayehHoghogh] money NULL,
+    [PayehHoghoghMahane] money NULL,
+    [HasBimeh] bit NULL,
+    [BimehKarfarmaDarMab] nvarchar(250) NULL,
+    [BimehPersonelDarMab] nvarchar(250) NULL,
+    [LastName] nvarchar(250) NULL,
+    [FirstName] nvarchar(250) NULL,
+    [MaliatMoaf] bit NULL,
+    [Semat] nvarchar(250) NULL,
+    [Jensiat] nvarchar(250) NULL,
+    [Melliat] nvarchar(250) NULL,
+    [NamePedar] nvarchar(250) NULL,
+    [MahalleTavallod] nvarchar(250) NULL,
+    [TarikhTavallod] nvarchar(10) NULL,
+    [CodeMelli] nvarchar(250) NULL,
+    [ShomarehShenasnameh] nvarchar(50) NULL,
+    [MahalleSodor] nvarchar(250) NULL,
+    [PayanKhedmat] bit NULL,
+    [Motaahel] bit NULL,
+    [TedadFarzand] money NULL,
+    [Tel] nvarchar(50) NULL,
+    [Mobile] nvarchar(50) NULL,
+    [Email] nvarchar(250) NULL,
     [Address] nvarchar(max) NULL,
+    [TarikhShoroKar] nvarchar(10) NULL,
+    [Tarfi] nvarchar(250) NULL,
+    [HesabBanki] nvarchar(250) NULL,
+    [ShHesabBanki] nvarchar(250) NULL,
+    [EzafKar] bit NULL,
+    [KasrKar] bit NULL,
     [Bimeh] bit NULL,
     [BimehDarsad] int NULL,
     [BimehKarfarma] nvarchar(250) NULL,
     [BimehMablagh] int NULL,
-    [CodeMelli] nvarchar(250) NULL,
-    [Email] nvarchar(250) NULL,
-    [EzafKar] bit NULL,
-    [FirstName] nvarchar(250) NULL,
     [HesabeBankiBank] nvarchar(250) NULL,
     [HesabeBankiID] nvarchar(50) NULL,
-    [Jensiat] nvarchar(250) NULL,
-    [KasrKar] bit NULL,
-    [LastName] nvarchar(250) NULL,
     [MahalleSodorShenasnameh] nvarchar(250) NULL,
-    [MahalleTavallod] nvarchar(250) NULL,
-    [MaliatMoaf] bit NULL,
-    [Melliat] nvarchar(250) NULL,
-    [Mobile] nvarchar(50) NULL,
-    [NamePedar] nvarchar(250) NULL,
-    [PayanKhedmat] bit NULL,
-    [PayehHoghogh] money NULL,
-    [PayehHoghoghMahane] money NULL,
-    [Semat] nvarchar(250) NULL,
-    [ShomarehShenasnameh] nvarchar(50) NULL,
     [Taahol] bit NULL,
     [TarikhShoroBeKar] nvarchar(10) NULL,
     [TarikhTarfi] nvarchar(10) NULL,
-    [TarikhTavallod] nvarchar(10) NULL,
-    [TedadFarzand] money NULL,
-    [Tel] nvarchar(50) NULL,
     [Ax] varbinary(max) NULL
 )
 GO
@@ -1841,27 +1923,37 @@ CREATE TABLE [P_Mazaya] (
     [ID] nvarchar(50) NOT NULL PRIMARY KEY,
     [Name] nvarchar(250) NULL,
     [Tozihat] nvarchar(max) NULL,
+    [BeNesbat] bit NULL,
+    [Kosorat] bit NULL,
+    [Bimeh] bit NULL,
+    [Maliat] bit NULL,
+    [Avarez] bit NULL,
+    [Darsad] money NULL,
+    [Mablagh] money NULL,
+    [IsDefault] bit NULL,
     [AvarezPazir] bit NULL,
     [BeNesbateKarkard] bit NULL,
     [BimehPzir] bit NULL,
-    [Darsad] money NULL,
-    [IsDefault] bit NULL,
-    [Kosorat] bit NULL,
-    [Mablagh] money NULL,
     [MaliatPazir] bit NULL
 )
 GO
 CREATE TABLE [P_PersonnelMazaya] (
-    [PersonnelID] nvarchar(50) NULL,
+    [PersonnelID] bigint NULL,
     [MazayaID] bigint NULL,
     [MazayaName] nvarchar(250) NULL,
     [Mablagh] money NULL,
     [Darsad] money NULL,
+    [PersonnelName] nvarchar(250) NULL,
+    [BeNesbat] bit NULL,
+    [Bimeh] bit NULL,
+    [Maliat] bit NULL,
+    [Avarez] bit NULL,
+    [Kosorat] money NULL,
+    [Zarib] int NULL,
     [PerID] bigint NULL,
     [AvarezPazir] bit NULL,
     [BeNesbateKarkard] bit NULL,
     [BimehPzir] bit NULL,
-    [Kosorat] money NULL,
     [MaliatPazir] bit NULL
 )
 GO
@@ -1878,6 +1970,7 @@ CREATE TABLE [P_Hoghogh] (
     [Tozihat] nvarchar(max) NULL,
     [PID] nvarchar(50) NULL,
     [PName] nvarchar(250) NULL,
+    [ListType] nvarchar(250) NULL,
     [Az] nvarchar(250) NULL,
     [Ta] nvarchar(250) NULL,
     [ModdatKarkard] money NULL,
@@ -1906,7 +1999,6 @@ CREATE TABLE [P_Hoghogh] (
     [Mosaedeh3] money NULL,
     [GhabelePardakht] money NULL,
     [DestHesab] nvarchar(50) NULL,
-    [HasBimeh] bit NULL,
     [Kasr_SepordehDar1] money NULL,
     [MarkazeHazinehID] nvarchar(50) NULL,
     [ToolDore] nvarchar(250) NULL
@@ -1931,6 +2023,7 @@ CREATE TABLE [P_HoghoghMazaya] (
     [MaliatPazir] bit NULL,
     [AvarezPazir] bit NULL,
     [BeNesbateKarkard] bit NULL,
+    [ID] bigint NULL,
     [RdfHogMazFee1] money NULL,
     [RdfHogMazFee2] money NULL,
     [RdfHogMazTedad1] money NULL,
@@ -1950,14 +2043,20 @@ CREATE TABLE [AmvalAmaliat] (
     [Value] money NULL,
     [Mablagh] money NULL,
     [Tozihat] nvarchar(max) NULL,
-    [AmaliatType] money NULL,
     [AmvalID] nvarchar(50) NULL,
+    [IsAvvalDore] bit NULL,
+    [SanadID] bigint NULL,
+    [AmvalName] nvarchar(250) NULL,
+    [AmaliatType] money NULL,
+    [CID] nvarchar(50) NULL,
+    [CName] nvarchar(250) NULL,
+    [MaliatAzMablagh] money NULL,
+    [Avarez] money NULL,
+    [AvarezeKhas] money NULL,
+    [Price] money NULL,
+    [ShomarehSarBarg] nvarchar(50) NULL,
     [AvarezAzMablagh] money NULL,
     [AvarezeKhasAzMablagh] money NULL,
-    [CID] nvarchar(50) NULL,
-    [MaliatAzMablagh] money NULL,
-    [SanadID] bigint NULL,
-    [ShomarehSarBarg] nvarchar(50) NULL,
     [AvvalDore] bit NULL
 )
 GO
@@ -1986,7 +2085,8 @@ CREATE TABLE [Msg_SendList] (
     [Tozihat] nvarchar(max) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL
+    [UserName] nvarchar(250) NULL,
+    [IsInBlackList] bit NULL
 )
 GO
 CREATE TABLE [Msg_Exclusions] (
@@ -2037,7 +2137,7 @@ CREATE TABLE [TalarGharardad] (
 )
 GO
 CREATE TABLE [dbl_Sanad] (
-    [ID] bigint NULL,
+    [ID] int NOT NULL PRIMARY KEY,
     [Tarikh] nvarchar(10) NULL,
     [Atf] nvarchar(250) NULL,
     [Tozihat] nvarchar(max) NULL,
@@ -2057,11 +2157,11 @@ CREATE TABLE [dbl_Sanad] (
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
     [UserName] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL,
-    [SanadID] bigint NULL,
-    [X] nvarchar(250) NULL,
-    [EkeKoliJanebe] nvarchar(250) NULL,
-    [IfExistsOnlyKoliHow] nvarchar(250) NULL
+    [Sharh] nvarchar(max) NULL,
+    [RelatedDoc] nvarchar(250) NULL,
+    [IsAutomatic] bit NULL,
+    [IsDaem] bit NULL,
+    [SanadRadif] int NULL
 )
 GO
 CREATE TABLE [dbl_SanadRadif] (
@@ -2076,13 +2176,15 @@ CREATE TABLE [dbl_SanadRadif] (
     [ShomarehPeigiri] nvarchar(50) NULL,
     [Tarikh] nvarchar(10) NULL,
     [AccessKey] nvarchar(50) NULL,
-    [RadifID] nvarchar(50) NULL,
-    [RelatedDocID] nvarchar(50) NULL
+    [Bedehkar] money NULL,
+    [Bestankar] money NULL,
+    [RelatedDocID] bigint NULL,
+    [RadifID] bigint NULL,
+    [SanadRadif] int NULL
 )
 GO
 CREATE TABLE [dbl_Factor] (
-    [ID] bigint NULL,
-    [FactorType] nvarchar(250) NULL,
+    [ID] bigint NOT NULL PRIMARY KEY,
     [Tarikh] nvarchar(10) NULL,
     [CID] nvarchar(50) NULL,
     [CName] nvarchar(250) NULL,
@@ -2099,6 +2201,7 @@ CREATE TABLE [dbl_Factor] (
     [GhabelePardakht] money NULL,
     [TarikhSarResid] nvarchar(10) NULL,
     [ShomarehSarBarg] nvarchar(50) NULL,
+    [FactorType] nvarchar(250) NULL,
     [FactorTypeName] nvarchar(250) NULL,
     [RelatedDoc] nvarchar(250) NULL,
     [RelatedDocName] nvarchar(250) NULL,
@@ -2115,6 +2218,7 @@ CREATE TABLE [dbl_Factor] (
     [AghsaatID] bigint NULL,
     [RizCID] nvarchar(50) NULL,
     [RizCName] nvarchar(250) NULL,
+    [SanadAccessKey] nvarchar(50) NULL,
     [CAddress] nvarchar(max) NULL,
     [DarsadAvarez] money NULL,
     [DarsadeMaliat] money NULL,
@@ -2124,9 +2228,6 @@ CREATE TABLE [dbl_Factor] (
 )
 GO
 CREATE TABLE [dbl_FactorKala] (
-    [TozihateRadif] nvarchar(250) NULL,
-    [B_VaznePor] money NULL,
-    [TM_Moddat] nvarchar(250) NULL,
     [FactorID] bigint NULL,
     [RadifeFactor] int NULL,
     [IDKala] nvarchar(50) NULL,
@@ -2152,6 +2253,7 @@ CREATE TABLE [dbl_FactorKala] (
     [JameMablagh] money NULL,
     [MablaghMenhaTakhfif] money NULL,
     [SanadAnbarID] bigint NULL,
+    [TozihateRadif] nvarchar(250) NULL,
     [AccessKey] nvarchar(50) NULL,
     [SrcRelatedDoc] nvarchar(250) NULL,
     [DstRelatedDoc] nvarchar(250) NULL,
@@ -2160,7 +2262,10 @@ CREATE TABLE [dbl_FactorKala] (
     [A_Tedad] money NULL,
     [A_Tool] nvarchar(250) NULL,
     [A_Arz] nvarchar(250) NULL,
+    [B_VaznePor] money NULL,
+    [TM_Moddat] nvarchar(250) NULL,
     [B_VazneKhali] money NULL,
+    [Tozihat] nvarchar(max) NULL,
     [T_Ayar] money NULL,
     [T_FeeTala] money NULL,
     [T_OjratGeramDarsad] money NULL,
@@ -2170,8 +2275,7 @@ CREATE TABLE [dbl_FactorKala] (
 )
 GO
 CREATE TABLE [dbl_FactoreKharid] (
-    [ID] bigint NULL,
-    [FactorType] nvarchar(250) NULL,
+    [ID] bigint NOT NULL PRIMARY KEY,
     [Tarikh] nvarchar(10) NULL,
     [CID] nvarchar(50) NULL,
     [CName] nvarchar(250) NULL,
@@ -2188,6 +2292,7 @@ CREATE TABLE [dbl_FactoreKharid] (
     [GhabelePardakht] money NULL,
     [TarikhSarResid] nvarchar(10) NULL,
     [ShomarehSarBarg] nvarchar(50) NULL,
+    [FactorType] nvarchar(250) NULL,
     [FactorTypeName] nvarchar(250) NULL,
     [RelatedDoc] nvarchar(250) NULL,
     [RelatedDocName] nvarchar(250) NULL,
@@ -2199,13 +2304,11 @@ CREATE TABLE [dbl_FactoreKharid] (
     [AccessKey] nvarchar(50) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL
+    [UserName] nvarchar(250) NULL,
+    [SanadAccessKey] nvarchar(50) NULL
 )
 GO
 CREATE TABLE [dbl_FactoreKharidKala] (
-    [Tozihat] nvarchar(max) NULL,
-    [B_VaznePor] money NULL,
-    [TM_Moddat] nvarchar(250) NULL,
     [FactorID] bigint NULL,
     [RadifeFactor] int NULL,
     [IDKala] nvarchar(50) NULL,
@@ -2233,7 +2336,11 @@ CREATE TABLE [dbl_FactoreKharidKala] (
     [SanadAnbarID] bigint NULL,
     [TozihateRadif] nvarchar(250) NULL,
     [AccessKey] nvarchar(50) NULL,
+    [Tozihat] nvarchar(max) NULL,
     [FactorType] nvarchar(250) NULL,
+    [B_VaznePor] money NULL,
+    [TM_Moddat] nvarchar(250) NULL,
+    [B_VazneKhali] money NULL,
     [T_Ayar] money NULL,
     [T_FeeTala] money NULL,
     [T_OjratGeramDarsad] money NULL,
@@ -2246,7 +2353,6 @@ CREATE TABLE [dbl_FactoreKharidKala] (
 GO
 CREATE TABLE [dbl_Daryaft] (
     [ID] bigint NULL,
-    [Vaziat] nvarchar(250) NULL,
     [AccessKey] nvarchar(50) NULL,
     [Radif] int NULL,
     [JameResid] money NULL,
@@ -2290,6 +2396,7 @@ CREATE TABLE [dbl_Daryaft] (
     [SanadAK2] nvarchar(50) NULL,
     [SanadID3] bigint NULL,
     [SanadAK3] nvarchar(50) NULL,
+    [Vaziat] nvarchar(250) NULL,
     [VaziatName] nvarchar(250) NULL,
     [WhereIs] nvarchar(250) NULL,
     [WhereIsName] nvarchar(250) NULL,
@@ -2321,7 +2428,15 @@ CREATE TABLE [dbl_Daryaft] (
     [FactoreDarAmadID] nvarchar(50) NULL,
     [IsPishDaryaft] bit NULL,
     [ItmGroupingID] nvarchar(50) NULL,
+    [ItmGroupingName] nvarchar(250) NULL,
     [ShomarehCheq] nvarchar(50) NULL,
+    [TarikhSarResid] nvarchar(10) NULL,
+    [HesabID] nvarchar(50) NULL,
+    [HesabName] nvarchar(250) NULL,
+    [IsPishDarPar] bit NULL,
+    [SanadAccessKey] nvarchar(50) NULL,
+    [HazinehVosol] money NULL,
+    [VosolHesabID] nvarchar(50) NULL,
     [SaleMali] nvarchar(250) NULL
 )
 GO
@@ -2409,9 +2524,15 @@ CREATE TABLE [dbl_Pardakht] (
     [FactoreHazinehID] nvarchar(50) NULL,
     [FactoreMoavezeID] nvarchar(50) NULL,
     [IsPishPardakht] bit NULL,
-    [ItmGroupingID] nvarchar(50) NULL,
     [ShomarehCheq] nvarchar(50) NULL,
-    [SaleMali] nvarchar(250) NULL
+    [ItmGroupingID] nvarchar(50) NULL,
+    [ItmGroupingName] nvarchar(250) NULL,
+    [HesabID] nvarchar(50) NULL,
+    [HesabName] nvarchar(250) NULL,
+    [TarikhSarResid] nvarchar(10) NULL,
+    [IsPishDarPar] bit NULL,
+    [SaleMali] nvarchar(250) NULL,
+    [SanadAccessKey] nvarchar(50) NULL
 )
 GO
 CREATE TABLE [dbl_HazinehFactorList] (
@@ -2430,7 +2551,7 @@ CREATE TABLE [dbl_HazinehFactorList] (
 )
 GO
 CREATE TABLE [dbl_NaglOEnteghalBankSandoogh] (
-    [ID] bigint NULL,
+    [ID] bigint NOT NULL PRIMARY KEY,
     [Tarikh] nvarchar(10) NULL,
     [SrcHesab] nvarchar(50) NULL,
     [SrcHesabName] nvarchar(250) NULL,
@@ -2464,6 +2585,110 @@ CREATE TABLE [dbl_FactoreKharidKasrEzaf] (
     [Kasr] money NULL,
     [Ezaf] money NULL,
     [FactorAK] nvarchar(50) NULL
+)
+GO
+CREATE TABLE [SanadPevast] (
+    [ID] bigint NOT NULL PRIMARY KEY,
+    [SanadID] bigint NULL
+)
+GO
+CREATE TABLE [SanadZamaem] (
+    [ID] bigint NOT NULL PRIMARY KEY,
+    [SanadID] bigint NULL,
+    [Type] nvarchar(250) NULL,
+    [FilePath] nvarchar(250) NULL,
+    [Tozihat] nvarchar(max) NULL,
+    [Name] nvarchar(250) NULL
+)
+GO
+CREATE TABLE [SMSMessages] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Cancelled] bit NULL,
+    [RelatedDoc] nvarchar(250) NULL,
+    [Title] nvarchar(250) NULL,
+    [Tarikh] nvarchar(10) NULL,
+    [Matn] nvarchar(max) NULL,
+    [Sent] bit NULL
+)
+GO
+CREATE TABLE [SMSMsgExclusion] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [HesabCode] nvarchar(50) NULL,
+    [HesabName] nvarchar(250) NULL
+)
+GO
+CREATE TABLE [PhoneBook] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Name] nvarchar(250) NULL,
+    [Tel] nvarchar(50) NULL,
+    [Mobile] nvarchar(50) NULL,
+    [Fax] nvarchar(50) NULL,
+    [Address] nvarchar(max) NULL,
+    [Tozihat] nvarchar(max) NULL
+)
+GO
+CREATE TABLE [FactoreMoavezeKala] (
+    [FactorID] bigint NULL
+)
+GO
+CREATE TABLE [KalayeMasrafiRadif] (
+    [ID] bigint NULL
+)
+GO
+CREATE TABLE [SanadPreview] (
+    [ID] bigint NOT NULL PRIMARY KEY,
+    [Tarikh] nvarchar(10) NULL,
+    [Atf] nvarchar(250) NULL,
+    [Sharh] nvarchar(max) NULL,
+    [RelatedDoc] nvarchar(250) NULL,
+    [BedSum] money NULL,
+    [BesSum] money NULL,
+    [Operator] nvarchar(250) NULL
+)
+GO
+CREATE TABLE [SanadPreviewRadif] (
+    [ID] bigint NULL,
+    [Radif] int NULL,
+    [SanadType] int NULL,
+    [HID] nvarchar(50) NULL,
+    [Sharh] nvarchar(max) NULL,
+    [ShomarehPeigiri] nvarchar(50) NULL,
+    [RadifID] bigint NULL,
+    [Bedehkar] money NULL,
+    [Bestankar] money NULL
+)
+GO
+CREATE TABLE [P_PersonnelGoroh] (
+    [HID] nvarchar(50) NULL,
+    [Name] nvarchar(250) NULL,
+    [Tozihat] nvarchar(max) NULL
+)
+GO
+CREATE TABLE [P_HoghoghRadif] (
+    [PID] bigint NULL,
+    [ID] bigint NULL
+)
+GO
+CREATE TABLE [P_MaliatBarHoghogh] (
+    [AzMablagh] money NULL,
+    [TaMablagh] money NULL,
+    [Darsad] money NULL
+)
+GO
+CREATE TABLE [TolidAshkhas] (
+    [ID] bigint NULL
+)
+GO
+CREATE TABLE [Sherkat] (
+    [ID] nvarchar(50) NOT NULL PRIMARY KEY,
+    [Name] nvarchar(250) NULL
+)
+GO
+CREATE TABLE [TolidMoallefe] (
+    [ID] bigint NOT NULL PRIMARY KEY,
+    [Name] nvarchar(250) NULL,
+    [Vahed] nvarchar(250) NULL,
+    [NerkhFaal] money NULL
 )
 GO
 
@@ -2570,6 +2795,7 @@ SELECT h.[ID] AS [ID],
        h.[FactoreMoallagh] AS [FactoreMoallagh],
        h.[RizCID] AS [RizCID],
        h.[RizCName] AS [RizCName],
+       h.[SanadAccessKey] AS [SanadAccessKey],
        l.[FactorID] AS [FactorID],
        l.[MablaghMenhaTakhfif] AS [MablaghMenhaTakhfif],
        l.[TozihateRadif] AS [TozihateRadif],
@@ -2672,13 +2898,15 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
+       h.[SanadAccessKey] AS [SanadAccessKey],
        l.[FactorID] AS [FactorID],
        l.[MablagheMaliat] AS [MablagheMaliat],
        l.[MablagheAvarez] AS [MablagheAvarez],
        l.[MablagheAvarezeKhas] AS [MablagheAvarezeKhas],
        l.[MablaghMenhaTakhfif] AS [MablaghMenhaTakhfif],
        l.[B_VaznePor] AS [B_VaznePor],
-       l.[TM_Moddat] AS [TM_Moddat]
+       l.[TM_Moddat] AS [TM_Moddat],
+       l.[B_VazneKhali] AS [B_VazneKhali]
 FROM [FactoreKharid] AS h LEFT OUTER JOIN [FactoreKharidKala] AS l ON l.FactorID=h.ID LEFT OUTER JOIN [Kala] AS k ON k.ID=l.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=l.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
 GO
 CREATE VIEW [viewFullFactoreAmanat] AS
@@ -2865,6 +3093,7 @@ SELECT h.[ID] AS [ID],
        h.[AghsaatID] AS [AghsaatID],
        h.[RizCID] AS [RizCID],
        h.[RizCName] AS [RizCName],
+       h.[SanadAccessKey] AS [SanadAccessKey],
        h.[CAddress] AS [CAddress],
        h.[DarsadAvarez] AS [DarsadAvarez],
        h.[DarsadeMaliat] AS [DarsadeMaliat],
@@ -2875,16 +3104,16 @@ SELECT h.[ID] AS [ID],
        l.[B_VaznePor] AS [B_VaznePor],
        l.[TM_Moddat] AS [TM_Moddat],
        l.[FactorID] AS [FactorID],
-       l.[TakhfifeKalaDarsad] AS [TakhfifeKalaDarsad],
+       l.[B_VazneKhali] AS [B_VazneKhali],
        l.[TakhfifeKalaBeforeMaliatAvarez] AS [TakhfifeKalaBeforeMaliatAvarez],
        l.[MablaghMenhaTakhfif] AS [MablaghMenhaTakhfif],
+       l.[TakhfifeKalaDarsad] AS [TakhfifeKalaDarsad],
        l.[SrcRelatedDoc] AS [SrcRelatedDoc],
        l.[DstRelatedDoc] AS [DstRelatedDoc],
        l.[FactoreKharidID] AS [FactoreKharidID],
        l.[A_Tedad] AS [A_Tedad],
        l.[A_Tool] AS [A_Tool],
-       l.[A_Arz] AS [A_Arz],
-       l.[B_VazneKhali] AS [B_VazneKhali]
+       l.[A_Arz] AS [A_Arz]
 FROM [dbl_Factor] AS h LEFT OUTER JOIN [dbl_FactorKala] AS l ON l.FactorID=h.ID LEFT OUTER JOIN [Kala] AS k ON k.ID=l.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=l.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
 GO
 CREATE VIEW [dbl_viewFullFactoreKharid] AS
@@ -2971,16 +3200,18 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
+       h.[SanadAccessKey] AS [SanadAccessKey],
        l.[B_VaznePor] AS [B_VaznePor],
        l.[TM_Moddat] AS [TM_Moddat],
        l.[FactorID] AS [FactorID],
-       l.[TakhfifeKalaDarsad] AS [TakhfifeKalaDarsad],
+       l.[B_VazneKhali] AS [B_VazneKhali],
        l.[TakhfifeKalaBeforeMaliatAvarez] AS [TakhfifeKalaBeforeMaliatAvarez],
+       l.[MablaghMenhaTakhfif] AS [MablaghMenhaTakhfif],
+       l.[TozihateRadif] AS [TozihateRadif],
+       l.[TakhfifeKalaDarsad] AS [TakhfifeKalaDarsad],
        l.[MablagheMaliat] AS [MablagheMaliat],
        l.[MablagheAvarez] AS [MablagheAvarez],
        l.[MablagheAvarezeKhas] AS [MablagheAvarezeKhas],
-       l.[MablaghMenhaTakhfif] AS [MablaghMenhaTakhfif],
-       l.[TozihateRadif] AS [TozihateRadif],
        l.[T_OftDarsad] AS [T_OftDarsad],
        l.[T_OftMablagh] AS [T_OftMablagh]
 FROM [dbl_FactoreKharid] AS h LEFT OUTER JOIN [dbl_FactoreKharidKala] AS l ON l.FactorID=h.ID LEFT OUTER JOIN [Kala] AS k ON k.ID=l.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=l.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
@@ -3075,7 +3306,14 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
-       h.[TozihateRadif] AS [TozihateRadif]
+       h.[TozihateRadif] AS [TozihateRadif],
+       h.[FactorID] AS [FactorID],
+       h.[RadifeFactor] AS [RadifeFactor],
+       h.[TakhfifeKalaBeforeMaliatAvarez] AS [TakhfifeKalaBeforeMaliatAvarez],
+       h.[MablaghMenhaTakhfif] AS [MablaghMenhaTakhfif],
+       h.[B_VaznePor] AS [B_VaznePor],
+       h.[B_VazneKhali] AS [B_VazneKhali],
+       h.[TM_Moddat] AS [TM_Moddat]
 FROM [FactoreMarjoeieForosh] AS h LEFT OUTER JOIN [Kala] AS k ON k.ID=h.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=h.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
 GO
 CREATE VIEW [viewFullFactoreMarjoeiKharid] AS
@@ -3166,7 +3404,14 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
-       h.[TozihateRadif] AS [TozihateRadif]
+       h.[TozihateRadif] AS [TozihateRadif],
+       h.[FactorID] AS [FactorID],
+       h.[RadifeFactor] AS [RadifeFactor],
+       h.[TakhfifeKalaBeforeMaliatAvarez] AS [TakhfifeKalaBeforeMaliatAvarez],
+       h.[MablaghMenhaTakhfif] AS [MablaghMenhaTakhfif],
+       h.[B_VaznePor] AS [B_VaznePor],
+       h.[B_VazneKhali] AS [B_VazneKhali],
+       h.[TM_Moddat] AS [TM_Moddat]
 FROM [FactoreMarjoeiKharid] AS h LEFT OUTER JOIN [Kala] AS k ON k.ID=h.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=h.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
 GO
 CREATE VIEW [viewFullPishFactor] AS
@@ -3416,7 +3661,8 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
-       h.[TozihateRadif] AS [TozihateRadif]
+       h.[TozihateRadif] AS [TozihateRadif],
+       h.[RelatedDocTarikh] AS [RelatedDocTarikh]
 FROM [Sefaresh] AS h LEFT OUTER JOIN [Kala] AS k ON k.ID=h.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=h.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
 GO
 CREATE VIEW [viewFullFactoreMoaveze] AS
@@ -3548,6 +3794,7 @@ SELECT h.[ID] AS [ID],
        h.[UserName] AS [UserName],
        h.[RizCID] AS [RizCID],
        h.[RizCName] AS [RizCName],
+       h.[SanadAccessKey] AS [SanadAccessKey],
        h.[CAddress] AS [CAddress],
        h.[DarsadAvarez] AS [DarsadAvarez],
        h.[DarsadeMaliat] AS [DarsadeMaliat],
@@ -3588,7 +3835,8 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[Operator] AS [Operator],
        h.[UserID] AS [UserID],
-       h.[UserName] AS [UserName]
+       h.[UserName] AS [UserName],
+       h.[SanadAccessKey] AS [SanadAccessKey]
 FROM [FactoreKharid] AS h LEFT OUTER JOIN (SELECT [FactorID] AS PayFor, SUM(ISNULL([Mablagh],0)) AS SumPay FROM [Pardakht] WHERE LEN(ISNULL([FactorID],''))>0 GROUP BY [FactorID]) AS p ON p.PayFor=CAST(h.ID AS NVARCHAR(50))
 GO
 CREATE VIEW [viewFactoreMarjoeiForoshWithPardakhti] AS
@@ -3657,7 +3905,8 @@ SELECT h.[ID] AS [ID],
        l.SMID AS [SanadMarkazHazinehID],
        h.[FactorType] AS [FactorType],
        h.[UserID] AS [UserID],
-       h.[UserName] AS [UserName]
+       h.[UserName] AS [UserName],
+       h.[SanadAccessKey] AS [SanadAccessKey]
 FROM [HazinehFactor] AS h LEFT OUTER JOIN (SELECT [ID] AS LID, COUNT(*) AS Cnt, MIN([MarkazeHazinehName]) AS MName, MIN([SanadMarkazHazinehID]) AS SMID FROM [HazinehFactorList] GROUP BY [ID]) AS l ON l.LID=h.ID LEFT OUTER JOIN (SELECT [FactoreHazinehID] AS PayFor, SUM(ISNULL([Mablagh],0)) AS SumPay FROM [Pardakht] GROUP BY [FactoreHazinehID]) AS p ON p.PayFor=CAST(h.ID AS NVARCHAR(50))
 GO
 CREATE VIEW [dbl_viewFactoreHazinehWithPardakhti] AS
@@ -3786,7 +4035,10 @@ SELECT h.[ID] AS [ID],
        m.[TashAvvaliye] AS [TashAvvaliye],
        m.[EshantionMigirad] AS [EshantionMigirad],
        m.[IsCustomerEnabled] AS [IsCustomerEnabled],
-       m.[MoshFeeGroupingForoshID] AS [MoshFeeGroupingForoshID]
+       m.[MoshFeeGroupingForoshID] AS [MoshFeeGroupingForoshID],
+       m.[EtebareBestankar] AS [EtebareBestankar],
+       m.[HaddeEtebariBed] AS [HaddeEtebariBed],
+       m.[AxThumb] AS [AxThumb]
 FROM [Hesab] AS h LEFT OUTER JOIN [Hesab] AS p1 ON p1.ID=h.ParentID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.ID
 GO
 CREATE VIEW [viewFullHesabWithGardeshInfo] AS
@@ -3839,11 +4091,12 @@ SELECT s.ID AS [ID],
        s.[Operator] AS [Operator],
        s.[UserID] AS [UserID],
        s.[UserName] AS [UserName],
-       s.[SanadAccessKey] AS [SanadAccessKey],
-       s.[SanadID] AS [SanadID],
-       s.[X] AS [X],
-       r.[RadifID] AS [RadifID],
-       r.[RelatedDocID] AS [RelatedDocID]
+       s.[IsAutomatic] AS [IsAutomatic],
+       s.[IsDaem] AS [IsDaem],
+       r.[Bedehkar] AS [Bedehkar],
+       r.[Bestankar] AS [Bestankar],
+       r.[RelatedDocID] AS [RelatedDocID],
+       r.[RadifID] AS [RadifID]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
 GO
 CREATE VIEW [ViewFullSanadSimple] AS
@@ -3855,8 +4108,8 @@ SELECT s.ID AS [ID],
        hs.Name AS [Name],
        r.[Bed] AS [Bed],
        r.[Bes] AS [Bes],
-       r.[Sharh] AS [Sharh],
-       r.[RelatedDoc] AS [RelatedDoc]
+       s.[Sharh] AS [Sharh],
+       s.[RelatedDoc] AS [RelatedDoc]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
 GO
 CREATE VIEW [ViewFullSanadFiltering] AS
@@ -3868,14 +4121,14 @@ SELECT s.ID AS [ID],
        hs.Name AS [Name],
        r.[Bed] AS [Bed],
        r.[Bes] AS [Bes],
-       r.[Sharh] AS [Sharh],
-       r.[RelatedDoc] AS [RelatedDoc],
+       s.[Sharh] AS [Sharh],
+       s.[RelatedDoc] AS [RelatedDoc],
        r.[RelatedDocName] AS [RelatedDocName],
        s.Tozihat AS [Tozihat],
        LEFT(r.HID,3) AS [HIDKol],
        LEFT(r.HID,6) AS [HIDMoeinNahayi],
-       s.[EkeKoliJanebe] AS [EkeKoliJanebe],
-       s.[IfExistsOnlyKoliHow] AS [IfExistsOnlyKoliHow],
+       NULL AS [EkeKoliJanebe],
+       NULL AS [IfExistsOnlyKoliHow],
        s.[JameMablagh] AS [JameMablagh],
        s.[JameHorofi] AS [JameHorofi],
        s.[Daem] AS [Daem],
@@ -3892,12 +4145,13 @@ SELECT s.ID AS [ID],
        s.[Operator] AS [Operator],
        s.[UserID] AS [UserID],
        s.[UserName] AS [UserName],
-       s.[SanadAccessKey] AS [SanadAccessKey],
-       s.[SanadID] AS [SanadID],
-       s.[X] AS [X],
+       s.[IsAutomatic] AS [IsAutomatic],
+       s.[IsDaem] AS [IsDaem],
        r.[ShomarehPeigiri] AS [ShomarehPeigiri],
-       r.[RadifID] AS [RadifID],
-       r.[RelatedDocID] AS [RelatedDocID]
+       r.[Bedehkar] AS [Bedehkar],
+       r.[Bestankar] AS [Bestankar],
+       r.[RelatedDocID] AS [RelatedDocID],
+       r.[RadifID] AS [RadifID]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
 GO
 CREATE VIEW [viewDaftarRows] AS
@@ -3910,8 +4164,8 @@ SELECT s.ID AS [ID],
        r.[Bed] AS [Bed],
        r.[Bes] AS [Bes],
        ISNULL(r.Bed,0)-ISNULL(r.Bes,0) AS [Mandeh],
-       r.[Sharh] AS [Sharh],
-       r.[RelatedDoc] AS [RelatedDoc],
+       s.[Sharh] AS [Sharh],
+       s.[RelatedDoc] AS [RelatedDoc],
        r.[RelatedDocName] AS [RelatedDocName]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
 GO
@@ -4002,12 +4256,14 @@ SELECT d.[ID] AS [ID],
        d.[TarikheSarResid] AS [TarikheSarResid],
        d.[ShomarehSanad] AS [ShomarehSanad],
        d.[Bank] AS [Bank],
+       d.[ProjectID] AS [ProjectID],
+       d.[IsCheqKhodash] AS [IsCheqKhodash],
+       d.[ItemGroupingID] AS [ItemGroupingID],
        d.[RelatedDoc] AS [RelatedDoc],
        d.[AccessKey] AS [AccessKey],
        d.[JameResid] AS [JameResid],
        d.[ItemGroupingName] AS [ItemGroupingName],
        d.[IsPishDaryaft] AS [IsPishDaryaft],
-       d.[ProjectID] AS [ProjectID],
        d.[ProjectName] AS [ProjectName],
        d.[Maliat] AS [Maliat],
        d.[Avarez] AS [Avarez],
@@ -4016,7 +4272,6 @@ SELECT d.[ID] AS [ID],
        d.[ArziNerkh] AS [ArziNerkh],
        d.[HIDList] AS [HIDList],
        d.[HIDListCount] AS [HIDListCount],
-       d.[IsCheqKhodash] AS [IsCheqKhodash],
        d.[PoshtNomreh] AS [PoshtNomreh],
        d.[ExtraInfo] AS [ExtraInfo],
        d.[Shobeh] AS [Shobeh],
@@ -4133,9 +4388,16 @@ SELECT d.[ID] AS [ID],
        hm.[EtebarBestankar] AS [Hsb_EtebarBestankar],
        hm.[IsCustomerEnabled] AS [Hsb_IsCustomerEnabled],
        hh.[Operator] AS [Hsb_Operator],
-       d.[ItemGroupingID] AS [ItemGroupingID],
        d.[ItmGroupingID] AS [ItmGroupingID],
+       d.[ItmGroupingName] AS [ItmGroupingName],
        d.[ShomarehCheq] AS [ShomarehCheq],
+       d.[TarikhSarResid] AS [TarikhSarResid],
+       d.[HesabID] AS [HesabID],
+       d.[HesabName] AS [HesabName],
+       d.[IsPishDarPar] AS [IsPishDarPar],
+       d.[SanadAccessKey] AS [SanadAccessKey],
+       d.[HazinehVosol] AS [HazinehVosol],
+       d.[VosolHesabID] AS [VosolHesabID],
        d.[SaleMali] AS [SaleMali]
 FROM [Daryaft] AS d LEFT OUTER JOIN [Hesab] AS hh ON hh.ID=d.CID LEFT OUTER JOIN [Hesab] AS hp1 ON hp1.ID=hh.ParentID LEFT OUTER JOIN [Moshtari] AS hm ON hm.ID=hh.ID LEFT OUTER JOIN (SELECT [DaryaftID] AS PDID, MIN([ID]) AS PID, MIN([CID]) AS PCID, MIN([CName]) AS PCName, MIN([Tarikh]) AS PTarikh, MIN([Tozihat]) AS PTozihat FROM [Pardakht] WHERE LEN(ISNULL([DaryaftID],''))>0 GROUP BY [DaryaftID]) AS pd ON pd.PDID=CAST(d.ID AS NVARCHAR(50))
 GO
@@ -4162,8 +4424,40 @@ SELECT d.[ID] AS [ID],
        d.[Bank] AS [Bank],
        d.[DaryaftID] AS [DaryaftID],
        d.[RelatedDoc] AS [RelatedDoc],
-       d.[AccessKey] AS [AccessKey],
+       d.[ItemGroupingName] AS [ItemGroupingName],
+       d.[IsPishPardakht] AS [IsPishPardakht],
        d.[JameResid] AS [JameResid],
+       d.[DaryaftRadif] AS [DaryaftRadif],
+       d.[ShomarehHesab] AS [ShomarehHesab],
+       d.[Shobeh] AS [Shobeh],
+       d.[DarVajh] AS [DarVajh],
+       d.[PoshtNomreh] AS [PoshtNomreh],
+       d.[FactorID] AS [FactorID],
+       hh.[ParentID] AS [Hsb_ParentID],
+       hp1.Name AS [Hsb_ParentName],
+       hm.[ShomarehEghtesadi] AS [Hsb_ShomarehEghtesadi],
+       hm.[ShomarehMelli] AS [Hsb_ShomarehMelli],
+       hm.[Ostan] AS [Hsb_Ostan],
+       hm.[Shahrestan] AS [Hsb_Shahrestan],
+       hm.[CodePosti] AS [Hsb_CodePosti],
+       hm.[Shahr] AS [Hsb_Shahr],
+       hm.[Address] AS [Hsb_Address],
+       hm.[Address2] AS [Hsb_Address2],
+       hm.[Address3] AS [Hsb_Address3],
+       hm.[Tel] AS [Hsb_Tel],
+       hm.[Tel2] AS [Hsb_Tel2],
+       hm.[Tel3] AS [Hsb_Tel3],
+       hm.[Fax] AS [Hsb_Fax],
+       hm.[Mobile] AS [Hsb_Mobile],
+       hm.[Mobile2] AS [Hsb_Mobile2],
+       hm.[Mobile3] AS [Hsb_Mobile3],
+       hm.[EMail] AS [Hsb_EMail],
+       hm.[HesabBanki1] AS [Hsb_HesabBanki1],
+       hm.[HesabBanki2] AS [Hsb_HesabBanki2],
+       hm.[HesabBanki3] AS [Hsb_HesabBanki3],
+       hm.[HesabBanki4] AS [Hsb_HesabBanki4],
+       hm.[HesabBanki5] AS [Hsb_HesabBanki5],
+       d.[AccessKey] AS [AccessKey],
        d.[ProjectID] AS [ProjectID],
        d.[ProjectName] AS [ProjectName],
        d.[Maliat] AS [Maliat],
@@ -4173,15 +4467,11 @@ SELECT d.[ID] AS [ID],
        d.[ArziNerkh] AS [ArziNerkh],
        d.[HIDList] AS [HIDList],
        d.[HIDListCount] AS [HIDListCount],
-       d.[Shobeh] AS [Shobeh],
        d.[ShobehAddress] AS [ShobehAddress],
        d.[ShobehTel] AS [ShobehTel],
-       d.[PoshtNomreh] AS [PoshtNomreh],
-       d.[ShomarehHesab] AS [ShomarehHesab],
        d.[ShomarehHesabName] AS [ShomarehHesabName],
        d.[PoshtEmza] AS [PoshtEmza],
        d.[ExtraInfo] AS [ExtraInfo],
-       d.[DarVajh] AS [DarVajh],
        d.[Takhfif] AS [Takhfif],
        d.[Hazineh] AS [Hazineh],
        d.[HazinehParHID] AS [HazinehParHID],
@@ -4199,7 +4489,6 @@ SELECT d.[ID] AS [ID],
        d.[AvvalDoreWhereIsName] AS [AvvalDoreWhereIsName],
        d.[IsAuto] AS [IsAuto],
        d.[IsForFactor] AS [IsForFactor],
-       d.[FactorID] AS [FactorID],
        d.[RelatedDocName] AS [RelatedDocName],
        d.[MarkazeDaramadID] AS [MarkazeDaramadID],
        d.[MarkazeDaramadName] AS [MarkazeDaramadName],
@@ -4210,8 +4499,6 @@ SELECT d.[ID] AS [ID],
        d.[UserID] AS [UserID],
        d.[UserName] AS [UserName],
        d.[ItemGroupingID] AS [ItemGroupingID],
-       d.[ItemGroupingName] AS [ItemGroupingName],
-       d.[DaryaftRadif] AS [DaryaftRadif],
        d.[DastehCheqID] AS [DastehCheqID],
        d.[VarizBeHesab] AS [VarizBeHesab],
        d.[VarizMablagh] AS [VarizMablagh],
@@ -4222,10 +4509,15 @@ SELECT d.[ID] AS [ID],
        d.[FactoreMarjoeiForoshID] AS [FactoreMarjoeiForoshID],
        d.[FactoreHazinehID] AS [FactoreHazinehID],
        d.[FactoreMoavezeID] AS [FactoreMoavezeID],
-       d.[IsPishPardakht] AS [IsPishPardakht],
-       d.[ItmGroupingID] AS [ItmGroupingID],
        d.[ShomarehCheq] AS [ShomarehCheq],
-       d.[SaleMali] AS [SaleMali]
+       d.[ItmGroupingID] AS [ItmGroupingID],
+       d.[ItmGroupingName] AS [ItmGroupingName],
+       d.[HesabID] AS [HesabID],
+       d.[HesabName] AS [HesabName],
+       d.[TarikhSarResid] AS [TarikhSarResid],
+       d.[IsPishDarPar] AS [IsPishDarPar],
+       d.[SaleMali] AS [SaleMali],
+       d.[SanadAccessKey] AS [SanadAccessKey]
 FROM [Pardakht] AS d LEFT OUTER JOIN [Hesab] AS hh ON hh.ID=d.CID LEFT OUTER JOIN [Hesab] AS hp1 ON hp1.ID=hh.ParentID LEFT OUTER JOIN [Moshtari] AS hm ON hm.ID=hh.ID
 GO
 CREATE VIEW [viewFullDaryaftSavabegh] AS
@@ -4282,19 +4574,27 @@ SELECT t.[ID] AS [ID],
        r.RdfTarikhTasfiye AS [TarikhTasfiye],
        t.[RelatedDocName] AS [RelatedDocName],
        t.Tozihat AS [Tozihat],
-       t.[Bank] AS [Bank],
-       t.[FaseleyeAghsat] AS [FaseleyeAghsat],
-       t.[GhabelePardakht] AS [GhabelePardakht],
-       t.[IsAvvalDore] AS [IsAvvalDore],
-       t.[IsSingleStep] AS [IsSingleStep],
-       t.[MablagheGhest] AS [MablagheGhest],
+       t.[SanadID] AS [SanadID],
+       t.[Zaman] AS [Zaman],
+       t.[TypeID] AS [TypeID],
+       t.[TypeName] AS [TypeName],
        t.[Name] AS [Name],
+       t.[Bank] AS [Bank],
        t.[Shobeh] AS [Shobeh],
        t.[ShomarehHesab] AS [ShomarehHesab],
+       t.[AvvalDore] AS [AvvalDore],
+       t.[MablaghKhales] AS [MablaghKhales],
+       t.[TedadAghsat] AS [TedadAghsat],
+       t.[MablaghGhest] AS [MablaghGhest],
+       t.[FaseleyeAghsat] AS [FaseleyeAghsat],
        t.[Sood] AS [Sood],
+       t.[GhabelePardakht] AS [GhabelePardakht],
+       t.[TarikhShoro] AS [TarikhShoro],
+       t.[IsSingleStep] AS [IsSingleStep],
+       t.[IsAvvalDore] AS [IsAvvalDore],
+       t.[MablagheGhest] AS [MablagheGhest],
        t.[TargetHID] AS [TargetHID],
-       t.[TedadGhest] AS [TedadGhest],
-       t.[TypeID] AS [TypeID]
+       t.[TedadGhest] AS [TedadGhest]
 FROM [Tashilat] AS t INNER JOIN [TashilatRadif] AS r ON r.ID=t.ID
 GO
 CREATE VIEW [viewFullMoshtari] AS
@@ -4362,7 +4662,10 @@ SELECT m.[ID] AS [ID],
        m.[Tel3] AS [Tel3],
        m.[WebSite] AS [WebSite],
        m.[LastName] AS [LastName],
-       m.[Perma] AS [Perma]
+       m.[Perma] AS [Perma],
+       m.[EtebareBestankar] AS [EtebareBestankar],
+       m.[HaddeEtebariBed] AS [HaddeEtebariBed],
+       m.[AxThumb] AS [AxThumb]
 FROM [Moshtari] AS m LEFT OUTER JOIN [Hesab] AS h ON h.ID=m.ID LEFT OUTER JOIN [Moshtari] AS mp ON mp.ID=m.ParentID
 GO
 CREATE VIEW [viewFullRizMoshtari] AS
@@ -4412,6 +4715,8 @@ UNION ALL
 SELECT [ID] AS [ID], [Name] AS [Name], CAST(NULL AS NVARCHAR(250)) AS [Tel], CAST(NULL AS NVARCHAR(250)) AS [Mobile], CAST(NULL AS NVARCHAR(250)) AS [Fax], CAST(NULL AS NVARCHAR(250)) AS [Address], CAST(NULL AS NVARCHAR(250)) AS [ShomarehEghtesadi], CAST(NULL AS NVARCHAR(250)) AS [ShomarehMelli], N'حساب' AS [TypeName] FROM [Hesab] WHERE ID NOT IN (SELECT ID FROM Moshtari)
 GO
 CREATE VIEW [ViewPhoneBook] AS
+SELECT N'' AS [HID], [Name] AS [Name], [Tel] AS [Tel], CAST(NULL AS NVARCHAR(250)) AS [Tel2], CAST(NULL AS NVARCHAR(250)) AS [Tel3], [Mobile] AS [Mobile], CAST(NULL AS NVARCHAR(250)) AS [Mobile2], CAST(NULL AS NVARCHAR(250)) AS [Mobile3], [Fax] AS [Fax], [Address] AS [Address], N'دفتر تلفن' AS [TypeName] FROM [PhoneBook]
+UNION ALL
 SELECT [ID] AS [HID], [Name] AS [Name], [Tel] AS [Tel], [Tel2] AS [Tel2], [Tel3] AS [Tel3], [Mobile] AS [Mobile], [Mobile2] AS [Mobile2], [Mobile3] AS [Mobile3], [Fax] AS [Fax], [Address] AS [Address], N'مشتری' AS [TypeName] FROM [Moshtari] WHERE IsGroup=0 OR IsGroup IS NULL
 UNION ALL
 SELECT [ID] AS [HID], [Name] AS [Name], [Tel] AS [Tel], CAST(NULL AS NVARCHAR(250)) AS [Tel2], CAST(NULL AS NVARCHAR(250)) AS [Tel3], [Mobile] AS [Mobile], CAST(NULL AS NVARCHAR(250)) AS [Mobile2], CAST(NULL AS NVARCHAR(250)) AS [Mobile3], CAST(NULL AS NVARCHAR(250)) AS [Fax], [Address] AS [Address], N'ریزمشتری' AS [TypeName] FROM [RizMoshtari]
@@ -4516,7 +4821,8 @@ SELECT s.[ID] AS [ID],
        s.[KarSemat] AS [Shrk_KarSemat],
        s.[KarSherkat] AS [Shrk_KarSherkat],
        s.[KarShoghl] AS [Shrk_KarShoghl],
-       m.[Operator] AS [Shrk_Operator]
+       m.[Operator] AS [Shrk_Operator],
+       s.[AxThumb] AS [AxThumb]
 FROM [Shoraka] AS s LEFT OUTER JOIN [Moshtari] AS m ON m.ID=s.ID LEFT OUTER JOIN [Hesab] AS hp ON hp.ID=s.ParentID
 GO
 CREATE VIEW [viewFullP_Personnel] AS
@@ -4528,37 +4834,47 @@ SELECT p.[ID] AS [ID],
        p.[DeviceID] AS [DeviceID],
        p.[TarikhTarkKar] AS [TarikhTarkKar],
        p.[Tozihat] AS [Tozihat],
+       p.[GroupID] AS [GroupID],
+       p.[PayehHoghogh] AS [PayehHoghogh],
+       p.[PayehHoghoghMahane] AS [PayehHoghoghMahane],
+       p.[HasBimeh] AS [HasBimeh],
+       p.[BimehKarfarmaDarMab] AS [BimehKarfarmaDarMab],
+       p.[BimehPersonelDarMab] AS [BimehPersonelDarMab],
+       p.[LastName] AS [LastName],
+       p.[FirstName] AS [FirstName],
+       p.[MaliatMoaf] AS [MaliatMoaf],
+       p.[Semat] AS [Semat],
+       p.[Jensiat] AS [Jensiat],
+       p.[Melliat] AS [Melliat],
+       p.[NamePedar] AS [NamePedar],
+       p.[MahalleTavallod] AS [MahalleTavallod],
+       p.[TarikhTavallod] AS [TarikhTavallod],
+       p.[CodeMelli] AS [CodeMelli],
+       p.[ShomarehShenasnameh] AS [ShomarehShenasnameh],
+       p.[MahalleSodor] AS [MahalleSodor],
+       p.[PayanKhedmat] AS [PayanKhedmat],
+       p.[Motaahel] AS [Motaahel],
+       p.[TedadFarzand] AS [TedadFarzand],
+       p.[Tel] AS [Tel],
+       p.[Mobile] AS [Mobile],
+       p.[Email] AS [Email],
        p.[Address] AS [Address],
+       p.[TarikhShoroKar] AS [TarikhShoroKar],
+       p.[Tarfi] AS [Tarfi],
+       p.[HesabBanki] AS [HesabBanki],
+       p.[ShHesabBanki] AS [ShHesabBanki],
+       p.[EzafKar] AS [EzafKar],
+       p.[KasrKar] AS [KasrKar],
        p.[Bimeh] AS [Bimeh],
        p.[BimehDarsad] AS [BimehDarsad],
        p.[BimehKarfarma] AS [BimehKarfarma],
        p.[BimehMablagh] AS [BimehMablagh],
-       p.[CodeMelli] AS [CodeMelli],
-       p.[Email] AS [Email],
-       p.[EzafKar] AS [EzafKar],
-       p.[FirstName] AS [FirstName],
        p.[HesabeBankiBank] AS [HesabeBankiBank],
        p.[HesabeBankiID] AS [HesabeBankiID],
-       p.[Jensiat] AS [Jensiat],
-       p.[KasrKar] AS [KasrKar],
-       p.[LastName] AS [LastName],
        p.[MahalleSodorShenasnameh] AS [MahalleSodorShenasnameh],
-       p.[MahalleTavallod] AS [MahalleTavallod],
-       p.[MaliatMoaf] AS [MaliatMoaf],
-       p.[Melliat] AS [Melliat],
-       p.[Mobile] AS [Mobile],
-       p.[NamePedar] AS [NamePedar],
-       p.[PayanKhedmat] AS [PayanKhedmat],
-       p.[PayehHoghogh] AS [PayehHoghogh],
-       p.[PayehHoghoghMahane] AS [PayehHoghoghMahane],
-       p.[Semat] AS [Semat],
-       p.[ShomarehShenasnameh] AS [ShomarehShenasnameh],
        p.[Taahol] AS [Taahol],
        p.[TarikhShoroBeKar] AS [TarikhShoroBeKar],
-       p.[TarikhTarfi] AS [TarikhTarfi],
-       p.[TarikhTavallod] AS [TarikhTavallod],
-       p.[TedadFarzand] AS [TedadFarzand],
-       p.[Tel] AS [Tel]
+       p.[TarikhTarfi] AS [TarikhTarfi]
 FROM [P_Personnel] AS p LEFT OUTER JOIN [P_PersonnelGroup] AS g ON g.ID=p.ParentID
 GO
 CREATE VIEW [viewFullHoghogh] AS
@@ -4614,7 +4930,7 @@ SELECT h.[ID] AS [ID],
        p.[Mobile] AS [Mobile],
        p.[Ax] AS [Ax],
        h.[DestHesab] AS [DestHesab],
-       h.[HasBimeh] AS [HasBimeh],
+       p.[HasBimeh] AS [HasBimeh],
        h.[Kasr_SepordehDar1] AS [Kasr_SepordehDar1],
        h.[MarkazeHazinehID] AS [MarkazeHazinehID],
        p.[PayehHoghogh] AS [PayehHoghogh],
@@ -4623,7 +4939,8 @@ SELECT h.[ID] AS [ID],
        h.[ListTypeName] AS [ListTypeName],
        h.[DestHesabName] AS [DestHesabName],
        h.[MarkazeHazinehName] AS [MarkazeHazinehName],
-       h.[SanadID] AS [SanadID]
+       h.[SanadID] AS [SanadID],
+       h.[ListType] AS [ListType]
 FROM [P_Hoghogh] AS h LEFT OUTER JOIN [P_Personnel] AS p ON p.ID=h.PID
 GO
 CREATE VIEW [viewFullAmval] AS
@@ -4648,6 +4965,7 @@ SELECT s.[ID] AS [ID],
        s.[Mobile] AS [Mobile],
        s.[Matn] AS [Matn],
        s.[Ersal] AS [Ersal],
+       s.[IsInBlackList] AS [IsInBlackList],
        s.[AccessKey] AS [AccessKey],
        s.[RelatedDoc] AS [RelatedDoc],
        s.[RelatedDocName] AS [RelatedDocName],
@@ -4705,29 +5023,37 @@ SELECT k.[ID] AS [ID],
        k.[Vahed] AS [Vahed],
        k.[Vahed2] AS [Vahed2],
        k.[Fee] AS [Fee],
+       k.[DarsadeAvarez] AS [DarsadeAvarez],
+       k.[DarsadeMaliat] AS [DarsadeMaliat],
+       k.[AvarezeKhas] AS [AvarezeKhas],
+       k.[Tozihat] AS [Tozihat],
+       k.[LastFeeKharid] AS [LastFeeKharid],
+       k.[AverageFeeKharid] AS [AverageFeeKharid],
+       k.[Eshantion] AS [Eshantion],
+       k.[Kal_DarsadeTakhfif] AS [Kal_DarsadeTakhfif],
        k.[NameLatin] AS [NameLatin],
        k.[Hierachy] AS [Hierachy],
        k.[BarCode] AS [BarCode],
        k.[Vazn] AS [Vazn],
-       k.[DarsadeMaliat] AS [DarsadeMaliat],
-       k.[DarsadeAvarez] AS [DarsadeAvarez],
-       k.[AvarezeKhas] AS [AvarezeKhas],
-       k.[AverageFeeKharid] AS [AverageFeeKharid],
        k.[AverageFeeMojod] AS [AverageFeeMojod],
-       k.[LastFeeKharid] AS [LastFeeKharid],
        k.[LastFeeBazar] AS [LastFeeBazar],
        k.[HaddeSefaresh] AS [HaddeSefaresh],
        k.[IsPacked] AS [IsPacked],
        k.[Packing] AS [Packing],
        k.[TedadDarPack] AS [TedadDarPack],
        k.[KalaLocation] AS [KalaLocation],
-       k.[Eshantion] AS [Eshantion],
        k.[MarkazeHazinehID] AS [MarkazeHazinehID],
        k.[Ax] AS [Ax],
        k.[Perma] AS [Perma],
-       k.[Tozihat] AS [Tozihat],
+       k.[Mojodi] AS [Mojodi],
+       k.[MojodiRiali] AS [MojodiRiali],
        k.[IDKala] AS [IDKala],
-       k.[X] AS [X],
+       k.[FeeForosh] AS [FeeForosh],
+       k.[DarsadeTakhfif] AS [DarsadeTakhfif],
+       k.[Mahal] AS [Mahal],
+       k.[Ayar] AS [Ayar],
+       k.[OjrateGeram] AS [OjrateGeram],
+       k.[LastNerkheBazar] AS [LastNerkheBazar],
        k.[T_Ayar] AS [T_Ayar],
        k.[T_OjratGeram] AS [T_OjratGeram]
 FROM [Kala] AS k LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID
@@ -4763,10 +5089,18 @@ SELECT k.[ID] AS [ID],
        k.[Ax] AS [Ax],
        k.[Perma] AS [Perma],
        k.[Tozihat] AS [Tozihat],
+       k.[Mojodi] AS [Mojodi],
+       k.[MojodiRiali] AS [MojodiRiali],
        k.[IDKala] AS [IDKala],
-       k.[X] AS [X],
+       k.[FeeForosh] AS [FeeForosh],
+       k.[DarsadeTakhfif] AS [DarsadeTakhfif],
+       k.[Mahal] AS [Mahal],
+       k.[Ayar] AS [Ayar],
+       k.[OjrateGeram] AS [OjrateGeram],
+       k.[LastNerkheBazar] AS [LastNerkheBazar],
        k.[T_Ayar] AS [T_Ayar],
-       k.[T_OjratGeram] AS [T_OjratGeram]
+       k.[T_OjratGeram] AS [T_OjratGeram],
+       k.[Kal_DarsadeTakhfif] AS [Kal_DarsadeTakhfif]
 FROM [Kala] AS k LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID
 GO
 CREATE VIEW [viewFullKalaSimple_WithMojodi] AS
@@ -4804,10 +5138,17 @@ SELECT k.[ID] AS [ID],
        k.[Ax] AS [Ax],
        k.[Perma] AS [Perma],
        k.[Tozihat] AS [Tozihat],
+       k.[MojodiRiali] AS [MojodiRiali],
        k.[IDKala] AS [IDKala],
-       k.[X] AS [X],
+       k.[FeeForosh] AS [FeeForosh],
+       k.[DarsadeTakhfif] AS [DarsadeTakhfif],
+       k.[Mahal] AS [Mahal],
+       k.[Ayar] AS [Ayar],
+       k.[OjrateGeram] AS [OjrateGeram],
+       k.[LastNerkheBazar] AS [LastNerkheBazar],
        k.[T_Ayar] AS [T_Ayar],
-       k.[T_OjratGeram] AS [T_OjratGeram]
+       k.[T_OjratGeram] AS [T_OjratGeram],
+       k.[Kal_DarsadeTakhfif] AS [Kal_DarsadeTakhfif]
 FROM [Kala] AS k LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN (SELECT [IDKala] AS MK, SUM(ISNULL([Varedeh],0))-SUM(ISNULL([Sadereh],0)) AS Moj, SUM(ISNULL([Varedeh2],0))-SUM(ISNULL([Sadereh2],0)) AS Moj2 FROM [SanadAnbar] GROUP BY [IDKala]) AS mj ON mj.MK=k.ID
 GO
 CREATE VIEW [ViewMojodiKala] AS
@@ -4876,7 +5217,9 @@ SELECT s.[ID] AS [ID],
        s.[FactorID] AS [FactorID],
        s.[FactorAK] AS [FactorAK],
        s.[AccessKey] AS [AccessKey],
-       s.[Action] AS [Action]
+       s.[Action] AS [Action],
+       s.[KalaName] AS [KalaName],
+       s.[Sharh] AS [Sharh]
 FROM [SanadAnbar] AS s LEFT OUTER JOIN [Kala] AS k ON k.ID=s.IDKala LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=s.AnbarID
 GO
 CREATE VIEW [viewFullResidAnbar] AS
@@ -4909,7 +5252,8 @@ SELECT h.[ID] AS [ID],
        h.[Operator] AS [Operator],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
-       l.[SanadAnbarID] AS [SanadAnbarID]
+       l.[SanadAnbarID] AS [SanadAnbarID],
+       h.[RelatedDocID] AS [RelatedDocID]
 FROM [ResidAnbar] AS h INNER JOIN [ResidAnbarKala] AS l ON l.ID=h.ID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=l.AnbarID
 GO
 CREATE VIEW [viewFullNaghlOEnteghalAnbarBeAnbar] AS
@@ -4964,7 +5308,8 @@ SELECT d.[ID] AS [ID],
        d.[NameKala] AS [Rdf_NameKala],
        d.[TedadKala] AS [Rdf_TedadKala],
        d.[Mablagh] AS [Rdf_Mablagh],
-       d.[Tozihat] AS [Rdf_Tozihat]
+       d.[Tozihat] AS [Rdf_Tozihat],
+       d.[PrintCount] AS [Rdf_PrintCount]
 FROM [DaryafteKala] AS d LEFT OUTER JOIN [Kala] AS k ON k.ID=d.IDKala
 GO
 CREATE VIEW [viewFullDaryafteKalaWithSums] AS
@@ -5429,6 +5774,9 @@ SELECT t.[ID] AS [ID],
        t.[UserID] AS [UserID],
        t.[UserName] AS [UserName],
        t.[ItemTypeName] AS [ItemTypeName],
+       t.[FeeFinal] AS [FeeFinal],
+       t.[FeeTotalBTS] AS [FeeTotalBTS],
+       t.[FeeAfterKarfarma] AS [FeeAfterKarfarma],
        t.[Type] AS [Type],
        r.[RadifTypeID] AS [RadifTypeID],
        r.[RadifTypeName] AS [RadifTypeName]

@@ -53,6 +53,16 @@ namespace Fenvonex
 
         #region instance members
 
+        /// <summary>
+        /// Gives the control the form's tooltip component (the first SuperTooltip among the form's
+        /// components), when the form has one.
+        /// </summary>
+        public void ToolTipForControlInit(Control TargetControl)
+        {
+            var tt = new MyFunctions4Control().GetFormComponents(this).OfType<SuperTooltip>().FirstOrDefault();
+            if (tt != null) ToolTipForControlInit(TargetControl, tt);
+        }
+
         public FormTemplate()
         {
             this.Icon = DefaultIcon;
@@ -197,19 +207,21 @@ namespace Fenvonex
             base.OnFormClosed(e);
         }
 
-        /// <summary>Shows the form in the middle of its owner (or of the screen).</summary>
-        public void ShowWindowCentered(Form OwnerForm, bool AsDialog = false)
+        /// <summary>Shows the form in the middle of its owner (or of the screen); as a dialog when AsDialog.</summary>
+        public void ShowWindowCentered(IWin32Window OwnerWindow, bool AsDialog = false)
         {
-            this.StartPosition = OwnerForm == null ? FormStartPosition.CenterScreen : FormStartPosition.CenterParent;
-            if (AsDialog) this.ShowDialog(OwnerForm);
+            var ownerCtl = OwnerWindow as Control ?? (OwnerWindow != null ? Control.FromHandle(OwnerWindow.Handle) : null);
+            this.StartPosition = ownerCtl == null ? FormStartPosition.CenterScreen : FormStartPosition.CenterParent;
+            if (AsDialog) this.ShowDialog(OwnerWindow);
             else
             {
-                if (OwnerForm != null)
+                if (ownerCtl != null)
                 {
+                    var r = ownerCtl.RectangleToScreen(ownerCtl.ClientRectangle);
                     this.StartPosition = FormStartPosition.Manual;
-                    this.Location = new Point(OwnerForm.Left + (OwnerForm.Width - this.Width) / 2, OwnerForm.Top + (OwnerForm.Height - this.Height) / 2);
+                    this.Location = new Point(r.Left + (r.Width - this.Width) / 2, r.Top + (r.Height - this.Height) / 2);
                 }
-                this.Show(OwnerForm);
+                this.Show(OwnerWindow);
             }
         }
 
@@ -217,6 +229,25 @@ namespace Fenvonex
         public void SetMaximizeBounds(Rectangle Bounds)
         {
             this.MaximizedBounds = Bounds;
+        }
+
+        /// <summary>
+        /// Empties the inputs inside ContainerObject (all of the form when null), except those that
+        /// ask to be kept (DontClearWithFormClear), then puts the focus on FirstTextBox.
+        /// </summary>
+        public void EmptyAllTextBoxes(Control FirstTextBox, Control ContainerObject)
+        {
+            void Clear(Control parent)
+            {
+                foreach (Control c in parent.Controls)
+                {
+                    if (c is IFenvonexTextControls ftc) { if (!ftc.DontClearWithFormClear) ftc.Text = ""; continue; }
+                    if (c is TextBoxBase tb) { tb.Text = ""; continue; }
+                    if (c.HasChildren) Clear(c);
+                }
+            }
+            Clear(ContainerObject ?? this);
+            FirstTextBox?.Focus();
         }
 
         /// <summary>Refreshes the highlighted inputs.</summary>
@@ -257,7 +288,9 @@ namespace Fenvonex
                 MyMessageBox.Shw("صفحه [" + FormName + "] در این نسخه وجود ندارد.");
                 return null;
             }
-            var frm = (Form)Activator.CreateInstance(typ, Args);
+            // The screen is made with the arguments when it has such a constructor, else without.
+            var argTypes = (Args ?? new object[0]).Select(a => a?.GetType() ?? typeof(object)).ToArray();
+            var frm = (Form)(typ.GetConstructor(argTypes) != null ? Activator.CreateInstance(typ, Args) : Activator.CreateInstance(typ));
             if (frm is FormTemplate ft) ft.ShowWindowCentered(this);
             else frm.Show(this);
             return frm;
@@ -272,8 +305,11 @@ namespace Fenvonex
         }
         public void OpenfrmViewGardeshWithRiz() => OpenfrmViewGardeshWithRiz("");
         public void OpenfrmViewGardeshWithRiz(hFieldTextBoxMoshtari SourceControl) => OpenfrmViewGardeshWithRiz(SourceControl?.HID.MyToString());
+        public void OpenfrmViewGardeshWithRiz(hComboBoxHesab SourceControl) => OpenfrmViewGardeshWithRiz(SourceControl?.SelectedValue.MyToString());
 
         public void OpenfrmViewRooznameh() => OpenSubFormByName("frmViewRooznameh");
+        /// <summary>Opens the general-ledger screen, for the account HesabID.</summary>
+        public void OpenfrmViewKol(string HesabID) => OpenSubFormByName("frmViewKol", "Fenvonex", HesabID);
         public void OpenfrmViewSanad(long SanadID) => OpenSubFormByName("frmViewSanad", "Fenvonex", SanadID);
         public void OpenfrmMojodiKala() => OpenSubFormByName("frmMojodiKala");
         public void OpenfrmKala() => new frmKala().ShowWindowCentered(this);
@@ -317,12 +353,18 @@ namespace Fenvonex
             SetFormFooterButtonPosAndEventHandler(Button, () => Action(Arg1, Arg2));
         }
 
-        /// <summary>As above; the button opens a new form of type FormType.</summary>
-        public void SetFormFooterButtonPosAndEventHandler(Control Button, Type FormType)
+        /// <summary>
+        /// As above; the button opens a new form of type FormType, made with Args (a grid column
+        /// among them stands for its value in the current row when the button is clicked).
+        /// </summary>
+        public void SetFormFooterButtonPosAndEventHandler(Control Button, Type FormType, params object[] Args)
         {
             SetFormFooterButtonPosAndEventHandler(Button, () =>
             {
-                var frm = (Form)Activator.CreateInstance(FormType);
+                var args = (Args ?? new object[0]).Select(a => a is DataGridViewColumn col
+                    ? (object)(col.DataGridView?.CurrentRow == null ? "" : col.DataGridView.CurrentRow.Cells[col.Index].Value.MyToString())
+                    : a).ToArray();
+                var frm = (Form)Activator.CreateInstance(FormType, args);
                 if (frm is FormTemplate ft) ft.ShowWindowCentered(this); else frm.Show(this);
             });
         }

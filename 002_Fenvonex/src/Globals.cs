@@ -50,10 +50,13 @@ namespace Fenvonex
         }
 
         public static SqlConnection _SqlConnection;
-        /// <summary>The program's shared connection, made on first use from ConnectionString.</summary>
+        /// <summary>
+        /// The program's shared connection: null until a user has logged in (or one was set), then
+        /// made on first use from ConnectionString.
+        /// </summary>
         public static SqlConnection SqlConnection
         {
-            get { return _SqlConnection ?? (_SqlConnection = new SqlConnection(ConnectionString)); }
+            get { return _SqlConnection ?? (IsAuthenticated ? (_SqlConnection = new SqlConnection(ConnectionString)) : null); }
             set { _SqlConnection = value; }
         }
         public static bool SqlConnectionIsNotOk => _SqlConnection == null || _SqlConnection.State == System.Data.ConnectionState.Broken;
@@ -139,8 +142,14 @@ namespace Fenvonex
         #region Settings read at log-in (frmSettings saves them)
 
         public static clsPrintInfo PrintInfo = new clsPrintInfo();
-        public static clsMemoryDataTabls MemoryDataTables;
-        public static clsItemIDRangeInfo FactorIDRangeInfo = new clsItemIDRangeInfo(false);
+        public static clsMemoryDataTabls MemoryDataTables = new clsMemoryDataTabls();
+        private static clsItemIDRangeInfo _FactorIDRangeInfo;
+        /// <summary>The invoice number ranges (series); read from the settings of the open database on first use.</summary>
+        public static clsItemIDRangeInfo FactorIDRangeInfo
+        {
+            get { return _FactorIDRangeInfo ?? (_FactorIDRangeInfo = new clsItemIDRangeInfo(!IsDesignMode && CurrentSherkatID.MyIsNotNEWS())); }
+            set { _FactorIDRangeInfo = value; }
+        }
         public static bool ShowSuccessMessage { get { return GetSettingValue<bool>(true); } set { SetSettingValue(value); } }
         public static bool AskBeforeFormExit { get { return GetSettingValue<bool>(true); } set { SetSettingValue(value); } }
         public static bool OpenNewWindowMaximized { get { return GetSettingValue<bool>(false); } set { SetSettingValue(value); } }
@@ -252,6 +261,7 @@ namespace Fenvonex
         private static void ClearSettingsRead()
         {
             lock (_SettingVals) _SettingVals.Clear();
+            _FactorIDRangeInfo = null;
         }
 
         #endregion

@@ -33,6 +33,13 @@ namespace Fenvonex
                 return string.Join(" - ", parts);
             }
 
+            /// <summary>Name of the account; IsOk tells whether the account stands in the chart.</summary>
+            public string GetHesabName(string HID, out bool IsOk, bool FullName = false)
+            {
+                IsOk = new Hesab().IsHesabExisting(HID);
+                return IsOk ? GetHesabName(HID, FullName) : "";
+            }
+
             /// <summary>True when an account lies under this one.</summary>
             public bool HasChild(string HID)
                 => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [Hesab] WHERE [ID] LIKE @p AND LEN([ID])>LEN(@id)", SqlParams: new[] { P("@p", (HID ?? "") + "%"), P("@id", HID ?? "") }).MyToLong() > 0;
@@ -44,7 +51,7 @@ namespace Fenvonex
             public string GetHesabTashkhis(string HID) => FieldOf("Hesab", "Tash", "ID", HID ?? "").MyToString();
 
             /// <summary>Balance of the account and its sub-accounts from the voucher rows (debit - credit).</summary>
-            public decimal GetHesabMojodi(string HID, bool OnlyDaem = false)
+            public decimal GetHesabMojodi(string HID, bool force2 = false)
                 => ExecuteQuery_Scalar("SELECT ISNULL(SUM([Bedehkar]),0)-ISNULL(SUM([Bestankar]),0) FROM [SanadRadif] WHERE [HID] LIKE @p", SqlParams: new[] { P("@p", (HID ?? "") + "%") }).MyToDecimal();
         }
 
@@ -57,6 +64,22 @@ namespace Fenvonex
             public decimal GetDarsadeMaliat(string IDKala, bool UseCache = false) => FieldOf("Kala", "DarsadeMaliat", "ID", IDKala ?? "").MyToDecimal();
             public decimal GetDarsadeAvarez(string IDKala, bool UseCache = false) => FieldOf("Kala", "DarsadeAvarez", "ID", IDKala ?? "").MyToDecimal();
             public decimal GetTedadDarPack(string IDKala, bool UseCache = false) => FieldOf("Kala", "TedadDarPack", "ID", IDKala ?? "").MyToDecimal();
+
+            // The goods row read once into drKala (read again when it holds other goods).
+            private DataRow KalaRow(ref DataRow drKala, string IDKala)
+            {
+                if (drKala == null || drKala["ID"].MyToString() != (IDKala ?? ""))
+                    drKala = GetKalaInfoAsDataRow(IDKala);
+                return drKala;
+            }
+            public object GetKalaInfo(ref DataRow drKala, string IDKala, string FieldName)
+            {
+                var dr = KalaRow(ref drKala, IDKala);
+                return dr != null && dr.Table.Columns.Contains(FieldName) ? dr[FieldName] : null;
+            }
+            public string GetKalaVahed1(ref DataRow drKala, string IDKala) => GetKalaInfo(ref drKala, IDKala, "Vahed").MyToString();
+            public string GetKalaVahed2(ref DataRow drKala, string IDKala) => GetKalaInfo(ref drKala, IDKala, "Vahed2").MyToString();
+            public bool GetKalaHaveVahed2(ref DataRow drKala, string IDKala) => !string.IsNullOrWhiteSpace(GetKalaVahed2(ref drKala, IDKala));
 
             /// <summary>The goods row (null when there is none).</summary>
             public DataRow GetKalaInfoAsDataRow(string IDKala)
@@ -125,7 +148,7 @@ namespace Fenvonex
             /// Saves the rows of the voucher: its old rows go, each row of the table (columns named as
             /// SanadRadif's) is inserted with the voucher number and its row number.
             /// </summary>
-            public bool SaveSanadRadif(long SanadID, DataTable Rows, frmProgress frmPrg = null)
+            public bool SaveSanadRadif(long SanadID, DataTable Rows, Form frmPrg = null)
             {
                 if (Rows == null) return false;
                 if (ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", SanadID) }) < 0) return false;
@@ -145,14 +168,14 @@ namespace Fenvonex
                 return ok;
             }
 
-            /// <summary>Adds one row to the voucher (its RadifID kept; RelatedDocID as the caller gives it).</summary>
-            public bool SaveSanadRadif(long SanadID, string HID, string Sharh, string RelatedDoc, decimal Bestankar, decimal Bedehkar, long RadifID = 0, long RelatedDocID = 0)
+            /// <summary>Adds one row to the voucher: account, description, tracking number, debit, credit and the document it belongs to.</summary>
+            public bool SaveSanadRadif(long SanadID, string HID, string Sharh, string ShomarehPeigiri, decimal Bedehkar, decimal Bestankar, string RelatedDoc = "", long RelatedDocID = 0)
             {
                 DBChangeTracker.Hesab = DateTime.Now;
-                return ExecuteQuery_NonQuery("INSERT INTO [SanadRadif]([ID],[Radif],[HID],[Sharh],[RelatedDoc],[Bedehkar],[Bestankar],[RadifID],[RelatedDocID]) " +
-                    "VALUES(@ID,(SELECT ISNULL(MAX([Radif]),0)+1 FROM [SanadRadif] WHERE [ID]=@ID),@HID,@Sharh,@RelatedDoc,@Bed,@Bes,@RadifID,@RelatedDocID)",
-                    SqlParams: new[] { P("@ID", SanadID), P("@HID", HID), P("@Sharh", Sharh), P("@RelatedDoc", RelatedDoc), P("@Bed", Bedehkar), P("@Bes", Bestankar),
-                        P("@RadifID", RadifID), P("@RelatedDocID", RelatedDocID) }) > 0;
+                return ExecuteQuery_NonQuery("INSERT INTO [SanadRadif]([ID],[Radif],[HID],[Sharh],[ShomarehPeigiri],[RelatedDoc],[Bedehkar],[Bestankar],[RelatedDocID]) " +
+                    "VALUES(@ID,(SELECT ISNULL(MAX([Radif]),0)+1 FROM [SanadRadif] WHERE [ID]=@ID),@HID,@Sharh,@Peigiri,@RelatedDoc,@Bed,@Bes,@RelatedDocID)",
+                    SqlParams: new[] { P("@ID", SanadID), P("@HID", HID), P("@Sharh", Sharh), P("@Peigiri", ShomarehPeigiri), P("@RelatedDoc", RelatedDoc), P("@Bed", Bedehkar), P("@Bes", Bestankar),
+                        P("@RelatedDocID", RelatedDocID) }) > 0;
             }
         }
     }

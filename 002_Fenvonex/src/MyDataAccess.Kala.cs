@@ -19,7 +19,7 @@ namespace Fenvonex
             private static decimal Agg(string Qry, string IDKala) => ExecuteQuery_Scalar(Qry, SqlParams: new[] { P("@k", IDKala ?? "") }).MyToDecimal();
 
             public string GetKalaVahed(string IDKala, bool UseCache = false) => GetKalaVahed1(IDKala, UseCache);
-            public bool GetKalaHaveVahed2(string IDKala, bool UseCache = false) => !string.IsNullOrWhiteSpace(GetKalaVahed2(IDKala, UseCache));
+            public bool GetKalaHaveVahed2(string IDKala, object Unused = null, bool UseCache = false) => !string.IsNullOrWhiteSpace(GetKalaVahed2(IDKala, UseCache));
             public decimal GetKalaVazn(string IDKala, bool UseCache = false) => Dec("Vazn", IDKala);
             public string GetAvarezaKhas(string IDKala, bool UseCache = false) => Str("AvarezeKhas", IDKala);
             public string GetPacking(string IDKala, bool UseCache = false) => Str("Packing", IDKala);
@@ -164,10 +164,54 @@ namespace Fenvonex
             }
 
             /// <summary>Quantity in the second unit: quantity / count in pack (the default count when given).</summary>
-            public decimal CalcKalaTedad2FromTedad1(decimal Tedad1, decimal? DefaultTedadDarPack = null, string kID = "", bool UseCache = false, int RadifType = 0)
+            public decimal CalcKalaTedad2FromTedad1(decimal Tedad1, object DefaultTedadDarPack = null, string kID = "", bool force1IfTedad2IsZero = false, int RadifType = 0)
             {
-                var p = DefaultTedadDarPack ?? GetTedadDarPack(kID, UseCache);
-                return p == 0 ? 0 : Tedad1 / p;
+                var p = DefaultTedadDarPack is decimal d && d > 0 ? d : GetTedadDarPack(kID);
+                var t2 = p == 0 ? 0 : Tedad1 / p;
+                return t2 == 0 && force1IfTedad2IsZero ? 1 : t2;
+            }
+        }
+    }
+}
+
+namespace Fenvonex
+{
+    // Saving goods and services rows (table Kala).
+    public partial class MyDataAccess
+    {
+        public partial class Kala
+        {
+            /// <summary>Saves the service ID (inserted, or updated when it exists); true when saved.</summary>
+            public bool SaveKhadamat(string ID, string GroupID, string Name, string Vahed, decimal Fee, decimal DarsadeAvarez, decimal DarsadeMaliat, string AvarezeKhas,
+                decimal Eshantion, decimal DarsadeTakhfif, string s11, string Tozihat)
+            {
+                DBChangeTracker.Kala = DateTime.Now;
+                return ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Kala] WHERE [ID]=@ID) UPDATE [Kala] SET [ParentID]=@g,[Name]=@n,[Vahed]=@v,[FeeForosh]=@fee,[DarsadeAvarez]=@da,[DarsadeMaliat]=@dm,[AvarezeKhas]=@ak,[Eshantion]=@e,[DarsadeTakhfif]=@dt,[Tozihat]=@t WHERE [ID]=@ID " +
+                    "ELSE INSERT INTO [Kala]([ID],[ParentID],[Name],[Vahed],[FeeForosh],[DarsadeAvarez],[DarsadeMaliat],[AvarezeKhas],[Eshantion],[DarsadeTakhfif],[Tozihat],[IsGroup],[IsKala]) VALUES(@ID,@g,@n,@v,@fee,@da,@dm,@ak,@e,@dt,@t,0,0)",
+                    SqlParams: new[] { P("@ID", ID), P("@g", GroupID), P("@n", Name), P("@v", Vahed), P("@fee", Fee), P("@da", DarsadeAvarez), P("@dm", DarsadeMaliat), P("@ak", AvarezeKhas),
+                        P("@e", Eshantion), P("@dt", DarsadeTakhfif), P("@t", Tozihat) }) > 0;
+            }
+
+            /// <summary>Saves a new service under the next ID of its group; gives the ID ("" when not saved).</summary>
+            public string SaveKhadamat(string GroupID, string Name, string Vahed, decimal Fee, decimal DarsadeAvarez, decimal DarsadeMaliat, string AvarezeKhas,
+                decimal Eshantion, decimal DarsadeTakhfif, string s11, string Tozihat)
+            {
+                var id = NewKhadamatID(GroupID);
+                return SaveKhadamat(id, GroupID, Name, Vahed, Fee, DarsadeAvarez, DarsadeMaliat, AvarezeKhas, Eshantion, DarsadeTakhfif, s11, Tozihat) ? id : "";
+            }
+
+            /// <summary>Saves new goods under the next ID of the group; gives the ID ("" when not saved).</summary>
+            public string SaveKala(string GroupID, string Name, bool IsGroup, bool IsKala, string Vahed, string Vahed2, string Mahal, bool HasVahed2, string Packing,
+                decimal TedadDarPack, decimal Fee, decimal Ayar, decimal OjrateGeram, decimal Vazn, decimal DarsadeAvarez, decimal DarsadeMaliat, string AvarezeKhas,
+                decimal n18, string BarCode, decimal HaddeSefaresh, string Tozihat)
+            {
+                var id = NewKalaID(GroupID);
+                DBChangeTracker.Kala = DateTime.Now;
+                return ExecuteQuery_NonQuery("INSERT INTO [Kala]([ID],[ParentID],[Name],[IsGroup],[IsKala],[Vahed],[Vahed2],[Mahal],[Packing],[TedadDarPack],[FeeForosh],[Ayar],[OjrateGeram],[Vazn],[DarsadeAvarez],[DarsadeMaliat],[AvarezeKhas],[BarCode],[HaddeSefaresh],[Tozihat]) " +
+                    "VALUES(@ID,@g,@n,@ig,@ik,@v,@v2,@m,@p,@tp,@fee,@ay,@oj,@vz,@da,@dm,@ak,@b,@hs,@t)",
+                    SqlParams: new[] { P("@ID", id), P("@g", GroupID), P("@n", Name), P("@ig", IsGroup), P("@ik", IsKala), P("@v", Vahed), P("@v2", HasVahed2 ? Vahed2 : ""), P("@m", Mahal), P("@p", Packing),
+                        P("@tp", TedadDarPack), P("@fee", Fee), P("@ay", Ayar), P("@oj", OjrateGeram), P("@vz", Vazn), P("@da", DarsadeAvarez), P("@dm", DarsadeMaliat), P("@ak", AvarezeKhas),
+                        P("@b", BarCode), P("@hs", HaddeSefaresh), P("@t", Tozihat) }) > 0 ? id : "";
             }
         }
     }

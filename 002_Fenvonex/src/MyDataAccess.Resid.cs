@@ -10,7 +10,7 @@ namespace Fenvonex
     // WhereIs(Name), SanadID/2/3, FactorID, Tozihat; their history goes to <table>Savabegh.
     public partial class MyDataAccess
     {
-        public abstract class ResidBase
+        public abstract partial class ResidBase
         {
             protected abstract string Tbl { get; }
             private SqlParameter[] Id(long ID) => new[] { P("@ID", ID) };
@@ -40,10 +40,10 @@ namespace Fenvonex
             }
 
             /// <summary>Sets the state and place of the document (with their Persian names) and keeps the old ones in the history.</summary>
-            public bool UpdateVaziatWhereIs(long ID, enumDaryaftPardakhtType Vaziat, enumDaryaftPardakhtType WhereIs)
+            public bool UpdateVaziatWhereIs(long ID, enumDaryaftPardakhtType Vaziat, enumDaryaftPardakhtType WhereIs, string Tarikh = null)
             {
                 ExecuteQuery_NonQuery("INSERT INTO [" + Tbl + "Savabegh]([ID],[Radif],[Vaziat],[prvVaziat],[WhereIs],[Tarikh]) SELECT [ID],(SELECT ISNULL(MAX([Radif]),0)+1 FROM [" + Tbl + "Savabegh] WHERE [ID]=@ID),@v,[Vaziat],@w,@t FROM [" + Tbl + "] WHERE [ID]=@ID",
-                    SqlParams: new[] { P("@ID", ID), P("@v", Vaziat.ToString()), P("@w", WhereIs.ToString()), P("@t", ShamsiDate.Emrooz) });
+                    SqlParams: new[] { P("@ID", ID), P("@v", Vaziat.ToString()), P("@w", WhereIs.ToString()), P("@t", Tarikh ?? ShamsiDate.Emrooz) });
                 return ExecuteQuery_NonQuery("UPDATE [" + Tbl + "] SET [Vaziat]=@v,[VaziatName]=@vn,[WhereIs]=@w,[WhereIsName]=@wn WHERE [ID]=@ID",
                     SqlParams: new[] { P("@v", Vaziat.ToString()), P("@vn", TranslateDaryaftPardakhtType(Vaziat)), P("@w", WhereIs.ToString()), P("@wn", TranslateDaryaftPardakhtType(WhereIs)), P("@ID", ID) }) > 0;
             }
@@ -140,9 +140,318 @@ namespace Fenvonex
             public long GetDastehCheqID(long ID) => FieldOf("Pardakht", "DastehCheqID", "ID", ID).MyToLong();
 
             /// <summary>True when no other payment (nor the given receipt) holds this cheque number of this account.</summary>
-            public bool? IsShomarehCheqExisting(string ShomarehCheq, string ShomarehHesab, long ExceptDaryaftID)
+            public bool IsShomarehCheqExisting(string ShomarehCheq, string ShomarehHesab, long ExceptDaryaftID)
                 => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [Pardakht] WHERE [ShomarehCheq]=@c AND [ShomarehHesab]=@h AND ISNULL([DaryaftID],0)<>@d",
                     SqlParams: new[] { P("@c", ShomarehCheq ?? ""), P("@h", ShomarehHesab ?? ""), P("@d", ExceptDaryaftID) }).MyToLong() > 0;
+        }
+    }
+}
+
+namespace Fenvonex
+{
+    // Saving receipts and payments. The callers pass every field of the screen positionally; the fields
+    // whose meaning their callers show are stored, the ones that every caller leaves empty (s.., n..) are taken.
+    public partial class MyDataAccess
+    {
+        public partial class Daryaft
+        {
+            /// <summary>Saves the receipt ID (inserted, or updated when it exists) with its state and place set from its type; true when saved.</summary>
+            public bool SaveDaryaft(enumDaryaftPardakhtType Type, long ID, string Tarikh, string ItmGroupingID, string ItmGroupingName, string CID, string CName,
+                bool IsCheqKhodash, string PoshtNomreh, string ShomarehCheq, string TarikhSarResid, decimal Mablagh, decimal Takhfif, decimal Hazineh,
+                string s15, string s16, string Bank, string Shobeh, string ShobehAddress, string ShobehTel, string ShomarehHesab, string s22, string s23,
+                string DarVajh, string Tozihat, string s26, string HesabID, string HesabName, long ProjectID, string ProjectName, string s31, string s32,
+                bool IsPishDarPar, bool b34, bool HasFactor, string s36, string s37, string s38, string s39)
+            {
+                var prms = new[]
+                {
+                    P("@ID", ID), P("@Type", Type.ToString()), P("@TypeName", TranslateDaryaftPardakhtType(Type)), P("@Tarikh", Tarikh), P("@g", ItmGroupingID), P("@gn", ItmGroupingName),
+                    P("@CID", CID), P("@CName", CName), P("@khodash", IsCheqKhodash), P("@posht", PoshtNomreh), P("@shcheq", ShomarehCheq), P("@sarresid", TarikhSarResid),
+                    P("@Mablagh", Mablagh), P("@Takhfif", Takhfif), P("@Hazineh", Hazineh), P("@Bank", Bank), P("@Shobeh", Shobeh), P("@ShobehAddress", ShobehAddress),
+                    P("@ShobehTel", ShobehTel), P("@ShHesab", ShomarehHesab), P("@DarVajh", DarVajh), P("@Tozihat", Tozihat), P("@HesabID", HesabID), P("@HesabName", HesabName),
+                    P("@ProjectID", ProjectID), P("@ProjectName", ProjectName), P("@Pish", IsPishDarPar), P("@Vaziat", Type.ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(Type)),
+                };
+                const string cols = "[Type]=@Type,[TypeName]=@TypeName,[Tarikh]=@Tarikh,[ItmGroupingID]=@g,[ItmGroupingName]=@gn,[CID]=@CID,[CName]=@CName,[IsCheqKhodash]=@khodash,[PoshtNomreh]=@posht," +
+                    "[ShomarehCheq]=@shcheq,[TarikhSarResid]=@sarresid,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[Bank]=@Bank,[Shobeh]=@Shobeh,[ShobehAddress]=@ShobehAddress," +
+                    "[ShobehTel]=@ShobehTel,[ShomarehHesab]=@ShHesab,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[HesabID]=@HesabID,[HesabName]=@HesabName,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
+                var ok = ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Daryaft] WHERE [ID]=@ID) UPDATE [Daryaft] SET " + cols + " WHERE [ID]=@ID ELSE " +
+                    "INSERT INTO [Daryaft]([ID],[Type],[TypeName],[Tarikh],[ItmGroupingID],[ItmGroupingName],[CID],[CName],[IsCheqKhodash],[PoshtNomreh],[ShomarehCheq],[TarikhSarResid],[Mablagh],[Takhfif],[Hazineh]," +
+                    "[Bank],[Shobeh],[ShobehAddress],[ShobehTel],[ShomarehHesab],[DarVajh],[Tozihat],[HesabID],[HesabName],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName]) " +
+                    "VALUES(@ID,@Type,@TypeName,@Tarikh,@g,@gn,@CID,@CName,@khodash,@posht,@shcheq,@sarresid,@Mablagh,@Takhfif,@Hazineh,@Bank,@Shobeh,@ShobehAddress,@ShobehTel,@ShHesab,@DarVajh,@Tozihat,@HesabID,@HesabName,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName)",
+                    SqlParams: prms) > 0;
+                DBChangeTracker.Daryaft = DateTime.Now;
+                return ok;
+            }
+
+            /// <summary>Saves a new receipt under the next number; gives the number (0 when not saved).</summary>
+            public long SaveDaryaft(enumDaryaftPardakhtType Type, string Tarikh, string ItmGroupingID, string ItmGroupingName, string CID, string CName,
+                bool IsCheqKhodash, string PoshtNomreh, string ShomarehCheq, string TarikhSarResid, decimal Mablagh, decimal Takhfif, decimal Hazineh,
+                string s15, string s16, string Bank, string Shobeh, string ShobehAddress, string ShobehTel, string ShomarehHesab, string s22, string s23,
+                string DarVajh, string Tozihat, string s26, string HesabID, string HesabName, long ProjectID, string ProjectName, string s31, string s32,
+                bool IsPishDarPar, bool b34, bool HasFactor, string s36, string s37, string s38, string s39)
+            {
+                var id = NewDaryaftID();
+                return SaveDaryaft(Type, id, Tarikh, ItmGroupingID, ItmGroupingName, CID, CName, IsCheqKhodash, PoshtNomreh, ShomarehCheq, TarikhSarResid, Mablagh, Takhfif, Hazineh,
+                    s15, s16, Bank, Shobeh, ShobehAddress, ShobehTel, ShomarehHesab, s22, s23, DarVajh, Tozihat, s26, HesabID, HesabName, ProjectID, ProjectName, s31, s32,
+                    IsPishDarPar, b34, HasFactor, s36, s37, s38, s39) ? id : 0;
+            }
+        }
+
+        public partial class Pardakht
+        {
+            /// <summary>Saves the payment ID (inserted, or updated when it exists) with its state set from its type; true when saved.</summary>
+            public bool SavePardakht(long ID, string CID, string CName, bool HIDList, long HIDListCount, string Tarikh, enumDaryaftPardakhtType Type, string ItmGroupingID,
+                string ItmGroupingName, decimal Mablagh, decimal Takhfif, decimal Hazineh, string s13, string s14, decimal n15, decimal n16, string HesabID, string HesabName,
+                string s19, string ShomarehCheq, string s21, string ShomarehHesab, string s23, string s24, string TarikhSarResid, string Bank, string Shobeh, string s28,
+                string s29, string DarVajh, string Tozihat, string s32, long ProjectID, string ProjectName, string s35, string s36, bool IsPishDarPar, bool b38,
+                bool HasFactor, string s40, string s41, string s42, string s43)
+            {
+                var prms = new[]
+                {
+                    P("@ID", ID), P("@CID", CID), P("@CName", CName), P("@HIDList", HIDList), P("@HIDListCount", HIDListCount), P("@Tarikh", Tarikh), P("@Type", Type.ToString()),
+                    P("@TypeName", TranslateDaryaftPardakhtType(Type)), P("@g", ItmGroupingID), P("@gn", ItmGroupingName), P("@Mablagh", Mablagh), P("@Takhfif", Takhfif), P("@Hazineh", Hazineh),
+                    P("@HesabID", HesabID), P("@HesabName", HesabName), P("@shcheq", ShomarehCheq), P("@ShHesab", ShomarehHesab), P("@sarresid", TarikhSarResid), P("@Bank", Bank),
+                    P("@Shobeh", Shobeh), P("@DarVajh", DarVajh), P("@Tozihat", Tozihat), P("@ProjectID", ProjectID), P("@ProjectName", ProjectName), P("@Pish", IsPishDarPar),
+                    P("@Vaziat", Type.ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(Type)),
+                };
+                const string cols = "[CID]=@CID,[CName]=@CName,[HIDList]=@HIDList,[HIDListCount]=@HIDListCount,[Tarikh]=@Tarikh,[Type]=@Type,[TypeName]=@TypeName,[ItmGroupingID]=@g," +
+                    "[ItmGroupingName]=@gn,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[HesabID]=@HesabID,[HesabName]=@HesabName,[ShomarehCheq]=@shcheq,[ShomarehHesab]=@ShHesab," +
+                    "[TarikhSarResid]=@sarresid,[Bank]=@Bank,[Shobeh]=@Shobeh,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
+                var ok = ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Pardakht] WHERE [ID]=@ID) UPDATE [Pardakht] SET " + cols + " WHERE [ID]=@ID ELSE " +
+                    "INSERT INTO [Pardakht]([ID],[CID],[CName],[HIDList],[HIDListCount],[Tarikh],[Type],[TypeName],[ItmGroupingID],[ItmGroupingName],[Mablagh],[Takhfif],[Hazineh],[HesabID],[HesabName]," +
+                    "[ShomarehCheq],[ShomarehHesab],[TarikhSarResid],[Bank],[Shobeh],[DarVajh],[Tozihat],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName]) " +
+                    "VALUES(@ID,@CID,@CName,@HIDList,@HIDListCount,@Tarikh,@Type,@TypeName,@g,@gn,@Mablagh,@Takhfif,@Hazineh,@HesabID,@HesabName,@shcheq,@ShHesab,@sarresid,@Bank,@Shobeh,@DarVajh,@Tozihat,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName)",
+                    SqlParams: prms) > 0;
+                DBChangeTracker.Pardakht = DateTime.Now;
+                return ok;
+            }
+
+            /// <summary>Saves a new payment under the next number; gives the number (0 when not saved).</summary>
+            public long SavePardakht(string CID, string CName, bool HIDList, long HIDListCount, string Tarikh, enumDaryaftPardakhtType Type, string ItmGroupingID,
+                string ItmGroupingName, decimal Mablagh, decimal Takhfif, decimal Hazineh, string s13, string s14, decimal n15, decimal n16, string HesabID, string HesabName,
+                string s19, string ShomarehCheq, string s21, string ShomarehHesab, string s23, string s24, string TarikhSarResid, string Bank, string Shobeh, string s28,
+                string s29, string DarVajh, string Tozihat, string s32, long ProjectID, string ProjectName, string s35, string s36, bool IsPishDarPar, bool b38,
+                bool HasFactor, string s40, string s41, string s42, string s43)
+            {
+                var id = NewPardakhtID();
+                return SavePardakht(id, CID, CName, HIDList, HIDListCount, Tarikh, Type, ItmGroupingID, ItmGroupingName, Mablagh, Takhfif, Hazineh, s13, s14, n15, n16, HesabID, HesabName,
+                    s19, ShomarehCheq, s21, ShomarehHesab, s23, s24, TarikhSarResid, Bank, Shobeh, s28, s29, DarVajh, Tozihat, s32, ProjectID, ProjectName, s35, s36, IsPishDarPar, b38,
+                    HasFactor, s40, s41, s42, s43) ? id : 0;
+            }
+        }
+    }
+}
+
+namespace Fenvonex
+{
+    // Moves of cheques and cash between states (Vaziat) and places (WhereIs), each kept in the history;
+    // each gives the number of the document moved ("" when not done).
+    public partial class MyDataAccess
+    {
+        public partial class Daryaft
+        {
+            private bool Move(long ID, enumDaryaftPardakhtType Vaziat, enumDaryaftPardakhtType WhereIs, string Tarikh, decimal Hazineh = 0)
+            {
+                var ok = UpdateVaziatWhereIs(ID, Vaziat, WhereIs, Tarikh);
+                if (Hazineh != 0) SetFieldValue("Daryaft", "ID", ID, ("HazinehVosol", (object)Hazineh, true));
+                DBChangeTracker.Daryaft = DateTime.Now;
+                return ok;
+            }
+            public string FromDarHesabToOvdatBeSandoogh(long ID, string Tarikh, bool b1 = true, bool b2 = true, bool b3 = true, bool b4 = true, object x = null)
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh)) ? ID.ToString() : "";
+            public string FromNaghdVarizToSandoogh(long ID, string Tarikh)
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh)) ? ID.ToString() : "";
+            public string FromNaghdToSandoogh(long ID, string Tarikh)
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh)) ? ID.ToString() : "";
+            public string FromOvdatBeTarafToSandoogh(long ID)
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, null)) ? ID.ToString() : "";
+            public string FromVosolToDarJaryan(long ID, string Tarikh)
+                => (Move(ID, enumDaryaftPardakhtType.JarayaneVosool, enumDaryaftPardakhtType.DarHesab, Tarikh)) ? ID.ToString() : "";
+            /// <summary>The cheque in the cash box is cashed into the cash box SandooghID.</summary>
+            public string FromSandooghToNaghd(long ID, object SandooghID, string Tarikh, decimal Hazineh)
+                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.Sandoogh, Tarikh, Hazineh) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(SandooghID), true))) ? ID.ToString() : "";
+            /// <summary>The cheque in the cash box is cashed into the bank account BankID.</summary>
+            public string FromSandooghToNaghdVariz(long ID, object BankID, string Tarikh, decimal Hazineh)
+                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(BankID), true))) ? ID.ToString() : "";
+            public string FromDarHesabToVosol(long ID, string Tarikh, decimal Hazineh)
+                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh)) ? ID.ToString() : "";
+            public string FromDarHesabToBargasht(long ID, string Tarikh)
+                => (Move(ID, enumDaryaftPardakhtType.BargashtiDaryaft, enumDaryaftPardakhtType.DarSandoogh, Tarikh)) ? ID.ToString() : "";
+            public string FromSandooghToBargasht(long ID)
+                => (Move(ID, enumDaryaftPardakhtType.BargashtiDaryaft, enumDaryaftPardakhtType.DarSandoogh, null)) ? ID.ToString() : "";
+        }
+
+        public partial class Pardakht
+        {
+            private bool Move(long ID, enumDaryaftPardakhtType Vaziat, enumDaryaftPardakhtType WhereIs, string Tarikh)
+            {
+                var ok = UpdateVaziatWhereIs(ID, Vaziat, WhereIs, Tarikh);
+                DBChangeTracker.Pardakht = DateTime.Now;
+                return ok;
+            }
+            public string FromKharjShodeToVosol(long ID, string Tarikh)
+                => (Move(ID, enumDaryaftPardakhtType.PassShodeh, enumDaryaftPardakhtType.Khorooj, Tarikh)) ? ID.ToString() : "";
+            public string FromVosolToKharjShode(long ID, string Tarikh)
+                => (Move(ID, enumDaryaftPardakhtType.Kharj_Shode, enumDaryaftPardakhtType.Khorooj, Tarikh)) ? ID.ToString() : "";
+            public string FromOvdatAzTarafToKharjShode(long ID)
+                => (Move(ID, enumDaryaftPardakhtType.Kharj_Shode, enumDaryaftPardakhtType.Khorooj, null)) ? ID.ToString() : "";
+            public string FromKharjShodeToBargasht(long ID)
+                => (Move(ID, enumDaryaftPardakhtType.BargashtiPardakht, enumDaryaftPardakhtType.Khorooj, null)) ? ID.ToString() : "";
+            public string FromBargashtToVosol(long ID, string Tarikh)
+                => (Move(ID, enumDaryaftPardakhtType.PassShodeh, enumDaryaftPardakhtType.Khorooj, Tarikh)) ? ID.ToString() : "";
+            /// <summary>The payment's cheque comes back from the payee; gives the payment's number ("" when not done).</summary>
+            public string FromKharjShodeToOvdatAzTaraf(long ID, string Tarikh)
+                => Move(ID, enumDaryaftPardakhtType.OvdatAzTarafHesab, enumDaryaftPardakhtType.DarSandoogh, Tarikh) ? ID.ToString() : "";
+            /// <summary>A spent received cheque (paid out by this payment) comes back to the cash box; gives the payment's number ("" when not done).</summary>
+            public string FromAsnadKharjShodeToSandoogh(object Key, string Tarikh, bool b, string SaleMali)
+            {
+                var ID = Convert.ToInt64(Key);
+                var ok = Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
+                var daryaftID = FieldOf("Pardakht", "DaryaftID", "ID", ID).MyToLong();
+                if (daryaftID > 0) ok &= new Daryaft().UpdateVaziatWhereIs(daryaftID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
+                return ok ? ID.ToString() : "";
+            }
+        }
+    }
+}
+
+namespace Fenvonex
+{
+    // Vouchers of receipts and payments, and the cash settlement of a sales invoice.
+    public partial class MyDataAccess
+    {
+        public abstract partial class ResidBase
+        {
+            /// <summary>
+            /// Writes the voucher rows of the document (a new voucher when SanadID is 0 or less, else its old rows in
+            /// that voucher are replaced): receipt = debit the account that takes the money, credit the customer;
+            /// payment = the other way; a discount goes to the discount account. Gives false when not written.
+            /// </summary>
+            protected bool MakeSanad(long ID, ref long SanadID, bool IsDaryaft)
+            {
+                var dr = ExecuteQuery_GetDataTableFirstRow("SELECT [Tarikh],[CID],[HesabID],[Mablagh],[Takhfif],[Tozihat] FROM [" + Tbl + "] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) });
+                if (dr == null) return false;
+                string tarikh = dr[0].MyToString(), cid = dr[1].MyToString(), hid = dr[2].MyToString();
+                decimal mablagh = dr[3].MyToDecimal(), takhfif = dr[4].MyToDecimal();
+                var rel = Tbl.ToLowerInvariant() + "-" + ID;
+                var sharh = ((IsDaryaft ? "رسید دریافت " : "رسید پرداخت ") + ID + " " + dr[5].MyToString()).Trim();
+                var s = new Sanad();
+                if (SanadID <= 0)
+                    SanadID = s.CheckAndGetWorkingSanadID(tarikh, "", sharh, rel, true, IsDaryaft ? enmSanadTajmieiType.DaryaftVojoh : enmSanadTajmieiType.PardakhtVojoh);
+                else
+                    s.DeleteSanadRadifWithRelatedDoc(SanadID, rel);
+                if (SanadID <= 0) return false;
+                bool ok = true;
+                var takhfifHID = Hesab.DefaultHesabs[IsDaryaft ? enumDefaultHesabs.TakhfifatForosh : enumDefaultHesabs.TakhfifKharid];
+                if (IsDaryaft)
+                {
+                    ok &= s.SaveSanadRadif(SanadID, hid, sharh, "", mablagh, 0, rel, ID);
+                    if (takhfif != 0) ok &= s.SaveSanadRadif(SanadID, takhfifHID, sharh, "", takhfif, 0, rel, ID);
+                    ok &= s.SaveSanadRadif(SanadID, cid, sharh, "", 0, mablagh + takhfif, rel, ID);
+                }
+                else
+                {
+                    ok &= s.SaveSanadRadif(SanadID, cid, sharh, "", mablagh + takhfif, 0, rel, ID);
+                    ok &= s.SaveSanadRadif(SanadID, hid, sharh, "", 0, mablagh, rel, ID);
+                    if (takhfif != 0) ok &= s.SaveSanadRadif(SanadID, takhfifHID, sharh, "", 0, takhfif, rel, ID);
+                }
+                return ok & SetSanadID(ID, SanadID);
+            }
+        }
+
+
+        public partial class Daryaft
+        {
+            public bool MakeDaryaftSanad(long ID, ref long SanadID, bool ShowDialog = false) => MakeSanad(ID, ref SanadID, true);
+            public bool MakeDaryaftSanad(long ID, ref long SanadID, out bool DialogShown) { DialogShown = false; return MakeSanad(ID, ref SanadID, true); }
+            public bool MakeDaryaftSanad(long ID) { var s = GetSanadID(ID); return MakeSanad(ID, ref s, true); }
+
+            /// <summary>
+            /// Settles the sales invoice in cash: (when editing) its earlier receipts go, a cash receipt of the amount
+            /// for the customer is saved into the cash account with its rows in the invoice's voucher. Gives the receipt's number (0: none).
+            /// </summary>
+            public long TasfiyeNaghdFactoreForosh(long FactorID, bool EditMode, long SanadID, decimal Mablagh, string CID, string CName, string Tarikh, long ProjectID = 0, string ProjectName = "")
+            {
+                if (EditMode)
+                    foreach (var old in ExecuteQuery_GetDataTable_RowsVal4FirstCol<long>("SELECT [ID] FROM [Daryaft] WHERE [FactorID]=@f", SqlParams: new[] { P("@f", FactorID) }) ?? new List<long>())
+                        DeleteDaryaft(old);
+                if (Mablagh <= 0) return 0;
+                var cashHID = Hesab.DefaultHesabs[enumDefaultHesabs.DefaultHesab_ofNaghd_0_ToNaghdVaBank];
+                var id = SaveDaryaft(enumDaryaftPardakhtType.Naghd, Tarikh, "", "", CID, CName, false, "", "", "", Mablagh, 0, 0, "", "", "", "", "", "", "", "", "",
+                    "", "تسویه نقدی فاکتور فروش " + FactorID, "", cashHID, new Hesab().GetHesabName(cashHID), ProjectID, ProjectName, "", "", false, false, true, "", "", "", "");
+                if (id <= 0) return 0;
+                SetFactorID(id, FactorID);
+                var s = SanadID;
+                return MakeSanad(id, ref s, true) ? id : 0;
+            }
+        }
+
+        public partial class Pardakht
+        {
+            public bool MakePardakhtSanad(long ID, ref long SanadID, object Unused = null, bool ShowDialog = false) => MakeSanad(ID, ref SanadID, false);
+            public bool MakePardakhtSanad(long ID) { var s = GetSanadID(ID); return MakeSanad(ID, ref s, false); }
+        }
+    }
+}
+
+namespace Fenvonex
+{
+    // Figures of the cheque lists shown in a grid: count, sum and the amount-weighted average days to maturity.
+    public partial class MyDataAccess
+    {
+        public abstract partial class ResidBase
+        {
+            private static DateTime? ShamsiToDate(object v)
+            {
+                var p = Convert.ToString(v)?.Split('/');
+                if (p == null || p.Length != 3 || !int.TryParse(p[0], out int y) || !int.TryParse(p[1], out int m) || !int.TryParse(p[2], out int d)) return null;
+                try { return new System.Globalization.PersianCalendar().ToDateTime(y, m, d, 0, 0, 0, 0); } catch { return null; }
+            }
+
+            /// <summary>Per kind (every kind present, empty when no row has it): rows whose key columns hold it, their sum and weighted days.</summary>
+            private static Dictionary<enumDaryaftPardakhtType, Daryaft.clsCalcAmaarReturnValues> CalcAmaar(System.Windows.Forms.DataGridView dgv, System.Windows.Forms.DataGridViewColumn cTarikh,
+                System.Windows.Forms.DataGridViewColumn cSarResid, System.Windows.Forms.DataGridViewColumn cMablagh, params System.Windows.Forms.DataGridViewColumn[] cKeys)
+            {
+                var res = new Dictionary<enumDaryaftPardakhtType, Daryaft.clsCalcAmaarReturnValues>();
+                var days = new Dictionary<enumDaryaftPardakhtType, decimal>();
+                foreach (enumDaryaftPardakhtType t in Enum.GetValues(typeof(enumDaryaftPardakhtType)))
+                {
+                    res[t] = new Daryaft.clsCalcAmaarReturnValues { TypeName = TranslateDaryaftPardakhtType(t) };
+                    days[t] = 0;
+                }
+                foreach (System.Windows.Forms.DataGridViewRow r in dgv.Rows)
+                {
+                    if (r.IsNewRow) continue;
+                    var mab = r.Cells[cMablagh.Index].Value.MyToDecimal();
+                    DateTime? t1 = ShamsiToDate(r.Cells[cTarikh.Index].Value), t2 = ShamsiToDate(r.Cells[cSarResid.Index].Value);
+                    var dd = t1 != null && t2 != null ? (decimal)(t2.Value - t1.Value).TotalDays : 0;
+                    foreach (var t in cKeys.Where(c => c != null).Select(c => Convert.ToString(r.Cells[c.Index].Value)).Where(x => !string.IsNullOrEmpty(x)).Distinct())
+                        if (Enum.TryParse(t, true, out enumDaryaftPardakhtType k))
+                        {
+                            res[k].Tedad++;
+                            res[k].sumMabalegh += mab;
+                            days[k] += dd * mab;
+                        }
+                }
+                foreach (var k in res.Keys.ToList())
+                    res[k].RaasAsnadInDays = res[k].sumMabalegh == 0 ? 0 : Math.Round(days[k] / res[k].sumMabalegh);
+                return res;
+            }
+
+            public Dictionary<enumDaryaftPardakhtType, Daryaft.clsCalcAmaarReturnValues> CalcAmaarAsnadByVaziatWhereIs(System.Windows.Forms.DataGridView dgv, System.Windows.Forms.DataGridViewColumn cTarikh,
+                System.Windows.Forms.DataGridViewColumn cSarResid, System.Windows.Forms.DataGridViewColumn cMablagh, System.Windows.Forms.DataGridViewColumn cVaziat, System.Windows.Forms.DataGridViewColumn cWhereIs)
+                => CalcAmaar(dgv, cTarikh, cSarResid, cMablagh, cVaziat, cWhereIs);
+
+            public Dictionary<enumDaryaftPardakhtType, Daryaft.clsCalcAmaarReturnValues> CalcAmaarAsnadByType(System.Windows.Forms.DataGridView dgv, System.Windows.Forms.DataGridViewColumn cTarikh,
+                System.Windows.Forms.DataGridViewColumn cSarResid, System.Windows.Forms.DataGridViewColumn cMablagh, System.Windows.Forms.DataGridViewColumn cType, bool Unused = false)
+                => CalcAmaar(dgv, cTarikh, cSarResid, cMablagh, cType);
+
+            /// <summary>Makes sure the opening voucher (number 1, kind TarazeEftetahie) stands, for the opening cheques' rows.</summary>
+            public bool CheckSanadEftetahiyeForAsnadAvvalDore()
+            {
+                var s = new Sanad();
+                if (s.IsSanadExisting(1)) return true;
+                return s.SaveSanad(1, Globals.Shamsi.FirstDayOfYear(), "", "سند افتتاحیه", "", true, enmSanadTajmieiType.TarazeEftetahie);
+            }
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Fenvonex
             /// The voucher to add to: the given one when it exists, else (one voucher a day set) the day's voucher
             /// of that kind, else a new voucher saved with the given header.
             /// </summary>
-            public long CheckAndGetWorkingSanadID(long ID, string Tarikh, string Atf, string Sharh, string RelatedDoc, bool IsAutomatic, enmSanadTajmieiType Type)
+            public long CheckAndGetWorkingSanadID(long ID, string Tarikh, string Atf, string Sharh, string RelatedDoc, bool IsAutomatic = true, enmSanadTajmieiType Type = enmSanadTajmieiType.Adi)
             {
                 if (ID > 0 && IsSanadExisting(ID)) return ID;
                 if (Globals.OneSanadForEachDay)
@@ -48,7 +48,7 @@ namespace Fenvonex
                 }
                 return SaveSanad(Tarikh, Atf, Sharh, RelatedDoc, IsAutomatic, Type);
             }
-            public long CheckAndGetWorkingSanadID(string Tarikh, string Atf, string Sharh, string RelatedDoc, bool IsAutomatic, enmSanadTajmieiType Type)
+            public long CheckAndGetWorkingSanadID(string Tarikh, string Atf, string Sharh, string RelatedDoc, bool IsAutomatic = true, enmSanadTajmieiType Type = enmSanadTajmieiType.Adi)
                 => CheckAndGetWorkingSanadID(0, Tarikh, Atf, Sharh, RelatedDoc, IsAutomatic, Type);
 
             /// <summary>Removes the rows of the voucher that belong to a document.</summary>
@@ -76,7 +76,7 @@ namespace Fenvonex
             public bool GetIsRelated(long ID, object Unused = null)
                 => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=@ID AND LEN(ISNULL([RelatedDoc],''))>0", SqlParams: Id(ID)).MyToLong() > 0;
 
-            public bool ChangeSanadRadifValue(long SanadID, int Radif, decimal Bed, decimal Bes)
+            public bool ChangeSanadRadifValue(long SanadID, long Radif, decimal Bed, decimal Bes)
             {
                 DBChangeTracker.Hesab = DateTime.Now;
                 return ExecuteQuery_NonQuery("UPDATE [SanadRadif] SET [Bedehkar]=@Bed,[Bestankar]=@Bes WHERE [ID]=@ID AND [Radif]=@Radif",

@@ -350,7 +350,8 @@ namespace Fenvonex
         public static class FactoreMarjoeieForosh { public const string SanadAnbarID = nameof(SanadAnbarID); }
         public static class SanadAnbar
         {
-            public const string AnbarID = nameof(AnbarID), Fee = nameof(Fee), Mablagh = nameof(Mablagh), Sadereh = nameof(Sadereh), Varedeh = nameof(Varedeh);
+            public const string ID = nameof(ID), IDKala = nameof(IDKala), AnbarID = nameof(AnbarID), Fee = nameof(Fee), Mablagh = nameof(Mablagh), Sadereh = nameof(Sadereh), Varedeh = nameof(Varedeh),
+                Varedeh2 = nameof(Varedeh2), Action = nameof(Action);
         }
         public static partial class TolidFormul
         {

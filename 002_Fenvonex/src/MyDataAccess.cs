@@ -56,11 +56,11 @@ namespace Fenvonex
         }
 
         /// <summary>Prepares a command when it has parameters whose sizes are all known.</summary>
-        public static bool CheckIfCommandPrepareNeeded(SqlCommand cmd, bool? blPrepare = null, bool blOpenConnection = true)
+        public static bool CheckIfCommandPrepareNeeded(System.Data.Common.DbCommand cmd, bool? blPrepare = null, bool blOpenConnection = true)
         {
             if (cmd == null) return false;
-            if (blOpenConnection && cmd.Connection != null)
-                OpenIfClosed(cmd.Connection);
+            if (blOpenConnection && cmd.Connection != null && cmd.Connection.State != ConnectionState.Open)
+                cmd.Connection.Open();
             if (blPrepare == true && cmd.Parameters.Count > 0 && cmd.CommandType == CommandType.Text)
             {
                 try { cmd.Prepare(); } catch (InvalidOperationException) { return false; }

@@ -25,10 +25,24 @@ namespace Fenvonex
             Application.DoEvents();
         }
 
-        /// <summary>Gives the report the table under the name its data bands use, and enables it.</summary>
-        public static void SetFastReportDataSource(FastReport.Report rpt, DataTable dt, string DataSourceName)
+        /// <summary>As MyAppDoEvents; with UpdateOpenForms every open form also repaints at once.</summary>
+        public static void MyAppDoEvents(bool UpdateOpenForms)
         {
-            rpt.RegisterData(dt, DataSourceName, true);
+            Application.DoEvents();
+            if (UpdateOpenForms)
+                foreach (Form frm in Application.OpenForms.Cast<Form>().ToList()) frm.Update();
+        }
+
+        /// <summary>Gives the report the data (a table, view or list) under the name its data bands use, and enables it.</summary>
+        public static void SetFastReportDataSource(FastReport.Report rpt, object DataSource, string DataSourceName)
+        {
+            switch (DataSource)
+            {
+                case DataTable dt: rpt.RegisterData(dt, DataSourceName, true); break;
+                case DataView dv: rpt.RegisterData(dv.ToTable(), DataSourceName, true); break;
+                case System.Collections.IEnumerable lst: rpt.RegisterData(lst, DataSourceName); break;
+                default: rpt.RegisterData(new DataTable(DataSourceName), DataSourceName, true); break;
+            }
         }
 
         /// <summary>An amount with thousands separators.</summary>
@@ -84,15 +98,16 @@ namespace Fenvonex
         #region application
 
         /// <summary>Ends the program (asking first unless Force); a set e.Cancel stops it.</summary>
-        public void ApplicationExit(CancelEventArgs e, bool Force = false)
+        public bool ApplicationExit(CancelEventArgs e, bool Force = false)
         {
-            if (e?.Cancel == true) return;
+            if (e?.Cancel == true) return false;
             if (!Force && MyMessageBox.Show("آیا از برنامه خارج می شوید؟", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 if (e != null) e.Cancel = true;
-                return;
+                return false;
             }
             Application.Exit();
+            return true;
         }
 
         /// <summary>Starts the program again and ends this run.</summary>
@@ -144,8 +159,8 @@ namespace Fenvonex
             catch (ArgumentException) { return false; }
         }
 
-        public string JsonSerialize(object Value, Type ValueType) => JsonConvert.SerializeObject(Value, ValueType, Formatting.None, null);
-        public object JsonDeSerialize(string Json, Type ValueType) => Json.MyIsNEWS() ? null : JsonConvert.DeserializeObject(Json, ValueType);
+        public string JsonSerialize(object Value, Type ValueType = null) => JsonConvert.SerializeObject(Value, ValueType, Formatting.None, null);
+        public object JsonDeSerialize(string Json, Type ValueType = null) => Json.MyIsNEWS() ? null : (ValueType == null ? JsonConvert.DeserializeObject(Json) : JsonConvert.DeserializeObject(Json, ValueType));
 
         private static readonly string[] _Yekan = { "", "یک", "دو", "سه", "چهار", "پنج", "شش", "هفت", "هشت", "نه" };
         private static readonly string[] _Dahgan = { "", "", "بیست", "سی", "چهل", "پنجاه", "شصت", "هفتاد", "هشتاد", "نود" };
@@ -163,10 +178,10 @@ namespace Fenvonex
             return string.Join(" و ", parts);
         }
 
-        /// <summary>The number in Persian words (the whole part; a fraction is given as "ممیز" and its digits' words when WithFraction).</summary>
-        public string NumberToWord(decimal Number, bool WithFraction = false)
+        /// <summary>The number in Persian words (a fraction follows "ممیز"); null for zero when NullIfZero.</summary>
+        public string NumberToWord(decimal Number, bool NullIfZero = false)
         {
-            if (Number == 0) return "صفر";
+            if (Number == 0) return NullIfZero ? null : "صفر";
             var neg = Number < 0;
             Number = Math.Abs(Number);
             var whole = (long)Math.Truncate(Number);
@@ -176,18 +191,70 @@ namespace Fenvonex
                 var g = (int)(whole % 1000);
                 if (g > 0) groups.Insert(0, Below1000(g) + _Mabna[i]);
             }
-            var res = string.Join(" و ", groups);
+            var res = groups.Count == 0 ? "صفر" : string.Join(" و ", groups);
             var frac = Number - Math.Truncate(Number);
-            if (WithFraction && frac != 0)
+            if (frac != 0)
             {
                 var fracDigits = frac.ToString(System.Globalization.CultureInfo.InvariantCulture).Substring(2).TrimEnd('0');
-                res = (res == "" ? "صفر" : res) + " ممیز " + NumberToWord(decimal.Parse(fracDigits));
+                res += " ممیز " + NumberToWord(decimal.Parse(fracDigits, System.Globalization.CultureInfo.InvariantCulture));
             }
             return (neg ? "منفی " : "") + res;
         }
 
+        /// <summary>A solar date "yyyy/MM/dd" in words: day, month name, year.</summary>
+        public string TarikhToWord(string Tarikh)
+        {
+            if (!ShamsiDate.IsShamsiDate(Tarikh)) return "";
+            var s = Globals.Shamsi;
+            return NumberToWord(s.GetDay(Tarikh)) + " " + s.dctNamesOfMonthesWithEmpty[s.GetMonth(Tarikh)] + " " + NumberToWord(s.GetYear(Tarikh));
+        }
+
+        /// <summary>A time "HH:mm[:ss]" in words.</summary>
+        public string TimeToWord(string Time) => TimeWords(Time, false);
+
+        /// <summary>A duration "HH:mm[:ss]" in words.</summary>
+        public string TimeDurationToWord(string Time) => TimeWords(Time, true);
+
+        private string TimeWords(string Time, bool IsDuration)
+        {
+            var p = (Time ?? "").Trim().Split(':');
+            if (p.Length < 2 || !int.TryParse(p[0], out var h) || !int.TryParse(p[1], out var m)) return "";
+            int sec = p.Length > 2 && int.TryParse(p[2], out var x) ? x : 0;
+            var parts = new List<string>();
+            if (!IsDuration) parts.Add("ساعت " + NumberToWord(h));
+            else if (h != 0) parts.Add(NumberToWord(h) + " ساعت");
+            if (m != 0) parts.Add(NumberToWord(m) + " دقیقه");
+            if (sec != 0) parts.Add(NumberToWord(sec) + " ثانیه");
+            if (parts.Count == 0) parts.Add("صفر دقیقه");
+            return string.Join(" و ", parts);
+        }
+
+        /// <summary>Whether the text is a valid national code of a person (10 digits with its check digit).</summary>
+        public bool IsCodeMelliOk(string CodeMelli)
+        {
+            var s = (CodeMelli ?? "").Trim();
+            if (s.Length != 10 || !s.All(char.IsDigit) || s.Distinct().Count() == 1) return false;
+            int sum = 0;
+            for (int i = 0; i < 9; i++) sum += (s[i] - '0') * (10 - i);
+            int r = sum % 11, check = s[9] - '0';
+            return r < 2 ? check == r : check == 11 - r;
+        }
+
+        /// <summary>Whether the text is a valid national ID of a company (11 digits with its check digit).</summary>
+        public bool IsShenaseMelliOk(string ShenaseMelli)
+        {
+            var s = (ShenaseMelli ?? "").Trim();
+            if (s.Length != 11 || !s.All(char.IsDigit)) return false;
+            int[] coef = { 29, 27, 23, 19, 17, 29, 27, 23, 19, 17 };
+            int d = (s[9] - '0') + 2, sum = 0;
+            for (int i = 0; i < 10; i++) sum += ((s[i] - '0') + d) * coef[i];
+            int r = sum % 11;
+            if (r == 10) r = 0;
+            return r == s[10] - '0';
+        }
+
         /// <summary>Random bytes; Modifier may change them before they are given back.</summary>
-        public byte[] GenerateRandomValues_Byte(int Length, bool NonZero = false, byte? Min = null, byte? Max = null, Func<byte[], byte[]> Modifier = null)
+        public byte[] GenerateRandomValues_Byte(int Length, bool NonZero = false, byte? Min = null, byte? Max = null, Action<byte[]> Modifier = null)
         {
             var ba = new byte[Length];
             using (var rng = System.Security.Cryptography.RandomNumberGenerator.Create())
@@ -199,7 +266,26 @@ namespace Fenvonex
                 int lo = Min ?? 0, hi = Max ?? 255;
                 for (int i = 0; i < ba.Length; i++) ba[i] = (byte)(lo + ba[i] % (hi - lo + 1));
             }
-            return Modifier == null ? ba : Modifier(ba);
+            Modifier?.Invoke(ba);
+            return ba;
+        }
+
+        /// <summary>
+        /// Tries the ways in turn, each inside try/catch, until one gives a result (not null) without
+        /// failing; that result is returned (default when all fail).
+        /// </summary>
+        public T CallAllMethodsInTrycatch<T>(params Func<T>[] Ways)
+        {
+            foreach (var way in Ways ?? new Func<T>[0])
+            {
+                try
+                {
+                    var res = way();
+                    if (res != null) return res;
+                }
+                catch (Exception ex) { MyLogger.DoLog(ex, null, false); }
+            }
+            return default(T);
         }
 
         /// <summary>Runs each action in turn; one that throws does not stop the others.</summary>

@@ -98,7 +98,6 @@ namespace Fenvonex.Gozareshha.PLS_Hesabs { internal static class NamespacePlaceh
 namespace Fenvonex.Gozareshha.RPT_Hesab_Filter { internal static class NamespacePlaceholder { } }
 namespace Fenvonex.Gozareshha.RPT_Mande_Hesab_Filter { internal static class NamespacePlaceholder { } }
 namespace Fenvonex.Gozareshha.TRZ_Hesabs { internal static class NamespacePlaceholder { } }
-namespace Fenvonex.Hesab.Modules.Help { internal static class NamespacePlaceholder { } }
 namespace Fenvonex.Hesabdari { internal static class NamespacePlaceholder { } }
 namespace Fenvonex.IRI { internal static class NamespacePlaceholder { } }
 namespace Fenvonex.IncomingTransactions { internal static class NamespacePlaceholder { } }
@@ -294,8 +293,6 @@ namespace Framework.Messages { internal static class NamespacePlaceholder { } }
 namespace Generic { internal static class NamespacePlaceholder { } }
 namespace HDataLayer { internal static class NamespacePlaceholder { } }
 namespace HPayeh { internal static class NamespacePlaceholder { } }
-namespace HaseN { internal static class NamespacePlaceholder { } }
-namespace HaseReportClass { internal static class NamespacePlaceholder { } }
 namespace HasebbUC { internal static class NamespacePlaceholder { } }
 namespace Hasebuser_control { internal static class NamespacePlaceholder { } }
 namespace HesabTools { internal static class NamespacePlaceholder { } }
@@ -379,7 +376,6 @@ namespace RalmeLor.Basic_DataServices { internal static class NamespacePlacehold
 namespace RalmeLor.Repositories { internal static class NamespacePlaceholder { } }
 namespace RalmeLor.Services { internal static class NamespacePlaceholder { } }
 namespace TalleRia { internal static class NamespacePlaceholder { } }
-namespace TelsaRio { internal static class NamespacePlaceholder { } }
 namespace TelsaRio._MyControls { internal static class NamespacePlaceholder { } }
 namespace Tulip { internal static class NamespacePlaceholder { } }
 namespace WinForm_UserControl { internal static class NamespacePlaceholder { } }
@@ -399,7 +395,6 @@ namespace hPanels { internal static class NamespacePlaceholder { } }
 namespace hPrint { internal static class NamespacePlaceholder { } }
 namespace hWindow { internal static class NamespacePlaceholder { } }
 namespace numbers { internal static class NamespacePlaceholder { } }
-namespace PrileTor { internal static class NamespacePlaceholder { } }
 
 // These share their first name with a class of the project (Fenvonex.MyDataAccess, Fenvonex.Globals,
 // Fenvonex.MyMessageBox, ...) or hold typed-dataset adapters written elsewhere. They are declared empty:

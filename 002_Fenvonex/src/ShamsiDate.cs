@@ -57,18 +57,31 @@ namespace Fenvonex
             return true;
         }
 
-        /// <summary>Whether the text is a valid solar date (any of the forms TryParts takes).</summary>
-        public static bool IsShamsiDate(string Tarikh, bool JustCheckStructure = false, bool DontThrowException = true)
+        /// <summary>
+        /// Whether the text is a valid solar date (any of the forms TryParts takes). With
+        /// JustCheckStructure only its form is checked; unless DontCheckTarikhLimits, the year must
+        /// lie in 1300..1499. An invalid date throws a FormatException when dontThrowException is
+        /// false.
+        /// </summary>
+        public static bool IsShamsiDate(string Tarikh, bool JustCheckStructure = false, bool DontCheckTarikhLimits = true, bool dontThrowException = true, bool devAssertEnabled = false)
         {
-            if (!TryParts(Tarikh, out var y, out var m, out var d)) return false;
-            if (JustCheckStructure) return true;
-            return y >= 1 && y <= 9378 && m >= 1 && m <= 12 && d >= 1 && d <= PersianCalendar.GetDaysInMonth(y, m);
+            bool ok = TryParts(Tarikh, out var y, out var m, out var d)
+                && (JustCheckStructure || (y >= 1 && y <= 9377 && m >= 1 && m <= 12 && d >= 1 && d <= PersianCalendar.GetDaysInMonth(y, m)))
+                && (DontCheckTarikhLimits || (y >= 1300 && y <= 1499));
+            return CheckResult(ok, Tarikh, dontThrowException, devAssertEnabled);
         }
         public static bool IsShamsiDate(params string[] arTarikh) => arTarikh != null && arTarikh.All(x => IsShamsiDate(x));
 
+        private static bool CheckResult(bool ok, string Value, bool dontThrowException, bool devAssertEnabled)
+        {
+            if (devAssertEnabled) System.Diagnostics.Debug.Assert(ok, "Invalid date/time: " + Value);
+            if (!ok && !dontThrowException) throw new FormatException("مقدار نادرست : " + Value);
+            return ok;
+        }
+
         /// <summary>The date in "yyyy/MM/dd" form, or "" when the text is no date.</summary>
-        public static string FormatDate(string Tarikh, bool JustCheckStructure = false, bool DontThrowException = true)
-            => IsShamsiDate(Tarikh, JustCheckStructure, DontThrowException) && TryParts(Tarikh, out var y, out var m, out var d) ? $"{y:0000}/{m:00}/{d:00}" : "";
+        public static string FormatDate(string Tarikh, bool JustCheckStructure = false, bool DontCheckTarikhLimits = true)
+            => IsShamsiDate(Tarikh, JustCheckStructure, DontCheckTarikhLimits) && TryParts(Tarikh, out var y, out var m, out var d) ? $"{y:0000}/{m:00}/{d:00}" : "";
         public static string FormatDateWith4DigitYear(string Tarikh) => FormatDate(Tarikh);
 
         private static bool TryTime(string Time, bool WithSeconds, bool IsDuration, out TimeSpan ts)
@@ -91,12 +104,27 @@ namespace Fenvonex
             return WithSeconds ? $"{h:00}:{ts.Minutes:00}:{ts.Seconds:00}" : $"{h:00}:{ts.Minutes:00}";
         }
 
-        public static bool IsTime_HM(string Time, bool RequiredField = true, bool DontThrowException = true) => TryTime(Time, false, false, out _) || (!RequiredField && (Time ?? "").Replace(":", "").Trim() == "");
-        public static bool IsTime_HMS(string Time, bool RequiredField = true, bool DontThrowException = true) => TryTime(Time, true, false, out _) || (!RequiredField && (Time ?? "").Replace(":", "").Trim() == "");
-        public static bool IsTimeDuration_HM(string Time, bool RequiredField = true, bool DontThrowException = true) => TryTime(Time, false, true, out _) || (!RequiredField && (Time ?? "").Replace(":", "").Trim() == "");
-        public static bool IsTimeDuration_HMS(string Time, bool RequiredField = true, bool DontThrowException = true) => TryTime(Time, true, true, out _) || (!RequiredField && (Time ?? "").Replace(":", "").Trim() == "");
-        public static string FormatTime_HM(string Time, bool RequiredField = true) => FormatTime(Time, false, false, RequiredField);
-        public static string FormatTime_HMS(string Time, bool RequiredField = true) => FormatTime(Time, true, false, RequiredField);
+        private static bool IsTime(string Time, bool WithSeconds, bool IsDuration, bool RequiredField, bool dontThrowException, bool devAssertEnabled)
+            => CheckResult(TryTime(Time, WithSeconds, IsDuration, out _) || (!RequiredField && (Time ?? "").Replace(":", "").Trim() == ""), Time, dontThrowException, devAssertEnabled);
+        public static bool IsTime_HM(string Time, bool RequiredField = true, bool dontThrowException = true, bool devAssertEnabled = false) => IsTime(Time, false, false, RequiredField, dontThrowException, devAssertEnabled);
+        public static bool IsTime_HMS(string Time, bool RequiredField = true, bool dontThrowException = true, bool devAssertEnabled = false) => IsTime(Time, true, false, RequiredField, dontThrowException, devAssertEnabled);
+        public static bool IsTimeDuration_HM(string Time, bool RequiredField = true, bool dontThrowException = true, bool devAssertEnabled = false) => IsTime(Time, false, true, RequiredField, dontThrowException, devAssertEnabled);
+        public static bool IsTimeDuration_HMS(string Time, bool RequiredField = true, bool dontThrowException = true, bool devAssertEnabled = false) => IsTime(Time, true, true, RequiredField, dontThrowException, devAssertEnabled);
+        /// <summary>
+        /// The time in "HH:mm" ("" when it is no time). AllowOverHours accepts hours above 23 (a
+        /// duration); devAssertEnabled asserts a valid time; ThrowOnInvalid throws a FormatException
+        /// for an invalid one.
+        /// </summary>
+        public static string FormatTime_HM(string Time, bool RequiredField = true, bool AllowOverHours = false, bool devAssertEnabled = false, bool ThrowOnInvalid = false)
+            => FormatTimeChecked(Time, false, AllowOverHours, RequiredField, devAssertEnabled, ThrowOnInvalid);
+        public static string FormatTime_HMS(string Time, bool RequiredField = true, bool AllowOverHours = false, bool devAssertEnabled = false, bool ThrowOnInvalid = false)
+            => FormatTimeChecked(Time, true, AllowOverHours, RequiredField, devAssertEnabled, ThrowOnInvalid);
+        private static string FormatTimeChecked(string Time, bool WithSeconds, bool IsDuration, bool RequiredField, bool devAssertEnabled, bool ThrowOnInvalid)
+        {
+            var res = FormatTime(Time, WithSeconds, IsDuration, RequiredField);
+            CheckResult(res != "" || (!RequiredField && (Time ?? "").Replace(":", "").Trim() == ""), Time, !ThrowOnInvalid, devAssertEnabled);
+            return res;
+        }
         public static string FormatTimeDuration_HM(string Time, bool RequiredField = true) => FormatTime(Time, false, true, RequiredField);
         public static string FormatTimeDuration_HMS(string Time, bool RequiredField = true) => FormatTime(Time, true, true, RequiredField);
 
@@ -115,12 +143,14 @@ namespace Fenvonex
         public string ToMiladiDateTimeString(string Tarikh) => ToMiladiDateTimeString(ToMiladiDate(Tarikh));
         public string ToShamsiDateTime(DateTime dt) => ToShamsi(dt);
 
-        public int GetYear(string Tarikh) => TryParts(Tarikh, out var y, out _, out _) ? y : 0;
+        /// <summary>The year of the date (0 when it is no date, or a FormatException unless dontThrowException).</summary>
+        public int GetYear(string Tarikh, bool dontThrowException = true)
+            => TryParts(Tarikh, out var y, out _, out _) ? y : (dontThrowException ? 0 : throw new FormatException("تاریخ نادرست : " + Tarikh));
         public int GetMonth(string Tarikh) => TryParts(Tarikh, out _, out var m, out _) ? m : 0;
         public int GetDay(string Tarikh) => TryParts(Tarikh, out _, out _, out var d) ? d : 0;
 
-        public string AddDay(string Tarikh, int Days) => ToShamsi(PersianCalendar.AddDays(ToMiladiDate(Tarikh), Days));
-        public string SubtractDay(string Tarikh, int Days) => AddDay(Tarikh, -Days);
+        public string AddDay(string Tarikh, long Days) => ToShamsi(ToMiladiDate(Tarikh).AddDays(Days));
+        public string SubtractDay(string Tarikh, long Days) => AddDay(Tarikh, -Days);
         public string AddMonth(string Tarikh, int Months) => ToShamsi(PersianCalendar.AddMonths(ToMiladiDate(Tarikh), Months));
 
         /// <summary>Days from Az to Ta (negative when Ta is earlier).</summary>
@@ -148,6 +178,8 @@ namespace Fenvonex
             return $"{y:0000}/{m:00}/{PersianCalendar.GetDaysInMonth(y, m):00}";
         }
         public string FirstDayOfYear() => FirstDayOfYear(Emrooz);
+        public string LastDayOfYear() => LastDayOfYear(Emrooz);
+        public string LastDayOfYear(string Tarikh) => LastDayOfMonth($"{GetYear(Tarikh):0000}/12/01");
         public string FirstDayOfYear(string Tarikh) => $"{GetYear(Tarikh):0000}/01/01";
 
         /// <summary>The first and last day of the open fiscal year (Globals.CurrentSaleMali, e.g. "1402").</summary>

@@ -22,10 +22,12 @@ namespace Fenvonex
         public bool __btnClicked4Hidden;
 
         /// <summary>
-        /// text is the caption, lblInfoText the info line and lblInfo2Text the footer note. With
-        /// OwnerForm and ShowNow the window is shown over its owner at once.
+        /// text is the caption, lblInfoText the info line and lblInfo2Text the note under it.
+        /// showOnlyProgress shows the progress bar from the start; cancelButtonVisible shows the
+        /// cancel button. With owner and showForm the window is shown over its owner at once.
+        /// lblFooterText is a further line under the note and progressMaximum the bar's maximum.
         /// </summary>
-        public frmProgress(string text = "", string lblInfoText = "", string lblInfo2Text = "", bool ShowCancelButton = false, bool ShowHiddenButton = false, Form OwnerForm = null, bool ShowNow = false)
+        public frmProgress(string text = "", string lblInfoText = "", string lblInfo2Text = "", bool showOnlyProgress = false, bool cancelButtonVisible = false, Form owner = null, bool showForm = false, string lblFooterText = "", int progressMaximum = 0)
         {
             this.SuspendLayout();
             this.Font = new Font("Tahoma", 8.25F);
@@ -41,8 +43,8 @@ namespace Fenvonex
             progressBar1 = new ProgressBar { Dock = DockStyle.Top, Height = 18, Visible = false };
             lblFooter = new Label { Dock = DockStyle.Top, Height = 30, TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.DimGray };
             var pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30, FlowDirection = FlowDirection.RightToLeft };
-            btnCancel = new Button { Text = "لغو", Visible = ShowCancelButton, AutoSize = true };
-            btnHidden = new Button { Text = "مخفی", Visible = ShowHiddenButton, AutoSize = true };
+            btnCancel = new Button { Text = "لغو", Visible = cancelButtonVisible, AutoSize = true };
+            btnHidden = new Button { Text = "مخفی", Visible = false, AutoSize = true };
             btnCancel.Click += (sdr, eva) => { __btnClicked4Cancel = true; btnCancel.Enabled = false; };
             btnHidden.Click += (sdr, eva) => { __btnClicked4Hidden = true; this.Hide(); };
             pnlButtons.Controls.Add(btnCancel);
@@ -57,16 +59,30 @@ namespace Fenvonex
             this.Text = text;
             lblCaption.Text = text;
             lblInfo.Text = lblInfoText;
-            lblFooter.Text = lblInfo2Text;
+            lblFooter.Text = lblFooterText.MyIsNotNEWS() ? lblInfo2Text + "\r\n" + lblFooterText : lblInfo2Text;
+            if (showOnlyProgress) progressBar1.Visible = true;
+            if (progressMaximum > 0) SetProgress(0, progressMaximum);
 
-            if (OwnerForm != null) this.Owner = OwnerForm;
-            if (ShowNow)
+            if (owner != null) this.Owner = owner;
+            if (showForm)
             {
-                if (OwnerForm != null) this.StartPosition = FormStartPosition.CenterParent;
-                this.Show(OwnerForm);
+                if (owner != null) this.StartPosition = FormStartPosition.CenterParent;
+                this.Show(owner);
                 this.Update();
                 MyFunctions.MyAppDoEvents();
             }
+        }
+
+        /// <summary>The same window, with its texts named FormTitle, lblCaptionText and lblInfoText.</summary>
+        public frmProgress(string FormTitle, string lblCaptionText, string lblInfoText)
+            : this(FormTitle, lblCaptionText, lblInfoText, false, false)
+        {
+        }
+
+        /// <summary>The same window; IsForm and IsWaitBox are the two flags that follow the texts.</summary>
+        public frmProgress(string FormTitle, string lblCaptionText, string lblInfoText, bool IsForm, bool IsWaitBox)
+            : this(FormTitle, lblCaptionText, lblInfoText, IsForm, IsWaitBox, null)
+        {
         }
 
         public string lblCaptionText { get { return lblCaption.Text; } set { lblCaption.Text = value; this.Text = value; RefreshNow(); } }

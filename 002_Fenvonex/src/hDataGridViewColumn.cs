@@ -49,6 +49,24 @@ namespace Fenvonex
         [DefaultValue(null)]
         public AutoCompleteStringCollection AutoCompleteStringSourceCollection { get; set; }
 
+        /// <summary>The most characters a cell takes (0: no limit); the cell editor's MaxInputLength.</summary>
+        [DefaultValue(0)]
+        public int MaxLength
+        {
+            get { return MaxInputLength == 32767 ? 0 : MaxInputLength; }
+            set { MaxInputLength = value <= 0 ? 32767 : value; }
+        }
+
+        /// <summary>The auto-complete of the cell editor.</summary>
+        [DefaultValue(AutoCompleteMode.None)]
+        public AutoCompleteMode AutoCompleteMode { get; set; } = AutoCompleteMode.None;
+
+        [DefaultValue(AutoCompleteSource.None)]
+        public AutoCompleteSource AutoCompleteSource { get; set; } = AutoCompleteSource.None;
+
+        [DefaultValue(null)]
+        public AutoCompleteStringCollection AutoCompleteCustomSource { get; set; }
+
         /// <summary>The selection list that opens for this column.</summary>
         [DefaultValue(null)]
         public clsListSelectionBase ListControl { get; set; }
@@ -74,6 +92,9 @@ namespace Fenvonex
             c.HelpTextUnderForm = HelpTextUnderForm;
             c.DefaultValue = DefaultValue;
             c.AutoCompleteStringSourceCollection = AutoCompleteStringSourceCollection;
+            c.AutoCompleteMode = AutoCompleteMode;
+            c.AutoCompleteSource = AutoCompleteSource;
+            c.AutoCompleteCustomSource = AutoCompleteCustomSource;
             c.ListControl = ListControl;
             c.ListControlColumn = ListControlColumn;
             c.ListSuggestionControlType = ListSuggestionControlType;

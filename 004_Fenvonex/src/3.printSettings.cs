@@ -203,7 +203,7 @@ namespace Fenvonex
             this.tb4PnlPrinterFactorForHftbTedad.Text = "1";
             this.tb4PnlPrinterFactorForHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb4PnlPrinterFactorForHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            this.tb4PnlPrinterFactorForHftbTedad.TextDataType = hTextBox.htbDataType.htmbInteger;
+            this.tb4PnlPrinterFactorForHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb4PnlPrinterFactorForHftbTedad.TextMaxLength = 14;
 
             this.tb4PnlPrinterFactorForChPrintBW._SettingNameForSave = "frmSettings/tb4PnlPrinterFactorForChPrintBW/_Value";
@@ -356,7 +356,7 @@ namespace Fenvonex
             this.tb4PnlPrinterSayerItemHftbTedad.Text = "1";
             this.tb4PnlPrinterSayerItemHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb4PnlPrinterSayerItemHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            this.tb4PnlPrinterSayerItemHftbTedad.TextDataType = hTextBox.htbDataType.htmbInteger;
+            this.tb4PnlPrinterSayerItemHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb4PnlPrinterSayerItemHftbTedad.TextMaxLength = 14;
 
             this.tb4PnlPrinterSayerItemChPrintBW._SettingNameForSave = "frmSettings/tb4PnlPrinterSayerItemChPrintBW/_Value";
@@ -507,7 +507,7 @@ namespace Fenvonex
             this.tb4PnlPrinterTrmFacForHftbTedad.Text = "1";
             this.tb4PnlPrinterTrmFacForHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb4PnlPrinterTrmFacForHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            this.tb4PnlPrinterTrmFacForHftbTedad.TextDataType = hTextBox.htbDataType.htmbInteger;
+            this.tb4PnlPrinterTrmFacForHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb4PnlPrinterTrmFacForHftbTedad.TextMaxLength = 14;
 
             this.tb4PnlPrinterTrmFacForChPrintBW._SettingNameForSave = "frmSettings/tb4PnlPrinterTrmFacForChPrintBW/_Value";

@@ -203,6 +203,8 @@ namespace Fenvonex
         /// also shows the partner picker and disables the customer field. Any other mode, such as
         /// edit, keeps ID in _Param so it can be loaded.
         /// </summary>
+        public frmDaryaft(enumFormMode FormMode) : this(FormMode, 0) { }
+
         public frmDaryaft(enumFormMode FormMode, long ID)
         {
             InitializeComponent();

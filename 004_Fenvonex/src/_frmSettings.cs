@@ -3,7 +3,7 @@ using FenvonexClasses;
 using FenvonexHesab;
 using RalmeLor;
 using FenvonexUCs;
-using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

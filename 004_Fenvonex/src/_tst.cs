@@ -11,7 +11,7 @@ namespace Fenvonex
     using System.Windows.Forms;
     using System.Windows.Forms.VisualStyles;
 
-    public partial class _tst : FormTemplate
+    public partial class MaintenanceForm : FormTemplate
     {
         /// <summary>
         /// Rebuilds the ledger rows of every sales invoice, in date order. For each invoice it

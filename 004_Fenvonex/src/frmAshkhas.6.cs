@@ -9,16 +9,6 @@ namespace Fenvonex
 {
     public partial class frmAshkhas : FormTemplate
     {
-        public enum enFormMode
-        {
-            EditMode = 0,
-            CheckAndCreate = 1,
-            /// <summary>
-            /// New has no explicit value, so it takes 2, one above CheckAndCreate.
-            /// </summary>
-            New,
-        }
-
         /// <summary>
         /// Takes rows-added arguments, so the counters are recomputed whenever grid rows are added.
         /// </summary>

@@ -12,7 +12,8 @@ namespace Fenvonex
         {
             None = 0,
             New = 1,
-            Edit = 2
+            Edit = 2,
+            fmEdit = Edit
         }
 
         private enFormMode _FormMode = enFormMode.New;

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using DevComponents.DotNetBar;
 using DevComponents.AdvTree;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using FenvonexClasses;
 using FenvonexHesabHa;
 using FenvonexUserControls;
@@ -32,11 +33,11 @@ namespace Fenvonex
                 // This keeps preID stable, so the voucher lines keyed "daryaft-" + preID and the
                 // grid reselection at the end keep working.
                 Globals.mdad.DeleteDaryaftForUpdate(preID);
-                r &= Globals.mdad.SaveDaryaft(enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره, preID, hftbDarTarikh.Text, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), hftbDarMoshtari.HID, hftbDarMoshtari.HName, chDarIsCheqKhodash.Checked, hftbDarPoshNomreh.Text, hftbDarShCheq.Text, hftbDarSarResid.Text, d1, 0m, 0, "", "", hftbDarBank.Text, hftbDarShobeh.Text, hftbDarShobehAddress.Text, hftbDarShobehTel.Text, hftbDarShHesab.Text, "", "", hftbDarDarVajh.Text, hftbDarTozihat.Text, "", Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], Globals.mdah.GetHesabName(Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], true), 0, "", "", "", false, false, false, "", "", "", "");
+                r &= Globals.mdad.SaveDaryaft(enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره, preID, hftbDarTarikh.Text, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), hftbDarMoshtari.HID, hftbDarMoshtari.HName, chDarIsCheqKhodash.Checked, hftbDarPoshNomreh.Text, hftbDarShCheq.Text, hftbDarSarResid.Text, d1, 0m, 0, "", "", hftbDarBank.Text, hftbDarShobeh.Text, hftbDarShobehAddress.Text, hftbDarShobehTel.Text, hftbDarShHesab.Text, "", "", hftbDarDarVajh.Text, hftbDarTozihat.Text, "", MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], Globals.mdah.GetHesabName(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], true), 0, "", "", "", false, false, false, "", "", "", "");
             }
             else
             {
-                preID = Globals.mdad.SaveDaryaft(enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره, hftbDarTarikh.Text, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), hftbDarMoshtari.HID, hftbDarMoshtari.HName, chDarIsCheqKhodash.Checked, hftbDarPoshNomreh.Text, hftbDarShCheq.Text, hftbDarSarResid.Text, d1, 0m, 0, "", "", hftbDarBank.Text, hftbDarShobeh.Text, hftbDarShobehAddress.Text, hftbDarShobehTel.Text, hftbDarShHesab.Text, "", "", hftbDarDarVajh.Text, ("اسناد دریافتنی اول دوره - " + hftbDarTozihat.Text).Trim(new char[] { '-', ' ' }), "", Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], Globals.mdah.GetHesabName(Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], true), 0, "", "", "", false, false, false, "", "", "", "");
+                preID = Globals.mdad.SaveDaryaft(enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره, hftbDarTarikh.Text, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), hftbDarMoshtari.HID, hftbDarMoshtari.HName, chDarIsCheqKhodash.Checked, hftbDarPoshNomreh.Text, hftbDarShCheq.Text, hftbDarSarResid.Text, d1, 0m, 0, "", "", hftbDarBank.Text, hftbDarShobeh.Text, hftbDarShobehAddress.Text, hftbDarShobehTel.Text, hftbDarShHesab.Text, "", "", hftbDarDarVajh.Text, ("اسناد دریافتنی اول دوره - " + hftbDarTozihat.Text).Trim(new char[] { '-', ' ' }), "", MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], Globals.mdah.GetHesabName(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], true), 0, "", "", "", false, false, false, "", "", "", "");
             }
 
             // Both the new and the edit path tag the row the same way: factor ID -1 and opening
@@ -74,14 +75,14 @@ namespace Fenvonex
             // تنخواه_گردانها. The credit side is always the opening-balance account, so the two
             // lines balance. For example, an amount of 5,000,000 gives one debit line of 5,000,000
             // and one credit line of 5,000,000.
-            _hesabID = tbDarCbVaziat.SelectedIndex == 0 ? Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره] : Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردانها];
+            _hesabID = tbDarCbVaziat.SelectedIndex == 0 ? MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره] : MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردانها];
             _bed = hftbDarMablagh.NumericValue;
             _bes = 0;
             // A zero amount writes no voucher lines, but the cheque record itself is still saved.
             if (_bed != 0 || _bes != 0)
                 r &= Globals.mdas.SaveSanadRadif(1L, _hesabID, _desc, _num, _bed, _bes, _recID, 0);
 
-            _hesabID = Hesab.DefaultHesabs[enumDefaultHesabs.حساب_افتتاحيه_اقتصادي];
+            _hesabID = MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.حساب_افتتاحيه_اقتصادي];
             _bed = 0;
             _bes = hftbDarMablagh.NumericValue;
             if (_bed != 0 || _bes != 0)
@@ -291,13 +292,13 @@ namespace Fenvonex
             // Payments mirror receipts. The debit goes to the opening-balance account and the
             // credit to the opening payable-documents account, so each payment adds two equal
             // lines to voucher 1.
-            _hesabID = Hesab.DefaultHesabs[enumDefaultHesabs.حساب_افتتاحيه_اقتصادي];
+            _hesabID = MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.حساب_افتتاحيه_اقتصادي];
             _bed = hftbParMablagh.NumericValue;
             _bes = 0;
             if (_bed != 0 || _bes != 0)
                 r &= Globals.mdas.SaveSanadRadif(1L, _hesabID, _desc, _num, _bed, _bes, _recID, 0);
 
-            _hesabID = Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_پرداختنی_اول_دوره];
+            _hesabID = MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_پرداختنی_اول_دوره];
             _bed = 0;
             _bes = hftbParMablagh.NumericValue;
             if (_bed != 0 || _bes != 0)

@@ -58,8 +58,8 @@ namespace Fenvonex
             this.hftbParMablagh.Size = new System.Drawing.Size(300, 24);
             this.hftbParMablagh.TabIndex = 3;
             this.hftbParMablagh.Text = "0";
-            this.hftbParMablagh.TextDataType = Fenvonex.ExtendedControls.hTextBox.htbDataType.Zarib;
-            this.hftbParMablagh.TextDataTypeNumberRange = Fenvonex.ExtendedControls.hTextBox.htbNumberRange.All;
+            this.hftbParMablagh.TextDataType = hTextBox.htbDataType.Zarib;
+            this.hftbParMablagh.TextDataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbParMablagh.TextFont = new System.Drawing.Font("hNazanin", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbParMablagh.TextMaxLength = 18;
             this.hftbParMablagh.TextNumericValueHorofiTargetControl = this.lblParMablaghHorofi;
@@ -123,7 +123,7 @@ namespace Fenvonex
             this.hftbParTarikh.TabStop = false;
             this.hftbParTarikh.Text = "98/10/30";
             this.hftbParTarikh.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.hftbParTarikh.TextDataType = Fenvonex.ExtendedControls.hTextBox.htbDataType.TarikhDescription;
+            this.hftbParTarikh.TextDataType = hTextBox.htbDataType.TarikhDescription;
             this.hftbParTarikh.TextFont = new System.Drawing.Font("hNazanin", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.hftbParTarikh.TextMaxLength = 8;
             this.hftbParTarikh.TextNumericValueHorofiTargetControl = this.lblParHrfTarikh;

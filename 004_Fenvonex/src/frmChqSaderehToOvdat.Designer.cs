@@ -1,3 +1,4 @@
+using static Fenvonex.MyDataAccess;
 namespace Fenvonex
 {
     partial class frmChqSaderehToOvdat

@@ -1,3 +1,4 @@
+using static Fenvonex.MyDataAccess;
 using System;
 using System.Windows.Forms;
 using MyDataAccess;

@@ -13,7 +13,9 @@ namespace Fenvonex
             Sayer,
             Vagozari,
             EditByID,
-            SahamDar
+            SahamDar,
+            // the names the main window and the voucher list use
+            SodorCheq = Asnad, Variz = Havaleh, Enteghal = Sayer, Havalejat = Vagozari, New_Shoraka = SahamDar, VirtualLoaded = EditByID
         }
         private void hftbSerial_KeyPress(object sdr, System.Windows.Forms.KeyPressEventArgs eva)
         {

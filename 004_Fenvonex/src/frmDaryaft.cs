@@ -128,7 +128,7 @@ namespace Fenvonex
         if (totalDaysRaas <= 0) r = 0;  //چنانچه هنگام نمایش در حال ویرایش باشیم جمع ها همگی صفر هستند
         else r = Math.Round(validMablagh / totalMablagh, 0);
         // The label's Tag holds the caption prefix, and the rounded day count is appended to it.
-        lblRaasAsnad.Text = this.lblRaasAsnad.Tag + r + " روز";
+        lblRaasAsnad.Text = this.lblRaasAsnad.Tag.MyToString() + r + " روز";
         return r;
       }
 

@@ -194,7 +194,7 @@ namespace Fenvonex
             // The grid is cleared first, so reloading replaces the rows instead of appending to
             // them.
             hDataGridView1.Rows.Clear();
-            if (_FormMode == enmFormMode.Forush)
+            if (_FormMode == enmFormMode.Forosh)
             {
                 MyDataAccess.ExecuteQuery_FillDataTable(string.Format("SELECT * FROM [Daryaft] WHERE ( [FactorID] = '{0}' ) ORDER BY [ID]", Fid), fenvonexDataSet3.Daryaft);
             }
@@ -364,7 +364,7 @@ namespace Fenvonex
         /// Writes every grid row to the database and links it to the factor. Returns the saved
         /// receipt IDs as a comma-separated list, or "" when the grid is empty.
         /// </summary>
-        public string SaveFactorDaryaftiHa(long FactorID, long SanadID, string CID, string CName, string Tarikh, long curProjectID, string curProjectName)
+        public string SaveFactorDaryaftiHa(long FactorID, long SanadID, string CID, string CName, string Tarikh, long curProjectID = 0, string curProjectName = "")
         {
             string newDaryaftIDs = "";
             if (hDataGridView1.Rows.Count == 0) return newDaryaftIDs;
@@ -402,7 +402,7 @@ namespace Fenvonex
                 if (DaryaftID <= 0)
                 {
                     DaryaftID = Globals.mdad.SaveDaryaft(Type, Tarikh
-                        , row.Cells[cItemGrouping.Name].Value.MyIsNotNEWS() ? row.Cells[cItemGrouping.Name].Value.MyToString() : row.Cells[cItemGrouping.Name].Tag.MyToString()
+                        , row.Cells[cItemGrouping.Name].Value.MyToString().MyIsNotNEWS() ? row.Cells[cItemGrouping.Name].Value.MyToString() : row.Cells[cItemGrouping.Name].Tag.MyToString()
                         , row.Cells[cItemGrouping.Name].Value.MyToString()
                         , CID, CName, row.Cells[cIsCheqKhodash.Name].Value.MyToBoolean(), row.Cells[cPoshtNomreh.Name].Value.MyToString()
                         , row.Cells[cShomarehSanad.Name].Value.MyToString(), row.Cells[cTarikheSarResid.Name].Value.MyToString()
@@ -422,7 +422,7 @@ namespace Fenvonex
                     // An update is done as delete-for-update followed by a save under the same ID.
                     Globals.mdad.DeleteDaryaftForUpdate(DaryaftID);
                     Globals.mdad.SaveDaryaft(Type, DaryaftID, Tarikh
-                        , row.Cells[cItemGrouping.Name].Value.MyIsNotNEWS() ? row.Cells[cItemGrouping.Name].Value.MyToString() : row.Cells[cItemGrouping.Name].Tag.MyToString()
+                        , row.Cells[cItemGrouping.Name].Value.MyToString().MyIsNotNEWS() ? row.Cells[cItemGrouping.Name].Value.MyToString() : row.Cells[cItemGrouping.Name].Tag.MyToString()
                         , row.Cells[cItemGrouping.Name].Value.MyToString()
                         , CID, CName, row.Cells[cIsCheqKhodash.Name].Value.MyToBoolean(), row.Cells[cPoshtNomreh.Name].Value.MyToString()
                         , row.Cells[cShomarehSanad.Name].Value.MyToString(), row.Cells[cTarikheSarResid.Name].Value.MyToString()
@@ -438,7 +438,7 @@ namespace Fenvonex
                 }
 
                 // بر روی رسید دریافت قرار می‌دهیم که این دریافت مربوط به چه فاکتوری ست
-                if (_FormMode == enmFormMode.Forush)
+                if (_FormMode == enmFormMode.Forosh)
                     Globals.mdad.SetFactorID(DaryaftID, FactorID);
                 else if (_FormMode == enmFormMode.MarjoeiKharid)
                     Globals.mdad.SetFactoreMarjoeiKharidID(DaryaftID, FactorID);
@@ -662,7 +662,7 @@ namespace Fenvonex
             tb4hftbMablagh.OnTextChanged += delegate (object sdr0, EventArgs eva0) { hLabel4.Text = ((hFieldTextBox)sdr0).ExtraInfo; };
             tb5hftbMablagh.OnTextChanged += delegate (object sdr0, EventArgs eva0) { hLabel5.Text = ((hFieldTextBox)sdr0).ExtraInfo; };
 
-            if (_FormMode == enmFormMode.Forush)
+            if (_FormMode == enmFormMode.Forosh)
             {
                 this.Text = "حاسب - دریافتی های فاکتور فروش";
                 _ExtraTozihat = "بابت فاکتور فروش " + _TozihatTagForFactorID;

@@ -285,7 +285,7 @@ namespace Fenvonex
                 if (char.IsNumber(eva.KeyChar))
                     this.btnKasrEzaf.PerformClick();
             };
-            hDataGridView1.RowDeletedByUser += delegate(object snder, DataGridViewCellEventArgs ea)
+            hDataGridView1.RowDeletedByUser += delegate(object snder, RowDeletedByUserEventArgs ea)
             {
                 CalculateDatagridSums();
             };
@@ -373,9 +373,9 @@ namespace Fenvonex
 			RefineDGV();
 
 			// for performance reasons, always do these checks first
-			if( !this.ValidateAllReqFieldTextBoxes() || hDataGridView1.Rows.Count == 0 || hftbGhabelePardakht.NumericValue < 0 )
+			if( !MyFormFunctions.ValidateAllReqFieldTextBoxes(this) || hDataGridView1.Rows.Count == 0 || hftbGhabelePardakht.NumericValue < 0 )
 			{
-				if( !this.ValidateAllReqFieldTextBoxes() )
+				if( !MyFormFunctions.ValidateAllReqFieldTextBoxes(this) )
 					return;
 				
 				if( hDataGridView1.Rows.Count == 0 )

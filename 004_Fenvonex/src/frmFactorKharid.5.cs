@@ -974,7 +974,7 @@ namespace Fenvonex
             this.selectionKala1.HintColor = System.Drawing.Color.SkyBlue;
             this.selectionKala1.HintText = "انتخاب کالا/خدمات";
             this.selectionKala1.LastSavedRowIndex = -1;
-            this.selectionKala1.ListFillType = AlbeBex.SelectionKala.enumFillType.Kala;
+            this.selectionKala1.ListFillType = AlbeBex.SelectionKala.enumFillType.JustKala;
             this.selectionKala1.Location = new System.Drawing.Point(100, 73);
             this.selectionKala1.MultiSelect = false;
             this.selectionKala1.Name = "selectionKala1";

@@ -466,10 +466,10 @@ namespace Fenvonex
             }
 
 
-            // The sub-forms are built in View mode for this invoice and then switched to Edit.
-            this.frmAshkhas = new frmFactorAshkhas(MyForm.enumMyFormMode.View, FID); this.frmAshkhas.MyFormMode = MyForm.enumMyFormMode.Edit;
-            this.frmKasrEzaf = new frmFactorKasrEzaf(MyForm.enumMyFormMode.View, FID); this.frmKasrEzaf.MyFormMode = MyForm.enumMyFormMode.Edit;
-            this.frmPardakhtiHa = new frmFactorPardakht(frmFactorPardakht.enmFormMode.Kharid, MyForm.enumMyFormMode.Edit, FID, this.hFieldTextBoxMoshtari1.HID, "");
+            // The sub-forms are built for this invoice.
+            this.frmAshkhas = new frmFactorAshkhas(frmFactorAshkhas.enumFormMode.Kharid, FID);
+            this.frmKasrEzaf = new frmFactorKasrEzaf(frmFactorKasrEzaf.enumFormMode.Kharid, FID);
+            this.frmPardakhtiHa = new frmFactorPardakht(frmFactorPardakht.enmFormMode.Kharid, FID, this.hFieldTextBoxMoshtari1.HID, "");
             // This must come after the payments form is created. Otherwise CalcJamePardakhti would
             // return 0.
             this.hftbJamePardakhti.NumericValue = this.CalcJamePardakhti();

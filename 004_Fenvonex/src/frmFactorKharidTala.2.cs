@@ -428,7 +428,7 @@ namespace Fenvonex
             _RelatedDoc = MulSelLstCurTypRelRow.RelatedDoc;
             _RelatedDocName = MulSelLstCurTypRelRow.RelatedDocName;
             lblSanadeMortabet.Text = "سند مرتبط : " + _RelatedDocName;
-            hDataGridView1.SetCurrentCell(cTedadKala.Index, 0);
+            hDataGridView1.SetCurrentCell(cTedadKala.Index, 0, true);
         }
     }
 }

@@ -101,7 +101,7 @@ namespace Fenvonex
 
             // The cursor starts on the first row's fee, the field a receipt leaves to be filled
             // in.
-            hDataGridView1.SetCurrentCell(cFee.Index, 0);
+            hDataGridView1.SetCurrentCell(cFee.Index, 0, false);
 
         }
 

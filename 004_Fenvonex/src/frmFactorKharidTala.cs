@@ -193,17 +193,17 @@ namespace Fenvonex
                 // Each row counts toward exactly one of the goods or services totals, chosen by
                 // the IsKala cell, and each product is truncated per row before adding, so the
                 // totals equal the sum of the truncated row amounts.
-                if (hDataGridView1.Rows[I].Cells[cIsKala.Name].Value.ToBoolean())
-                    JameKala += Math.Truncate(hDataGridView1.Rows[I].Cells[cTedadKala.Name].Value.ToDecimal() * hDataGridView1.Rows[I].Cells[cFee.Name].Value.ToDecimal());
+                if (hDataGridView1.Rows[I].Cells[cIsKala.Name].Value.MyToBoolean())
+                    JameKala += Math.Truncate(hDataGridView1.Rows[I].Cells[cTedadKala.Name].Value.MyToDecimal() * hDataGridView1.Rows[I].Cells[cFee.Name].Value.MyToDecimal());
                 else
-                    JameKhadamat += Math.Truncate(hDataGridView1.Rows[I].Cells[cTedadKala.Name].Value.ToDecimal() * hDataGridView1.Rows[I].Cells[cFee.Name].Value.ToDecimal());
+                    JameKhadamat += Math.Truncate(hDataGridView1.Rows[I].Cells[cTedadKala.Name].Value.MyToDecimal() * hDataGridView1.Rows[I].Cells[cFee.Name].Value.MyToDecimal());
                 // Wastage amounts are summed across all rows, goods and services alike, and taken
                 // off the invoice total below.
-                substractJameOfat += hDataGridView1.Rows[I].Cells[cOftMablagh.Name].Value.ToDecimal();
+                substractJameOfat += hDataGridView1.Rows[I].Cells[cOftMablagh.Name].Value.MyToDecimal();
 
-                jmaliat += hDataGridView1.Rows[I].Cells[cMaliat.Name].Value.ToDecimal();
-                javarez += hDataGridView1.Rows[I].Cells[cAvarez.Name].Value.ToDecimal();
-                javarezetakhsisi += hDataGridView1.Rows[I].Cells[cAvKhas.Name].Value.ToDecimal();
+                jmaliat += hDataGridView1.Rows[I].Cells[cMaliat.Name].Value.MyToDecimal();
+                javarez += hDataGridView1.Rows[I].Cells[cAvarez.Name].Value.MyToDecimal();
+                javarezetakhsisi += hDataGridView1.Rows[I].Cells[cAvKhas.Name].Value.MyToDecimal();
             }
 
             // The raw totals go into Tag so other code can read the numbers without parsing the
@@ -237,13 +237,13 @@ namespace Fenvonex
             DataGridViewRow R = hDataGridView1.Rows[i];
 
             string IDKala = MyConvert.ToString(R.Cells[cIDKala.Name].Value);
-            decimal Tedad = R.Cells[cTedadKala.Name].Value.ToDecimal();
-            decimal Fee = R.Cells[cFee.Name].Value.ToDecimal();
+            decimal Tedad = R.Cells[cTedadKala.Name].Value.MyToDecimal();
+            decimal Fee = R.Cells[cFee.Name].Value.MyToDecimal();
 
             // Example with WithOft: quantity 10, fee 1,234,567 and wastage percent 2.5 give
             // Truncate(308,641.75) = 308,641. Without WithOft the wastage amount already in the
             // cell is used as it is.
-            decimal KholleOftMablagh = WithOft ? Math.Truncate(Tedad * Fee * R.Cells[cOftDarsad.Name].Value.MyToDecimal() / 100) : R.Cells[cOftMablagh.Name].Value.ToDecimal();
+            decimal KholleOftMablagh = WithOft ? Math.Truncate(Tedad * Fee * R.Cells[cOftDarsad.Name].Value.MyToDecimal() / 100) : R.Cells[cOftMablagh.Name].Value.MyToDecimal();
             
 
 
@@ -297,8 +297,8 @@ namespace Fenvonex
         {
             DataGridViewRow R = hDataGridView1.Rows[radif];
 
-            decimal Tedad = R.Cells[cTedadKala.Name].Value.ToDecimal();
-            decimal Fee = R.Cells[cFee.Name].Value.ToDecimal();
+            decimal Tedad = R.Cells[cTedadKala.Name].Value.MyToDecimal();
+            decimal Fee = R.Cells[cFee.Name].Value.MyToDecimal();
             decimal OftMablagh = R.Cells[cOftMablagh.Name].Value.MyToDecimal();
             // Example: quantity 2, fee 500,000, wastage 10,000, tax 99,000, duty 0 and special
             // duty 0 give a row amount of 990,000 + 99,000 = 1,089,000.
@@ -306,7 +306,7 @@ namespace Fenvonex
 
 
 
-            R.Cells[cMablagh.Name].Value = NetSatrMablagh + hDataGridView1[cMaliat.Name, radif].Value.ToDecimal() + hDataGridView1[cAvarez.Name, radif].Value.ToDecimal() + hDataGridView1[cAvKhas.Name, radif].Value.ToDecimal();
+            R.Cells[cMablagh.Name].Value = NetSatrMablagh + hDataGridView1[cMaliat.Name, radif].Value.MyToDecimal() + hDataGridView1[cAvarez.Name, radif].Value.MyToDecimal() + hDataGridView1[cAvKhas.Name, radif].Value.MyToDecimal();
         }
 
         /// <summary>
@@ -419,14 +419,14 @@ namespace Fenvonex
 
             // The view has one row per invoice line, and the header fields repeat on every row, so
             // the header is taken from the first row.
-            fenvonexDataSet1.viewFullFactoreKharidRow Factor = fenvonexDataSet1.viewFullFactoreKharid[0];
+            AlbeBex._MyDataSets.fenvonexDataSet1.viewFullFactoreKharidRow Factor = fenvonexDataSet1.viewFullFactoreKharid[0];
 
             _RelatedDoc = Factor.RelatedDoc;
             _RelatedDocName = Factor.RelatedDocName;
             MyDataAccess.GetRelationInfo(_RelatedDoc, ref _RelatedDocTable, ref _RelatedDocID);
 
-            // This is called without an argument here, while Clear passes false.
-            SetRelationConstraintsForDGV();
+            // Unlocked here as Clear does; a warehouse-receipt link locks them again below.
+            SetRelationConstraintsForDGV(false);
 
             hftbSerial.Tag = hftbSerial.NumericValue = FID;
             hftbTarikh.Text = Factor.Tarikh;
@@ -511,7 +511,8 @@ namespace Fenvonex
             if (_RelatedDoc.StartsWith("residanbarvaredeh-"))
             {
                 cGKala.ReadOnly = cIDKala.ReadOnly = cTedadKala2.ReadOnly = cTedadKala.ReadOnly =
-                    cAnbarName.ReadOnly = hDataGridView1.AllowUserToAddRows = false;
+                    cAnbarName.ReadOnly = true;
+                hDataGridView1.AllowUserToAddRows = false;
             }
 
             // The child forms are built for this invoice id so their data is available, including

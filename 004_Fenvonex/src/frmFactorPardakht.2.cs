@@ -241,7 +241,7 @@ namespace Fenvonex
                 hSwitchButton hsb = new hSwitchButton() { Name = "__sbtnIsSan", HelpTextUnderForm = "صندوق است", Caption = "صندوق است", CaptionVisible = true, CaptionSizeWidth = 100, Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left, Value = true, OnText = "صندوق است", OffText = "صندوق نیست", Height = 30, Visible = true, Width = 300 };
                 // The default name uses the current item count, for example "گروه[3]" when three
                 // items exist.
-                var UI = frmInputBox.GetUserInput("اضافه کردن گروه جدید", "نام گروه", null, hTextBox.htbDataType.String, $"گروه[{cbItmGrouping.ItemsObject.Count}]", this, hsb);
+                (bool fOk, string userInput) UI = frmInputBox.GetUserInput("اضافه کردن گروه جدید", "نام گروه", null, hTextBox.htbDataType.String, $"گروه[{cbItmGrouping.ItemsObject.Count}]", this, hsb);
                 if (UI.fOk == false) return;
                 if (UI.userInput.MyToStringNEWS()) return;
 

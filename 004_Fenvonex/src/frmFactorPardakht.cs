@@ -72,7 +72,7 @@ namespace Fenvonex
             // the grid.
             switch(_FormMode )
             {
-                case enmFormMode.Product:
+                case enmFormMode.Kharid:
                     MyDataAccess.ExecuteQuery_FillDataTable(
                         string.Format("SELECT * FROM [Pardakht] WHERE ( [FactorID] = '{0}' ) ORDER BY [ID]",
                         ID), fenvonexDataSet3.Pardakht, true, true, true, DataGridViewTriState.NotSet, null);
@@ -328,7 +328,7 @@ namespace Fenvonex
                 // cases saves the payment with no link to any invoice.
                 switch(_FormMode)
                 {
-                    case enmFormMode.Product:
+                    case enmFormMode.Kharid:
                         Globals.mdap.SetFactorID(PID, FactorID);
                         break;
                     case enmFormMode.Hazineh:

@@ -223,7 +223,7 @@ namespace Fenvonex
         {
             // The first series is always selected by default; choosing another needs the series
             // permission and a non-trial build.
-            cbFactorSeries.Items = Globals.FactorIDRangeInfo.GetSeriesNames(false);
+            MySQLServerClass.SetDataTableAsControlDataSource(Globals.FactorIDRangeInfo.IdRng4Forosh.GetSeriesTitlesDataSrc(false), cbFactorSeries, "Key", "Value");
             cbFactorSeries.SelectedIndex = 0;
             cbFactorSeries.Enabled = Globals.Haralar._39_FactoreForoshSeries && !Globals.IsTrialVersion;
             // Without the advanced invoice permission the duration column is hidden and its header
@@ -282,17 +282,17 @@ namespace Fenvonex
         long GetFactorIDRangeLow()
         {
             if (cbFactorSeries.SelectedIndex == 0)
-                return Globals.FactorIDRangeInfo.FactorIDRange1Low;
+                return Globals.FactorIDRangeInfo.IdRng4Forosh.Range1.IdMin;
             else if (cbFactorSeries.SelectedIndex == 1)
-                return Globals.FactorIDRangeInfo.FactorIDRange2Low;
+                return Globals.FactorIDRangeInfo.IdRng4Forosh.Range2.IdMin;
             return 0;
         }
         long GetFactorIDRangeHigh()
         {
             if (cbFactorSeries.SelectedIndex == 0)
-                return Globals.FactorIDRangeInfo.FactorIDRange1High;
+                return Globals.FactorIDRangeInfo.IdRng4Forosh.Range1.IdMax;
             else if (cbFactorSeries.SelectedIndex == 1)
-                return Globals.FactorIDRangeInfo.FactorIDRange2High;
+                return Globals.FactorIDRangeInfo.IdRng4Forosh.Range2.IdMax;
             return 0;
         }
         private void CheckRelatedDocSelection()
@@ -350,7 +350,7 @@ namespace Fenvonex
                 // A new source is not picked while an invoice is being edited; an existing dialog
                 // may still be shown again.
                 if (btnSave.EditModeIsPerforming) return;
-                frmRelatedDoc = new frmSelectRelatedDoc();
+                frmRelatedDoc = new frmSelectRelatedDoc(frmSelectRelatedDoc.enumDisplayedItems.ResidAnbarSad | frmSelectRelatedDoc.enumDisplayedItems.PishFactorFor | frmSelectRelatedDoc.enumDisplayedItems.SefareshGiris);
             }
             frmRelatedDoc.ShowDialog(this);
             CheckRelatedDocSelection();

@@ -547,7 +547,7 @@ namespace Fenvonex
 
         private void hComboBoxFactorSeries_SelectedIndexChanged(object sender, EventArgs e)
         {
-            chPrintOwnerInfo.Checked = (cbFactorSeries.SelectedIndex == 0 ? Globals.FactorIDRangeInfo.FactorIDRange1PrintOwnerInfo : Globals.FactorIDRangeInfo.FactorIDRange2PrintOwnerInfo);
+            chPrintOwnerInfo.Checked = (cbFactorSeries.SelectedIndex == 0 ? Globals.FactorIDRangeInfo.IdRng4Forosh.Range1.Rasmi : Globals.FactorIDRangeInfo.IdRng4Forosh.Range2.Rasmi);
         }
 
         private void btnKasrEzaf2_Click(object sender, EventArgs e)

@@ -2101,7 +2101,7 @@ namespace Fenvonex
             this.selectionKala1.HintColor = System.Drawing.Color.SkyBlue;
             this.selectionKala1.HintText = "انتخاب کالا/خدمات";
             this.selectionKala1.LastSavedRowIndex = -1;
-            this.selectionKala1.ListFillType = SelectionKala.enumFillType.TamamKalaha;
+            this.selectionKala1.ListFillType = SelectionKala.enumFillType.All;
             this.selectionKala1.Location = new System.Drawing.Point(112, 78);
             this.selectionKala1.MultiSelect = false;
             this.selectionKala1.Name = "selectionKala1";

@@ -125,7 +125,7 @@ namespace Fenvonex
             // selected. If no range contains it, the current selection is kept.
             cbFactorSeries.SelectedIndex = hftbSerial.NumericValueLong <= 0 ? cbFactorSeries.SelectedIndex
                 : MyConvert.GetFirstGTEqualZeroVal(
-                    ((cbFactorSeries.DataSource as BindingSource).DataSource as List<KeyValuePair<clsItemIDRangeInfo.IdRange, string>>).FindIndex(x => FID.Between(x.Key.IdMin, x.Key.IdMax)),
+                    ((cbFactorSeries.DataSource as BindingSource).DataSource as List<KeyValuePair<clsItemIDRangeInfo.IdRange, string>>).FindIndex(x => FID >= x.Key.IdMin && FID <= x.Key.IdMax),
                     cbFactorSeries.SelectedIndex
                 );
             // Clear has already run, so a missing invoice leaves the form empty after the message.
@@ -167,13 +167,13 @@ namespace Fenvonex
                 hDataGridView1.Rows[iRow].Cells[cNameKala.Name].Value = dtFactor.Rows[r]["NameKala"];
                 hDataGridView1.Rows[iRow].Cells[cVahed.Name].Value = dtFactor.Rows[r]["Vahed"];
                 hDataGridView1.Rows[iRow].Cells[cVahed2.Name].Value = dtFactor.Rows[r]["Vahed2"];
-                hDataGridView1.Rows[iRow].Cells[cAyar.Name].Value = dtFactor.Rows[r]["T_Ayar"];
+                hDataGridView1.Rows[iRow].Cells[this.cAyar.Name].Value = dtFactor.Rows[r]["T_Ayar"];
                 hDataGridView1.Rows[iRow].Cells[cNerkh.Name].Value = dtFactor.Rows[r]["T_FeeTala"];
                 hDataGridView1.Rows[iRow].Cells[cOjratDarsad.Name].Value = dtFactor.Rows[r]["T_OjratGeramDarsad"];
                 hDataGridView1.Rows[iRow].Cells[cOjrat.Name].Value = dtFactor.Rows[r]["T_OjratGeram"];
-                hDataGridView1.Rows[iRow].Cells[cMablagheSood.Name].Value = dtFactor.Rows[r]["T_Sood"];
+                hDataGridView1.Rows[iRow].Cells[this.cMablagheSood.Name].Value = dtFactor.Rows[r]["T_Sood"];
                 hDataGridView1.Rows[iRow].Cells[cFee.Name].Value = dtFactor.Rows[r]["FeeKala"];
-                hDataGridView1.Rows[iRow].Cells[cAnbar.Name].Value = dtFactor.Rows[r]["AnbarName"];
+                hDataGridView1.Rows[iRow].Cells[this.cAnbar.Name].Value = dtFactor.Rows[r]["AnbarName"];
                 hDataGridView1.Rows[iRow].Cells[cTedadKala.Name].Tag = hDataGridView1.Rows[iRow].Cells[cTedadKala.Name].Value = dtFactor.Rows[r]["TedadKala"];
                 hDataGridView1.Rows[iRow].Cells[cTedadKala2.Name].Value = dtFactor.Rows[r]["TedadKala2"];
                 hDataGridView1.Rows[iRow].Cells[cMaliat.Name].Value = dtFactor.Rows[r]["MablagheMaliat"];
@@ -182,7 +182,7 @@ namespace Fenvonex
                 hDataGridView1.Rows[iRow].Cells[cDarsadTakhfif.Name].Value = dtFactor.Rows[r]["TakhfifeKalaDarsad"];
                 hDataGridView1.Rows[iRow].Cells[cTakhfif.Name].Value = dtFactor.Rows[r]["TakhfifeKala"];
 
-                hDataGridView1.Rows[iRow].Cells[cAnbar.Name].Tag = dtFactor.Rows[r]["AnbarID"];
+                hDataGridView1.Rows[iRow].Cells[this.cAnbar.Name].Tag = dtFactor.Rows[r]["AnbarID"];
                 hDataGridView1.Rows[iRow].Cells[cDarsadTakhfif.Name].Value = dtFactor.Rows[r]["TakhfifeKalaDarsad"];
                 hDataGridView1.Rows[iRow].Cells[cMaliat.Name].Tag = dtFactor.Rows[r]["DarsadeMaliat"];
                 hDataGridView1.Rows[iRow].Cells[cAvarez.Name].Tag = dtFactor.Rows[r]["DarsadAvarez"];
@@ -246,7 +246,7 @@ namespace Fenvonex
 
             // The received total is computed only after the party and additions/deductions forms
             // for this invoice exist.
-            hftbJameDaryafti.NumericValue = CalcJameDaryafti();
+            hftbJameDaryafti.NumericValue = CalcJameDaryafti(true);
 
             lblFtrInfDafAgh.Text = dtFactor.Rows[0]["AghsaatID"].MyToString();
             lblFtrInfDafAgh.Tag = dtFactor.Rows[0]["AghsaatID"];

@@ -86,7 +86,7 @@ namespace Fenvonex
 
                 // This must run before DeleteFactorForUpdate. dtFactor still holds the invoice as
                 // loaded, so a true value means the customer was changed during the edit.
-                bool AsliToFari = (long)(hFieldTextBoxMoshtari1.HID) != (long)dtFactor.Rows[0]["CID"];
+                bool AsliToFari = hFieldTextBoxMoshtari1.HID != dtFactor.Rows[0]["CID"].MyToString();
                 // The old invoice and its rows are removed, then written again under the same
                 // number. Any return between here and the save loop would leave the invoice
                 // missing.

@@ -523,7 +523,7 @@ namespace Fenvonex
 
             for (int i = 0; i < hDataGridView1.Rows.Count; i++)
             {
-                if (hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBool())
+                if (hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBoolean())
                 {
                     string IDKala = hDataGridView1.Rows[i].Cells[cIDKala.Name].Value.MyToString();
                     string AnbarID = hDataGridView1.Rows[i].Cells[cAnbar.Name].Tag.MyToString();
@@ -585,7 +585,7 @@ namespace Fenvonex
                 hDataGridView1.Rows[i].Cells[cDarsadTakhfif.Name].Value.MyToDecimal();
 
             //true اگر کالا باشد
-            bool IsKala = hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBool();
+            bool IsKala = hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBoolean();
 
             //آیا محاسبه سود دستی متشکیل نشده و به صورت خودکار اعمال شده و
             decimal Soodi =
@@ -703,7 +703,7 @@ namespace Fenvonex
             decimal VahedFee = hDataGridView1.Rows[i].Cells[cFee.Name].Value.MyToDecimal();
             decimal MablagheSood = hDataGridView1.Rows[i].Cells[cMablagheSood.Name].Value.MyToDecimal();
             decimal Takhfif = hDataGridView1.Rows[i].Cells[cTakhfif.Name].Value.MyToDecimal();
-            bool IsKala = hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBool();
+            bool IsKala = hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBoolean();
 
             decimal Sood;
             Sood = 0;

@@ -326,7 +326,7 @@ namespace Fenvonex
             this.selectionKala1.HidePlusMinusButtons = true;
             this.selectionKala1.HintText = null;
             this.selectionKala1.LastSavedRowIndex = -1;
-            this.selectionKala1.ListFillType = SelectionKala.enumFillType.Khadamat;
+            this.selectionKala1.ListFillType = SelectionKala.enumFillType.JustKhadamat;
             this.selectionKala1.Location = new System.Drawing.Point(134, 83);
             this.selectionKala1.MultiSelect = false;
             this.selectionKala1.Name = "selectionKala1";

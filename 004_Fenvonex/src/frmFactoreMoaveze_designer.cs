@@ -208,7 +208,7 @@ namespace Fenvonex
 			this.selectionKala1.AllowUserToDeleteRows = false;
 			this.selectionKala1.AutoGenerateColumns = false;
 			this.selectionKala1.BackgroundColor = System.Drawing.SystemColors.ActiveCaption;
-			this.selectionKala1.ListFillType = SelectionKala.enumFillType.OnlyKalaAnbar_master;
+			this.selectionKala1.ListFillType = SelectionKala.enumFillType.JustKala;
 			this.selectionKala1.Location = new System.Drawing.Point(747, 54);
 			this.selectionKala1.Margin = new System.Windows.Forms.Padding(0);
 			this.selectionKala1.Name = "selectionKala1";
@@ -221,7 +221,7 @@ namespace Fenvonex
 			// 
 			// hDataGridView1
 			// 
-			((hDgvListBase)(this.hDataGridView1))._SettingNameForSave = "frmFactoreMoaveze/hDataGridView1/_Value";
+			((hDataGridView)(this.hDataGridView1))._SettingNameForSave = "frmFactoreMoaveze/hDataGridView1/_Value";
 			this.hDataGridView1.AllowUserToAddRows = false;
 			this.hDataGridView1.AllowUserToDeleteRows = false;
 			this.hDataGridView1.AllowUserToResizeRows = false;
@@ -599,7 +599,7 @@ namespace Fenvonex
 			// 
 			// hDataGridView2
 			// 
-			((hDgvListBase)(this.hDataGridView2))._SettingNameForSave = "frmFactoreMoaveze/hDataGridView2/_Value";
+			((hDataGridView)(this.hDataGridView2))._SettingNameForSave = "frmFactoreMoaveze/hDataGridView2/_Value";
 			this.hDataGridView2.AllowUserToAddRows = false;
 			this.hDataGridView2.AllowUserToDeleteRows = false;
 			this.hDataGridView2.AllowUserToResizeRows = false;

@@ -1,6 +1,7 @@
 using HesabdariDll;
 using MyDataAccess;
 using MyExtensionMethods;
+using static Fenvonex.MyDataAccess;
 using System;
 using System.Data;
 using System.Windows.Forms;

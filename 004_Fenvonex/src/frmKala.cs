@@ -193,7 +193,7 @@ namespace Fenvonex
             // The form is marked as confirmed for closing before it is shown. The out values are
             // read after the window returns, so they hold whatever ID and name were last set.
             this.UserConfirmedFormClose = true;
-            ShowWindowCentered(Owner);
+            ShowWindowCentered(Owner as System.Windows.Forms.Form, true);
             strID = _NewItemID;
             strName = _NewItemName;
             return _NewItemName;

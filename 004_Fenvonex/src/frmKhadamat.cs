@@ -146,7 +146,7 @@ namespace Fenvonex
         public string ShowAndReturnValue(IWin32Window Owner, out string strID, out string strName)
         {
             UserConfirmedFormClose = true;
-            ShowWindowCentered(Owner, true);
+            ShowWindowCentered(Owner as Form, true);
             strID = _NewItemID;
             strName = _NewItemName;
             return _NewItemName;

@@ -864,7 +864,7 @@ namespace Fenvonex
             this.selectionKala1.HidePlusMinusButtons = true;
             this.selectionKala1.HintText = null;
             this.selectionKala1.LastSavedRowIndex = -1;
-            this.selectionKala1.ListFillType = Fenvonex.SelectionKala.enumFillType.AllKala;
+            this.selectionKala1.ListFillType = Fenvonex.SelectionKala.enumFillType.JustKala;
             this.selectionKala1.Location = new System.Drawing.Point(457, 50);
             this.selectionKala1.MultiSelect = false;
             this.selectionKala1.Name = "selectionKala1";

@@ -62,7 +62,7 @@ namespace Fenvonex
                     btnNext.PerformClick();
             };
 
-            SetFormFooterButtonPosAndEventHandler<MyDataAccess.hFieldTextBoxMoshtari>(btnMoeinWithRiz, OpenfrmViewGardeshWithRiz, hFieldTextBoxMoshtari1);
+            SetFormFooterButtonPosAndEventHandler<hFieldTextBoxMoshtari>(btnMoeinWithRiz, OpenfrmViewGardeshWithRiz, hFieldTextBoxMoshtari1);
             SetFormFooterButtonPosAndEventHandler(btnNewHesab, OpenfrmAshkhas);
 
             this.tbNgdHftbMablagh.OnTextChanged += (sdr0, eva0) => { this.tbNgdLblMablaghHorofi.Text = ((hFieldTextBox)sdr0).ExtraInfo; };

@@ -10,7 +10,9 @@ namespace Fenvonex
   {
     public enum enumFormMode
     {
-      Normal, Tankhah, SahamDar, Personnel, Tashilat, EditByID
+      Normal, Tankhah, SahamDar, Personnel, Tashilat, EditByID,
+      // the names the main window and the voucher list use
+      Pardakht = Normal, New_Shoraka = SahamDar, VirayeshPardakhtHoqooq = Personnel, VirtualLoaded = EditByID
     }
 
     /// <summary>

@@ -214,8 +214,8 @@ namespace Fenvonex
         /// Each tuple holds one account line of a multi-account payment. It is filled only when
         /// more than one is passed in, and cleared on reset unless a calling form sent it.
         /// </summary>
-        private List<(string, string, decimal, decimal, string, string, string)> _arrHidMab =
-            new List<(string, string, decimal, decimal, string, string, string)>();
+        private List<(string HID, string HidName, decimal Mablagh, decimal Takhfif, string Tozihat, string srcRelatedDoc, string srcRelatedDocName)> _arrHidMab =
+            new List<(string HID, string HidName, decimal Mablagh, decimal Takhfif, string Tozihat, string srcRelatedDoc, string srcRelatedDocName)>();
         private string _HID = "";
         private string _Tozihat = "";
         MyDataAccess.FactoreKharid mdafk= new MyDataAccess.FactoreKharid();
@@ -231,6 +231,8 @@ namespace Fenvonex
         /// T chooses the initial tab. A type with no matching case keeps the first tab that the
         /// base constructor selected.
         /// </summary>
+        public frmPardakht(MyDataAccess.enumDaryaftPardakhtType T, enumFormMode FormMode) : this(T, FormMode, "") { }
+
         public frmPardakht(MyDataAccess.enumDaryaftPardakhtType T, enumFormMode FormMode, string Param)
             : this()
         {
@@ -280,15 +282,18 @@ namespace Fenvonex
                 case MyDataAccess.enumDaryaftPardakhtType.Naghd:
                     this.tabControl1.SelectedTab = tbNaghdi;
                     break;
+                case MyDataAccess.enumDaryaftPardakhtType.Cheque:
                 case MyDataAccess.enumDaryaftPardakhtType.SodoorGheireSayadi:
                     this.tabControl1.SelectedTab = tbSodorCheq;
                     break;
                 case MyDataAccess.enumDaryaftPardakhtType.Asnad:
                     tabControl1.SelectedTab = tbAsnad;
                     break;
+                case MyDataAccess.enumDaryaftPardakhtType.Variz_Enteghal:
                 case MyDataAccess.enumDaryaftPardakhtType.Enteghal:
                     tabControl1.SelectedTab = tbEnteghal;
                     break;
+                case MyDataAccess.enumDaryaftPardakhtType.Havalejat:
                 case MyDataAccess.enumDaryaftPardakhtType.Eldaie:
                     tabControl1.SelectedTab = tbEhaleh;
                     break;

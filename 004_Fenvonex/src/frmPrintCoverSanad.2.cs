@@ -14,6 +14,7 @@ using MyCustomFunctions;
 using MyGeneralTools;
 using MyGeneralTypes;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 
 namespace Fenvonex
 {

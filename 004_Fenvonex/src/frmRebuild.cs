@@ -1077,6 +1077,10 @@ namespace Fenvonex
         /// </summary>
         private void frmRebuild_Load(object sender, EventArgs e)
         {
+            // The warehouse and goods-group filter combos are handed to the data layer here so it
+            // can fill them for display.
+            MyDataAccess.Anbar.Tbl4Disp_AnbarHa = cndCbAnbarHa;
+            MyDataAccess.Kala.Tbl4Disp_KalaGroups = cndCbKalaGrp;
             // Production (transformation and regular) and stock document tabs are offered only in
             // the Ultimate edition. ShowMyListAll uses the same flag to skip filling these grids.
             if (!General.IsUltimate)
@@ -1540,10 +1544,6 @@ namespace Fenvonex
         }
 
         #endregion
-
-        private void superTabControl1_SelectedTabChanged(object sender, DevComponents.DotNetBar.SuperTabStripSelectedTabChangedEventArgs e)
-        {
-        }
 
         #region UpDate Visible States
         /// <summary>

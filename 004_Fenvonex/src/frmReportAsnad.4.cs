@@ -194,7 +194,7 @@ namespace Fenvonex
 			this.cPar_Tarikh.Resizable = DataGridViewTriState.True;
 			this.cPar_Tarikh.SortMode = DataGridViewColumnSortMode.NotSortable;
 			this.cPar_Tarikh.Width = 40;
-			this.cPar_TarikheSarResid.DataPropertyName = base.__DefCbTarikhVal;
+			this.cPar_TarikheSarResid.DataPropertyName = __DefCbTarikhVal;
 			DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
 			dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleCenter;
 			this.cPar_TarikheSarResid.DefaultCellStyle = dataGridViewCellStyle3;

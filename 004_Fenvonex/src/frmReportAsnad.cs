@@ -10,6 +10,7 @@ using FenvonexClasses.MyGlobals;
 using AlbeBex._MyDataSets.fenvonexDataSet3TableAdapters;
 using FenvonexUserControls;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using MyDataAccess.Daryaft;
 using MyDataAccess.Pardakht;
 using MyGeneralClasses;

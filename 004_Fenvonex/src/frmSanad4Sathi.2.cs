@@ -15,15 +15,6 @@ namespace Fenvonex
 {
     public partial class frmSanad4Sathi : FormTemplate
     {
-        /// <summary>
-        /// Which path a save takes: New and NewFromPreview create a new voucher, Edit deletes and
-        /// rewrites the existing one, and appending is driven by the save button's text containing
-        /// "الحاق", set together with Elhagh on serial leave.
-        /// </summary>
-        private enum FrmSanadMode
-        {
-            New, Edit, NewFromPreview, Elhagh
-        }
 
         #region Methods
 
@@ -294,7 +285,7 @@ namespace Fenvonex
         {
             btnNew.LockIsOkForThisItem = Globals.Haralar._8_Hesabdari;
 
-            hDataGridView1.RowDeletedByUser += delegate(object snder, DataGridViewCellEventArgs ea)
+            hDataGridView1.RowDeletedByUser += delegate(object snder, RowDeletedByUserEventArgs ea)
             {
                 this.CalcSums();
             };

@@ -1,5 +1,6 @@
 using System;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using System.Windows.Forms;
 using System.Media;
 using System.Linq;
@@ -594,7 +595,7 @@ namespace Fenvonex
         {
 
 
-            hFieldCellEditingControl control = (hFieldCellEditingControl)e.Control;
+            hFieldTextBoxCellEditingControl control = (hFieldTextBoxCellEditingControl)e.Control;
             if (hDataGridView1.CurrentCell.OwningColumn == Sharh)
             {
                 if (acs.Count > 0)

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Fenvonex;
 using FenvonexComponents;
 using FenvonexHesab;
+using fenvonexDataSetHesab = AlbeBex._MyDataSets.fenvonexDataSetHesab;
 using System.Data.SqlClient;
 
 namespace Fenvonex

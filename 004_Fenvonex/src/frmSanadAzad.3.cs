@@ -214,7 +214,7 @@ namespace Fenvonex
 
         private void hDataGridView1_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            hFieldCellEditingControl ctrl = (hFieldCellEditingControl)e.Control;
+            hFieldTextBoxCellEditingControl ctrl = (hFieldTextBoxCellEditingControl)e.Control;
             if (hDataGridView1.CurrentCell.OwningColumn == Sharh)
             {
                 #region AutoComplete for Sharh

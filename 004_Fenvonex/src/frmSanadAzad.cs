@@ -610,11 +610,6 @@ namespace Fenvonex
         private bool _Loading;
         private FrmSanadMode _FormMode;
 
-        /// <summary>
-        /// New, Edit or View. _FormMode decides whether LoadSanad fills the header and locks the
-        /// serial box.
-        /// </summary>
-        public enum FrmSanadMode { New, Edit, View }
 
         #endregion ExtraTypes
 

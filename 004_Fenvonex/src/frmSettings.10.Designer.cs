@@ -56,7 +56,7 @@ namespace Fenvonex
             this.tb4PnlPrinterHavalehHaHftbTedad.Text = "1";
             this.tb4PnlPrinterHavalehHaHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb4PnlPrinterHavalehHaHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            this.tb4PnlPrinterHavalehHaHftbTedad.TextDataType = hTextBox.htbDataType.Int;
+            this.tb4PnlPrinterHavalehHaHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb4PnlPrinterHavalehHaHftbTedad.TextMaxLength = 14;
             // 
             // tb4PnlPrinterHavalehHaChPrintBW
@@ -229,7 +229,7 @@ namespace Fenvonex
             this.tb4PnlPrinterResDaryftHftbTedad.Text = "1";
             this.tb4PnlPrinterResDaryftHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb4PnlPrinterResDaryftHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            this.tb4PnlPrinterResDaryftHftbTedad.TextDataType = hTextBox.htbDataType.Int;
+            this.tb4PnlPrinterResDaryftHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb4PnlPrinterResDaryftHftbTedad.TextMaxLength = 14;
             // 
             // tb4PnlPrinterResDaryftChPrintBW

@@ -148,7 +148,7 @@ namespace Fenvonex
             this.tb4PnlPrinterBrgKhorojHftbTedad.Text = "1";
             this.tb4PnlPrinterBrgKhorojHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb4PnlPrinterBrgKhorojHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            this.tb4PnlPrinterBrgKhorojHftbTedad.TextDataType = hTextBox.htbDataType.Int;
+            this.tb4PnlPrinterBrgKhorojHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb4PnlPrinterBrgKhorojHftbTedad.TextMaxLength = 14;
             // 
             // tb4PnlPrinterBrgKhorojChPrintBW
@@ -321,7 +321,7 @@ namespace Fenvonex
             this.tb4PnlPrinterPshFacForHftbTedad.Text = "1";
             this.tb4PnlPrinterPshFacForHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb4PnlPrinterPshFacForHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            this.tb4PnlPrinterPshFacForHftbTedad.TextDataType = hTextBox.htbDataType.Int;
+            this.tb4PnlPrinterPshFacForHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb4PnlPrinterPshFacForHftbTedad.TextMaxLength = 14;
             // 
             // tb4PnlPrinterPshFacForChPrintBW
@@ -494,7 +494,7 @@ namespace Fenvonex
             this.tb4PnlPrinterFactorKhrHftbTedad.Text = "1";
             this.tb4PnlPrinterFactorKhrHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb4PnlPrinterFactorKhrHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            this.tb4PnlPrinterFactorKhrHftbTedad.TextDataType = hTextBox.htbDataType.Int;
+            this.tb4PnlPrinterFactorKhrHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb4PnlPrinterFactorKhrHftbTedad.TextMaxLength = 14;
             // 
             // tb4PnlPrinterFactorKhrChPrintBW

@@ -429,7 +429,7 @@ namespace Fenvonex
             this.tb3HftbMohlateFactorFor.TabIndex = 13;
             this.tb3HftbMohlateFactorFor.Text = "0";
             this.tb3HftbMohlateFactorFor.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tb3HftbMohlateFactorFor.TextDataType = hTextBox.htbDataType.jDate;
+            this.tb3HftbMohlateFactorFor.TextDataType = hTextBox.htbDataType.Tarikh;
             this.tb3HftbMohlateFactorFor.TextMaxLength = 14;
             // 
             // labelX57
@@ -550,7 +550,7 @@ namespace Fenvonex
             this.tb3HftbMohlatePshFacFor.TabIndex = 14;
             this.tb3HftbMohlatePshFacFor.Text = "0";
             this.tb3HftbMohlatePshFacFor.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tb3HftbMohlatePshFacFor.TextDataType = hTextBox.htbDataType.jDate;
+            this.tb3HftbMohlatePshFacFor.TextDataType = hTextBox.htbDataType.Tarikh;
             this.tb3HftbMohlatePshFacFor.TextMaxLength = 14;
             // 
             // line20

@@ -96,7 +96,6 @@ namespace Fenvonex
         private hFieldTextBox tbAnvHfrbEmza_HavalehHa;
         private hFieldTextBox tbAnvHfrbEmza_ResidAnbr;
         private hFieldTextBox tbAnvHfrbEmza_Sefareshs;
-        private hPrintingBase hpb;
 
         private void tb3BtnSaveAnavin_Click(System.Object sender, System.EventArgs e)
         {

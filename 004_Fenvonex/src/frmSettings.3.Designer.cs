@@ -132,7 +132,7 @@ namespace Fenvonex
             this.tb2hftbSeriesFacForRng1IdMin.TabIndex = 5;
             this.tb2hftbSeriesFacForRng1IdMin.Tag = "";
             this.tb2hftbSeriesFacForRng1IdMin.Text = "0";
-            this.tb2hftbSeriesFacForRng1IdMin.TextDataType = hTextBox.htbDataType.IntegerNumber;
+            this.tb2hftbSeriesFacForRng1IdMin.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb2hftbSeriesFacForRng1IdMin.TextMaxLength = 18;
             // 
             // tb2hftbSeriesFacForRng1IdMax
@@ -153,7 +153,7 @@ namespace Fenvonex
             this.tb2hftbSeriesFacForRng1IdMax.TabIndex = 6;
             this.tb2hftbSeriesFacForRng1IdMax.Tag = "";
             this.tb2hftbSeriesFacForRng1IdMax.Text = "0";
-            this.tb2hftbSeriesFacForRng1IdMax.TextDataType = hTextBox.htbDataType.IntegerNumber;
+            this.tb2hftbSeriesFacForRng1IdMax.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb2hftbSeriesFacForRng1IdMax.TextMaxLength = 18;
             // 
             // tb2sbtnSeriesFacForRng1PrnOwnInf
@@ -219,7 +219,7 @@ namespace Fenvonex
             this.tb2hftbSeriesFacForRng2IdMin.TabIndex = 11;
             this.tb2hftbSeriesFacForRng2IdMin.Tag = "";
             this.tb2hftbSeriesFacForRng2IdMin.Text = "0";
-            this.tb2hftbSeriesFacForRng2IdMin.TextDataType = hTextBox.htbDataType.IntegerNumber;
+            this.tb2hftbSeriesFacForRng2IdMin.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb2hftbSeriesFacForRng2IdMin.TextMaxLength = 18;
             // 
             // tb2hftbSeriesFacForRng2IdMax
@@ -240,7 +240,7 @@ namespace Fenvonex
             this.tb2hftbSeriesFacForRng2IdMax.TabIndex = 12;
             this.tb2hftbSeriesFacForRng2IdMax.Tag = "";
             this.tb2hftbSeriesFacForRng2IdMax.Text = "0";
-            this.tb2hftbSeriesFacForRng2IdMax.TextDataType = hTextBox.htbDataType.IntegerNumber;
+            this.tb2hftbSeriesFacForRng2IdMax.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb2hftbSeriesFacForRng2IdMax.TextMaxLength = 18;
             // 
             // tb2sbtnSeriesFacForRng2PrnOwnInf

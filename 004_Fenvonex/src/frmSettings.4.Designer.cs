@@ -13,7 +13,7 @@ namespace Fenvonex
             this.tb2hftbSeriesFacKhrRng1IdMin.TabIndex = 18;
             this.tb2hftbSeriesFacKhrRng1IdMin.Tag = "";
             this.tb2hftbSeriesFacKhrRng1IdMin.Text = "0";
-            this.tb2hftbSeriesFacKhrRng1IdMin.TextDataType = hTextBox.htbDataType.Integer;
+            this.tb2hftbSeriesFacKhrRng1IdMin.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb2hftbSeriesFacKhrRng1IdMin.TextMaxLength = 18;
             // 
             // tb2hftbSeriesFacKhrRng1IdMax
@@ -33,7 +33,7 @@ namespace Fenvonex
             this.tb2hftbSeriesFacKhrRng1IdMax.TabIndex = 19;
             this.tb2hftbSeriesFacKhrRng1IdMax.Tag = "";
             this.tb2hftbSeriesFacKhrRng1IdMax.Text = "0";
-            this.tb2hftbSeriesFacKhrRng1IdMax.TextDataType = hTextBox.htbDataType.Integer;
+            this.tb2hftbSeriesFacKhrRng1IdMax.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb2hftbSeriesFacKhrRng1IdMax.TextMaxLength = 18;
             // 
             // tb2sbtnSeriesFacKhrRng1PrnOwnInf
@@ -96,7 +96,7 @@ namespace Fenvonex
             this.tb2hftbSeriesFacKhrRng2IdMin.TabIndex = 24;
             this.tb2hftbSeriesFacKhrRng2IdMin.Tag = "";
             this.tb2hftbSeriesFacKhrRng2IdMin.Text = "0";
-            this.tb2hftbSeriesFacKhrRng2IdMin.TextDataType = hTextBox.htbDataType.Integer;
+            this.tb2hftbSeriesFacKhrRng2IdMin.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb2hftbSeriesFacKhrRng2IdMin.TextMaxLength = 18;
             // 
             // tb2hftbSeriesFacKhrRng2IdMax
@@ -116,7 +116,7 @@ namespace Fenvonex
             this.tb2hftbSeriesFacKhrRng2IdMax.TabIndex = 25;
             this.tb2hftbSeriesFacKhrRng2IdMax.Tag = "";
             this.tb2hftbSeriesFacKhrRng2IdMax.Text = "0";
-            this.tb2hftbSeriesFacKhrRng2IdMax.TextDataType = hTextBox.htbDataType.Integer;
+            this.tb2hftbSeriesFacKhrRng2IdMax.TextDataType = hTextBox.htbDataType.JustNumbers;
             this.tb2hftbSeriesFacKhrRng2IdMax.TextMaxLength = 18;
             // 
             // tb2sbtnSeriesFacKhrRng2PrnOwnInf

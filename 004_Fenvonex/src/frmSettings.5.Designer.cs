@@ -83,8 +83,8 @@ namespace Fenvonex
             this.tb2hftbBackUpTime.TabIndex = 1;
             this.tb2hftbBackUpTime.Tag = "BackUpTime";
             this.tb2hftbBackUpTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tb2hftbBackUpTime.TextDataType = hTextBox.htbDataType.TimeHHmm;
-            this.tb2hftbBackUpTime.TextDataTypeNumberRange = hTextBox.htbNumberRange.GreaterThan;
+            this.tb2hftbBackUpTime.TextDataType = hTextBox.htbDataType.Time_HHMM;
+            this.tb2hftbBackUpTime.TextDataTypeNumberRange = hTextBox.htbNumberRange.GreaterThanZero;
             this.tb2hftbBackUpTime.TextFont = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tb2hftbBackUpTime.TextHintText = "16:45";
             this.tb2hftbBackUpTime.TextMaxLength = 5;
@@ -201,7 +201,7 @@ namespace Fenvonex
             this.tb2hftbBackUpUserPath.TabIndex = 1;
             this.tb2hftbBackUpUserPath.TabStop = false;
             this.tb2hftbBackUpUserPath.Tag = "BackUpUserPath";
-            this.tb2hftbBackUpUserPath.TextDataTypeNumberRange = hTextBox.htbNumberRange.GreaterThan;
+            this.tb2hftbBackUpUserPath.TextDataTypeNumberRange = hTextBox.htbNumberRange.GreaterThanZero;
             this.tb2hftbBackUpUserPath.TextFont = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tb2hftbBackUpUserPath.TextReadOnly = true;
             this.tb2hftbBackUpUserPath.TextRightToLeft = System.Windows.Forms.RightToLeft.No;
@@ -388,7 +388,7 @@ namespace Fenvonex
             this.tb2hftbDarsadeTakhfifeOmomi.Tag = "DarsadeTakhfifeOmomi";
             this.tb2hftbDarsadeTakhfifeOmomi.Text = "0";
             this.tb2hftbDarsadeTakhfifeOmomi.TextBackColor = System.Drawing.Color.PaleTurquoise;
-            this.tb2hftbDarsadeTakhfifeOmomi.TextDataType = hTextBox.htbDataType.DecimalNumber;
+            this.tb2hftbDarsadeTakhfifeOmomi.TextDataType = hTextBox.htbDataType.Numeric;
             this.tb2hftbDarsadeTakhfifeOmomi.TextMaxLength = 18;
             // lblSpacer1
             this.lblSpacer1._SettingNameForSave = "frmSettings/lblSpacer1/_Value";
@@ -426,7 +426,7 @@ namespace Fenvonex
             this.tb2hftbDarsadeAvarez.TabIndex = 1;
             this.tb2hftbDarsadeAvarez.Tag = "DarsadeAvarez";
             this.tb2hftbDarsadeAvarez.Text = "0";
-            this.tb2hftbDarsadeAvarez.TextDataType = hTextBox.htbDataType.DecimalNumber;
+            this.tb2hftbDarsadeAvarez.TextDataType = hTextBox.htbDataType.Numeric;
             this.tb2hftbDarsadeAvarez.TextMaxLength = 18;
             // tb2hftbDarsadeMaliat
             this.tb2hftbDarsadeMaliat._SettingNameForSave = "frmSettings/tb2hftbDarsadeMaliat/_Value";
@@ -441,7 +441,7 @@ namespace Fenvonex
             this.tb2hftbDarsadeMaliat.TabIndex = 0;
             this.tb2hftbDarsadeMaliat.Tag = "DarsadeMaliat";
             this.tb2hftbDarsadeMaliat.Text = "0";
-            this.tb2hftbDarsadeMaliat.TextDataType = hTextBox.htbDataType.DecimalNumber;
+            this.tb2hftbDarsadeMaliat.TextDataType = hTextBox.htbDataType.Numeric;
             this.tb2hftbDarsadeMaliat.TextMaxLength = 18;
             // hLabel10
             this.hLabel10._SettingNameForSave = "frmSettings/hLabel10/_Value";

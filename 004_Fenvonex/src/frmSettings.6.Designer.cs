@@ -123,8 +123,8 @@ namespace Fenvonex
             this.tb2hftbRoundAmount.Size = new System.Drawing.Size(741, 24);
             this.tb2hftbRoundAmount.TabIndex = 5;
             this.tb2hftbRoundAmount.Tag = "FactoreForoshRoundAmount";
-            this.tb2hftbRoundAmount.TextDataType = hTextBox.htbDataType.Number;
-            this.tb2hftbRoundAmount.TextDataTypeNumberRange = hTextBox.htbNumberRange.Int64;
+            this.tb2hftbRoundAmount.TextDataType = hTextBox.htbDataType.Numeric;
+            this.tb2hftbRoundAmount.TextDataTypeNumberRange = hTextBox.htbNumberRange.Positive;
             this.tb2hftbRoundAmount.TextMaxLength = 18;
             this.tb2hftbRoundAmount.Leave += new System.EventHandler(this.tb2hftbRoundAmount_Leave);
             // 
@@ -143,7 +143,7 @@ namespace Fenvonex
             this.tb2hftbCalcFeeForoshFromFeeKharid.TabIndex = 4;
             this.tb2hftbCalcFeeForoshFromFeeKharid.Tag = "factor_CalcFeeForoshFromFeeKharidDarsad";
             this.tb2hftbCalcFeeForoshFromFeeKharid.Text = "0";
-            this.tb2hftbCalcFeeForoshFromFeeKharid.TextDataType = hTextBox.htbDataType.Number;
+            this.tb2hftbCalcFeeForoshFromFeeKharid.TextDataType = hTextBox.htbDataType.Numeric;
             this.tb2hftbCalcFeeForoshFromFeeKharid.TextMaxLength = 18;
             // 
             // tb2chSearchForFeeInPastSaleMali

@@ -71,7 +71,7 @@ namespace Fenvonex
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidAghsaat)).TabIndex = 3;
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidAghsaat)).Tag = "Elam_SarResidAghsaat";
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidAghsaat)).Text = "0";
-			this.tb2hftbElam_SarResidAghsaat.TextDataType = hTextBox.htbDataType.Decimal;
+			this.tb2hftbElam_SarResidAghsaat.TextDataType = hTextBox.htbDataType.Numeric;
 			this.tb2hftbElam_SarResidAghsaat.TextMaxLength = 18;
 
 			this.tb2hftbElam_SarResidSefaresh._SettingNameForSave = "frmSettings/tb2hftbElam_SarResidSefaresh/_Value";
@@ -90,7 +90,7 @@ namespace Fenvonex
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidSefaresh)).TabIndex = 2;
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidSefaresh)).Tag = "Elam_SarResidSefaresh";
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidSefaresh)).Text = "0";
-			this.tb2hftbElam_SarResidSefaresh.TextDataType = hTextBox.htbDataType.Decimal;
+			this.tb2hftbElam_SarResidSefaresh.TextDataType = hTextBox.htbDataType.Numeric;
 			this.tb2hftbElam_SarResidSefaresh.TextMaxLength = 18;
 
 			this.tb2hftbElam_SarResidFactor._SettingNameForSave = "frmSettings/tb2hftbElam_SarResidFactor/_Value";
@@ -109,7 +109,7 @@ namespace Fenvonex
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidFactor)).TabIndex = 1;
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidFactor)).Tag = "Elam_SarResidFactor";
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidFactor)).Text = "0";
-			this.tb2hftbElam_SarResidFactor.TextDataType = hTextBox.htbDataType.Decimal;
+			this.tb2hftbElam_SarResidFactor.TextDataType = hTextBox.htbDataType.Numeric;
 			this.tb2hftbElam_SarResidFactor.TextMaxLength = 18;
 
 			this.tb2hftbElam_SarResidCheck._SettingNameForSave = "frmSettings/tb2hftbElam_SarResidCheck/_Value";
@@ -128,7 +128,7 @@ namespace Fenvonex
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidCheck)).TabIndex = 0;
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidCheck)).Tag = "Elam_SarResidCheck";
 			((System.Windows.Forms.Control)(this.tb2hftbElam_SarResidCheck)).Text = "0";
-			this.tb2hftbElam_SarResidCheck.TextDataType = hTextBox.htbDataType.Decimal;
+			this.tb2hftbElam_SarResidCheck.TextDataType = hTextBox.htbDataType.Numeric;
 			this.tb2hftbElam_SarResidCheck.TextMaxLength = 18;
 
 			this.hLabel8._SettingNameForSave = "frmSettings/hLabel8/_Value";

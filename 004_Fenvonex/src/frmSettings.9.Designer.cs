@@ -64,7 +64,7 @@ namespace Fenvonex
             tb4PnlPrinterHooghooghHftbTedad.Text = "1";
             tb4PnlPrinterHooghooghHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             tb4PnlPrinterHooghooghHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            tb4PnlPrinterHooghooghHftbTedad.TextDataType = hTextBox.htbDataType._number;
+            tb4PnlPrinterHooghooghHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             tb4PnlPrinterHooghooghHftbTedad.TextMaxLength = 14;
             tb4PnlPrinterHooghooghChPrintBW._SettingNameForSave = "frmSettings/tb4PnlPrinterHooghooghChPrintBW/_Value";
             tb4PnlPrinterHooghooghChPrintBW.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -210,7 +210,7 @@ namespace Fenvonex
             tb4PnlPrinterTrmFacKhrHftbTedad.Text = "1";
             tb4PnlPrinterTrmFacKhrHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             tb4PnlPrinterTrmFacKhrHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            tb4PnlPrinterTrmFacKhrHftbTedad.TextDataType = hTextBox.htbDataType._number;
+            tb4PnlPrinterTrmFacKhrHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             tb4PnlPrinterTrmFacKhrHftbTedad.TextMaxLength = 14;
             tb4PnlPrinterTrmFacKhrChPrintBW._SettingNameForSave = "frmSettings/tb4PnlPrinterTrmFacKhrChPrintBW/_Value";
             tb4PnlPrinterTrmFacKhrChPrintBW.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -356,7 +356,7 @@ namespace Fenvonex
             tb4PnlPrinterBrgVoroudHftbTedad.Text = "1";
             tb4PnlPrinterBrgVoroudHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             tb4PnlPrinterBrgVoroudHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            tb4PnlPrinterBrgVoroudHftbTedad.TextDataType = hTextBox.htbDataType._number;
+            tb4PnlPrinterBrgVoroudHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             tb4PnlPrinterBrgVoroudHftbTedad.TextMaxLength = 14;
             tb4PnlPrinterBrgVoroudChPrintBW._SettingNameForSave = "frmSettings/tb4PnlPrinterBrgVoroudChPrintBW/_Value";
             tb4PnlPrinterBrgVoroudChPrintBW.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -502,7 +502,7 @@ namespace Fenvonex
             tb4PnlPrinterPshFacKhrHftbTedad.Text = "1";
             tb4PnlPrinterPshFacKhrHftbTedad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             tb4PnlPrinterPshFacKhrHftbTedad.TextCursor = System.Windows.Forms.Cursors.NoMoveVert;
-            tb4PnlPrinterPshFacKhrHftbTedad.TextDataType = hTextBox.htbDataType._number;
+            tb4PnlPrinterPshFacKhrHftbTedad.TextDataType = hTextBox.htbDataType.JustNumbers;
             tb4PnlPrinterPshFacKhrHftbTedad.TextMaxLength = 14;
             tb4PnlPrinterPshFacKhrChPrintBW._SettingNameForSave = "frmSettings/tb4PnlPrinterPshFacKhrChPrintBW/_Value";
             tb4PnlPrinterPshFacKhrChPrintBW.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;

@@ -370,7 +370,7 @@ namespace Fenvonex
             this.tb2hftbBackUpPass2.TabIndex = 3;
             this.tb2hftbBackUpPass2.Tag = "BackUpPass";
             this.tb2hftbBackUpPass2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tb2hftbBackUpPass2.TextDataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.tb2hftbBackUpPass2.TextDataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.tb2hftbBackUpPass2.TextRightToLeft = System.Windows.Forms.RightToLeft.No;
             // 
             // tb2hftbBackUpPass1
@@ -389,7 +389,7 @@ namespace Fenvonex
             this.tb2hftbBackUpPass1.TabIndex = 2;
             this.tb2hftbBackUpPass1.Tag = "BackUpPass";
             this.tb2hftbBackUpPass1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tb2hftbBackUpPass1.TextDataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.tb2hftbBackUpPass1.TextDataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.tb2hftbBackUpPass1.TextRightToLeft = System.Windows.Forms.RightToLeft.No;
             // 
             // hLabelX5
@@ -512,7 +512,7 @@ namespace Fenvonex
             this.tb2hftbBackUpEMail.Size = new System.Drawing.Size(399, 40);
             this.tb2hftbBackUpEMail.TabIndex = 1;
             this.tb2hftbBackUpEMail.Tag = "BackUpEMail";
-            this.tb2hftbBackUpEMail.TextDataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.tb2hftbBackUpEMail.TextDataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.tb2hftbBackUpEMail.TextFont = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tb2hftbBackUpEMail.TextRightToLeft = System.Windows.Forms.RightToLeft.No;
             // 

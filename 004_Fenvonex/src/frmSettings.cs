@@ -13,7 +13,7 @@ using Microsoft.Win32;
 using System.Diagnostics;
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
-using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using FenvonexHesab;
 namespace Fenvonex
 {

@@ -642,7 +642,7 @@ namespace Fenvonex
             this.cTajTedadFee3.AutoCompleteStringSourceCollection = null;
             this.cTajTedadFee3.AutoRadifColumn = false;
             this.cTajTedadFee3.AutoShowListOnEnter = false;
-            this.cTajTedadFee3.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajTedadFee3.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle72.Format = "N0";
             this.cTajTedadFee3.DefaultCellStyle = dataGridViewCellStyle72;
             this.cTajTedadFee3.DefaultFocusColumn = false;
@@ -663,7 +663,7 @@ namespace Fenvonex
             this.cTajMaliat3.AutoCompleteStringSourceCollection = null;
             this.cTajMaliat3.AutoRadifColumn = false;
             this.cTajMaliat3.AutoShowListOnEnter = false;
-            this.cTajMaliat3.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajMaliat3.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle73.Format = "N0";
             this.cTajMaliat3.DefaultCellStyle = dataGridViewCellStyle73;
             this.cTajMaliat3.DefaultFocusColumn = false;
@@ -684,7 +684,7 @@ namespace Fenvonex
             this.cTajAvarez3.AutoCompleteStringSourceCollection = null;
             this.cTajAvarez3.AutoRadifColumn = false;
             this.cTajAvarez3.AutoShowListOnEnter = false;
-            this.cTajAvarez3.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajAvarez3.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle74.Format = "N0";
             this.cTajAvarez3.DefaultCellStyle = dataGridViewCellStyle74;
             this.cTajAvarez3.DefaultFocusColumn = false;
@@ -706,7 +706,7 @@ namespace Fenvonex
             this.cTajMablagh3.AutoRadifColumn = false;
             this.cTajMablagh3.AutoShowListOnEnter = false;
             this.cTajMablagh3.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.cTajMablagh3.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajMablagh3.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle75.Format = "N0";
             this.cTajMablagh3.DefaultCellStyle = dataGridViewCellStyle75;
             this.cTajMablagh3.DefaultFocusColumn = false;
@@ -726,7 +726,7 @@ namespace Fenvonex
             this.cTajTedadRadif3.AutoCompleteStringSourceCollection = null;
             this.cTajTedadRadif3.AutoRadifColumn = false;
             this.cTajTedadRadif3.AutoShowListOnEnter = false;
-            this.cTajTedadRadif3.DataType = hTextBox.htbDataType.Integer;
+            this.cTajTedadRadif3.DataType = hTextBox.htbDataType.JustNumbers;
             dataGridViewCellStyle76.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.cTajTedadRadif3.DefaultCellStyle = dataGridViewCellStyle76;
             this.cTajTedadRadif3.DefaultFocusColumn = false;

@@ -73,7 +73,7 @@ namespace Fenvonex
             this.cFullName5.AutoRadifColumn = false;
             this.cFullName5.AutoShowListOnEnter = false;
             this.cFullName5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cFullName5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cFullName5.DataType = hTextBox.htbDataType.String;
             cellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.cFullName5.DefaultCellStyle = cellStyle16;
             this.cFullName5.DefaultFocusColumn = false;
@@ -93,7 +93,7 @@ namespace Fenvonex
             this.cReason5.AutoRadifColumn = false;
             this.cReason5.AutoShowListOnEnter = false;
             this.cReason5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cReason5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cReason5.DataType = hTextBox.htbDataType.String;
             cellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             cellStyle17.ForeColor = System.Drawing.Color.Red;
             this.cReason5.DefaultCellStyle = cellStyle17;
@@ -132,7 +132,7 @@ namespace Fenvonex
             this.cHID5.AutoRadifColumn = false;
             this.cHID5.AutoShowListOnEnter = false;
             this.cHID5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cHID5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cHID5.DataType = hTextBox.htbDataType.String;
             this.cHID5.DefaultFocusColumn = false;
             this.cHID5.HeaderText = "کد حساب";
             this.cHID5.HelpTextUnderForm = null;
@@ -181,7 +181,7 @@ namespace Fenvonex
             this.cLastName5.AutoRadifColumn = false;
             this.cLastName5.AutoShowListOnEnter = false;
             this.cLastName5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cLastName5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cLastName5.DataType = hTextBox.htbDataType.String;
             this.cLastName5.DefaultFocusColumn = false;
             this.cLastName5.HeaderText = "نام خانوادگی/شرکت";
             this.cLastName5.HelpTextUnderForm = null;
@@ -198,7 +198,7 @@ namespace Fenvonex
             this.cFirstName5.AutoRadifColumn = false;
             this.cFirstName5.AutoShowListOnEnter = false;
             this.cFirstName5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cFirstName5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cFirstName5.DataType = hTextBox.htbDataType.String;
             this.cFirstName5.DefaultFocusColumn = false;
             this.cFirstName5.HeaderText = "نام";
             this.cFirstName5.HelpTextUnderForm = null;
@@ -216,7 +216,7 @@ namespace Fenvonex
             this.cShEgh5.AutoRadifColumn = false;
             this.cShEgh5.AutoShowListOnEnter = false;
             this.cShEgh5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cShEgh5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cShEgh5.DataType = hTextBox.htbDataType.String;
             this.cShEgh5.DefaultFocusColumn = false;
             this.cShEgh5.HeaderText = "شماره اقتصادی";
             this.cShEgh5.HelpTextUnderForm = null;
@@ -233,7 +233,7 @@ namespace Fenvonex
             this.cShMelli5.AutoRadifColumn = false;
             this.cShMelli5.AutoShowListOnEnter = false;
             this.cShMelli5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cShMelli5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cShMelli5.DataType = hTextBox.htbDataType.String;
             this.cShMelli5.DefaultFocusColumn = false;
             this.cShMelli5.HeaderText = "شماره/شناسه ملی";
             this.cShMelli5.HelpTextUnderForm = null;
@@ -282,7 +282,7 @@ namespace Fenvonex
             this.cAddress5.AutoRadifColumn = false;
             this.cAddress5.AutoShowListOnEnter = false;
             this.cAddress5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cAddress5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cAddress5.DataType = hTextBox.htbDataType.String;
             this.cAddress5.DefaultFocusColumn = false;
             this.cAddress5.HeaderText = "آدرس";
             this.cAddress5.HelpTextUnderForm = null;
@@ -299,7 +299,7 @@ namespace Fenvonex
             this.cCodePosti5.AutoRadifColumn = false;
             this.cCodePosti5.AutoShowListOnEnter = false;
             this.cCodePosti5.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.cCodePosti5.DataType = hTextBox.htbDataType.AllWithDictionaryTable;
+            this.cCodePosti5.DataType = hTextBox.htbDataType.String;
             this.cCodePosti5.DefaultFocusColumn = false;
             this.cCodePosti5.HeaderText = "کد پستی";
             this.cCodePosti5.HelpTextUnderForm = null;
@@ -503,8 +503,8 @@ namespace Fenvonex
             this.hftbEmtenaMar5.CheckBoxVisible = false;
             this.hftbEmtenaMar5.Checked = true;
             this.hftbEmtenaMar5.CheckTarikhWithSaleMali = false;
-            this.hftbEmtenaMar5.DataType = hTextBox.htbDataType.Float;
-            this.hftbEmtenaMar5.DataTypeNumberRange = hTextBox.htbNumberRange.OnlyNonNegative;
+            this.hftbEmtenaMar5.DataType = hTextBox.htbDataType.Numeric;
+            this.hftbEmtenaMar5.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
             this.hftbEmtenaMar5.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtenaMar5.DontClearWithFormClear = false;
             this.hftbEmtenaMar5.EnableRelatedControl1 = null;
@@ -548,8 +548,8 @@ namespace Fenvonex
             this.hftbEmtenaMar4.CheckBoxVisible = false;
             this.hftbEmtenaMar4.Checked = true;
             this.hftbEmtenaMar4.CheckTarikhWithSaleMali = false;
-            this.hftbEmtenaMar4.DataType = hTextBox.htbDataType.Float;
-            this.hftbEmtenaMar4.DataTypeNumberRange = hTextBox.htbNumberRange.OnlyNonNegative;
+            this.hftbEmtenaMar4.DataType = hTextBox.htbDataType.Numeric;
+            this.hftbEmtenaMar4.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
             this.hftbEmtenaMar4.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtenaMar4.DontClearWithFormClear = false;
             this.hftbEmtenaMar4.EnableRelatedControl1 = null;
@@ -593,8 +593,8 @@ namespace Fenvonex
             this.hftbEmtenaMar3.CheckBoxVisible = false;
             this.hftbEmtenaMar3.Checked = true;
             this.hftbEmtenaMar3.CheckTarikhWithSaleMali = false;
-            this.hftbEmtenaMar3.DataType = hTextBox.htbDataType.Float;
-            this.hftbEmtenaMar3.DataTypeNumberRange = hTextBox.htbNumberRange.OnlyNonNegative;
+            this.hftbEmtenaMar3.DataType = hTextBox.htbDataType.Numeric;
+            this.hftbEmtenaMar3.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
             this.hftbEmtenaMar3.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtenaMar3.DontClearWithFormClear = false;
             this.hftbEmtenaMar3.EnableRelatedControl1 = null;
@@ -638,8 +638,8 @@ namespace Fenvonex
             this.hftbEmtenaMar2.CheckBoxVisible = false;
             this.hftbEmtenaMar2.Checked = true;
             this.hftbEmtenaMar2.CheckTarikhWithSaleMali = false;
-            this.hftbEmtenaMar2.DataType = hTextBox.htbDataType.Float;
-            this.hftbEmtenaMar2.DataTypeNumberRange = hTextBox.htbNumberRange.OnlyNonNegative;
+            this.hftbEmtenaMar2.DataType = hTextBox.htbDataType.Numeric;
+            this.hftbEmtenaMar2.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
             this.hftbEmtenaMar2.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtenaMar2.DontClearWithFormClear = false;
             this.hftbEmtenaMar2.EnableRelatedControl1 = null;
@@ -683,8 +683,8 @@ namespace Fenvonex
             this.hftbEmtenaMar1.CheckBoxVisible = false;
             this.hftbEmtenaMar1.Checked = true;
             this.hftbEmtenaMar1.CheckTarikhWithSaleMali = false;
-            this.hftbEmtenaMar1.DataType = hTextBox.htbDataType.Float;
-            this.hftbEmtenaMar1.DataTypeNumberRange = hTextBox.htbNumberRange.OnlyNonNegative;
+            this.hftbEmtenaMar1.DataType = hTextBox.htbDataType.Numeric;
+            this.hftbEmtenaMar1.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
             this.hftbEmtenaMar1.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtenaMar1.DontClearWithFormClear = false;
             this.hftbEmtenaMar1.EnableRelatedControl1 = null;
@@ -764,8 +764,8 @@ namespace Fenvonex
             this.hftbEmtena5.CheckBoxVisible = false;
             this.hftbEmtena5.Checked = true;
             this.hftbEmtena5.CheckTarikhWithSaleMali = false;
-            this.hftbEmtena5.DataType = hTextBox.htbDataType.Float;
-            this.hftbEmtena5.DataTypeNumberRange = hTextBox.htbNumberRange.OnlyNonNegative;
+            this.hftbEmtena5.DataType = hTextBox.htbDataType.Numeric;
+            this.hftbEmtena5.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
             this.hftbEmtena5.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtena5.DontClearWithFormClear = false;
             this.hftbEmtena5.EnableRelatedControl1 = null;
@@ -809,7 +809,7 @@ namespace Fenvonex
             this.hftbEmtena4.CheckBoxVisible = false;
             this.hftbEmtena4.Checked = true;
             this.hftbEmtena4.CheckTarikhWithSaleMali = false;
-            this.hftbEmtena4.DataType = hTextBox.htbDataType.Float;
+            this.hftbEmtena4.DataType = hTextBox.htbDataType.Numeric;
         }
         #endregion
     }

@@ -8,7 +8,7 @@ namespace Fenvonex
     {
         private void InitializeComponentPart7()
         {
-            this.hftbEmtena4.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbEmtena4.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbEmtena4.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtena4.DontClearWithFormClear = false;
             this.hftbEmtena4.EnableRelatedControl1 = null;
@@ -55,7 +55,7 @@ namespace Fenvonex
             this.hftbEmtena3.Checked = true;
             this.hftbEmtena3.CheckTarikhWithSaleMali = false;
             this.hftbEmtena3.DataType = hTextBox.htbDataType.String;
-            this.hftbEmtena3.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbEmtena3.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbEmtena3.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtena3.DontClearWithFormClear = false;
             this.hftbEmtena3.EnableRelatedControl1 = null;
@@ -102,7 +102,7 @@ namespace Fenvonex
             this.hftbEmtena2.Checked = true;
             this.hftbEmtena2.CheckTarikhWithSaleMali = false;
             this.hftbEmtena2.DataType = hTextBox.htbDataType.String;
-            this.hftbEmtena2.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbEmtena2.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbEmtena2.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtena2.DontClearWithFormClear = false;
             this.hftbEmtena2.EnableRelatedControl1 = null;
@@ -149,7 +149,7 @@ namespace Fenvonex
             this.hftbEmtena1.Checked = true;
             this.hftbEmtena1.CheckTarikhWithSaleMali = false;
             this.hftbEmtena1.DataType = hTextBox.htbDataType.String;
-            this.hftbEmtena1.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbEmtena1.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbEmtena1.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbEmtena1.DontClearWithFormClear = false;
             this.hftbEmtena1.EnableRelatedControl1 = null;
@@ -303,7 +303,7 @@ namespace Fenvonex
             this.hftbTajMKharid5.Checked = true;
             this.hftbTajMKharid5.CheckTarikhWithSaleMali = false;
             this.hftbTajMKharid5.DataType = hTextBox.htbDataType.String;
-            this.hftbTajMKharid5.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbTajMKharid5.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbTajMKharid5.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbTajMKharid5.DontClearWithFormClear = false;
             this.hftbTajMKharid5.EnableRelatedControl1 = null;
@@ -350,7 +350,7 @@ namespace Fenvonex
             this.hftbTajMKharid4.Checked = true;
             this.hftbTajMKharid4.CheckTarikhWithSaleMali = false;
             this.hftbTajMKharid4.DataType = hTextBox.htbDataType.String;
-            this.hftbTajMKharid4.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbTajMKharid4.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbTajMKharid4.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbTajMKharid4.DontClearWithFormClear = false;
             this.hftbTajMKharid4.EnableRelatedControl1 = null;
@@ -397,7 +397,7 @@ namespace Fenvonex
             this.hftbTajMKharid3.Checked = true;
             this.hftbTajMKharid3.CheckTarikhWithSaleMali = false;
             this.hftbTajMKharid3.DataType = hTextBox.htbDataType.String;
-            this.hftbTajMKharid3.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbTajMKharid3.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbTajMKharid3.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbTajMKharid3.DontClearWithFormClear = false;
             this.hftbTajMKharid3.EnableRelatedControl1 = null;
@@ -444,7 +444,7 @@ namespace Fenvonex
             this.hftbTajMKharid2.Checked = true;
             this.hftbTajMKharid2.CheckTarikhWithSaleMali = false;
             this.hftbTajMKharid2.DataType = hTextBox.htbDataType.String;
-            this.hftbTajMKharid2.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbTajMKharid2.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbTajMKharid2.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbTajMKharid2.DontClearWithFormClear = false;
             this.hftbTajMKharid2.EnableRelatedControl1 = null;
@@ -491,7 +491,7 @@ namespace Fenvonex
             this.hftbTajMKharid1.Checked = true;
             this.hftbTajMKharid1.CheckTarikhWithSaleMali = false;
             this.hftbTajMKharid1.DataType = hTextBox.htbDataType.String;
-            this.hftbTajMKharid1.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbTajMKharid1.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbTajMKharid1.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbTajMKharid1.DontClearWithFormClear = false;
             this.hftbTajMKharid1.EnableRelatedControl1 = null;
@@ -589,7 +589,7 @@ namespace Fenvonex
             this.hftbMarKharid5.Checked = true;
             this.hftbMarKharid5.CheckTarikhWithSaleMali = false;
             this.hftbMarKharid5.DataType = hTextBox.htbDataType.String;
-            this.hftbMarKharid5.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbMarKharid5.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbMarKharid5.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbMarKharid5.DontClearWithFormClear = false;
             this.hftbMarKharid5.EnableRelatedControl1 = null;
@@ -636,7 +636,7 @@ namespace Fenvonex
             this.hftbMarKharid4.Checked = true;
             this.hftbMarKharid4.CheckTarikhWithSaleMali = false;
             this.hftbMarKharid4.DataType = hTextBox.htbDataType.String;
-            this.hftbMarKharid4.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbMarKharid4.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbMarKharid4.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbMarKharid4.DontClearWithFormClear = false;
             this.hftbMarKharid4.EnableRelatedControl1 = null;
@@ -683,7 +683,7 @@ namespace Fenvonex
             this.hftbMarKharid3.Checked = true;
             this.hftbMarKharid3.CheckTarikhWithSaleMali = false;
             this.hftbMarKharid3.DataType = hTextBox.htbDataType.String;
-            this.hftbMarKharid3.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbMarKharid3.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbMarKharid3.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbMarKharid3.DontClearWithFormClear = false;
             this.hftbMarKharid3.EnableRelatedControl1 = null;
@@ -730,7 +730,7 @@ namespace Fenvonex
             this.hftbMarKharid2.Checked = true;
             this.hftbMarKharid2.CheckTarikhWithSaleMali = false;
             this.hftbMarKharid2.DataType = hTextBox.htbDataType.String;
-            this.hftbMarKharid2.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbMarKharid2.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbMarKharid2.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbMarKharid2.DontClearWithFormClear = false;
             this.hftbMarKharid2.EnableRelatedControl1 = null;
@@ -777,7 +777,7 @@ namespace Fenvonex
             this.hftbMarKharid1.Checked = true;
             this.hftbMarKharid1.CheckTarikhWithSaleMali = false;
             this.hftbMarKharid1.DataType = hTextBox.htbDataType.String;
-            this.hftbMarKharid1.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbMarKharid1.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbMarKharid1.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbMarKharid1.DontClearWithFormClear = false;
             this.hftbMarKharid1.EnableRelatedControl1 = null;
@@ -895,7 +895,7 @@ namespace Fenvonex
             this.hftbTajKharid5.Checked = true;
             this.hftbTajKharid5.CheckTarikhWithSaleMali = false;
             this.hftbTajKharid5.DataType = hTextBox.htbDataType.String;
-            this.hftbTajKharid5.DataTypeNumberRange = hTextBox.htbNumberRange.Integer;
+            this.hftbTajKharid5.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbTajKharid5.Dock = System.Windows.Forms.DockStyle.Top;
             this.hftbTajKharid5.DontClearWithFormClear = false;
             this.hftbTajKharid5.EnableRelatedControl1 = null;

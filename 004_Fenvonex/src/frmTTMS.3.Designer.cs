@@ -186,7 +186,7 @@ namespace Fenvonex
             this.hftbTa.Checked = true;
             this.hftbTa.CheckTarikhWithSaleMali = false;
             this.hftbTa.DataType = hTextBox.htbDataType.Tarikh;
-            this.hftbTa.DataTypeNumberRange = hTextBox.htbNumberRange.Zero;
+            this.hftbTa.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbTa.DontClearWithFormClear = false;
             this.hftbTa.EnableRelatedControl1 = null;
             this.hftbTa.EnableRelatedControl2 = null;
@@ -232,7 +232,7 @@ namespace Fenvonex
             this.hftbAz.Checked = true;
             this.hftbAz.CheckTarikhWithSaleMali = false;
             this.hftbAz.DataType = hTextBox.htbDataType.Tarikh;
-            this.hftbAz.DataTypeNumberRange = hTextBox.htbNumberRange.Zero;
+            this.hftbAz.DataTypeNumberRange = hTextBox.htbNumberRange.All;
             this.hftbAz.DontClearWithFormClear = false;
             this.hftbAz.EnableRelatedControl1 = null;
             this.hftbAz.EnableRelatedControl2 = null;

@@ -67,7 +67,7 @@ namespace Fenvonex
             this.cTajTedadFee1.AutoCompleteStringSourceCollection = null;
             this.cTajTedadFee1.AutoRadifColumn = false;
             this.cTajTedadFee1.AutoShowListOnEnter = false;
-            this.cTajTedadFee1.DataType = hTextBox.htbDataType.Long;
+            this.cTajTedadFee1.DataType = hTextBox.htbDataType.JustNumbers;
             dataGridViewCellStyle1.Format = "N0";
             this.cTajTedadFee1.DefaultCellStyle = dataGridViewCellStyle1;
             this.cTajTedadFee1.DefaultFocusColumn = false;
@@ -88,7 +88,7 @@ namespace Fenvonex
             this.cTajMaliat1.AutoCompleteStringSourceCollection = null;
             this.cTajMaliat1.AutoRadifColumn = false;
             this.cTajMaliat1.AutoShowListOnEnter = false;
-            this.cTajMaliat1.DataType = hTextBox.htbDataType.Long;
+            this.cTajMaliat1.DataType = hTextBox.htbDataType.JustNumbers;
             dataGridViewCellStyle2.Format = "N0";
             this.cTajMaliat1.DefaultCellStyle = dataGridViewCellStyle2;
             this.cTajMaliat1.DefaultFocusColumn = false;
@@ -109,7 +109,7 @@ namespace Fenvonex
             this.cTajAvarez1.AutoCompleteStringSourceCollection = null;
             this.cTajAvarez1.AutoRadifColumn = false;
             this.cTajAvarez1.AutoShowListOnEnter = false;
-            this.cTajAvarez1.DataType = hTextBox.htbDataType.Long;
+            this.cTajAvarez1.DataType = hTextBox.htbDataType.JustNumbers;
             dataGridViewCellStyle3.Format = "N0";
             this.cTajAvarez1.DefaultCellStyle = dataGridViewCellStyle3;
             this.cTajAvarez1.DefaultFocusColumn = false;
@@ -130,7 +130,7 @@ namespace Fenvonex
             this.cTajMablagh1.AutoCompleteStringSourceCollection = null;
             this.cTajMablagh1.AutoRadifColumn = false;
             this.cTajMablagh1.AutoShowListOnEnter = false;
-            this.cTajMablagh1.DataType = hTextBox.htbDataType.Long;
+            this.cTajMablagh1.DataType = hTextBox.htbDataType.JustNumbers;
             dataGridViewCellStyle4.Format = "N0";
             this.cTajMablagh1.DefaultCellStyle = dataGridViewCellStyle4;
             this.cTajMablagh1.DefaultFocusColumn = false;
@@ -151,7 +151,7 @@ namespace Fenvonex
             this.cTajTedadRadif1.AutoCompleteStringSourceCollection = null;
             this.cTajTedadRadif1.AutoRadifColumn = false;
             this.cTajTedadRadif1.AutoShowListOnEnter = false;
-            this.cTajTedadRadif1.DataType = hTextBox.htbDataType.General;
+            this.cTajTedadRadif1.DataType = hTextBox.htbDataType.String;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.cTajTedadRadif1.DefaultCellStyle = dataGridViewCellStyle5;
             this.cTajTedadRadif1.DefaultFocusColumn = false;

@@ -568,7 +568,7 @@ namespace Fenvonex
 			this.cTajTedadFee4.AutoCompleteStringSourceCollection = null;
 			this.cTajTedadFee4.AutoRadifColumn = false;
 			this.cTajTedadFee4.AutoShowListOnEnter = false;
-			this.cTajTedadFee4.DataType = hTextBox.htbDataType.Number;
+			this.cTajTedadFee4.DataType = hTextBox.htbDataType.Numeric;
 			dataGridViewCellStyle19.Format = "N0";
 			this.cTajTedadFee4.DefaultCellStyle = dataGridViewCellStyle19;
 			this.cTajTedadFee4.DefaultFocusColumn = false;
@@ -589,7 +589,7 @@ namespace Fenvonex
 			this.cTajMaliat4.AutoCompleteStringSourceCollection = null;
 			this.cTajMaliat4.AutoRadifColumn = false;
 			this.cTajMaliat4.AutoShowListOnEnter = false;
-			this.cTajMaliat4.DataType = hTextBox.htbDataType.Number;
+			this.cTajMaliat4.DataType = hTextBox.htbDataType.Numeric;
 			dataGridViewCellStyle20.Format = "N0";
 			this.cTajMaliat4.DefaultCellStyle = dataGridViewCellStyle20;
 			this.cTajMaliat4.DefaultFocusColumn = false;
@@ -610,7 +610,7 @@ namespace Fenvonex
 			this.cTajAvarez4.AutoCompleteStringSourceCollection = null;
 			this.cTajAvarez4.AutoRadifColumn = false;
 			this.cTajAvarez4.AutoShowListOnEnter = false;
-			this.cTajAvarez4.DataType = hTextBox.htbDataType.Number;
+			this.cTajAvarez4.DataType = hTextBox.htbDataType.Numeric;
 			dataGridViewCellStyle21.Format = "N0";
 			this.cTajAvarez4.DefaultCellStyle = dataGridViewCellStyle21;
 			this.cTajAvarez4.DefaultFocusColumn = false;
@@ -632,7 +632,7 @@ namespace Fenvonex
 			this.cTajMablagh4.AutoRadifColumn = false;
 			this.cTajMablagh4.AutoShowListOnEnter = false;
 			this.cTajMablagh4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-			this.cTajMablagh4.DataType = hTextBox.htbDataType.Number;
+			this.cTajMablagh4.DataType = hTextBox.htbDataType.Numeric;
 			dataGridViewCellStyle22.Format = "N0";
 			this.cTajMablagh4.DefaultCellStyle = dataGridViewCellStyle22;
 			this.cTajMablagh4.DefaultFocusColumn = false;
@@ -652,7 +652,7 @@ namespace Fenvonex
 			this.cTajTedadRadif4.AutoCompleteStringSourceCollection = null;
 			this.cTajTedadRadif4.AutoRadifColumn = false;
 			this.cTajTedadRadif4.AutoShowListOnEnter = false;
-			this.cTajTedadRadif4.DataType = hTextBox.htbDataType.Text;
+			this.cTajTedadRadif4.DataType = hTextBox.htbDataType.String;
 			dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			this.cTajTedadRadif4.DefaultCellStyle = dataGridViewCellStyle23;
 			this.cTajTedadRadif4.DefaultFocusColumn = false;
@@ -957,68 +957,5 @@ namespace Fenvonex
 		}
 
 		//DataGrid های تب مرجوعی خرید
-		private DevComponents.DotNetBar.TabControlPanel tabControlPanel4;
-		private hDataGridView hDataGridView4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cID4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cTarikh4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cCID4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cCName4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cLastName4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cFirstName4;
-		private System.Windows.Forms.DataGridViewCheckBoxColumn cIsSherkat4;
-		private System.Windows.Forms.DataGridViewCheckBoxColumn cIsDolati4;
-		private System.Windows.Forms.DataGridViewCheckBoxColumn cIsKhareji4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cShEgh4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cShMelli4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cOstanID4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cOstan4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cShahrestanID4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cShahrestan4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cAddress4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cCodePosti4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cIDKala4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cNameKala4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cVahed4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cTedadKala4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cFeeKala4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cTedadFee4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cMaliat4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cAvarez4;
-		private System.Windows.Forms.BindingSource viewFullFactoreMarjoeiKharidBindingSource;
-		// DataGrid تجمیعی تب مرجوعی خرید
-		private DevComponents.DotNetBar.ExpandableSplitter expandableSplitter4;
-		private System.Windows.Forms.Panel pnlTajmi4;
-		private hDataGridView hdgvTaj4;
-		private hDataGridViewColumn cTajTedadFee4;
-		private hDataGridViewColumn cTajMaliat4;
-		private hDataGridViewColumn cTajAvarez4;
-		private hDataGridViewColumn cTajMablagh4;
-		private hDataGridViewColumn cTajTedadRadif4;
-		private System.Windows.Forms.DataGridViewButtonColumn cTajOvdat4;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cTajRowsDataTable4;
-		private System.Windows.Forms.Panel panel7;
-		private hButton btnTajTajmi4;
-		private hButton btnTajOvdat4;
-		private hButton btnTajClear4;
-		private DevComponents.DotNetBar.LabelX labelX7;
-		private DevComponents.DotNetBar.LabelX labelX8;
-		private DevComponents.DotNetBar.TabItem tbMarKharid;
-		private DevComponents.DotNetBar.TabControlPanel tabControlPanel5;
-		private hDataGridView hDataGridView5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cFullName5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cReason5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cGroup5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cHID5;
-		private System.Windows.Forms.DataGridViewCheckBoxColumn cIsSherkat5;
-		private System.Windows.Forms.DataGridViewCheckBoxColumn cIsDolati5;
-		private System.Windows.Forms.DataGridViewCheckBoxColumn cIsKhareji5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cLastName5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cFirstName5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cShEgh5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cShMelli5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cOstan5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cShahrestan5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cAddress5;
-		private System.Windows.Forms.DataGridViewTextBoxColumn cCodePosti5;
 	}
 }

@@ -56,7 +56,7 @@ namespace Fenvonex
             this.hftbForosh2.Size = new System.Drawing.Size(289, 21);
             this.hftbForosh2.TabIndex = 1;
             this.hftbForosh2.Text = "0";
-            this.hftbForosh2.TextDataType = hTextBox.htbDataType.Decimal;
+            this.hftbForosh2.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbForosh2.TextMaxLength = 18;
             this.hftbForosh2.TextReadOnly = true;
             // 
@@ -72,7 +72,7 @@ namespace Fenvonex
             this.hftbForosh1.Size = new System.Drawing.Size(289, 21);
             this.hftbForosh1.TabIndex = 0;
             this.hftbForosh1.Text = "0";
-            this.hftbForosh1.TextDataType = hTextBox.htbDataType.Decimal;
+            this.hftbForosh1.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbForosh1.TextMaxLength = 18;
             this.hftbForosh1.TextReadOnly = true;
             // 
@@ -882,7 +882,7 @@ namespace Fenvonex
             // 
             // cTajTedadFee4
             // 
-            this.cTajTedadFee4.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajTedadFee4.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle26.Format = "N0";
             this.cTajTedadFee4.DefaultCellStyle = dataGridViewCellStyle26;
             this.cTajTedadFee4.HeaderText = "مبلغ خالص";
@@ -893,7 +893,7 @@ namespace Fenvonex
             // 
             // cTajMaliat4
             // 
-            this.cTajMaliat4.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajMaliat4.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle27.Format = "N0";
             this.cTajMaliat4.DefaultCellStyle = dataGridViewCellStyle27;
             this.cTajMaliat4.HeaderText = "مالیات";
@@ -904,7 +904,7 @@ namespace Fenvonex
             // 
             // cTajAvarez4
             // 
-            this.cTajAvarez4.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajAvarez4.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle29.Format = "N0";
             this.cTajAvarez4.DefaultCellStyle = dataGridViewCellStyle29;
             this.cTajAvarez4.HeaderText = "عوارض";
@@ -916,7 +916,7 @@ namespace Fenvonex
             // cTajMablagh4
             // 
             this.cTajMablagh4.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.cTajMablagh4.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajMablagh4.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle30.Format = "N0";
             this.cTajMablagh4.DefaultCellStyle = dataGridViewCellStyle30;
             this.cTajMablagh4.HeaderText = "جمع مبلغ";

@@ -42,7 +42,7 @@ namespace Fenvonex
             // 
             // cTajMaliat1
             // 
-            this.cTajMaliat1.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajMaliat1.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle5.Format = "N0";
             this.cTajMaliat1.DefaultCellStyle = dataGridViewCellStyle5;
             this.cTajMaliat1.HeaderText = "مالیات";
@@ -53,7 +53,7 @@ namespace Fenvonex
             // 
             // cTajAvarez1
             // 
-            this.cTajAvarez1.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajAvarez1.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle6.Format = "N0";
             this.cTajAvarez1.DefaultCellStyle = dataGridViewCellStyle6;
             this.cTajAvarez1.HeaderText = "عوارض";
@@ -65,7 +65,7 @@ namespace Fenvonex
             // cTajMablagh1
             // 
             this.cTajMablagh1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.cTajMablagh1.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajMablagh1.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle7.Format = "N0";
             this.cTajMablagh1.DefaultCellStyle = dataGridViewCellStyle7;
             this.cTajMablagh1.HeaderText = "جمع مبلغ";
@@ -763,7 +763,7 @@ namespace Fenvonex
             // 
             // cTajTedadFee3
             // 
-            this.cTajTedadFee3.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajTedadFee3.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle35.Format = "N0";
             this.cTajTedadFee3.DefaultCellStyle = dataGridViewCellStyle35;
             this.cTajTedadFee3.HeaderText = "مبلغ خالص";
@@ -774,7 +774,7 @@ namespace Fenvonex
             // 
             // cTajMaliat3
             // 
-            this.cTajMaliat3.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajMaliat3.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle36.Format = "N0";
             this.cTajMaliat3.DefaultCellStyle = dataGridViewCellStyle36;
             this.cTajMaliat3.HeaderText = "مالیات";
@@ -785,7 +785,7 @@ namespace Fenvonex
             // 
             // cTajAvarez3
             // 
-            this.cTajAvarez3.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajAvarez3.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle37.Format = "N0";
             this.cTajAvarez3.DefaultCellStyle = dataGridViewCellStyle37;
             this.cTajAvarez3.HeaderText = "عوارض";
@@ -797,7 +797,7 @@ namespace Fenvonex
             // cTajMablagh3
             // 
             this.cTajMablagh3.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.cTajMablagh3.DataType = hTextBox.htbDataType.Decimal;
+            this.cTajMablagh3.DataType = hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle38.Format = "N0";
             this.cTajMablagh3.DefaultCellStyle = dataGridViewCellStyle38;
             this.cTajMablagh3.HeaderText = "جمع مبلغ";

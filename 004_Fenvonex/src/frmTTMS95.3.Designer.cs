@@ -309,7 +309,7 @@ namespace Fenvonex
             this.hftbTa.TabIndex = 2;
             this.hftbTa.Text = "1399/02/23";
             this.hftbTa.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.hftbTa.TextDataType = hTextBox.htbDataType.TarikhShamsi;
+            this.hftbTa.TextDataType = hTextBox.htbDataType.Tarikh;
             this.hftbTa.TextMaxLength = 10;
             // hftbAz
             this.hftbAz._SettingNameForSave = "frmTTMS95/hftbAz/_Value";
@@ -327,7 +327,7 @@ namespace Fenvonex
             this.hftbAz.TabIndex = 1;
             this.hftbAz.Text = "1399/02/23";
             this.hftbAz.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.hftbAz.TextDataType = hTextBox.htbDataType.TarikhShamsi;
+            this.hftbAz.TextDataType = hTextBox.htbDataType.Tarikh;
             this.hftbAz.TextMaxLength = 10;
             // chDontShowWithoutMaliatAvarez
             this.chDontShowWithoutMaliatAvarez._SettingNameForSave = "frmTTMS95/chDontShowWithoutMaliatAvarez/_Value";

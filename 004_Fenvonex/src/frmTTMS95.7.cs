@@ -16,13 +16,13 @@ namespace Fenvonex
     {
       // Clearing the bound table empties the grid, so the totals are recalculated to match.
       this.fenvonexDataSet11.viewFullFactor.Clear();
-      this.CalcOveralls((DataGridView) this.hDataGridView7);
+      this.CalcOveralls(this.hDataGridView7);
     }
 
     private void btnRefreshEmtenaList_Click(object sender, System.EventArgs e)
     {
       this.FillEmtenaList();
-      this.CalcOveralls((DataGridView) this.hDataGridView7);
+      this.CalcOveralls(this.hDataGridView7);
     }
 
     private void btnTajTajmi7_Click(object sender, System.EventArgs e)
@@ -94,8 +94,8 @@ namespace Fenvonex
         row.Cells[this.cTajFromEmtena1.Name].Value = (object) true;
         // Both grids are recalculated because rows left one grid and a summary row was added to
         // the other.
-        this.CalcOveralls((DataGridView) this.hDataGridView7);
-        this.CalcOveralls((DataGridView) this.hdgvTaj1);
+        this.CalcOveralls(this.hDataGridView7);
+        this.CalcOveralls(this.hdgvTaj1);
       }
       else
       {
@@ -131,8 +131,8 @@ namespace Fenvonex
         row.Cells[this.cTajTedadRadif2.Name].Value = (object) count;
         row.Cells[this.cTajRowsDataTable2.Name].Value = (object) factorDataTable;
         row.Cells[this.cTajFromEmtena2.Name].Value = (object) true;
-        this.CalcOveralls((DataGridView) this.hDataGridView7);
-        this.CalcOveralls((DataGridView) this.hdgvTaj2);
+        this.CalcOveralls(this.hDataGridView7);
+        this.CalcOveralls(this.hdgvTaj2);
       }
     }
 

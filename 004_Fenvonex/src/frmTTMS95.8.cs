@@ -89,7 +89,7 @@ namespace Fenvonex
             // 
             // cTajTedadFee2
             // 
-            this.cTajTedadFee2.DataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.cTajTedadFee2.DataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle4.Format = "N0";
             this.cTajTedadFee2.DefaultCellStyle = dataGridViewCellStyle4;
             this.cTajTedadFee2.HeaderText = "مبلغ خالص";
@@ -100,7 +100,7 @@ namespace Fenvonex
             // 
             // cTajMaliat2
             // 
-            this.cTajMaliat2.DataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.cTajMaliat2.DataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle5.Format = "N0";
             this.cTajMaliat2.DefaultCellStyle = dataGridViewCellStyle5;
             this.cTajMaliat2.HeaderText = "مالیات";
@@ -111,7 +111,7 @@ namespace Fenvonex
             // 
             // cTajAvarez2
             // 
-            this.cTajAvarez2.DataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.cTajAvarez2.DataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle6.Format = "N0";
             this.cTajAvarez2.DefaultCellStyle = dataGridViewCellStyle6;
             this.cTajAvarez2.HeaderText = "عوارض";
@@ -123,7 +123,7 @@ namespace Fenvonex
             // cTajMablagh2
             // 
             this.cTajMablagh2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.cTajMablagh2.DataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.cTajMablagh2.DataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             dataGridViewCellStyle7.Format = "N0";
             this.cTajMablagh2.DefaultCellStyle = dataGridViewCellStyle7;
             this.cTajMablagh2.HeaderText = "جمع مبلغ";
@@ -402,7 +402,7 @@ namespace Fenvonex
             this.hftbEmtenaMar5.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtenaMar5.TabIndex = 4;
             this.hftbEmtenaMar5.Text = "0";
-            this.hftbEmtenaMar5.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtenaMar5.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtenaMar5.TextMaxLength = 18;
             this.hftbEmtenaMar5.TextReadOnly = true;
             // 
@@ -418,7 +418,7 @@ namespace Fenvonex
             this.hftbEmtenaMar4.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtenaMar4.TabIndex = 3;
             this.hftbEmtenaMar4.Text = "0";
-            this.hftbEmtenaMar4.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtenaMar4.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtenaMar4.TextMaxLength = 18;
             this.hftbEmtenaMar4.TextReadOnly = true;
             // 
@@ -434,7 +434,7 @@ namespace Fenvonex
             this.hftbEmtenaMar3.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtenaMar3.TabIndex = 2;
             this.hftbEmtenaMar3.Text = "0";
-            this.hftbEmtenaMar3.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtenaMar3.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtenaMar3.TextMaxLength = 18;
             this.hftbEmtenaMar3.TextReadOnly = true;
             // 
@@ -450,7 +450,7 @@ namespace Fenvonex
             this.hftbEmtenaMar2.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtenaMar2.TabIndex = 1;
             this.hftbEmtenaMar2.Text = "0";
-            this.hftbEmtenaMar2.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtenaMar2.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtenaMar2.TextMaxLength = 18;
             this.hftbEmtenaMar2.TextReadOnly = true;
             // 
@@ -466,7 +466,7 @@ namespace Fenvonex
             this.hftbEmtenaMar1.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtenaMar1.TabIndex = 0;
             this.hftbEmtenaMar1.Text = "0";
-            this.hftbEmtenaMar1.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtenaMar1.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtenaMar1.TextMaxLength = 18;
             this.hftbEmtenaMar1.TextReadOnly = true;
             // 
@@ -532,7 +532,7 @@ namespace Fenvonex
             this.hftbEmtena5.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtena5.TabIndex = 8;
             this.hftbEmtena5.Text = "0";
-            this.hftbEmtena5.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtena5.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtena5.TextMaxLength = 18;
             this.hftbEmtena5.TextReadOnly = true;
             // 
@@ -548,7 +548,7 @@ namespace Fenvonex
             this.hftbEmtena4.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtena4.TabIndex = 7;
             this.hftbEmtena4.Text = "0";
-            this.hftbEmtena4.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtena4.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtena4.TextMaxLength = 18;
             this.hftbEmtena4.TextReadOnly = true;
             // 
@@ -564,7 +564,7 @@ namespace Fenvonex
             this.hftbEmtena3.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtena3.TabIndex = 6;
             this.hftbEmtena3.Text = "0";
-            this.hftbEmtena3.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtena3.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtena3.TextMaxLength = 18;
             this.hftbEmtena3.TextReadOnly = true;
             // 
@@ -580,7 +580,7 @@ namespace Fenvonex
             this.hftbEmtena2.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtena2.TabIndex = 5;
             this.hftbEmtena2.Text = "0";
-            this.hftbEmtena2.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtena2.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtena2.TextMaxLength = 18;
             this.hftbEmtena2.TextReadOnly = true;
             // 
@@ -596,7 +596,7 @@ namespace Fenvonex
             this.hftbEmtena1.Size = new System.Drawing.Size(289, 21);
             this.hftbEmtena1.TabIndex = 4;
             this.hftbEmtena1.Text = "0";
-            this.hftbEmtena1.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbEmtena1.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbEmtena1.TextMaxLength = 18;
             this.hftbEmtena1.TextReadOnly = true;
             // 
@@ -692,7 +692,7 @@ namespace Fenvonex
             this.hftbTajMKharid5.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMKharid5.TabIndex = 129;
             this.hftbTajMKharid5.Text = "0";
-            this.hftbTajMKharid5.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbTajMKharid5.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbTajMKharid5.TextMaxLength = 18;
             this.hftbTajMKharid5.TextReadOnly = true;
             // 
@@ -707,7 +707,7 @@ namespace Fenvonex
             this.hftbTajMKharid4.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMKharid4.TabIndex = 128;
             this.hftbTajMKharid4.Text = "0";
-            this.hftbTajMKharid4.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbTajMKharid4.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbTajMKharid4.TextMaxLength = 18;
             this.hftbTajMKharid4.TextReadOnly = true;
             // 
@@ -722,7 +722,7 @@ namespace Fenvonex
             this.hftbTajMKharid3.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMKharid3.TabIndex = 127;
             this.hftbTajMKharid3.Text = "0";
-            this.hftbTajMKharid3.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbTajMKharid3.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbTajMKharid3.TextMaxLength = 18;
             this.hftbTajMKharid3.TextReadOnly = true;
             // 
@@ -737,7 +737,7 @@ namespace Fenvonex
             this.hftbTajMKharid2.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMKharid2.TabIndex = 126;
             this.hftbTajMKharid2.Text = "0";
-            this.hftbTajMKharid2.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbTajMKharid2.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbTajMKharid2.TextMaxLength = 18;
             this.hftbTajMKharid2.TextReadOnly = true;
             // 
@@ -752,7 +752,7 @@ namespace Fenvonex
             this.hftbTajMKharid1.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMKharid1.TabIndex = 125;
             this.hftbTajMKharid1.Text = "0";
-            this.hftbTajMKharid1.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbTajMKharid1.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbTajMKharid1.TextMaxLength = 18;
             this.hftbTajMKharid1.TextReadOnly = true;
             // 
@@ -819,7 +819,7 @@ namespace Fenvonex
             this.hftbMarKharid5.Size = new System.Drawing.Size(289, 21);
             this.hftbMarKharid5.TabIndex = 8;
             this.hftbMarKharid5.Text = "0";
-            this.hftbMarKharid5.TextDataType = FenvonexUserControls.hTextBox.htbDataType._Price;
+            this.hftbMarKharid5.TextDataType = FenvonexUserControls.hTextBox.htbDataType.Numeric;
             this.hftbMarKharid5.TextMaxLength = 18;
             this.hftbMarKharid5.TextReadOnly = true;
             // 

@@ -30,7 +30,7 @@ namespace Fenvonex
             this.hftbMarKharid4.Size = new System.Drawing.Size(289, 21);
             this.hftbMarKharid4.TabIndex = 7;
             this.hftbMarKharid4.Text = "0";
-            this.hftbMarKharid4.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarKharid4.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarKharid4.TextMaxLength = 18;
             this.hftbMarKharid4.TextReadOnly = true;
             // 
@@ -46,7 +46,7 @@ namespace Fenvonex
             this.hftbMarKharid3.Size = new System.Drawing.Size(289, 21);
             this.hftbMarKharid3.TabIndex = 6;
             this.hftbMarKharid3.Text = "0";
-            this.hftbMarKharid3.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarKharid3.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarKharid3.TextMaxLength = 18;
             this.hftbMarKharid3.TextReadOnly = true;
             // 
@@ -62,7 +62,7 @@ namespace Fenvonex
             this.hftbMarKharid2.Size = new System.Drawing.Size(289, 21);
             this.hftbMarKharid2.TabIndex = 5;
             this.hftbMarKharid2.Text = "0";
-            this.hftbMarKharid2.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarKharid2.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarKharid2.TextMaxLength = 18;
             this.hftbMarKharid2.TextReadOnly = true;
             // 
@@ -78,7 +78,7 @@ namespace Fenvonex
             this.hftbMarKharid1.Size = new System.Drawing.Size(289, 21);
             this.hftbMarKharid1.TabIndex = 4;
             this.hftbMarKharid1.Text = "0";
-            this.hftbMarKharid1.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarKharid1.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarKharid1.TextMaxLength = 18;
             this.hftbMarKharid1.TextReadOnly = true;
             // 
@@ -149,7 +149,7 @@ namespace Fenvonex
             this.hftbTajKharid5.Size = new System.Drawing.Size(264, 21);
             this.hftbTajKharid5.TabIndex = 129;
             this.hftbTajKharid5.Text = "0";
-            this.hftbTajKharid5.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajKharid5.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajKharid5.TextMaxLength = 18;
             this.hftbTajKharid5.TextReadOnly = true;
             // 
@@ -164,7 +164,7 @@ namespace Fenvonex
             this.hftbTajKharid4.Size = new System.Drawing.Size(264, 21);
             this.hftbTajKharid4.TabIndex = 128;
             this.hftbTajKharid4.Text = "0";
-            this.hftbTajKharid4.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajKharid4.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajKharid4.TextMaxLength = 18;
             this.hftbTajKharid4.TextReadOnly = true;
             // 
@@ -179,7 +179,7 @@ namespace Fenvonex
             this.hftbTajKharid3.Size = new System.Drawing.Size(264, 21);
             this.hftbTajKharid3.TabIndex = 127;
             this.hftbTajKharid3.Text = "0";
-            this.hftbTajKharid3.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajKharid3.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajKharid3.TextMaxLength = 18;
             this.hftbTajKharid3.TextReadOnly = true;
             // 
@@ -194,7 +194,7 @@ namespace Fenvonex
             this.hftbTajKharid2.Size = new System.Drawing.Size(264, 21);
             this.hftbTajKharid2.TabIndex = 126;
             this.hftbTajKharid2.Text = "0";
-            this.hftbTajKharid2.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajKharid2.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajKharid2.TextMaxLength = 18;
             this.hftbTajKharid2.TextReadOnly = true;
             // 
@@ -209,7 +209,7 @@ namespace Fenvonex
             this.hftbTajKharid1.Size = new System.Drawing.Size(264, 21);
             this.hftbTajKharid1.TabIndex = 125;
             this.hftbTajKharid1.Text = "0";
-            this.hftbTajKharid1.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajKharid1.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajKharid1.TextMaxLength = 18;
             this.hftbTajKharid1.TextReadOnly = true;
             // 
@@ -273,7 +273,7 @@ namespace Fenvonex
             this.hftbKharid5.Size = new System.Drawing.Size(289, 21);
             this.hftbKharid5.TabIndex = 8;
             this.hftbKharid5.Text = "0";
-            this.hftbKharid5.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbKharid5.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbKharid5.TextMaxLength = 18;
             this.hftbKharid5.TextReadOnly = true;
             // 
@@ -289,7 +289,7 @@ namespace Fenvonex
             this.hftbKharid4.Size = new System.Drawing.Size(289, 21);
             this.hftbKharid4.TabIndex = 7;
             this.hftbKharid4.Text = "0";
-            this.hftbKharid4.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbKharid4.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbKharid4.TextMaxLength = 18;
             this.hftbKharid4.TextReadOnly = true;
             // 
@@ -305,7 +305,7 @@ namespace Fenvonex
             this.hftbKharid3.Size = new System.Drawing.Size(289, 21);
             this.hftbKharid3.TabIndex = 6;
             this.hftbKharid3.Text = "0";
-            this.hftbKharid3.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbKharid3.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbKharid3.TextMaxLength = 18;
             this.hftbKharid3.TextReadOnly = true;
             // 
@@ -321,7 +321,7 @@ namespace Fenvonex
             this.hftbKharid2.Size = new System.Drawing.Size(289, 21);
             this.hftbKharid2.TabIndex = 5;
             this.hftbKharid2.Text = "0";
-            this.hftbKharid2.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbKharid2.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbKharid2.TextMaxLength = 18;
             this.hftbKharid2.TextReadOnly = true;
             // 
@@ -337,7 +337,7 @@ namespace Fenvonex
             this.hftbKharid1.Size = new System.Drawing.Size(289, 21);
             this.hftbKharid1.TabIndex = 4;
             this.hftbKharid1.Text = "0";
-            this.hftbKharid1.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbKharid1.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbKharid1.TextMaxLength = 18;
             this.hftbKharid1.TextReadOnly = true;
             // 
@@ -407,7 +407,7 @@ namespace Fenvonex
             this.hftbTajMForosh5.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMForosh5.TabIndex = 129;
             this.hftbTajMForosh5.Text = "0";
-            this.hftbTajMForosh5.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajMForosh5.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajMForosh5.TextMaxLength = 18;
             this.hftbTajMForosh5.TextReadOnly = true;
             // 
@@ -422,7 +422,7 @@ namespace Fenvonex
             this.hftbTajMForosh4.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMForosh4.TabIndex = 128;
             this.hftbTajMForosh4.Text = "0";
-            this.hftbTajMForosh4.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajMForosh4.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajMForosh4.TextMaxLength = 18;
             this.hftbTajMForosh4.TextReadOnly = true;
             // 
@@ -437,7 +437,7 @@ namespace Fenvonex
             this.hftbTajMForosh3.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMForosh3.TabIndex = 127;
             this.hftbTajMForosh3.Text = "0";
-            this.hftbTajMForosh3.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajMForosh3.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajMForosh3.TextMaxLength = 18;
             this.hftbTajMForosh3.TextReadOnly = true;
             // 
@@ -452,7 +452,7 @@ namespace Fenvonex
             this.hftbTajMForosh2.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMForosh2.TabIndex = 126;
             this.hftbTajMForosh2.Text = "0";
-            this.hftbTajMForosh2.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajMForosh2.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajMForosh2.TextMaxLength = 18;
             this.hftbTajMForosh2.TextReadOnly = true;
             // 
@@ -467,7 +467,7 @@ namespace Fenvonex
             this.hftbTajMForosh1.Size = new System.Drawing.Size(264, 21);
             this.hftbTajMForosh1.TabIndex = 125;
             this.hftbTajMForosh1.Text = "0";
-            this.hftbTajMForosh1.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajMForosh1.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajMForosh1.TextMaxLength = 18;
             this.hftbTajMForosh1.TextReadOnly = true;
             // 
@@ -531,7 +531,7 @@ namespace Fenvonex
             this.hftbMarForosh5.Size = new System.Drawing.Size(289, 21);
             this.hftbMarForosh5.TabIndex = 8;
             this.hftbMarForosh5.Text = "0";
-            this.hftbMarForosh5.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarForosh5.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarForosh5.TextMaxLength = 18;
             this.hftbMarForosh5.TextReadOnly = true;
             // 
@@ -547,7 +547,7 @@ namespace Fenvonex
             this.hftbMarForosh4.Size = new System.Drawing.Size(289, 21);
             this.hftbMarForosh4.TabIndex = 7;
             this.hftbMarForosh4.Text = "0";
-            this.hftbMarForosh4.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarForosh4.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarForosh4.TextMaxLength = 18;
             this.hftbMarForosh4.TextReadOnly = true;
             // 
@@ -563,7 +563,7 @@ namespace Fenvonex
             this.hftbMarForosh3.Size = new System.Drawing.Size(289, 21);
             this.hftbMarForosh3.TabIndex = 6;
             this.hftbMarForosh3.Text = "0";
-            this.hftbMarForosh3.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarForosh3.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarForosh3.TextMaxLength = 18;
             this.hftbMarForosh3.TextReadOnly = true;
             // 
@@ -579,7 +579,7 @@ namespace Fenvonex
             this.hftbMarForosh2.Size = new System.Drawing.Size(289, 21);
             this.hftbMarForosh2.TabIndex = 5;
             this.hftbMarForosh2.Text = "0";
-            this.hftbMarForosh2.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarForosh2.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarForosh2.TextMaxLength = 18;
             this.hftbMarForosh2.TextReadOnly = true;
             // 
@@ -595,7 +595,7 @@ namespace Fenvonex
             this.hftbMarForosh1.Size = new System.Drawing.Size(289, 21);
             this.hftbMarForosh1.TabIndex = 4;
             this.hftbMarForosh1.Text = "0";
-            this.hftbMarForosh1.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbMarForosh1.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbMarForosh1.TextMaxLength = 18;
             this.hftbMarForosh1.TextReadOnly = true;
             // 
@@ -665,7 +665,7 @@ namespace Fenvonex
             this.hftbTajForosh5.Size = new System.Drawing.Size(264, 21);
             this.hftbTajForosh5.TabIndex = 124;
             this.hftbTajForosh5.Text = "0";
-            this.hftbTajForosh5.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajForosh5.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajForosh5.TextMaxLength = 18;
             this.hftbTajForosh5.TextReadOnly = true;
             // 
@@ -680,7 +680,7 @@ namespace Fenvonex
             this.hftbTajForosh4.Size = new System.Drawing.Size(264, 21);
             this.hftbTajForosh4.TabIndex = 123;
             this.hftbTajForosh4.Text = "0";
-            this.hftbTajForosh4.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajForosh4.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajForosh4.TextMaxLength = 18;
             this.hftbTajForosh4.TextReadOnly = true;
             // 
@@ -695,7 +695,7 @@ namespace Fenvonex
             this.hftbTajForosh3.Size = new System.Drawing.Size(264, 21);
             this.hftbTajForosh3.TabIndex = 122;
             this.hftbTajForosh3.Text = "0";
-            this.hftbTajForosh3.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajForosh3.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajForosh3.TextMaxLength = 18;
             this.hftbTajForosh3.TextReadOnly = true;
             // 
@@ -710,7 +710,7 @@ namespace Fenvonex
             this.hftbTajForosh2.Size = new System.Drawing.Size(264, 21);
             this.hftbTajForosh2.TabIndex = 121;
             this.hftbTajForosh2.Text = "0";
-            this.hftbTajForosh2.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajForosh2.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajForosh2.TextMaxLength = 18;
             this.hftbTajForosh2.TextReadOnly = true;
             // 
@@ -725,7 +725,7 @@ namespace Fenvonex
             this.hftbTajForosh1.Size = new System.Drawing.Size(264, 21);
             this.hftbTajForosh1.TabIndex = 120;
             this.hftbTajForosh1.Text = "0";
-            this.hftbTajForosh1.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbTajForosh1.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbTajForosh1.TextMaxLength = 18;
             this.hftbTajForosh1.TextReadOnly = true;
             // 
@@ -789,7 +789,7 @@ namespace Fenvonex
             this.hftbForosh5.Size = new System.Drawing.Size(289, 21);
             this.hftbForosh5.TabIndex = 4;
             this.hftbForosh5.Text = "0";
-            this.hftbForosh5.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbForosh5.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbForosh5.TextMaxLength = 18;
             this.hftbForosh5.TextReadOnly = true;
             // 
@@ -805,7 +805,7 @@ namespace Fenvonex
             this.hftbForosh4.Size = new System.Drawing.Size(289, 21);
             this.hftbForosh4.TabIndex = 3;
             this.hftbForosh4.Text = "0";
-            this.hftbForosh4.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbForosh4.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbForosh4.TextMaxLength = 18;
             this.hftbForosh4.TextReadOnly = true;
             // 
@@ -821,7 +821,7 @@ namespace Fenvonex
             this.hftbForosh3.Size = new System.Drawing.Size(289, 21);
             this.hftbForosh3.TabIndex = 2;
             this.hftbForosh3.Text = "0";
-            this.hftbForosh3.TextDataType = hTextBox.htbDataType.Number;
+            this.hftbForosh3.TextDataType = hTextBox.htbDataType.Numeric;
             this.hftbForosh3.TextMaxLength = 18;
             this.hftbForosh3.TextReadOnly = true;
             // 

@@ -965,7 +965,7 @@ namespace Fenvonex {
             // 
             // cTajTedadFee1
             // 
-            this.cTajTedadFee1.DataType = hTextBox.htbDataType.Int;
+            this.cTajTedadFee1.DataType = hTextBox.htbDataType.JustNumbers;
             dataGridViewCellStyle26.Format = "N0";
             this.cTajTedadFee1.DefaultCellStyle = dataGridViewCellStyle26;
             this.InitializeComponentPart2();

@@ -36,7 +36,6 @@ namespace Fenvonex
         private static string _LastShahrID;
         private static string _LastShahrName;
 
-        private IContainer components;
         private DevComponents.DotNetBar.TabControl tabControl1;
         private TabControlPanel tabControlPanel1;
         private TabItem tbForosh;

@@ -16,9 +16,9 @@ namespace Fenvonex
 
             this.hftbMarForosh4.CheckTarikhWithSaleMali = false;
 
-            this.hftbMarForosh4.DataType = hTextBox.htbDataType.Num;
+            this.hftbMarForosh4.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbMarForosh4.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbMarForosh4.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbMarForosh4.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -104,9 +104,9 @@ namespace Fenvonex
 
             this.hftbMarForosh3.CheckTarikhWithSaleMali = false;
 
-            this.hftbMarForosh3.DataType = hTextBox.htbDataType.Num;
+            this.hftbMarForosh3.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbMarForosh3.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbMarForosh3.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbMarForosh3.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -192,9 +192,9 @@ namespace Fenvonex
 
             this.hftbMarForosh2.CheckTarikhWithSaleMali = false;
 
-            this.hftbMarForosh2.DataType = hTextBox.htbDataType.Num;
+            this.hftbMarForosh2.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbMarForosh2.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbMarForosh2.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbMarForosh2.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -280,9 +280,9 @@ namespace Fenvonex
 
             this.hftbMarForosh1.CheckTarikhWithSaleMali = false;
 
-            this.hftbMarForosh1.DataType = hTextBox.htbDataType.Num;
+            this.hftbMarForosh1.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbMarForosh1.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbMarForosh1.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbMarForosh1.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -466,9 +466,9 @@ namespace Fenvonex
 
             this.hftbTajForosh5.CheckTarikhWithSaleMali = false;
 
-            this.hftbTajForosh5.DataType = hTextBox.htbDataType.Num;
+            this.hftbTajForosh5.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbTajForosh5.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbTajForosh5.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbTajForosh5.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -554,9 +554,9 @@ namespace Fenvonex
 
             this.hftbTajForosh4.CheckTarikhWithSaleMali = false;
 
-            this.hftbTajForosh4.DataType = hTextBox.htbDataType.Num;
+            this.hftbTajForosh4.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbTajForosh4.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbTajForosh4.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbTajForosh4.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -642,9 +642,9 @@ namespace Fenvonex
 
             this.hftbTajForosh3.CheckTarikhWithSaleMali = false;
 
-            this.hftbTajForosh3.DataType = hTextBox.htbDataType.Num;
+            this.hftbTajForosh3.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbTajForosh3.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbTajForosh3.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbTajForosh3.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -730,9 +730,9 @@ namespace Fenvonex
 
             this.hftbTajForosh2.CheckTarikhWithSaleMali = false;
 
-            this.hftbTajForosh2.DataType = hTextBox.htbDataType.Num;
+            this.hftbTajForosh2.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbTajForosh2.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbTajForosh2.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbTajForosh2.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -818,9 +818,9 @@ namespace Fenvonex
 
             this.hftbTajForosh1.CheckTarikhWithSaleMali = false;
 
-            this.hftbTajForosh1.DataType = hTextBox.htbDataType.Num;
+            this.hftbTajForosh1.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbTajForosh1.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbTajForosh1.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbTajForosh1.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -990,9 +990,9 @@ namespace Fenvonex
 
             this.hftbForosh5.CheckTarikhWithSaleMali = false;
 
-            this.hftbForosh5.DataType = hTextBox.htbDataType.Num;
+            this.hftbForosh5.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbForosh5.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbForosh5.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbForosh5.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -1078,9 +1078,9 @@ namespace Fenvonex
 
             this.hftbForosh4.CheckTarikhWithSaleMali = false;
 
-            this.hftbForosh4.DataType = hTextBox.htbDataType.Num;
+            this.hftbForosh4.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbForosh4.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbForosh4.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbForosh4.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -1166,9 +1166,9 @@ namespace Fenvonex
 
             this.hftbForosh3.CheckTarikhWithSaleMali = false;
 
-            this.hftbForosh3.DataType = hTextBox.htbDataType.Num;
+            this.hftbForosh3.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbForosh3.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbForosh3.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbForosh3.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -1254,9 +1254,9 @@ namespace Fenvonex
 
             this.hftbForosh2.CheckTarikhWithSaleMali = false;
 
-            this.hftbForosh2.DataType = hTextBox.htbDataType.Num;
+            this.hftbForosh2.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbForosh2.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbForosh2.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbForosh2.Dock = System.Windows.Forms.DockStyle.Top;
 
@@ -1342,9 +1342,9 @@ namespace Fenvonex
 
             this.hftbForosh1.CheckTarikhWithSaleMali = false;
 
-            this.hftbForosh1.DataType = hTextBox.htbDataType.Num;
+            this.hftbForosh1.DataType = hTextBox.htbDataType.Numeric;
 
-            this.hftbForosh1.DataTypeNumberRange = hTextBox.htbNumberRange.UnsignedNum;
+            this.hftbForosh1.DataTypeNumberRange = hTextBox.htbNumberRange.Positive;
 
             this.hftbForosh1.Dock = System.Windows.Forms.DockStyle.Top;
 

@@ -1,3 +1,4 @@
+using static Fenvonex.MyDataAccess;
 using System;
 using System.Windows.Forms;
 using System.Linq;
@@ -28,7 +29,7 @@ namespace Fenvonex
         private void button2_Click(object sender, EventArgs e)
         {
             MyFormFunctions.EmptyAllTextBoxes(hFieldTextBox1, this);
-            hFieldTextBox1.Text = Globals.mdah.NewHesabID(Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان], true, false);
+            hFieldTextBox1.Text = Globals.mdah.NewHesabID(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان], true, false);
             hFieldTextBox1.Enabled = true; //کد دستی
             (this.btnSave).Text =(this.btnSave).Tag.MyToString();
             hFieldTextBox2.Focus();
@@ -61,7 +62,7 @@ namespace Fenvonex
                     // code and returns the button to insert mode.
                     btnNew.PerformClick();
                     treeHesab1.InitTreeViewItems();
-                    treeHesab1.SelectNode(Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان]);
+                    treeHesab1.SelectNode(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان]);
                 }
                 else
                     MyMessageBox.ShowFainlureMessage("ثبت تغییرات");
@@ -70,7 +71,7 @@ namespace Fenvonex
             {
                 if (!CheckUserProfilePermission(enumUserProfilePermisionTypes.درج))
                     return;
-                string sParentID = Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان];
+                string sParentID = MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان];
                 this.hFieldTextBox1.Text = THG.SaveTankhahGardan(sParentID, this.hFieldTextBox2.Text, this.hFieldTextBox3.Text, this.hFieldTextBox5.Text);
                 // An empty code means the insert failed, so no opening balance is stored.
                 if (this.hFieldTextBox1.Text != "")
@@ -82,7 +83,7 @@ namespace Fenvonex
                     this.tankhahGardanHaTableAdapter.FillWithMandeh(this.fenvonexDataSet3.TankhahGardanHa);
                     MyDataAccess.SetSqlActivityFlag(false);
                     treeHesab1.InitTreeViewItems();
-                    treeHesab1.SelectNode(Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان]);
+                    treeHesab1.SelectNode(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان]);
                     if (Globals.ShowSuccessMessage)
                         MyMessageBox.Shw("تنخواه گردان جدید ایجاد شد.");
                     else
@@ -164,7 +165,7 @@ namespace Fenvonex
 
             MyMessageBox.ShowSuccessMessage("حذف آیتم");
             treeHesab1.InitTreeViewItems();
-            treeHesab1.SelectNode(Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان]);
+            treeHesab1.SelectNode(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان]);
             MyDataAccess.SetSqlActivityFlag(true);
             this.tankhahGardanHaTableAdapter.FillWithMandeh(this.fenvonexDataSet3.TankhahGardanHa);
             MyDataAccess.SetSqlActivityFlag(false);
@@ -195,7 +196,7 @@ namespace Fenvonex
             MyDataAccess.SetSqlActivityFlag(true);
             this.tankhahGardanHaTableAdapter.FillWithMandeh(this.fenvonexDataSet3.TankhahGardanHa);
             MyDataAccess.SetSqlActivityFlag(false);
-            treeHesab1.SelectNode(Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان]);            
+            treeHesab1.SelectNode(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان]);            
             // The form always opens in insert mode with a fresh code.
             btnNew.PerformClick();
         }

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -11,15 +11,6 @@ namespace Fenvonex
 {
     public partial class frmTransferFromOldVersions : FormTemplate
     {
-        /// <summary>
-        /// Member order matches the cbRestoreFrom indexes: 0 is server and 1 is file.
-        /// </summary>
-        public enum enFormMode
-        {
-            FromFenvonexServer,
-            FromMdf
-        }
-
         /// <summary>
         /// A progress form supplied by the caller is reused and left open. Only a form created here
         /// is shown and closed.

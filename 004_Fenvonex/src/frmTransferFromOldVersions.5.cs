@@ -1,4 +1,4 @@
-using System.Data.SqlClient;
+﻿using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
@@ -13,12 +13,6 @@ namespace Fenvonex
 {
     public partial class frmTransferFromOldVersions : FormTemplate
     {
-        public enum enFormMode
-        {
-            FromBak = 0,
-            FromMdf = 1
-        }
-
         /// <summary>
         /// Handles the form closing. The exit button is visible only after a finished transfer, so
         /// a visible button is what triggers the application restart.

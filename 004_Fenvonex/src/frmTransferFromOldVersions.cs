@@ -1,4 +1,4 @@
-using Microsoft.SqlServer.Management.Smo;
+﻿using Microsoft.SqlServer.Management.Smo;
 using Fenvonex.Utility;
 using System.IO;
 using System;
@@ -40,7 +40,8 @@ namespace Fenvonex
 
         public enum enFormMode
         {
-            Normal, FromMdf, FromBakFile
+            Normal, FromMdf, FromBakFile,
+            FromFenvonexServer = FromBakFile, FromBak = FromBakFile, Bak = FromBakFile, Mdf = FromMdf
         }
         //قابل تغییر در طول عمر فرم
         public enFormMode __FormMode = enFormMode.Normal;

@@ -1,3 +1,4 @@
+using static Fenvonex.MyDataAccess;
 using DevComponents.DotNetBar;
 using Fenvonex;
 using Microsoft.Win32;

@@ -12,7 +12,7 @@ using FenvonexUserControls;
 using MyDataAccess;
 using MyDataAccessFramework;
 
-using Fenvonex.Hesab.Modules.Help;
+// using Fenvonex.Hesab.Modules.Help;  (a namespace that holds nothing: declaring it would hide the Hesab class of MyDataAccess from the screens)
 
 namespace Fenvonex
 {

@@ -281,6 +281,7 @@ namespace Fenvonex
         private AlbeBex._MyDataSets.fenvonexDataSetMirevex fenvonexDataSetMirevex;
         private System.Windows.Forms.BindingSource BndSrcProjects;
         private AlbeBex._MyDataSets.fenvonexDataSetMirevexTableAdapters.ProjectsTableAdapter projectsTableAdapter;
+        private AlbeBex._MyDataSets.fenvonexDataSetTircheh fenvonexDataSetTircheh;
         private hCheckBox chGroupByTarikh;
         private hExpandableSplitter hExSplPnlControl;
 

@@ -391,7 +391,7 @@ namespace Fenvonex
             this.selectionKala1.HidePlusMinusButtons = true;
             this.selectionKala1.HintText = null;
             this.selectionKala1.LastSavedRowIndex = -1;
-            this.selectionKala1.ListFillType = SelectionKala.enumFillType.JustNonService;
+            this.selectionKala1.ListFillType = SelectionKala.enumFillType.JustKala;
             this.selectionKala1.Location = new System.Drawing.Point(386, 168);
             this.selectionKala1.MultiSelect = false;
             this.selectionKala1.Name = "selectionKala1";

@@ -4,6 +4,7 @@ using DevComponents.DotNetBar.Controls;
 using Fenvonex_WinForm;
 
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using MyExceptionHandler;
 
 using System;

@@ -12,7 +12,7 @@ namespace Fenvonex
         /// Koso totals and additions to the Ezaf totals, and each is also added to the insurable
         /// and taxable pair when its flag is set. Rows without a positive item ID are skipped.
         /// </summary>
-        void CalcMazayaOveralls(int RowIndex, bool SetToDGV)
+        void CalcMazayaOveralls(int RowIndex, bool SetToDGV = false)
         {
             if (RowIndex < 0)
                 return;
@@ -139,7 +139,7 @@ namespace Fenvonex
         /// Copies the item grid back into the employee row's Mazaya cell, reusing the table already
         /// stored there after clearing it. It does nothing while loading or for a negative row.
         /// </summary>
-        void UpdateHoghMazayaDataTable(int RowIndex, bool WithRefine)
+        void UpdateHoghMazayaDataTable(int RowIndex, bool WithRefine = false)
         {
             if (_Loading) return;
             if (RowIndex < 0) return;

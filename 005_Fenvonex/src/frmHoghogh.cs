@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using FenvonexUserControls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -15,7 +16,6 @@ namespace Fenvonex
         private long _HoghID = 0;
         private Hoghogh.enHoghoghListType CurFormListType;
 
-        private IContainer components;
         private hFieldTextBox hftbTarikh;
         private Panel panel10;
         private hButton btnPrevious;

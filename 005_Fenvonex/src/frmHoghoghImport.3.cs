@@ -260,7 +260,7 @@ namespace Fenvonex
                 if (cap.StartsWith(" "))
                     x.Visible = false;
             });
-            dgvDataRaw.ColsAsListWithCond(x => RegExIsMatch(x.DataPropertyName, @"Trn\d+_(Vrd|Krj)", true, true, true, true, true, false)).ForEach(x =>
+            dgvDataRaw.ColsAsListWithCond(x => x.DataPropertyName.RegExIsMatch(@"Trn\d+_(Vrd|Krj)", true, true, true, true, true, false)).ForEach(x =>
             {
                 x.DefaultCellStyle.Format = "HH:mm";
                 x.DefaultCellStyle.SelectionBackColor = Color.DeepSkyBlue;

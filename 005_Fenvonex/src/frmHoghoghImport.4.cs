@@ -14,7 +14,7 @@ using numbers;
 
 namespace Fenvonex {
     public partial class frmHoghoghImport : FormTemplate {
-        private void ShowDateTimeEditPanel(int evaColumnIndex, int evaRowIndex) {
+        private void ShowPnlEditTarikhTime(int evaColumnIndex, int evaRowIndex) {
             if (evaRowIndex < 0 || evaColumnIndex < 0) {
                 pnlDateTimeEdit.Hide();
                 return;
@@ -42,17 +42,17 @@ namespace Fenvonex {
             // keystroke stays where it started.
             if (!__BtnDtTmEditKeyDown_InProgress) pnlDateTimeEdit.Focus();
             if (!__BtnDtTmEditKeyDown_InProgress) hftbDtTmEditTarikh.Focus();
-            SetCellEditingColor(curCell, true);
+            MarkTarikhTimeCell(curCell, true);
         }
-        private void MarkDateTimeCell(int evaColumnIndex, int evaRowIndex, bool EditingNow) {
+        private void SelectTarikhTimeCell(int evaColumnIndex, int evaRowIndex, bool EditingNow) {
             if (evaRowIndex < 0) return;
 
             DataGridViewCell curCell = dgvDataRaw[evaColumnIndex, evaRowIndex];
             if (curCell.ValueType != typeof(DateTime)) return;
 
-            SetCellEditingColor(curCell, EditingNow);
+            MarkTarikhTimeCell(curCell, EditingNow);
         }
-        internal static void SetCellEditingColor(DataGridViewCell curCel, bool EditingNow) {
+        internal static void MarkTarikhTimeCell(DataGridViewCell curCel, bool EditingNow) {
             if (curCel != null)
                 curCel.Style.SelectionBackColor = (EditingNow ? System.Drawing.Color.Red : System.Drawing.Color.Empty);
         }

@@ -4,6 +4,7 @@ namespace Fenvonex
 {
 	partial class frmShoraka
 	{
+#if false // older repeat: components and Dispose stand in frmShoraka.cs / frmShoraka.2.cs
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -21,6 +22,7 @@ namespace Fenvonex
 			}
 			base.Dispose(disposing);
 		}
+#endif
 
 		#region Windows Form Designer generated code
 
@@ -28,8 +30,9 @@ namespace Fenvonex
 		/// Required method for Designer support - do not modify
 		/// the contents of this method with the code editor.
 		/// </summary>
-		private void InitializeComponent()
+		private void InitializeComponentPart4()
 		{
+#if false // older repeat: the controls are created in frmShoraka.Designer.cs and laid out in frmShoraka.3.cs
             this.panelTop = new DevComponents.DotNetBar.PanelEx();
             this.levelBar1 = new DevComponents.DotNetBar.Controls.ReflectionImage();
             this.labelItemLevel1 = new DevComponents.DotNetBar.LabelItem();
@@ -331,6 +334,7 @@ namespace Fenvonex
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 0F));
             this.tableLayoutPanel1.Size = new System.Drawing.Size(505, 890);
             this.tableLayoutPanel1.TabIndex = 144;
+#endif
             // 
             // hftbCardexID3
             // 
@@ -1087,6 +1091,7 @@ namespace Fenvonex
             this.hftbKarShoghl.Padding = new System.Windows.Forms.Padding(0, 1, 0, 1);
             this.hftbKarShoghl.Size = new System.Drawing.Size(263, 22);
             this.hftbKarShoghl.TabIndex = 54;
+#if false // older repeat: the form frame of the earlier 3-column layout; frmShoraka.6.cs sets the form
             this.hftbKarShoghl.TextMaxLength = 150;
             // 
             // frmShoraka
@@ -1114,8 +1119,10 @@ namespace Fenvonex
             this.tableLayoutPanel1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
+#endif
 		}
 		#endregion
+#if false // older repeat: these fields stand in frmShoraka.cs; the frame controls belong to the earlier 3-column layout
 		private DevComponents.DotNetBar.Controls.ReflectionImage levelBar1;
 		private DevComponents.DotNetBar.LabelItem labelItemLevel1;
 		private DevComponents.DotNetBar.LabelItem labelItemLevel2;
@@ -1167,6 +1174,7 @@ namespace Fenvonex
 		private FenvonexUserControls.hfTextBox hftbAddress2;
 		private FenvonexUserControls.hfTextBox hftbAddress1;
 		private FenvonexUserControls.hfTextBox hftbCodePosti;
+#endif
 	}
 }
 

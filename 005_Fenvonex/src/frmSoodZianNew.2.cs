@@ -11,6 +11,7 @@ using FenvonexUserControls;
 using MyClasses;
 using static Fenvonex.MyClasses.MyGeneral;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 
 namespace Fenvonex
 {

@@ -7,6 +7,7 @@ using MyClasses.MySQLAccess;
 using MyDataAccess;
 using MyDataAccess.Kala;
 using MyDataAccess.Tolid;
+using static Fenvonex.MyDataAccess.Tolid;
 
 namespace Fenvonex
 {

@@ -10,7 +10,6 @@ namespace Fenvonex
     {
         #region ===================================================================================================> Declarations
         #region -----------------------------------------------------> Controls
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel pnlButtons;
         private hDataGridView dgvMas;
         private hFieldTextBox hftbSerial;

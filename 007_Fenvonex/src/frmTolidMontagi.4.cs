@@ -4,6 +4,7 @@ using DevComponents.DotNetBar;
 using FenvonexCommon;
 using FenvonexUserControls;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 
 namespace Fenvonex
 {

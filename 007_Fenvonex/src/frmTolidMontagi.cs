@@ -29,7 +29,6 @@ namespace Fenvonex
 
         #region Controls
 
-        private System.ComponentModel.IContainer components;
         private hDataGridView dgvMavad;
         private hFieldTextBox hftbFormul;
         private hFieldTextBox hftbTedadTolid1;

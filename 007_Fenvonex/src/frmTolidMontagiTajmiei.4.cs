@@ -150,16 +150,16 @@ namespace Fenvonex
             var curTotalFmlTol = GetTotalFormuleTolid();
             // FirstOrDefault can give null when the product has no row in the combined formula;
             // the later multiplication assumes a match exists.
-            var curTolRowFmlRow = curTotalFmlTol.curDgrTolFmlDet.FirstOrDefault(x => x.IDKala == curDgrTolKID);
-            var curFmlRowsMasSumTed1 = curTotalFmlTol.curDgrMasFmlDet.Sum(x => x.TedadKala);
-            var curFmlRowsMasSumTed2 = curTotalFmlTol.curDgrMasFmlDet.Sum(x => x.TedadKala2);
+            var curTolRowFmlRow = curTotalFmlTol.TolidRowsList.FirstOrDefault(x => x.IDKala == curDgrTolKID);
+            var curFmlRowsMasSumTed1 = curTotalFmlTol.MasRowsList.Sum(x => x.TedadKala);
+            var curFmlRowsMasSumTed2 = curTotalFmlTol.MasRowsList.Sum(x => x.TedadKala2);
 
             // تمام مصرف های مربوط به بخشی که جاری است بازگشت می گردد
             arRelMasRows
                 .ForEach(curDgrMas =>
                 {
                     var curMasKID = curDgrMas.Cells[cMas_KalaID.Name].Value.MyToString();
-                    var curMasFmlRowFrmGood = curTotalFmlTol.curDgrMasFmlDet.FirstOrDefault(x => x.IDKala == curMasKID);
+                    var curMasFmlRowFrmGood = curTotalFmlTol.MasRowsList.FirstOrDefault(x => x.IDKala == curMasKID);
 
                     // عدد داده شده به کالای تولید 1 / تقسیم بر مجموع کل مصرفها
                     var curMasEfficientRatio1 = curFmlRowsMasSumTed1 <= 0M ? 0M : curMasFmlRowFrmGood.TedadKala / curFmlRowsMasSumTed1;
@@ -211,8 +211,8 @@ namespace Fenvonex
                 var curRetrivedItems = this._OBS__OBS_CalcAndSetTedadTolidBasedOnTedadMasraf4MasRow(DgrMasRowIdx, curDgrMas, null);
                 // Each material row can feed several production rows, so their produced amounts
                 // are added into the running totals.
-                RetVal.Item1 += curRetrivedItems.Sum(x => x.TedTol1);
-                RetVal.Item2 += curRetrivedItems.Sum(x => x.TedTol2);
+                RetVal.Item1 += curRetrivedItems.Sum(x => x.curDgrMasTemporaryTedad1);
+                RetVal.Item2 += curRetrivedItems.Sum(x => x.curDgrMasTemporaryTedad2);
             }
 
             return RetVal;

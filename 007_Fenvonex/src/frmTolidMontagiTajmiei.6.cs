@@ -36,14 +36,14 @@ namespace Fenvonex
 						var CurMasTed1 = curItmMas.Cells[cMas_Tedad1.Name].Value.MyToDecimal();
 						var CurMasTed2 = curItmMas.Cells[cMas_Tedad2.Name].Value.MyToDecimal();
 
-						var CurMas2Tol4MasrafRow = _OBS_CalcAndSetTedadMasrafBasedOnTedadTolid4MasrafRow(curItmMas.Index, curDgrTol: curItmMas, DoSetToTgtCells: false);
+						var CurMas2Tol4MasrafRow = _OBS_CalcAndSetTedadMasrafBasedOnTedadTolid4MasrafRow(curItmMas.Index, curDgrMas: curItmMas, DoSetToTgtCells: false);
 						// When the formula-derived quantity is zero or negative, the ratio falls
 						// back to 1 so this material still counts once.
-						var MasRatioTed1 = CurMas2Tol4MasrafRow.curDgrMasTedInTolRowToSet1 <= 0 ? 1 : (CurMasTed1 / CurMas2Tol4MasrafRow.curDgrMasTedInTolRowToSet1);
-						var MasRatioTed2 = CurMas2Tol4MasrafRow.curDgrMasTedInTolRowToSet2 <= 0 ? 1 : (CurMasTed2 / CurMas2Tol4MasrafRow.curDgrMasTedInTolRowToSet2);
+						var MasRatioTed1 = CurMas2Tol4MasrafRow.Tedad <= 0 ? 1 : (CurMasTed1 / CurMas2Tol4MasrafRow.Tedad);
+						var MasRatioTed2 = CurMas2Tol4MasrafRow.Tedad2 <= 0 ? 1 : (CurMasTed2 / CurMas2Tol4MasrafRow.Tedad2);
 						var r1 = _OBS_CalcRatio4DgvMasRow(curItmMas.Index);
-						if (r1.RatioByTedad1 > 0) { MasRatioTed1 *= r1.RatioByTedad1; }
-						if (r1.RatioByTedad2 > 0) { MasRatioTed2 *= r1.RatioByTedad2; }
+						if (r1.RatTed1 > 0) { MasRatioTed1 *= r1.RatTed1; }
+						if (r1.RatTed2 > 0) { MasRatioTed2 *= r1.RatTed2; }
 
 						curMasRowsRatioSumVahed1 += MasRatioTed1;
 						curMasRowsRatioSumVahed2 += MasRatioTed2;

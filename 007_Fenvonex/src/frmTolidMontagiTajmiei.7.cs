@@ -20,12 +20,8 @@ using static Fenvonex.g.pcGeneral.MyTools;
 
 namespace Fenvonex
 {
-    public class frmTolidMontagiTajmiei : FormTemplate
+    public partial class frmTolidMontagiTajmiei : FormTemplate
     {
-        hDataGridView dgvTol, dgvMas;
-        TelsaRio._MyDataSets.fenvonexDataSetTolid fenvonexDataSetTolid;
-        DataGridViewTextBoxColumn cTol_Formul;
-        hDataGridViewColumn cTol_FormulID, cTol_KalaID, cTol_Tedad1, cTol_Fee1, cTol_BTS4Formul, cTol_BTS4NonFormul, cTol_BTS, cMas_RelTolFmls, cMas_RelRowsInTol, cMas_BTS;
 
 
 
@@ -48,15 +44,15 @@ namespace Fenvonex
             var curMasBts4RowsFmlRel = gprRowsRel.FirstOrDefault(x => x.Key)?.Sum(x => x.Cells[cMas_BTS.Name].Value.MyToDecimal()) ?? 0;
             var curMasBts4RowsNonRel = gprRowsRel.FirstOrDefault(x => !x.Key)?.Sum(x => x.Cells[cMas_BTS.Name].Value.MyToDecimal()) ?? 0;
 
-            var curFmlRowsMahSumTed1 = curTotalFmlTol.fmlRowsMah.Sum(x => x.TedadKala);
-            var curFmlRowsMahSumTed2 = curTotalFmlTol.fmlRowsMah.Sum(x => x.TedadKala2);
+            var curFmlRowsMahSumTed1 = curTotalFmlTol.TolidRowsList.Sum(x => x.TedadKala);
+            var curFmlRowsMahSumTed2 = curTotalFmlTol.TolidRowsList.Sum(x => x.TedadKala2);
 
             decimal sumBtsToSet4FmlRel = 0, sumBtsToSet4NonRel = 0;
 
             arTolDgrsHaveFml.ForEach(curDgrTol =>
             {
                 string curDgrTolKID = curDgrTol.Cells[cTol_KalaID.Name].Value.MyToString();
-                var curTolMahPercent = curTotalFmlTol.fmlRowsMah.FirstOrDefault(x => x.IDKala == curDgrTolKID);
+                var curTolMahPercent = curTotalFmlTol.TolidRowsList.FirstOrDefault(x => x.IDKala == curDgrTolKID);
                 // This is the row's fraction of all formula TedadKala. When that sum is not
                 // positive the share is 0 and the row gets no cost.
                 decimal pFmlRel = curFmlRowsMahSumTed1 <= 0 ? 0 : curTolMahPercent.TedadKala / curFmlRowsMahSumTed1; //درصد

@@ -54,7 +54,7 @@ namespace Fenvonex
 
             // Recalculation must run before the removal below, because the decision reads the
             // recalculated Tedad1 value.
-            ReCalcAllValues(reCalcMasExceptTedad1: true, reCalcTol: true);
+            ReCalcAllValues(DoReCalcAndSetTedadMasrafBasedOnTedadTolid: true, DoReCalcBTS4DgvTolid: true);
 
             // Only orphaned material rows whose quantity dropped to zero or below are removed, so
             // a row that still carries its own quantity is kept.
@@ -181,7 +181,7 @@ namespace Fenvonex
             {
                 // Only the edited row drives the production-count update, and the unit column that
                 // changed decides whether Tedad2 or Tedad1 is the basis.
-                CalcAndSetTedadTolidBasedOnTedadMasraf(forTedad2: (curColIndex == cMas_Tedad2.Index), rowsIndex_ForRestricted: new int[] { curRowIndex, });
+                CalcAndSetTedadTolidBasedOnTedadMasraf(JustForVahed2: (curColIndex == cMas_Tedad2.Index), arRowIndex4Mas: new int[] { curRowIndex, });
             }
 
             // A change in quantity or warehouse refreshes just this row's settlement, while
@@ -218,7 +218,7 @@ namespace Fenvonex
 
             // Material quantities are entered by the user here, so only production values are
             // recalculated, and production rows that lost all links are not removed.
-            ReCalcAllValues(reCalcMasExceptTedad1: false, reCalcTol: true);
+            ReCalcAllValues(DoReCalcAndSetTedadMasrafBasedOnTedadTolid: false, DoReCalcBTS4DgvTolid: true);
         }
 
         private void dgvMasraf_CurrentRowChanged(object sender, EventArgs e)
@@ -311,7 +311,7 @@ namespace Fenvonex
             // row's handlers see a filled ID.
             tmpNewDgrTolRowCell_cTol_FormulID.Tag = tmpNewDgrTolRowCell_cTol_FormulID.Value = curFID;
 
-            dgvTol.RaiseEditingControlListItemSelected(value: curFID, itemDataRowFromListSelection: hftbFmlAdd.ItemInfoDataRowFromListSelection, colIndex: cTol_FormulID.Index, rowIndex: tmpNewDgrTolRow.Index);
+            dgvTol.RaiseEditingControlListItemSelected(SelectedItemID: curFID, SelectedItemDataRow: hftbFmlAdd.ItemInfoDataRowFromListSelection, colIDX: cTol_FormulID.Index, rowIDX: tmpNewDgrTolRow.Index);
             hftbFmlAdd.Focus();
         }
 

@@ -4,6 +4,7 @@ using Fenvonex._MyDataSets;
 using FenvonexDGVExtentions;
 using TelsaRio._MyControls;
 using TelsaRio._MyDataSets;
+using fenvonexDataSetTolid = TelsaRio._MyDataSets.fenvonexDataSetTolid;
 using FenvonexUserControls;
 using System;
 using System.Collections.Generic;
@@ -30,7 +31,6 @@ namespace Fenvonex
         #endregion Public Constructor
 
         #region Controls
-        private System.ComponentModel.IContainer components;
         private hFieldTextBox hftbTarikh;
         private System.Windows.Forms.Panel pnlHdrNavBtnPrvNxt;
         private hButton btnPrevious;
@@ -435,7 +435,7 @@ namespace Fenvonex
             if (arRowsData.Count <= 0) return rslt;
 
             // get exisiting dgvMas with kalaID
-            var arExistingIDRows = dgvMas.RowsValueForColumnWithIndex(cMas_KalaID).Where(x => (x.row.Cells[cMas_RelRowsInTol.Name].Tag as List<DataGridViewRow>)?.Count > 0);
+            var arExistingIDRows = dgvMas.RowsValueForColumnWithIndex(cMas_KalaID).Where(x => (x.Row.Cells[cMas_RelRowsInTol.Name].Tag as List<DataGridViewRow>)?.Count > 0);
             foreach (var curTol in arRowsData)
             {
                 var curTolRowIdx = curTol.curTolRowIdx;

@@ -381,7 +381,7 @@ namespace Fenvonex
                 var curFID = e.SelectedItem.MyToLong();
 
                 var selectedFmlRow = dgvTol.RowsValueForColumnWithIndex(cTol_FormulID).
-                                        Where(x => !x.cell.ReadOnly && !(x.index == e.RowIndex)).//it isn't the current row and also not readonly
+                                        Where(x => !x.Cell.ReadOnly && !(x.RowIndex == e.RowIndex)).//it isn't the current row and also not readonly
                                         Where(x => x.value.MyToLong() == curFID).FirstOrDefault().row;
 
                 if (selectedFmlRow?.Index >= 0)

@@ -94,7 +94,7 @@ namespace Fenvonex
             // Recalculation runs before removal so that consumption quantities reflect the
             // remaining production rows; only detached rows whose quantity then falls to zero or
             // below are removed.
-            ReCalcAllValues(recalcMasrafTedadBaseOnTolidTedad: true, recalcFeeoorsatBasedOnDarsad: true);
+            ReCalcAllValues(DoReCalcAndSetTedadMasrafBasedOnTedadTolid: true, DoReCalcBTS4DgvTolid: true);
 
             RowsDetachedFromDgvTolid
                 .Where(x => x.Cells[cMas_Tedad1.Index].Value.MyToDecimal() <= 0)
@@ -121,7 +121,7 @@ namespace Fenvonex
             // when the row has no formula table.
             var frmlIDOfCurrentDgvTolidRow = frmlTable?.ElementAtOrDefault(0)?.ID.MyToLong() ?? 0;
             HighlightDgvTolidRelRowsGroup(rowIDOfCurDgvTolid: TolRowIndex, frmlIDOfCurDgvTolidRow: frmlIDOfCurrentDgvTolidRow);
-            HighlightDgvMasrafRelRowsToDgvTolidRow(rowIDOfCurDgvTolidRow: TolRowIndex);
+            HighlightDgvMasrafRelRowsToDgvTolidRow(curSrcRowIdx: TolRowIndex);
             #endregion
         }
 
@@ -218,7 +218,7 @@ namespace Fenvonex
         {
             // Deleting a consumption row does not change production quantities, so only fees and
             // percentage-based values are recalculated.
-            ReCalcAllValues(recalcMasrafTedadBaseOnTolidTedad: false, recalcFeeoorsatBasedOnDarsad: true);
+            ReCalcAllValues(DoReCalcAndSetTedadMasrafBasedOnTedadTolid: false, DoReCalcBTS4DgvTolid: true);
         }
 
         private void dgvMasraf_CurrentRowChanged(object sender, EventArgs e)
@@ -269,7 +269,7 @@ namespace Fenvonex
 
             // Adds the recipe's products and materials to the grids; addedByUser is passed as
             // false.
-            AddFormuleTolidKalaToDgvTolMasEtc(frmulTolidID: curFID, addedByUser: false);
+            AddFormuleTolidKalaToDgvTolMasEtc(curFID: curFID, DoCalcBTS: false);
         }
 
         #endregion txtFormul

@@ -205,7 +205,7 @@ namespace Fenvonex
 
         private void HighlightDgvMasrafRelRowsToDgvTolidRow(int curSrcRowIdx)
         {
-            var curTolRow = this.dgvTol[curSrcRowIdx, obj: true];
+            var curTolRow = this.dgvTol[curSrcRowIdx, NullIfNotExist: true];
             for (int curMasRowIdx = 0; curMasRowIdx < this.dgvMas.Rows.Count; curMasRowIdx++)
             {
                 // A material row counts as related only when its RelatedTolidRows Tag list holds
@@ -213,7 +213,7 @@ namespace Fenvonex
                 var curRowIsRel = (this.dgvMas[cMas_RelatedTolidRows.Name, curMasRowIdx]?.Tag as List<DataGridViewRow>)?.Contains(curTolRow) == true;
                 // Only the delete and Radif cells get the background, so the stock colours set on
                 // Mojodi cells are left alone.
-                setCurRowHighlight(curRowIsRel, this.dgvMas[curMasRowIdx, obj: true], HighlightSetsForeColor: false, "__cDeleteCurRow", cMas_Radif.Name);
+                setCurRowHighlight(curRowIsRel, this.dgvMas[curMasRowIdx, NullIfNotExist: true], HighlightSetsForeColor: false, "__cDeleteCurRow", cMas_Radif.Name);
             }
         }
 
@@ -230,13 +230,13 @@ namespace Fenvonex
         }
         private void HighlightDgvTolidRelRowsGroup(int curSrcRowIdx, long curFID)
         {
-            var curTolRow = dgvTol[curSrcRowIdx, obj: true];
+            var curTolRow = dgvTol[curSrcRowIdx, NullIfNotExist: true];
             for (int curRowIdx = 0; curRowIdx < dgvTol.Rows.Count; curRowIdx++)
             {
                 // Rows sharing the same positive FormulID form one group; an ID of zero highlights
                 // nothing.
                 var curRowIsRel = curFID > 0 && dgvTol[cTol_FormulID.Name, curRowIdx].Value.MyToLong() == curFID;
-                setCurRowHighlight(curRowIsRel, dgvTol[curRowIdx, obj: true], HighlightSetsForeColor: false, "__cDeleteCurRow", cTol_Radif.Name);
+                setCurRowHighlight(curRowIsRel, dgvTol[curRowIdx, NullIfNotExist: true], HighlightSetsForeColor: false, "__cDeleteCurRow", cTol_Radif.Name);
             }
         }
         private bool LoadItem(long ID)
@@ -331,7 +331,7 @@ namespace Fenvonex
                 // The non-simple case records its production row in the table's
                 // ExtendedProperties, not per row, because no single formula row stands for the
                 // product.
-                _curFmlDt.ExtendedProperties.Add("RelatedTolidRow", dgvTol[curTolRowIdx, obj: true]);
+                _curFmlDt.ExtendedProperties.Add("RelatedTolidRow", dgvTol[curTolRowIdx, NullIfNotExist: true]);
                 var curKID = _curFmlDt?.ElementAtOrDefault(0)?["IDKalaToTolid"].MyToString();
 
                 this.dgvTol[cTol_KalaID.Name, curTolRowIdx].Value = curKID;
@@ -369,7 +369,7 @@ namespace Fenvonex
                             this.dgvTol[cTol_FormulID.Name, TolidRowIdx].Tag = this.dgvTol[cTol_FormulID.Name, TolidRowIdx].Value = curFID;
                             this.dgvTol[cTol_Formul.Name, TolidRowIdx].Value = _curFmlDt;
                         }
-                        _curFmlDt[i]["RelatedTolidRow"] = dgvTol[TolidRowIdx, obj: true];
+                        _curFmlDt[i]["RelatedTolidRow"] = dgvTol[TolidRowIdx, NullIfNotExist: true];
                         string curKID = _curFmlDt[i].IDKala;
                         this.dgvTol[cTol_KalaID.Name, TolidRowIdx].Value = curKID;
                         // A non-positive formula quantity falls back to 1, for example TedadKala 0
@@ -444,8 +444,8 @@ namespace Fenvonex
                     // than duplicated; -1 means a new row is added.
                     int curRow = curFmlCol?.FirstOrDefault(x => x.Item4.Equals(curKID)).Item2?.Index ?? -1;
 
-                    var curTolRow = dgvTol[curTolRwIdx, obj: true];
-                    var curMasRow = curRow >= 0 ? dgvMas[curRow, obj: true] : dgvMas.AddNewRow();
+                    var curTolRow = dgvTol[curTolRwIdx, NullIfNotExist: true];
+                    var curMasRow = curRow >= 0 ? dgvMas[curRow, NullIfNotExist: true] : dgvMas.AddNewRow();
                     curFmlDt[i]["RelatedMasrafRow"] = curMasRow;
                     // The Tag holds the actual production rows and the Value shows their 1-based
                     // positions, e.g. rows 0 and 2 show "1,3"; a duplicate is never added twice.

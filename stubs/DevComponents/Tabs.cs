@@ -29,7 +29,7 @@ namespace DevComponents.DotNetBar
         public override string Text
         {
             get => base.Text;
-            set { base.Text = value; if (_attached is TabPage p) p.Text = value; }
+            set { base.Text = value; if (_attached is TabPage p) { p.Text = value; Host?.FitTabHeight(); } }
         }
         public bool IsSelected => Host != null && Host.SelectedItem == this;
         public bool CloseButtonVisible { get; set; }
@@ -72,7 +72,7 @@ namespace DevComponents.DotNetBar
             var items = ItemList.OfType<TabBaseItem>().ToList();
             var want = items.Where(i => i.Visible && i.AttachedControl is TabPage).Select(i => (TabPage)i.AttachedControl).ToList();
             foreach (TabPage p in TabPages) if (!want.Contains(p) && !items.Any(i => i.AttachedControl == p)) want.Add(p);
-            if (want.SequenceEqual(TabPages.Cast<TabPage>())) { ApplyWanted(); return; }
+            if (want.SequenceEqual(TabPages.Cast<TabPage>())) { ApplyWanted(); FitTabHeight(); return; }
             _syncing = true;
             try
             {
@@ -85,6 +85,14 @@ namespace DevComponents.DotNetBar
             }
             finally { _syncing = false; }
             ApplyWanted();
+            FitTabHeight();
+        }
+
+        /// <summary>Tab texts of several lines get tabs tall enough to show them.</summary>
+        internal void FitTabHeight()
+        {
+            int lines = TabPages.Cast<TabPage>().Select(p => (p.Text ?? "").Split('\n').Length).DefaultIfEmpty(1).Max();
+            if (lines > 1 && _fixedTabSize.Height == 0) ItemSize = new Size(ItemSize.Width, lines * Font.Height + 6);
         }
 
         private void ApplyWanted()

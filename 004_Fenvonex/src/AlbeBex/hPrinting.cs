@@ -23,6 +23,9 @@ using FastReport;
 namespace AlbeBex
 {
     using MyDataAccess = Fenvonex.MyDataAccess;
+    using Globals = Fenvonex.Globals;
+    using MyExtensionMethods = Fenvonex.MyExtensionMethods;
+    using MyMessageBox = Fenvonex.MyMessageBox;
     public class hPrinting
     {
         /// <summary>

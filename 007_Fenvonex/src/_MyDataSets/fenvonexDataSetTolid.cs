@@ -44,7 +44,7 @@ namespace TelsaRio._MyDataSets
 
         public partial class TolidFormulDataTable : hDataTableBase<TolidFormulRow>
         {
-            public TolidFormulDataTable() : base("TolidFormul", "AnbarID AnbarName DarsadeSood:decimal FeeType:decimal ID:long IDKala IDKalaToTolid IsMasTed1RelToTolTed2:bool IsPivotItem:bool MasKalaVahed1 MasKalaVahed2 NameKala NameKalaToTolid NerkheVahed:decimal Radif:int RadifType RadifTypeID RadifTypeName TedadKala:int TedadKala2:decimal TolidAnbarID TolidAnbarName TozihateRadif FmlResTedad1:decimal FmlResTedad2:decimal RelatedDgvRow:object RelatedMasrafRow:object RelatedTolidRow:object")
+            public TolidFormulDataTable() : base("TolidFormul", "AnbarID AnbarName DarsadeSood:decimal FeeType:decimal ID:long IDKala IDKalaToTolid IsMasTed1RelToTolTed2:bool IsPivotItem:bool MasKalaVahed1 MasKalaVahed2 NameKala NameKalaToTolid NerkheVahed:decimal Radif:int RadifType RadifTypeID RadifTypeName TedadKala:decimal TedadKala2:decimal TolidAnbarID TolidAnbarName TozihateRadif FmlResTedad1:decimal FmlResTedad2:decimal RelatedDgvRow:object RelatedMasrafRow:object RelatedTolidRow:object")
             {
             }
 
@@ -76,7 +76,7 @@ namespace TelsaRio._MyDataSets
             public string RadifType { get => Get<string>("RadifType"); set => Set("RadifType", value); }
             public string RadifTypeID { get => Get<string>("RadifTypeID"); set => Set("RadifTypeID", value); }
             public string RadifTypeName { get => Get<string>("RadifTypeName"); set => Set("RadifTypeName", value); }
-            public int TedadKala { get => Get<int>("TedadKala"); set => Set("TedadKala", value); }
+            public decimal TedadKala { get => Get<decimal>("TedadKala"); set => Set("TedadKala", value); }
             public decimal TedadKala2 { get => Get<decimal>("TedadKala2"); set => Set("TedadKala2", value); }
             public string TolidAnbarID { get => Get<string>("TolidAnbarID"); set => Set("TolidAnbarID", value); }
             public string TolidAnbarName { get => Get<string>("TolidAnbarName"); set => Set("TolidAnbarName", value); }
@@ -139,7 +139,7 @@ namespace TelsaRio._MyDataSets
 
         public partial class viewFullTolidTolidDataTable : hDataTableBase<viewFullTolidTolidRow>
         {
-            public viewFullTolidTolidDataTable() : base("viewFullTolidTolid", "AnbarID AnbarName AnbareMaghsadID DarsadeSood:decimal Fee:decimal FeeType:decimal FormulID IDKala IDKalaToTolid NameKala NameKalaToTolid NerkheBazar:decimal NerkheVahed:decimal RadifType SanadAnbarIDRadif Tarikh Tedad:decimal Tedad2:decimal TedadMasrafi:decimal TedadMasrafi2:decimal TedadTolid:decimal TedadTolid2:decimal Tozihat TozihateRadif")
+            public viewFullTolidTolidDataTable() : base("viewFullTolidTolid", "AnbarID AnbarName AnbareMaghsadID DarsadeSood:decimal Fee:decimal FeeType:decimal FormulID:decimal IDKala IDKalaToTolid NameKala NameKalaToTolid NerkheBazar:decimal NerkheVahed:decimal RadifType SanadAnbarIDRadif Tarikh Tedad:decimal Tedad2:decimal TedadMasrafi:decimal TedadMasrafi2:decimal TedadTolid:decimal TedadTolid2:decimal Tozihat TozihateRadif")
             {
             }
 
@@ -159,7 +159,7 @@ namespace TelsaRio._MyDataSets
             public decimal DarsadeSood { get => Get<decimal>("DarsadeSood"); set => Set("DarsadeSood", value); }
             public decimal Fee { get => Get<decimal>("Fee"); set => Set("Fee", value); }
             public decimal FeeType { get => Get<decimal>("FeeType"); set => Set("FeeType", value); }
-            public string FormulID { get => Get<string>("FormulID"); set => Set("FormulID", value); }
+            public decimal FormulID { get => Get<decimal>("FormulID"); set => Set("FormulID", value); }
             public string IDKala { get => Get<string>("IDKala"); set => Set("IDKala", value); }
             public string IDKalaToTolid { get => Get<string>("IDKalaToTolid"); set => Set("IDKalaToTolid", value); }
             public string NameKala { get => Get<string>("NameKala"); set => Set("NameKala", value); }

@@ -9,8 +9,8 @@ namespace AlbeBex.Properties
     {
         public static Settings Default { get; } = new Settings();
 
-        public string MyConnectionString => Globals.ConnectionString;
+        public string MyConnectionString => Fenvonex.Globals.ConnectionString;
 
-        public string MyConnection => Globals.ConnectionString;
+        public string MyConnection => Fenvonex.Globals.ConnectionString;
     }
 }
