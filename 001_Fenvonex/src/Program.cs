@@ -17,6 +17,8 @@ namespace FenvonexSplash
         [STAThread]
         static void Main()
         {
+            // Screens name types of part 004 by its former assembly, AlbeBex: they are in this one.
+            AppDomain.CurrentDomain.AssemblyResolve += (s, e) => e.Name.Split(',')[0] == "AlbeBex" ? typeof(Program).Assembly : null;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

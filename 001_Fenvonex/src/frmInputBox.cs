@@ -77,6 +77,13 @@ namespace Fenvonex
             set { hFieldTextBox1.Text = value; }
         }
 
+        /// <summary>The character shown for each one typed (for a password).</summary>
+        public char PasswordChar
+        {
+            get { return hFieldTextBox1.InnerhTextBox.PasswordChar; }
+            set { hFieldTextBox1.InnerhTextBox.PasswordChar = value; }
+        }
+
         /// <summary>The value entered as the field's data type gives it (a number for numeric fields).</summary>
         public object InputValueObj => hFieldTextBox1.TextDataType == hTextBox.htbDataType.String ? (object)InputValue : hFieldTextBox1.NumericValue;
 

@@ -108,7 +108,7 @@ namespace Fenvonex
                     frm.lblInfoText = "در حال بارگذاری بخش فاکتورهای سررسید شده";
                     this.MyUpdateControlUi();
                     string firstDay = Globals.Shamsi.FirstDayOfMonth(ShamsiDate.EmroozFromSystem), lastDay = tpl.Item2 <= 0 ? Globals.Shamsi.LastDayOfMonth(ShamsiDate.EmroozFromSystem) : Globals.Shamsi.AddDay(ShamsiDate.EmroozFromSystem, tpl.Item2);
-                    ArrFenvonexElams.Add(new frmFactorSarResidShode(factorType: 0/*فاکتور های فروش*/, firstDate: firstDay, lastDate: lastDay));
+                    ArrFenvonexElams.Add(new frmFactorSarResidShode(TabIndex: 0/*فاکتور های فروش*/, TarikhShoro: firstDay, TarikhPayan: lastDay));
                     this.MyUpdateControlUi();
                 }
                 frm.Update();
@@ -117,7 +117,7 @@ namespace Fenvonex
                     frm.lblInfoText = "در حال بارگذاری بخش سفارشات سررسید شده";
                     this.MyUpdateControlUi();
                     string firstDay = Globals.Shamsi.FirstDayOfMonth(ShamsiDate.EmroozFromSystem), lastDay = tpl.Item2 <= 0 ? Globals.Shamsi.LastDayOfMonth(ShamsiDate.EmroozFromSystem) : Globals.Shamsi.AddDay(ShamsiDate.EmroozFromSystem, tpl.Item2);
-                    ArrFenvonexElams.Add(new frmFactorSarResidShode(factorType: 2/*سفارشات*/, firstDate: firstDay, lastDate: lastDay));
+                    ArrFenvonexElams.Add(new frmFactorSarResidShode(TabIndex: 2/*سفارشات*/, TarikhShoro: firstDay, TarikhPayan: lastDay));
                     this.MyUpdateControlUi();
                 }
                 frm.Update();

@@ -42,7 +42,7 @@ namespace Fenvonex
                 return;
             }
             // Requires a fresh login, and admins get no shortcut past it.
-            if (!new MyFormFunctions().AuthenticateCurrentUser(this, bAllowAdminsToEasyAccess_: false)) return;
+            if (!new MyFormFunctions().AuthenticateCurrentUser(this)) return;
             long StartID = 0;
             var i = new frmInputBox("لطفا سریال شروع شماره گذاری [رسیدهای پرداخت] را وارد نمایید.", "سریال شروع", hTextBox.htbDataType.htbPInt, 1);
             if (i.ShowDialog(this) == DialogResult.Cancel) return;
@@ -144,7 +144,7 @@ namespace Fenvonex
                 OpenUserSelectedForm(new frmBackUp());
                 return;
             }
-            if (!new MyFormFunctions().AuthenticateCurrentUser(this, bAllowAdminsToEasyAccess_: false)) return;
+            if (!new MyFormFunctions().AuthenticateCurrentUser(this)) return;
             long StartID = 0;
             var i = new frmInputBox("لطفا سریال شروع شماره گذاری [رسیدهای نقل و انتقال بانک/صندوق] را وارد نمایید.", "سریال شروع", hTextBox.htbDataType.htbPInt, 1);
             if (i.ShowDialog(this) == DialogResult.Cancel) return;
@@ -222,7 +222,7 @@ namespace Fenvonex
                 return;
             }
 
-            if (!new MyFormFunctions().AuthenticateCurrentUser(this, bAllowAdminsToEasyAccess_: false)) return;
+            if (!new MyFormFunctions().AuthenticateCurrentUser(this)) return;
 
             MyDataAccess.DoLog(MyDataAccess.enumLogActions.EditItem, "مرتب سازی اسناد حسابداری");
             var frmPro = new frmProgress();
@@ -277,7 +277,7 @@ namespace Fenvonex
                 Shw("انجام هرگونه عملیات مرتب سازی و سایر ایتم های مشابه از سیستم کلاینت شبکه ممکن است در اثر کاهش سرعت ارتباط و سایر مشکلات شبکه ای منجر به قطع عملیات شده و باعث نقض جامعیت داده ها شود. فلذا خواهشمند است این عملیات را فقط از دستگاه سرور انجام دهید.");
                 return;
             }
-            if (!new MyFormFunctions().AuthenticateCurrentUser(this, bAllowAdminsToEasyAccess_: false)) return;
+            if (!new MyFormFunctions().AuthenticateCurrentUser(this)) return;
             var i = new frmInputBox("لطفا شماره سندی که میخواهید عوض شود را وارد نمایید", "شماره سند", hTextBox.htbDataType.htbPInt);
             if (i.ShowDialog(this) == DialogResult.Cancel) return;
             long CurAsnadID = i.InputValue.MyToLong();

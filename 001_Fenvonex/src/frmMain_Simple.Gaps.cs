@@ -259,6 +259,9 @@ namespace Fenvonex
             if (ShowEnableAllStatus) LoadOwnerInfo();
         }
 
+        /// <summary>Switches the main window's work on or off as FormTasks does (a blacklisted lock switches it off).</summary>
+        internal void LogoFormOpenCloseStatus(bool Open) => FormTasks(ShowLogOutTab: false, Enabled: Open, ShowEnableAllStatus: true);
+
         /// <summary>Regenerates the accounting entry rows' descriptions of the chosen document kinds.</summary>
         private void mnuItmReGenSanRdfSharh(bool FacFor, bool FacKhr, bool ResDar, bool ResPar)
         {

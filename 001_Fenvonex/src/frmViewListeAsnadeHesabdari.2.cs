@@ -17,7 +17,7 @@ namespace Fenvonex
             if (this.hDataGridViewListeAsnad.CurrentRow == null) return;
 
             long intSanadId = MyConvert.ToLong(hDataGridViewListeAsnad.CurrentRow.Cells[iDDataGridViewTextBoxColumn.Name].Value);
-            frmSanad frmSan = new frmSanad(frmSanad.FrmSanadMode.biridSanad, intSanadId);
+            frmSanad frmSan = new frmSanad(frmSanad.FrmSanadMode.Edit, intSanadId);
             frmSan.Show(this);
         }
 

@@ -1,5 +1,7 @@
 using System.Windows.Forms;
 using FastReport;
+using fenvonexDataSet3 = AlbeBex._MyDataSets.fenvonexDataSet3;
+using fenvonexDataSet3TableAdapters = AlbeBex._MyDataSets.fenvonexDataSet3TableAdapters;
 
 namespace Fenvonex
 {

@@ -35,22 +35,20 @@ CREATE TABLE [Hesab] (
     [Bestankar] money NULL,
     [Mandeh] money NULL,
     [Tash] nvarchar(250) NULL,
-    [Arzi] nvarchar(250) NULL,
+    [Arzi] bit NULL,
     [ArziVahed] nvarchar(250) NULL,
-    [ArziBed] nvarchar(250) NULL,
-    [ArziBes] nvarchar(250) NULL,
+    [ArziBed] money NULL,
+    [ArziBes] money NULL,
     [ArziMandeh] money NULL,
     [ArziTash] nvarchar(250) NULL,
-    [Closed] nvarchar(250) NULL,
-    [Davam] nvarchar(250) NULL,
-    [HaveEttelaatTakmili] nvarchar(250) NULL,
-    [Perma] nvarchar(250) NULL,
+    [Closed] bit NULL,
+    [Davam] bit NULL,
+    [HaveEttelaatTakmili] bit NULL,
+    [Perma] bit NULL,
     [Tozihat] nvarchar(max) NULL,
     [Operator] nvarchar(250) NULL,
     [MandehAvvalDoreBed] money NULL,
-    [MandehAvvalDoreBes] money NULL,
-    [CID] nvarchar(50) NULL,
-    [IDKala] nvarchar(50) NULL
+    [MandehAvvalDoreBes] money NULL
 )
 GO
 CREATE TABLE [Moshtari] (
@@ -96,10 +94,10 @@ CREATE TABLE [Moshtari] (
     [BestankarAvvaliye] money NULL,
     [MandehAvvaliye] money NULL,
     [TashAvvaliye] nvarchar(250) NULL,
-    [EshantionMigirad] nvarchar(250) NULL,
+    [EshantionMigirad] bit NULL,
     [IsCustomerEnabled] bit NULL,
     [MoshFeeGroupingForoshID] nvarchar(50) NULL,
-    [Perma] nvarchar(250) NULL,
+    [Perma] bit NULL,
     [Tozihat] nvarchar(max) NULL,
     [Operator] nvarchar(250) NULL,
     [EtebareBestankar] money NULL,
@@ -211,28 +209,6 @@ CREATE TABLE [Shoraka] (
     [Moarref3] nvarchar(250) NULL,
     [CardID1] nvarchar(250) NULL,
     [CardID2] nvarchar(250) NULL,
-    [Hsb_Arzi] bit NULL,
-    [Hsb_ArziBed] money NULL,
-    [Hsb_ArziBes] money NULL,
-    [Hsb_ArziMandeh] money NULL,
-    [Hsb_ArziTash] nvarchar(250) NULL,
-    [Hsb_ArziVahed] nvarchar(250) NULL,
-    [Hsb_Bedehkar] money NULL,
-    [Hsb_Bestankar] money NULL,
-    [Hsb_Closed] bit NULL,
-    [Hsb_Davam] bit NULL,
-    [Hsb_HaveEttelaatTakmili] bit NULL,
-    [Hsb_Hierachy] nvarchar(250) NULL,
-    [Hsb_ID] nvarchar(50) NULL,
-    [Hsb_LastChild] nvarchar(250) NULL,
-    [Hsb_Mahiat] nvarchar(250) NULL,
-    [Hsb_Mandeh] money NULL,
-    [Hsb_Name] nvarchar(250) NULL,
-    [Hsb_ParentID] nvarchar(50) NULL,
-    [Hsb_Perma] bit NULL,
-    [Hsb_Relation] nvarchar(250) NULL,
-    [Hsb_Tash] nvarchar(250) NULL,
-    [Hsb_Type] nvarchar(250) NULL,
     [Ax] varbinary(max) NULL,
     [CardexID1] nvarchar(250) NULL,
     [CardexID2] nvarchar(250) NULL,
@@ -298,13 +274,13 @@ CREATE TABLE [Sanad] (
     [HesabLenType] nvarchar(50) NULL,
     [AccessKey] nvarchar(50) NULL,
     [Operator] nvarchar(250) NULL,
-    [UserID] nvarchar(50) NULL,
+    [UserID] int NULL,
     [UserName] nvarchar(250) NULL,
     [Sharh] nvarchar(max) NULL,
     [RelatedDoc] nvarchar(250) NULL,
     [IsAutomatic] bit NULL,
-    [IsDaem] bit NULL,
-    [SanadRadif] int NULL
+    [EdghamDarSanadID] int NULL,
+    [IsDaem] bit NULL
 )
 GO
 CREATE TABLE [SanadRadif] (
@@ -322,8 +298,7 @@ CREATE TABLE [SanadRadif] (
     [Bedehkar] money NULL,
     [Bestankar] money NULL,
     [RelatedDocID] bigint NULL,
-    [RadifID] bigint NULL,
-    [SanadRadif] int NULL
+    [EdghamAzSanadID] int NULL
 )
 GO
 CREATE TABLE [Sanad_Preview] (
@@ -368,6 +343,7 @@ CREATE TABLE [Kala] (
     [DarsadeAvarez] money NULL,
     [AvarezeKhas] nvarchar(50) NULL,
     [Fee] money NULL,
+    [FeeGroup] nvarchar(50) NULL,
     [AverageFeeKharid] money NULL,
     [AverageFeeMojod] money NULL,
     [LastFeeKharid] money NULL,
@@ -392,9 +368,7 @@ CREATE TABLE [Kala] (
     [OjrateGeram] money NULL,
     [LastNerkheBazar] money NULL,
     [T_Ayar] money NULL,
-    [T_OjratGeram] money NULL,
-    [Kal_DarsadeTakhfif] money NULL,
-    [FeeGroup] nvarchar(50) NULL
+    [T_OjratGeram] money NULL
 )
 GO
 CREATE TABLE [KalaVahed] (
@@ -510,10 +484,10 @@ CREATE TABLE [ResidAnbarKala] (
     [Mablagh] money NULL,
     [SanadAnbarID] bigint NULL,
     [TozihateRadif] nvarchar(250) NULL,
+    [Sadereh] money NULL,
     [Type] nvarchar(250) NULL,
     [Varedeh] money NULL,
     [Varedeh2] money NULL,
-    [Sadereh] money NULL,
     [Sadereh2] money NULL
 )
 GO
@@ -523,6 +497,8 @@ CREATE TABLE [NaghlOEnteghalAnbarBeAnbar] (
     [Tarikh] nvarchar(10) NULL,
     [IDKala] nvarchar(50) NULL,
     [NameKala] nvarchar(250) NULL,
+    [SrcAnbarID] nvarchar(50) NULL,
+    [DstAnbarID] nvarchar(50) NULL,
     [TedadKala] money NULL,
     [TedadKala2] money NULL,
     [SanadAnbarIDSrc] bigint NULL,
@@ -551,13 +527,7 @@ CREATE TABLE [HavalehForosh] (
     [CName] nvarchar(250) NULL,
     [HavalehType] nvarchar(250) NULL,
     [Tozihat] nvarchar(max) NULL,
-    [HavalehTypeName] nvarchar(250) NULL,
-    [FeeKala] money NULL,
-    [IDKala] nvarchar(50) NULL,
-    [NameKala] nvarchar(250) NULL,
-    [TedadKala] money NULL,
-    [TozinKhales] money NULL,
-    [Vahed] nvarchar(250) NULL
+    [HavalehTypeName] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [HavalehForoshKala] (
@@ -570,7 +540,9 @@ CREATE TABLE [HavalehForoshKala] (
     [TedadKala2] money NULL,
     [FeeKala] money NULL,
     [SrcRelatedDoc] nvarchar(250) NULL,
-    [TozihateRadif] nvarchar(250) NULL
+    [TozihateRadif] nvarchar(250) NULL,
+    [TozinKhales] money NULL,
+    [Vahed] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [Baskool] (
@@ -1176,17 +1148,17 @@ CREATE TABLE [FactoreMoaveze] (
     [SanadAnbarID] bigint NULL,
     [TozihateRadif] nvarchar(250) NULL,
     [Sadereh] money NULL,
+    [Varedeh] money NULL,
     [Sadereh2] money NULL,
+    [Varedeh2] money NULL,
     [T_Ayar] money NULL,
     [T_FeeTala] money NULL,
+    [T_OjratGeramDarsad] money NULL,
+    [T_OjratGeram] money NULL,
+    [T_Sood] money NULL,
     [T_OftDarsad] money NULL,
     [T_OftMablagh] money NULL,
-    [T_OjratGeram] money NULL,
-    [T_OjratGeramDarsad] money NULL,
-    [T_Sood] money NULL,
-    [TakhfifeKala] money NULL,
-    [Varedeh] money NULL,
-    [Varedeh2] money NULL
+    [TakhfifeKala] money NULL
 )
 GO
 CREATE TABLE [FactoreAmanat] (
@@ -1292,7 +1264,7 @@ CREATE TABLE [HazinehFactorList] (
     [AvarezeKhas] money NULL,
     [MarkazeHazinehID] nvarchar(50) NULL,
     [MarkazeHazinehName] nvarchar(250) NULL,
-    [SanadMarkazHazinehID] nvarchar(50) NULL,
+    [SanadMarkazHazinehID] bigint NULL,
     [FactorID] nvarchar(50) NULL
 )
 GO
@@ -1328,8 +1300,8 @@ CREATE TABLE [KalayeMasrafi] (
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
     [UserName] nvarchar(250) NULL,
-    [IDKala] nvarchar(50) NULL,
-    [MID] nvarchar(50) NULL
+    [MID] nvarchar(50) NULL,
+    [IDKala] nvarchar(50) NULL
 )
 GO
 CREATE TABLE [KalayeMasrafiKala] (
@@ -1363,9 +1335,9 @@ CREATE TABLE [Tashilat] (
     [RelatedDocName] nvarchar(250) NULL,
     [Mablagh] money NULL,
     [Tozihat] nvarchar(max) NULL,
+    [TypeID] nvarchar(50) NULL,
     [SanadID] bigint NULL,
     [Zaman] nvarchar(250) NULL,
-    [TypeID] nvarchar(50) NULL,
     [TypeName] nvarchar(250) NULL,
     [Name] nvarchar(250) NULL,
     [Bank] nvarchar(250) NULL,
@@ -1668,13 +1640,25 @@ CREATE TABLE [NaglOEnteghalBankSandoogh] (
     [SrcHesab] nvarchar(50) NULL,
     [SrcHesabName] nvarchar(250) NULL,
     [DstHesab] nvarchar(50) NULL,
+    [DstHesabName] nvarchar(250) NULL,
     [Mablagh] money NULL,
     [Tozihat] nvarchar(max) NULL,
     [SanadID] bigint NULL,
     [AccessKey] nvarchar(50) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL
+    [UserName] nvarchar(250) NULL,
+    [Vaziat] nvarchar(250) NULL,
+    [VaziatName] nvarchar(250) NULL,
+    [WhereIs] nvarchar(250) NULL,
+    [WhereIsName] nvarchar(250) NULL,
+    [AvvalDoreVaziat] nvarchar(250) NULL,
+    [AvvalDoreVaziatName] nvarchar(250) NULL,
+    [AvvalDoreWhereIs] nvarchar(250) NULL,
+    [AvvalDoreWhereIsName] nvarchar(250) NULL,
+    [CID] nvarchar(50) NULL,
+    [HesabID] nvarchar(50) NULL,
+    [Takhfif] money NULL
 )
 GO
 CREATE TABLE [HesabeBanki] (
@@ -1687,10 +1671,10 @@ CREATE TABLE [HesabeBanki] (
     [ShSheba] nvarchar(250) NULL,
     [TypeHesab] nvarchar(50) NULL,
     [BeName] nvarchar(250) NULL,
-    [Arzi] nvarchar(250) NULL,
+    [Arzi] bit NULL,
     [Vahed] nvarchar(250) NULL,
     [HasPOS] bit NULL,
-    [Online] nvarchar(250) NULL,
+    [Online] bit NULL,
     [Mandeh] money NULL,
     [Varedeh] money NULL,
     [Sadereh] money NULL,
@@ -1751,8 +1735,8 @@ CREATE TABLE [DastehCheq] (
     [Tozihat] nvarchar(max) NULL,
     [AzShomareh] bigint NULL,
     [TaShomareh] bigint NULL,
-    [PrintFileName] nvarchar(250) NULL,
     [HID] nvarchar(50) NULL,
+    [PrintFileName] nvarchar(250) NULL,
     [IsActive] bit NULL
 )
 GO
@@ -1782,8 +1766,8 @@ CREATE TABLE [TolidFormul] (
     [Tarikh] nvarchar(10) NULL,
     [Tozihat] nvarchar(max) NULL,
     [TozihateRadif] nvarchar(250) NULL,
-    [FeeType] money NULL,
     [NerkheVahed] money NULL,
+    [FeeType] money NULL,
     [FmlResTedad1] money NULL,
     [FmlResTedad2] money NULL
 )
@@ -1802,23 +1786,23 @@ CREATE TABLE [TolidTolid] (
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
     [UserName] nvarchar(250) NULL,
+    [FormulID] bigint NULL,
+    [TedadTolid2] money NULL,
     [AnbarName] nvarchar(250) NULL,
-    [ItemTypeName] nvarchar(250) NULL,
     [FeeFinal] money NULL,
+    [ItemTypeName] nvarchar(250) NULL,
     [FeeTotalBTS] money NULL,
     [FeeAfterKarfarma] money NULL,
+    [DarsadeSood] money NULL,
+    [NerkhForosh] money NULL,
     [Type] nvarchar(250) NULL,
     [AnbareMaghsadID] nvarchar(50) NULL,
-    [DarsadeSood] money NULL,
     [FeeType] nvarchar(250) NULL,
-    [FormulID] nvarchar(50) NULL,
     [NerkheBazar] money NULL,
     [NerkheVahed] nvarchar(250) NULL,
     [SanadAnbarIDRadif] bigint NULL,
     [Tedad] money NULL,
-    [Tedad2] money NULL,
-    [TedadMasrafi2] money NULL,
-    [TedadTolid2] money NULL
+    [TedadMasrafi2] money NULL
 )
 GO
 CREATE TABLE [TolidTolidRadif] (
@@ -1835,8 +1819,17 @@ CREATE TABLE [TolidTolidRadif] (
     [Mablagh] money NULL,
     [SanadAnbarID] bigint NULL,
     [TozihateRadif] nvarchar(250) NULL,
-    [TedadMasrafi] money NULL,
     [AnbarName] nvarchar(250) NULL,
+    [Tedad1] money NULL,
+    [Tedad2] money NULL,
+    [Vahed] nvarchar(250) NULL,
+    [FeeTypeName] nvarchar(250) NULL,
+    [BahayeTamamShode] money NULL,
+    [Tozihat] nvarchar(max) NULL,
+    [TedadKol1] money NULL,
+    [TedadKol2] money NULL,
+    [NerkhBazar] money NULL,
+    [TedadMasrafi] money NULL,
     [RadifTypeName] nvarchar(250) NULL
 )
 GO
@@ -1870,46 +1863,46 @@ CREATE TABLE [P_Personnel] (
     [TarikhTarkKar] nvarchar(10) NULL,
     [Tozihat] nvarchar(max) NULL,
     [GroupID] nvarchar(50) NULL,
+    [FirstName] nvarchar(250) NULL,
+    [LastName] nvarchar(250) NULL,
     [PayehHoghogh] money NULL,
     [PayehHoghoghMahane] money NULL,
-    [HasBimeh] bit NULL,
-    [BimehKarfarmaDarMab] nvarchar(250) NULL,
-    [BimehPersonelDarMab] nvarchar(250) NULL,
-    [LastName] nvarchar(250) NULL,
-    [FirstName] nvarchar(250) NULL,
-    [MaliatMoaf] bit NULL,
     [Semat] nvarchar(250) NULL,
     [Jensiat] nvarchar(250) NULL,
-    [Melliat] nvarchar(250) NULL,
     [NamePedar] nvarchar(250) NULL,
     [MahalleTavallod] nvarchar(250) NULL,
     [TarikhTavallod] nvarchar(10) NULL,
+    [Melliat] nvarchar(250) NULL,
     [CodeMelli] nvarchar(250) NULL,
     [ShomarehShenasnameh] nvarchar(50) NULL,
-    [MahalleSodor] nvarchar(250) NULL,
+    [MahalleSodorShenasnameh] nvarchar(250) NULL,
     [PayanKhedmat] bit NULL,
-    [Motaahel] bit NULL,
+    [Taahol] bit NULL,
     [TedadFarzand] money NULL,
     [Tel] nvarchar(50) NULL,
     [Mobile] nvarchar(50) NULL,
     [Email] nvarchar(250) NULL,
     [Address] nvarchar(max) NULL,
+    [TarikhShoroBeKar] nvarchar(10) NULL,
+    [TarikhTarfi] nvarchar(10) NULL,
+    [HesabeBankiBank] nvarchar(250) NULL,
+    [HesabeBankiID] nvarchar(50) NULL,
+    [MaliatMoaf] bit NULL,
+    [Bimeh] bit NULL,
+    [BimehDarsad] int NULL,
+    [BimehMablagh] int NULL,
+    [BimehKarfarma] money NULL,
+    [EzafKar] bit NULL,
+    [KasrKar] bit NULL,
+    [HasBimeh] bit NULL,
+    [BimehKarfarmaDarMab] money NULL,
+    [BimehPersonelDarMab] money NULL,
+    [MahalleSodor] nvarchar(250) NULL,
+    [Motaahel] bit NULL,
     [TarikhShoroKar] nvarchar(10) NULL,
     [Tarfi] nvarchar(250) NULL,
     [HesabBanki] nvarchar(250) NULL,
     [ShHesabBanki] nvarchar(250) NULL,
-    [EzafKar] bit NULL,
-    [KasrKar] bit NULL,
-    [Bimeh] bit NULL,
-    [BimehDarsad] int NULL,
-    [BimehKarfarma] nvarchar(250) NULL,
-    [BimehMablagh] int NULL,
-    [HesabeBankiBank] nvarchar(250) NULL,
-    [HesabeBankiID] nvarchar(50) NULL,
-    [MahalleSodorShenasnameh] nvarchar(250) NULL,
-    [Taahol] bit NULL,
-    [TarikhShoroBeKar] nvarchar(10) NULL,
-    [TarikhTarfi] nvarchar(10) NULL,
     [Ax] varbinary(max) NULL
 )
 GO
@@ -1931,10 +1924,10 @@ CREATE TABLE [P_Mazaya] (
     [Darsad] money NULL,
     [Mablagh] money NULL,
     [IsDefault] bit NULL,
-    [AvarezPazir] bit NULL,
     [BeNesbateKarkard] bit NULL,
     [BimehPzir] bit NULL,
-    [MaliatPazir] bit NULL
+    [MaliatPazir] bit NULL,
+    [AvarezPazir] bit NULL
 )
 GO
 CREATE TABLE [P_PersonnelMazaya] (
@@ -1950,18 +1943,19 @@ CREATE TABLE [P_PersonnelMazaya] (
     [Avarez] bit NULL,
     [Kosorat] money NULL,
     [Zarib] int NULL,
-    [PerID] bigint NULL,
-    [AvarezPazir] bit NULL,
     [BeNesbateKarkard] bit NULL,
     [BimehPzir] bit NULL,
-    [MaliatPazir] bit NULL
+    [MaliatPazir] bit NULL,
+    [AvarezPazir] bit NULL,
+    [Tedad] money NULL,
+    [PerID] bigint NULL
 )
 GO
 CREATE TABLE [P_Hoghogh] (
     [ID] bigint NULL,
     [Radif] int NULL,
     [Tarikh] nvarchar(10) NULL,
-    [Borj] nvarchar(250) NULL,
+    [Borj] int NULL,
     [ListTypeID] nvarchar(50) NULL,
     [ListTypeName] nvarchar(250) NULL,
     [DestHesabName] nvarchar(250) NULL,
@@ -1971,6 +1965,11 @@ CREATE TABLE [P_Hoghogh] (
     [PID] nvarchar(50) NULL,
     [PName] nvarchar(250) NULL,
     [ListType] nvarchar(250) NULL,
+    [HesabHazinehID] nvarchar(50) NULL,
+    [HesabHazinehName] nvarchar(250) NULL,
+    [MarkazHazinehID] nvarchar(50) NULL,
+    [MarkazHazinehName] nvarchar(250) NULL,
+    [JameHoghogh] money NULL,
     [Az] nvarchar(250) NULL,
     [Ta] nvarchar(250) NULL,
     [ModdatKarkard] money NULL,
@@ -2024,6 +2023,19 @@ CREATE TABLE [P_HoghoghMazaya] (
     [AvarezPazir] bit NULL,
     [BeNesbateKarkard] bit NULL,
     [ID] bigint NULL,
+    [MazayaRadif] int NULL,
+    [PID] bigint NULL,
+    [PName] nvarchar(250) NULL,
+    [CalcType] nvarchar(250) NULL,
+    [BimehPazir] bit NULL,
+    [Vahed1] nvarchar(250) NULL,
+    [Tedad1] money NULL,
+    [Fee1] money NULL,
+    [TedadFee1] money NULL,
+    [Vahed2] nvarchar(250) NULL,
+    [Tedad2] money NULL,
+    [Fee2] money NULL,
+    [TedadFee2] money NULL,
     [RdfHogMazFee1] money NULL,
     [RdfHogMazFee2] money NULL,
     [RdfHogMazTedad1] money NULL,
@@ -2045,19 +2057,19 @@ CREATE TABLE [AmvalAmaliat] (
     [Tozihat] nvarchar(max) NULL,
     [AmvalID] nvarchar(50) NULL,
     [IsAvvalDore] bit NULL,
-    [SanadID] bigint NULL,
-    [AmvalName] nvarchar(250) NULL,
     [AmaliatType] money NULL,
-    [CID] nvarchar(50) NULL,
+    [AmvalName] nvarchar(250) NULL,
     [CName] nvarchar(250) NULL,
+    [Price] money NULL,
     [MaliatAzMablagh] money NULL,
     [Avarez] money NULL,
-    [AvarezeKhas] money NULL,
-    [Price] money NULL,
     [ShomarehSarBarg] nvarchar(50) NULL,
+    [SanadID] bigint NULL,
+    [AvvalDore] bit NULL,
+    [CID] nvarchar(50) NULL,
+    [AvarezeKhas] money NULL,
     [AvarezAzMablagh] money NULL,
-    [AvarezeKhasAzMablagh] money NULL,
-    [AvvalDore] bit NULL
+    [AvarezeKhasAzMablagh] money NULL
 )
 GO
 CREATE TABLE [Msg_SendList] (
@@ -2155,13 +2167,13 @@ CREATE TABLE [dbl_Sanad] (
     [HesabLenType] nvarchar(50) NULL,
     [AccessKey] nvarchar(50) NULL,
     [Operator] nvarchar(250) NULL,
-    [UserID] nvarchar(50) NULL,
+    [UserID] int NULL,
     [UserName] nvarchar(250) NULL,
     [Sharh] nvarchar(max) NULL,
     [RelatedDoc] nvarchar(250) NULL,
     [IsAutomatic] bit NULL,
-    [IsDaem] bit NULL,
-    [SanadRadif] int NULL
+    [EdghamDarSanadID] int NULL,
+    [IsDaem] bit NULL
 )
 GO
 CREATE TABLE [dbl_SanadRadif] (
@@ -2179,8 +2191,7 @@ CREATE TABLE [dbl_SanadRadif] (
     [Bedehkar] money NULL,
     [Bestankar] money NULL,
     [RelatedDocID] bigint NULL,
-    [RadifID] bigint NULL,
-    [SanadRadif] int NULL
+    [EdghamAzSanadID] int NULL
 )
 GO
 CREATE TABLE [dbl_Factor] (
@@ -2546,7 +2557,7 @@ CREATE TABLE [dbl_HazinehFactorList] (
     [AvarezeKhas] money NULL,
     [MarkazeHazinehID] nvarchar(50) NULL,
     [MarkazeHazinehName] nvarchar(250) NULL,
-    [SanadMarkazHazinehID] nvarchar(50) NULL,
+    [SanadMarkazHazinehID] bigint NULL,
     [FactorID] nvarchar(50) NULL
 )
 GO
@@ -2556,13 +2567,25 @@ CREATE TABLE [dbl_NaglOEnteghalBankSandoogh] (
     [SrcHesab] nvarchar(50) NULL,
     [SrcHesabName] nvarchar(250) NULL,
     [DstHesab] nvarchar(50) NULL,
+    [DstHesabName] nvarchar(250) NULL,
     [Mablagh] money NULL,
     [Tozihat] nvarchar(max) NULL,
     [SanadID] bigint NULL,
     [AccessKey] nvarchar(50) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL
+    [UserName] nvarchar(250) NULL,
+    [Vaziat] nvarchar(250) NULL,
+    [VaziatName] nvarchar(250) NULL,
+    [WhereIs] nvarchar(250) NULL,
+    [WhereIsName] nvarchar(250) NULL,
+    [AvvalDoreVaziat] nvarchar(250) NULL,
+    [AvvalDoreVaziatName] nvarchar(250) NULL,
+    [AvvalDoreWhereIs] nvarchar(250) NULL,
+    [AvvalDoreWhereIsName] nvarchar(250) NULL,
+    [CID] nvarchar(50) NULL,
+    [HesabID] nvarchar(50) NULL,
+    [Takhfif] money NULL
 )
 GO
 CREATE TABLE [dbl_FactorKasrEzaf] (
@@ -2665,8 +2688,40 @@ CREATE TABLE [P_PersonnelGoroh] (
 )
 GO
 CREATE TABLE [P_HoghoghRadif] (
+    [ID] bigint NULL,
+    [Radif] int NULL,
     [PID] bigint NULL,
-    [ID] bigint NULL
+    [PName] nvarchar(250) NULL,
+    [HID] nvarchar(50) NULL,
+    [AzTarikh] nvarchar(10) NULL,
+    [TaTarikh] nvarchar(10) NULL,
+    [ToolDore] money NULL,
+    [Moddat] money NULL,
+    [Dastmozd] money NULL,
+    [PayehHoghogh] money NULL,
+    [Morakhasi] money NULL,
+    [NerkhMorakhasi] money NULL,
+    [TatilKari] money NULL,
+    [NerkhTatilKari] money NULL,
+    [ShabKari] money NULL,
+    [NerkhShabKari] money NULL,
+    [EzafKar] money NULL,
+    [NerkhEzafKar] money NULL,
+    [KasrKar] money NULL,
+    [NerkhKasrKar] money NULL,
+    [Mablagh] money NULL,
+    [Bimeh23] money NULL,
+    [HasBimeh] bit NULL,
+    [Bimeh] money NULL,
+    [Ezafat] money NULL,
+    [Kosorat] money NULL,
+    [MaliatMoaf] bit NULL,
+    [Maliat] money NULL,
+    [JameMablagh] money NULL,
+    [Mosaedeh1] money NULL,
+    [Mosaedeh2] money NULL,
+    [Mosaedeh3] money NULL,
+    [GhabelePardakht] money NULL
 )
 GO
 CREATE TABLE [P_MaliatBarHoghogh] (
@@ -2676,7 +2731,13 @@ CREATE TABLE [P_MaliatBarHoghogh] (
 )
 GO
 CREATE TABLE [TolidAshkhas] (
-    [ID] bigint NULL
+    [ID] bigint NULL,
+    [TypeID] nvarchar(50) NULL,
+    [TypeName] nvarchar(250) NULL,
+    [ShakhsID] nvarchar(50) NULL,
+    [ShakhsName] nvarchar(250) NULL,
+    [DastmozdBarayeHarVahed] money NULL,
+    [JameDastmozd] money NULL
 )
 GO
 CREATE TABLE [Sherkat] (
@@ -2770,6 +2831,7 @@ SELECT h.[ID] AS [ID],
        l.[MablagheMaliat] AS [MablagheMaliat],
        l.[MablagheAvarez] AS [MablagheAvarez],
        l.[MablagheAvarezeKhas] AS [MablagheAvarezeKhas],
+       h.[RizCID] AS [RizCID],
        h.[RelatedDoc] AS [RelatedDoc],
        h.[Hazineh] AS [Hazineh],
        l.SrcRelatedDoc AS [Fac_SrcRelatedDoc],
@@ -2793,7 +2855,6 @@ SELECT h.[ID] AS [ID],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
        h.[FactoreMoallagh] AS [FactoreMoallagh],
-       h.[RizCID] AS [RizCID],
        h.[RizCName] AS [RizCName],
        h.[SanadAccessKey] AS [SanadAccessKey],
        l.[FactorID] AS [FactorID],
@@ -4092,11 +4153,12 @@ SELECT s.ID AS [ID],
        s.[UserID] AS [UserID],
        s.[UserName] AS [UserName],
        s.[IsAutomatic] AS [IsAutomatic],
+       s.[EdghamDarSanadID] AS [EdghamDarSanadID],
        s.[IsDaem] AS [IsDaem],
        r.[Bedehkar] AS [Bedehkar],
        r.[Bestankar] AS [Bestankar],
        r.[RelatedDocID] AS [RelatedDocID],
-       r.[RadifID] AS [RadifID]
+       r.[EdghamAzSanadID] AS [EdghamAzSanadID]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
 GO
 CREATE VIEW [ViewFullSanadSimple] AS
@@ -4146,12 +4208,13 @@ SELECT s.ID AS [ID],
        s.[UserID] AS [UserID],
        s.[UserName] AS [UserName],
        s.[IsAutomatic] AS [IsAutomatic],
+       s.[EdghamDarSanadID] AS [EdghamDarSanadID],
        s.[IsDaem] AS [IsDaem],
        r.[ShomarehPeigiri] AS [ShomarehPeigiri],
        r.[Bedehkar] AS [Bedehkar],
        r.[Bestankar] AS [Bestankar],
        r.[RelatedDocID] AS [RelatedDocID],
-       r.[RadifID] AS [RadifID]
+       r.[EdghamAzSanadID] AS [EdghamAzSanadID]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
 GO
 CREATE VIEW [viewDaftarRows] AS
@@ -4179,12 +4242,11 @@ SELECT r.ID AS [SanadID],
 FROM [SanadRadif] AS r WHERE LEN(ISNULL(r.RelatedDoc,''))>0
 GO
 CREATE VIEW [ViewAmalkardUsedHesabs] AS
-SELECT h.[ID] AS [ID],
-       h.[Name] AS [Name],
-       h.[ParentID] AS [ParentID],
-       h.[CID] AS [CID],
-       h.[IDKala] AS [IDKala]
-FROM [Hesab] AS h WHERE h.ID IN (SELECT DISTINCT [HID] FROM [SanadRadif])
+SELECT u.CID AS [CID],
+       h.Name AS [CName],
+       u.IDKala AS [IDKala],
+       k.Name AS [NameKala]
+FROM (SELECT [CID],[IDKala] FROM [viewFullFactor] UNION SELECT [CID],[IDKala] FROM [viewFullFactoreKharid] UNION SELECT [CID],[IDKala] FROM [viewFullFactoreMarjoeieForosh] UNION SELECT [CID],[IDKala] FROM [viewFullFactoreMarjoeiKharid]) AS u LEFT OUTER JOIN [Hesab] AS h ON h.ID=u.CID LEFT OUTER JOIN [Kala] AS k ON k.ID=u.IDKala
 GO
 CREATE VIEW [ViewListeBedehkaranBestankaran] AS
 SELECT h.[ID] AS [ID],
@@ -4572,11 +4634,11 @@ SELECT t.[ID] AS [ID],
        r.RdfTarikhSarResid AS [TarikheGhest],
        r.RdfMablaghGhabelePardakht AS [Mablagh],
        r.RdfTarikhTasfiye AS [TarikhTasfiye],
+       t.[TypeID] AS [TypeID],
        t.[RelatedDocName] AS [RelatedDocName],
        t.Tozihat AS [Tozihat],
        t.[SanadID] AS [SanadID],
        t.[Zaman] AS [Zaman],
-       t.[TypeID] AS [TypeID],
        t.[TypeName] AS [TypeName],
        t.[Name] AS [Name],
        t.[Bank] AS [Bank],
@@ -4790,28 +4852,28 @@ SELECT s.[ID] AS [ID],
        s.[Moarref3] AS [Shrk_Moarref3],
        s.[CardID1] AS [Shrk_CardID1],
        s.[CardID2] AS [Shrk_CardID2],
-       s.[Hsb_Arzi] AS [Hsb_Arzi],
-       s.[Hsb_ArziBed] AS [Hsb_ArziBed],
-       s.[Hsb_ArziBes] AS [Hsb_ArziBes],
-       s.[Hsb_ArziMandeh] AS [Hsb_ArziMandeh],
-       s.[Hsb_ArziTash] AS [Hsb_ArziTash],
-       s.[Hsb_ArziVahed] AS [Hsb_ArziVahed],
-       s.[Hsb_Bedehkar] AS [Hsb_Bedehkar],
-       s.[Hsb_Bestankar] AS [Hsb_Bestankar],
-       s.[Hsb_Closed] AS [Hsb_Closed],
-       s.[Hsb_Davam] AS [Hsb_Davam],
-       s.[Hsb_HaveEttelaatTakmili] AS [Hsb_HaveEttelaatTakmili],
-       s.[Hsb_Hierachy] AS [Hsb_Hierachy],
-       s.[Hsb_ID] AS [Hsb_ID],
-       s.[Hsb_LastChild] AS [Hsb_LastChild],
-       s.[Hsb_Mahiat] AS [Hsb_Mahiat],
-       s.[Hsb_Mandeh] AS [Hsb_Mandeh],
-       s.[Hsb_Name] AS [Hsb_Name],
-       s.[Hsb_ParentID] AS [Hsb_ParentID],
-       s.[Hsb_Perma] AS [Hsb_Perma],
-       s.[Hsb_Relation] AS [Hsb_Relation],
-       s.[Hsb_Tash] AS [Hsb_Tash],
-       s.[Hsb_Type] AS [Hsb_Type],
+       hh.[Arzi] AS [Hsb_Arzi],
+       hh.[ArziBed] AS [Hsb_ArziBed],
+       hh.[ArziBes] AS [Hsb_ArziBes],
+       hh.[ArziMandeh] AS [Hsb_ArziMandeh],
+       hh.[ArziTash] AS [Hsb_ArziTash],
+       hh.[ArziVahed] AS [Hsb_ArziVahed],
+       hh.[Bedehkar] AS [Hsb_Bedehkar],
+       hh.[Bestankar] AS [Hsb_Bestankar],
+       hh.[Closed] AS [Hsb_Closed],
+       hh.[Davam] AS [Hsb_Davam],
+       hh.[HaveEttelaatTakmili] AS [Hsb_HaveEttelaatTakmili],
+       hh.[Hierachy] AS [Hsb_Hierachy],
+       hh.[ID] AS [Hsb_ID],
+       hh.[LastChild] AS [Hsb_LastChild],
+       hh.[Mahiat] AS [Hsb_Mahiat],
+       hh.[Mandeh] AS [Hsb_Mandeh],
+       hh.[Name] AS [Hsb_Name],
+       hh.[ParentID] AS [Hsb_ParentID],
+       hh.[Perma] AS [Hsb_Perma],
+       hh.[Relation] AS [Hsb_Relation],
+       hh.[Tash] AS [Hsb_Tash],
+       hh.[Type] AS [Hsb_Type],
        s.[Ax] AS [Shrk_Ax],
        s.[AxThumb] AS [Shrk_AxThumb],
        s.[CardexID1] AS [Shrk_CardexID1],
@@ -4823,7 +4885,7 @@ SELECT s.[ID] AS [ID],
        s.[KarShoghl] AS [Shrk_KarShoghl],
        m.[Operator] AS [Shrk_Operator],
        s.[AxThumb] AS [AxThumb]
-FROM [Shoraka] AS s LEFT OUTER JOIN [Moshtari] AS m ON m.ID=s.ID LEFT OUTER JOIN [Hesab] AS hp ON hp.ID=s.ParentID
+FROM [Shoraka] AS s LEFT OUTER JOIN [Moshtari] AS m ON m.ID=s.ID LEFT OUTER JOIN [Hesab] AS hh ON hh.ID=s.ID LEFT OUTER JOIN [Hesab] AS hp ON hp.ID=s.ParentID
 GO
 CREATE VIEW [viewFullP_Personnel] AS
 SELECT p.[ID] AS [ID],
@@ -4835,46 +4897,46 @@ SELECT p.[ID] AS [ID],
        p.[TarikhTarkKar] AS [TarikhTarkKar],
        p.[Tozihat] AS [Tozihat],
        p.[GroupID] AS [GroupID],
+       p.[FirstName] AS [FirstName],
+       p.[LastName] AS [LastName],
        p.[PayehHoghogh] AS [PayehHoghogh],
        p.[PayehHoghoghMahane] AS [PayehHoghoghMahane],
-       p.[HasBimeh] AS [HasBimeh],
-       p.[BimehKarfarmaDarMab] AS [BimehKarfarmaDarMab],
-       p.[BimehPersonelDarMab] AS [BimehPersonelDarMab],
-       p.[LastName] AS [LastName],
-       p.[FirstName] AS [FirstName],
-       p.[MaliatMoaf] AS [MaliatMoaf],
        p.[Semat] AS [Semat],
        p.[Jensiat] AS [Jensiat],
-       p.[Melliat] AS [Melliat],
        p.[NamePedar] AS [NamePedar],
        p.[MahalleTavallod] AS [MahalleTavallod],
        p.[TarikhTavallod] AS [TarikhTavallod],
+       p.[Melliat] AS [Melliat],
        p.[CodeMelli] AS [CodeMelli],
        p.[ShomarehShenasnameh] AS [ShomarehShenasnameh],
-       p.[MahalleSodor] AS [MahalleSodor],
+       p.[MahalleSodorShenasnameh] AS [MahalleSodorShenasnameh],
        p.[PayanKhedmat] AS [PayanKhedmat],
-       p.[Motaahel] AS [Motaahel],
+       p.[Taahol] AS [Taahol],
        p.[TedadFarzand] AS [TedadFarzand],
        p.[Tel] AS [Tel],
        p.[Mobile] AS [Mobile],
        p.[Email] AS [Email],
        p.[Address] AS [Address],
+       p.[TarikhShoroBeKar] AS [TarikhShoroBeKar],
+       p.[TarikhTarfi] AS [TarikhTarfi],
+       p.[HesabeBankiBank] AS [HesabeBankiBank],
+       p.[HesabeBankiID] AS [HesabeBankiID],
+       p.[MaliatMoaf] AS [MaliatMoaf],
+       p.[Bimeh] AS [Bimeh],
+       p.[BimehDarsad] AS [BimehDarsad],
+       p.[BimehMablagh] AS [BimehMablagh],
+       p.[BimehKarfarma] AS [BimehKarfarma],
+       p.[EzafKar] AS [EzafKar],
+       p.[KasrKar] AS [KasrKar],
+       p.[HasBimeh] AS [HasBimeh],
+       p.[BimehKarfarmaDarMab] AS [BimehKarfarmaDarMab],
+       p.[BimehPersonelDarMab] AS [BimehPersonelDarMab],
+       p.[MahalleSodor] AS [MahalleSodor],
+       p.[Motaahel] AS [Motaahel],
        p.[TarikhShoroKar] AS [TarikhShoroKar],
        p.[Tarfi] AS [Tarfi],
        p.[HesabBanki] AS [HesabBanki],
-       p.[ShHesabBanki] AS [ShHesabBanki],
-       p.[EzafKar] AS [EzafKar],
-       p.[KasrKar] AS [KasrKar],
-       p.[Bimeh] AS [Bimeh],
-       p.[BimehDarsad] AS [BimehDarsad],
-       p.[BimehKarfarma] AS [BimehKarfarma],
-       p.[BimehMablagh] AS [BimehMablagh],
-       p.[HesabeBankiBank] AS [HesabeBankiBank],
-       p.[HesabeBankiID] AS [HesabeBankiID],
-       p.[MahalleSodorShenasnameh] AS [MahalleSodorShenasnameh],
-       p.[Taahol] AS [Taahol],
-       p.[TarikhShoroBeKar] AS [TarikhShoroBeKar],
-       p.[TarikhTarfi] AS [TarikhTarfi]
+       p.[ShHesabBanki] AS [ShHesabBanki]
 FROM [P_Personnel] AS p LEFT OUTER JOIN [P_PersonnelGroup] AS g ON g.ID=p.ParentID
 GO
 CREATE VIEW [viewFullHoghogh] AS
@@ -4940,7 +5002,12 @@ SELECT h.[ID] AS [ID],
        h.[DestHesabName] AS [DestHesabName],
        h.[MarkazeHazinehName] AS [MarkazeHazinehName],
        h.[SanadID] AS [SanadID],
-       h.[ListType] AS [ListType]
+       h.[ListType] AS [ListType],
+       h.[HesabHazinehID] AS [HesabHazinehID],
+       h.[HesabHazinehName] AS [HesabHazinehName],
+       h.[MarkazHazinehID] AS [MarkazHazinehID],
+       h.[MarkazHazinehName] AS [MarkazHazinehName],
+       h.[JameHoghogh] AS [JameHoghogh]
 FROM [P_Hoghogh] AS h LEFT OUTER JOIN [P_Personnel] AS p ON p.ID=h.PID
 GO
 CREATE VIEW [viewFullAmval] AS
@@ -5030,11 +5097,12 @@ SELECT k.[ID] AS [ID],
        k.[LastFeeKharid] AS [LastFeeKharid],
        k.[AverageFeeKharid] AS [AverageFeeKharid],
        k.[Eshantion] AS [Eshantion],
-       k.[Kal_DarsadeTakhfif] AS [Kal_DarsadeTakhfif],
+       k.[DarsadeTakhfif] AS [Kal_DarsadeTakhfif],
        k.[NameLatin] AS [NameLatin],
        k.[Hierachy] AS [Hierachy],
        k.[BarCode] AS [BarCode],
        k.[Vazn] AS [Vazn],
+       k.[FeeGroup] AS [FeeGroup],
        k.[AverageFeeMojod] AS [AverageFeeMojod],
        k.[LastFeeBazar] AS [LastFeeBazar],
        k.[HaddeSefaresh] AS [HaddeSefaresh],
@@ -5075,6 +5143,7 @@ SELECT k.[ID] AS [ID],
        k.[DarsadeMaliat] AS [DarsadeMaliat],
        k.[DarsadeAvarez] AS [DarsadeAvarez],
        k.[AvarezeKhas] AS [AvarezeKhas],
+       k.[FeeGroup] AS [FeeGroup],
        k.[AverageFeeKharid] AS [AverageFeeKharid],
        k.[AverageFeeMojod] AS [AverageFeeMojod],
        k.[LastFeeKharid] AS [LastFeeKharid],
@@ -5099,8 +5168,7 @@ SELECT k.[ID] AS [ID],
        k.[OjrateGeram] AS [OjrateGeram],
        k.[LastNerkheBazar] AS [LastNerkheBazar],
        k.[T_Ayar] AS [T_Ayar],
-       k.[T_OjratGeram] AS [T_OjratGeram],
-       k.[Kal_DarsadeTakhfif] AS [Kal_DarsadeTakhfif]
+       k.[T_OjratGeram] AS [T_OjratGeram]
 FROM [Kala] AS k LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID
 GO
 CREATE VIEW [viewFullKalaSimple_WithMojodi] AS
@@ -5124,6 +5192,7 @@ SELECT k.[ID] AS [ID],
        k.[DarsadeMaliat] AS [DarsadeMaliat],
        k.[DarsadeAvarez] AS [DarsadeAvarez],
        k.[AvarezeKhas] AS [AvarezeKhas],
+       k.[FeeGroup] AS [FeeGroup],
        k.[AverageFeeKharid] AS [AverageFeeKharid],
        k.[AverageFeeMojod] AS [AverageFeeMojod],
        k.[LastFeeKharid] AS [LastFeeKharid],
@@ -5147,8 +5216,7 @@ SELECT k.[ID] AS [ID],
        k.[OjrateGeram] AS [OjrateGeram],
        k.[LastNerkheBazar] AS [LastNerkheBazar],
        k.[T_Ayar] AS [T_Ayar],
-       k.[T_OjratGeram] AS [T_OjratGeram],
-       k.[Kal_DarsadeTakhfif] AS [Kal_DarsadeTakhfif]
+       k.[T_OjratGeram] AS [T_OjratGeram]
 FROM [Kala] AS k LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN (SELECT [IDKala] AS MK, SUM(ISNULL([Varedeh],0))-SUM(ISNULL([Sadereh],0)) AS Moj, SUM(ISNULL([Varedeh2],0))-SUM(ISNULL([Sadereh2],0)) AS Moj2 FROM [SanadAnbar] GROUP BY [IDKala]) AS mj ON mj.MK=k.ID
 GO
 CREATE VIEW [ViewMojodiKala] AS
@@ -5214,10 +5282,10 @@ SELECT s.[ID] AS [ID],
        s.[RelatedDoc] AS [RelatedDoc],
        s.[RelatedDocName] AS [RelatedDocName],
        s.[Tozihat] AS [Tozihat],
+       s.[Action] AS [Action],
        s.[FactorID] AS [FactorID],
        s.[FactorAK] AS [FactorAK],
        s.[AccessKey] AS [AccessKey],
-       s.[Action] AS [Action],
        s.[KalaName] AS [KalaName],
        s.[Sharh] AS [Sharh]
 FROM [SanadAnbar] AS s LEFT OUTER JOIN [Kala] AS k ON k.ID=s.IDKala LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=s.AnbarID
@@ -5243,9 +5311,9 @@ SELECT h.[ID] AS [ID],
        l.[Mablagh] AS [Mablagh],
        h.[Tozihat] AS [Tozihat],
        l.[TozihateRadif] AS [TozihateRadif],
+       h.[Type] AS [Type],
        l.[Vahed] AS [Vahed],
        l.[Vahed2] AS [Vahed2],
-       h.[Type] AS [Type],
        h.[RelatedDoc] AS [RelatedDoc],
        h.[RelatedDocName] AS [RelatedDocName],
        h.[SanadID] AS [SanadID],
@@ -5341,12 +5409,12 @@ SELECT h.[ID] AS [ID],
        ISNULL(r.TedadKala,0)-ISNULL(fs.S1,0) AS [Rdf_MandehVaredeh1],
        ISNULL(r.TedadKala2,0)-ISNULL(fs.S2,0) AS [Rdf_MandehVaredeh2],
        h.[HavalehType] AS [Hav_HavalehType],
-       h.[FeeKala] AS [FeeKala],
-       h.[IDKala] AS [IDKala],
-       h.[NameKala] AS [NameKala],
-       h.[TedadKala] AS [TedadKala],
-       h.[TozinKhales] AS [TozinKhales],
-       h.[Vahed] AS [Vahed],
+       r.[FeeKala] AS [FeeKala],
+       r.[IDKala] AS [IDKala],
+       r.[NameKala] AS [NameKala],
+       r.[TedadKala] AS [TedadKala],
+       r.[TozinKhales] AS [TozinKhales],
+       r.[Vahed] AS [Vahed],
        h.[ID] AS [Hav_ID],
        h.[Tarikh] AS [Hav_Tarikh],
        h.[CID] AS [Hav_CID],
@@ -5761,7 +5829,7 @@ SELECT t.[ID] AS [ID],
        t.[NerkheVahed] AS [NerkheVahed],
        t.[SanadAnbarIDRadif] AS [SanadAnbarIDRadif],
        t.[Tedad] AS [Tedad],
-       t.[Tedad2] AS [Tedad2],
+       r.[Tedad2] AS [Tedad2],
        r.[TedadMasrafi] AS [TedadMasrafi],
        t.[TedadMasrafi2] AS [TedadMasrafi2],
        t.[TedadTolid2] AS [TedadTolid2],
@@ -5773,12 +5841,20 @@ SELECT t.[ID] AS [ID],
        t.[Operator] AS [Operator],
        t.[UserID] AS [UserID],
        t.[UserName] AS [UserName],
-       t.[ItemTypeName] AS [ItemTypeName],
        t.[FeeFinal] AS [FeeFinal],
+       t.[ItemTypeName] AS [ItemTypeName],
        t.[FeeTotalBTS] AS [FeeTotalBTS],
        t.[FeeAfterKarfarma] AS [FeeAfterKarfarma],
+       t.[NerkhForosh] AS [NerkhForosh],
        t.[Type] AS [Type],
        r.[RadifTypeID] AS [RadifTypeID],
+       r.[Tedad1] AS [Tedad1],
+       r.[Vahed] AS [Vahed],
+       r.[FeeTypeName] AS [FeeTypeName],
+       r.[BahayeTamamShode] AS [BahayeTamamShode],
+       r.[TedadKol1] AS [TedadKol1],
+       r.[TedadKol2] AS [TedadKol2],
+       r.[NerkhBazar] AS [NerkhBazar],
        r.[RadifTypeName] AS [RadifTypeName]
 FROM [TolidTolid] AS t LEFT OUTER JOIN [TolidTolidRadif] AS r ON r.ID=t.ID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=r.AnbarID
 GO
@@ -5811,8 +5887,8 @@ SELECT f.[ID] AS [ID],
        f.[Tarikh] AS [Tarikh],
        f.[Tozihat] AS [Tozihat],
        f.[TozihateRadif] AS [TozihateRadif],
-       f.[FeeType] AS [FeeType],
        f.[NerkheVahed] AS [NerkheVahed],
+       f.[FeeType] AS [FeeType],
        f.[FmlResTedad1] AS [FmlResTedad1],
        f.[FmlResTedad2] AS [FmlResTedad2]
 FROM [TolidFormul] AS f LEFT OUTER JOIN (SELECT [IDKala] AS MK, SUM(ISNULL([Varedeh],0))-SUM(ISNULL([Sadereh],0)) AS Moj, SUM(ISNULL([Varedeh2],0))-SUM(ISNULL([Sadereh2],0)) AS Moj2 FROM [SanadAnbar] GROUP BY [IDKala]) AS mj ON mj.MK=f.IDKala LEFT OUTER JOIN (SELECT [IDKala] AS MK, [AnbarID] AS MA, SUM(ISNULL([Varedeh],0))-SUM(ISNULL([Sadereh],0)) AS Moj, SUM(ISNULL([Varedeh2],0))-SUM(ISNULL([Sadereh2],0)) AS Moj2 FROM [SanadAnbar] GROUP BY [IDKala],[AnbarID]) AS ma ON ma.MK=f.IDKala AND ma.MA=f.AnbarID

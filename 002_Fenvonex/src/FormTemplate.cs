@@ -78,6 +78,18 @@ namespace Fenvonex
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public bool FormIsClosed { get; set; }
 
+        /// <summary>The form's help line, shown in the main window's quick-help line when the form is activated.</summary>
+        [DefaultValue(null)] public string HelpTextUnderForm { get; set; }
+
+        protected override void OnActivated(EventArgs e)
+        {
+            base.OnActivated(e);
+            MyFormFunctions.SetMainFormFooterHelpText(HelpTextUnderForm);
+        }
+
+        /// <summary>Whether every required input of the form is filled (marks the empty ones).</summary>
+        public bool ValidateAllReqFieldTextBoxes() => MyFormFunctions.ValidateAllReqFieldTextBoxes(this);
+
         /// <summary>True while the form fills its inputs, so that their change handlers do nothing.</summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public bool FormIsLoading { get; set; }
@@ -314,6 +326,8 @@ namespace Fenvonex
         public void OpenfrmMojodiKala() => OpenSubFormByName("frmMojodiKala");
         public void OpenfrmKala() => new frmKala().ShowWindowCentered(this);
         public void OpenfrmAshkhas() => new frmAshkhas().ShowWindowCentered(this);
+        /// <summary>Opens the account definition screen at the detail (tafzil) level.</summary>
+        public void OpenfrmCreateHesabs() => new frmCreateHesabs(HesabCreateType.Tafzil).ShowWindowCentered(this);
         public void OpenfrmAsnadAnbar(string KalaID) => OpenSubFormByName("frmAsnadAnbar");
 
         /// <summary>Makes the button a footer button that runs Action when clicked.</summary>

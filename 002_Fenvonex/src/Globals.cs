@@ -89,6 +89,8 @@ namespace Fenvonex
         public static bool IsRunningInVisualStudio => System.Diagnostics.Debugger.IsAttached;
         public static bool IsDebugMode = Environment.GetEnvironmentVariable("FenvonexDebugMode") == "1";
         public static Form MainForm;
+        /// <summary>The main window as its own type, for the calls that switch its work on or off.</summary>
+        public static frmMain_Simple LogoMali => MainForm as frmMain_Simple;
         private static Control __MainFormQuickHelpControl;
         /// <summary>The main window's quick-help line (a free label until the main window sets its own).</summary>
         public static Control _MainFormQuickHelpControl
@@ -262,6 +264,13 @@ namespace Fenvonex
         {
             lock (_SettingVals) _SettingVals.Clear();
             _FactorIDRangeInfo = null;
+        }
+
+        /// <summary>Makes the global flags be read again from the Settings table (after the settings screens save them); the arguments go to PrintInfo.Init.</summary>
+        public static void InitGlobalFlags(bool ReInitCache = true, bool ClearCache = false)
+        {
+            ClearSettingsRead();
+            PrintInfo.Init(ReInitCache, ClearCache);
         }
 
         #endregion

@@ -11,11 +11,13 @@ namespace Fenvonex
     // RelatedDoc = "<table>-<ID>".
     public partial class MyDataAccess
     {
-        public abstract class FactorBase
+        public abstract partial class FactorBase
         {
             protected abstract string Tbl { get; }
             protected abstract string RadifTbl { get; }
-            private string Rel(long ID) => Tbl.ToLowerInvariant() + "-" + ID;
+            /// <summary>Condition (on @ID) of the invoice's rows in RadifTbl.</summary>
+            protected virtual string RadifWhere => "[FactorID]=@ID";
+            protected string Rel(long ID) => Tbl.ToLowerInvariant() + "-" + ID;
             private object Fld(string f, long ID) => FieldOf(Tbl, f, "ID", ID);
 
             public bool IsFactorExisting(long ID) => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [" + Tbl + "] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }).MyToLong() > 0;
@@ -41,18 +43,20 @@ namespace Fenvonex
             /// <summary>An invoice may go when its voucher is not permanent.</summary>
             public bool IsDeleteable(long ID) { var s = GetSanadID(ID); return s <= 0 || !FieldOf("Sanad", "IsDaem", "ID", s).MyToBoolean(); }
 
-            /// <summary>Removes the rows and voucher rows of the invoice before it is saved again.</summary>
+            /// <summary>Removes the rows, store rows and voucher rows of the invoice before it is saved again.</summary>
             public bool DeleteFactorForUpdate(long ID)
-                => ExecuteQuery_NonQuery("DELETE FROM [" + RadifTbl + "] WHERE [FactorID]=@ID; DELETE FROM [SanadRadif] WHERE [RelatedDoc]=@r", SqlParams: new[] { P("@ID", ID), P("@r", Rel(ID)) }) >= 0;
+                => ExecuteQuery_NonQuery("DELETE FROM [" + RadifTbl + "] WHERE " + RadifWhere + "; DELETE FROM [SanadRadif] WHERE [RelatedDoc]=@r; DELETE FROM [SanadAnbar] WHERE [RelatedDoc]=@r",
+                    SqlParams: new[] { P("@ID", ID), P("@r", Rel(ID)) }) >= 0;
 
             /// <summary>Deletes the invoice with its rows (and its voucher rows when asked).</summary>
             public bool DeleteFactor(long ID, bool AlsoSanad = true)
             {
                 if (AlsoSanad)
                     ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [RelatedDoc]=@r", SqlParams: new[] { P("@r", Rel(ID)) });
-                ExecuteQuery_NonQuery("DELETE FROM [" + RadifTbl + "] WHERE [FactorID]=@ID", SqlParams: new[] { P("@ID", ID) });
+                ExecuteQuery_NonQuery("DELETE FROM [SanadAnbar] WHERE [RelatedDoc]=@r", SqlParams: new[] { P("@r", Rel(ID)) });
+                var n = ExecuteQuery_NonQuery("DELETE FROM [" + RadifTbl + "] WHERE " + RadifWhere, SqlParams: new[] { P("@ID", ID) });
                 DBChangeTracker.Kala = DBChangeTracker.Hesab = DateTime.Now;
-                return ExecuteQuery_NonQuery("DELETE FROM [" + Tbl + "] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) > 0;
+                return ExecuteQuery_NonQuery("DELETE FROM [" + Tbl + "] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) > 0 || (RadifTbl == Tbl && n > 0);
             }
 
             /// <summary>Sets the due date of the invoice (in the database of the fiscal year given, else the current one).</summary>
@@ -78,7 +82,9 @@ namespace Fenvonex
         public partial class FactoreMoaveze : FactorBase
         {
             protected override string Tbl => nameof(FactoreMoaveze);
-            protected override string RadifTbl => "FactoreMoavezeKala";
+            // The exchange invoice is one table: each row carries the header and one item (see MyDataAccess.FactorSave.cs).
+            protected override string RadifTbl => nameof(FactoreMoaveze);
+            protected override string RadifWhere => "[ID]=@ID";
             public long NewFactorID() => NewID();
         }
     }

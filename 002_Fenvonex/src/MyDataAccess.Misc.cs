@@ -39,18 +39,7 @@ namespace Fenvonex
             public static List<string> AllSaleMaliList => new SaleMaliVaSherkat().GetAllSaleMaliList_SMO(true, null).Select(x => x.Item1).ToList();
 
             /// <summary>Fiscal years' databases with their year (Name, SaleMali).</summary>
-            public static DataTable AllSaleMaliListFull
-            {
-                get
-                {
-                    var dt = new DataTable();
-                    dt.Columns.Add("Name", typeof(string));
-                    dt.Columns.Add("SaleMali", typeof(string));
-                    foreach (var x in new SaleMaliVaSherkat().GetAllSaleMaliList_SMO(true, null))
-                        dt.Rows.Add(x.Item1, x.Item2);
-                    return dt;
-                }
-            }
+            public static List<Tuple<string, string>> AllSaleMaliListFull => new SaleMaliVaSherkat().GetAllSaleMaliList_SMO(true, null);
 
             /// <summary>The database of the fiscal year before the current one (empty when none).</summary>
             public static string PrevSaleMaliSaal
@@ -68,9 +57,21 @@ namespace Fenvonex
             public const long SuperUserID = 1;
             public const string SuperUserName = "admin";
 
-            /// <summary>True when the password is the user's (Users table, column Password).</summary>
+            /// <summary>True when the password is the user's (Users table, column Pass).</summary>
             public bool IsPassOk(long UserID, string Pass)
-                => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [Users] WHERE [ID]=@ID AND [Password]=@Pass", SqlParams: new[] { new SqlParameter("@ID", UserID), new SqlParameter("@Pass", Pass ?? "") }).MyToLong() > 0;
+                => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [Users] WHERE [ID]=@ID AND [Pass]=@Pass", SqlParams: new[] { new SqlParameter("@ID", UserID), new SqlParameter("@Pass", Pass ?? "") }).MyToLong() > 0;
+
+            /// <summary>
+            /// The stored password a user has by default: none, as a new company's users start with
+            /// (frmSherkat). No other default password is made here.
+            /// </summary>
+            public const string DefaultEncryptedUserPass = "";
+
+            /// <summary>
+            /// Password recovery is not available in this build: no request file is made, and the
+            /// empty path tells the caller so.
+            /// </summary>
+            public string CreateUserPassRecoverRequestFile(string SherkatID, string SaleMali, string SherkatName, long UserID) => "";
         }
 
         /// <summary>The weighbridge indicator on a serial port: there is none here (plain stand-in of the device).</summary>
@@ -171,14 +172,18 @@ namespace Fenvonex
             public bool SetCancelled(long ID, bool Cancelled)
                 => ExecuteQuery_NonQuery("UPDATE [SMSMessages] SET [Cancelled]=@c WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@c", Cancelled), new SqlParameter("@ID", ID) }) > 0;
 
-            /// <summary>Sends the messages through the modem; none goes (no modem here), so none is marked sent.</summary>
-            public int SendMessages(bool ShowProgress, System.Windows.Forms.Form Owner, clsMsgData[] Msgs)
+            /// <summary>
+            /// Sends the messages through the modem; none goes (no modem here), so none is marked sent.
+            /// Gives whether all were sent, the reason when not, and how many were sent.
+            /// </summary>
+            public (bool ok, string ErrorMessage, int OkCounter) SendMessages(bool ShowProgress, System.Windows.Forms.Form Owner, clsMsgData[] Msgs)
             {
                 int sent = 0;
-                if (Msgs == null || !SMSSettings.SMS_SendEnabled) return 0;
+                if (Msgs == null || !SMSSettings.SMS_SendEnabled) return (false, "ارسال پیامک در تنظیمات فعال نیست", 0);
                 if (SMSSettings.SMS_SendMethod == "modem" && objSMS.OpenCOMPort() && objSMS.SMSSupported)
                     objSMS.CloseCOMPort();
-                return sent;
+                int count = Msgs.Count(x => x != null);
+                return (sent == count, sent == count ? "" : "مودم ارسال پیامک در دسترس نیست", sent);
             }
 
             /// <summary>Queues a message of a document (RelatedDoc) for the account's mobile number.</summary>

@@ -92,6 +92,11 @@ namespace Fenvonex
             public bool SetSanadID(long ID, long SanadID) => SetFieldValue("FactoreMarjoeiKharid", "ID", ID, ("SanadID", (object)SanadID, true));
         }
 
+        public partial class MarjoeiForosh
+        {
+            public enumFactorViewStyle GetFactorViewStyle(long ID) => TranslateFactorViewStyle(FieldOf("FactoreMarjoeieForosh", "FactorType", "ID", ID).MyToString());
+        }
+
         public partial class HazinehFactor
         {
             public enumHazinehFactorType GetFactorType(long ID)
@@ -170,7 +175,7 @@ namespace Fenvonex
 
         public partial class Shoraka
         {
-            public DataRow GetDataRow(string ID) => ExecuteQuery_GetDataTableFirstRow("SELECT * FROM [Shoraka] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID ?? "") });
+            public DataRow GetDataRow(string ID) => ExecuteQuery_GetDataTableFirstRow("SELECT * FROM [viewFullShoraka] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID ?? "") });
             public bool IsDeletable(string ID) => new Hesab().IsDeletable(ID);
             public bool DeleteItem(string ID)
             {

@@ -224,10 +224,10 @@ namespace Fenvonex
 
         public partial class ResetRebuildDatabase
         {
-            public enum enBtsCalcMode { Normal, BtsOnly }
+            public enum enBtsCalcMode { Normal, BtsOnly, Real }
             public enum enBtsCalcMode4SaderehManfi
             {
-                SaderehManfi, AutomaticTakhsis, WithAvgFeeOfKharid, WithAvgFeeOfMojoodi, WithAvgFeeOfVaredeh, WithLastKharidFee, WithLastUsedFee, WithMaxFeeOfKharid, WithMinFeeOfKharid
+                SaderehManfi, AutomaticTakhsis, WithAvgFeeOfKharid, WithAvgFeeOfMojoodi, WithAvgFeeOfVaredeh, WithLastKharidFee, WithLastUsedFee, WithMaxFeeOfKharid, WithMinFeeOfKharid, Ettela
             }
         }
 
@@ -320,6 +320,7 @@ namespace Fenvonex
         public partial class DoubleAccounting { }
         public partial class SanadPreview { }
         public partial class MarjoeiKharid { }
+        public partial class PishFactoreKharid { }
         public partial class Users { }
         public partial class SaleMaliVaSherkat { }
         public partial class Baskool { }
@@ -340,6 +341,8 @@ namespace Fenvonex
                 SanadAnbarID = nameof(SanadAnbarID), B_VaznePor = nameof(B_VaznePor), B_VazneKhali = nameof(B_VazneKhali);
         }
         public static class dbl_FactorKala { }
+        public static class dbl_Factor { }
+        public static class dbl_FactoreKharid { }
         public static class FactoreKharidKala
         {
             public const string SanadAnbarID = nameof(SanadAnbarID), TakhfifeKala = nameof(TakhfifeKala), TakhfifeKalaBeforeMaliatAvarez = nameof(TakhfifeKalaBeforeMaliatAvarez),

@@ -8,6 +8,7 @@ using System.IO;
 using ClosedXML.Excel;
 using System.Data.OleDb;
 using Microsoft.Win32;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 
 namespace Fenvonex
 {

@@ -296,7 +296,7 @@ namespace Fenvonex
 
                             // Min and Max are 1-based column numbers, so they feed
                             // GetExcelColNameByIndex directly.
-                            for (int c = (int)column.Min; c <= column.Max; c++)
+                            for (int c = (int)column.Min.Value; c <= column.Max; c++)
                             {
                                 var name = GetExcelColNameByIndex(c);
                                 dt.Columns.Add(name, typeof(string));

@@ -19,7 +19,7 @@ namespace Fenvonex
     /// Extension helpers shared across the application. Many members treat null, DBNull, and empty
     /// or whitespace text as "no value", each in the way stated at the member.
     /// </summary>
-    public static class MyExtensionMethods
+    public static partial class MyExtensionMethods
     {
         public static bool EqualsAtLeastOne<T>(this T ValToChk, params T[] arVals)
         {
@@ -656,7 +656,7 @@ namespace Fenvonex
             return IsValueSet4Property(curItm, (Type)null, PropertyName, CheckWithDefaultValue);
         }
 
-        public static object MySetValue4Event(this object curItm, string ItemName, Delegate Val2Set, bool Remove = false)
+        public static object MySetValue4Event(this object curItm, string ItemName, Delegate Val2Set, bool Remove = false, bool ignoreAlreadyExistsError = false) // adding a handler twice raises no error
         {
             try
             {
@@ -679,7 +679,7 @@ namespace Fenvonex
             }
         }
 
-        public static object MyGetPropertyValue(this object curItm, string ItemName, bool ItemIsField = false)
+        public static object MyGetPropertyValue(this object curItm, string ItemName, bool ItemIsField = false, bool showErr = false) // shows no message; a getter's error reaches the caller
         {
             if (curItm == null || Globals.IsDesignMode)
             {
@@ -694,7 +694,7 @@ namespace Fenvonex
             return itmType.GetProperty(ItemName)?.GetValue(curItm, null);
         }
 
-        public static bool MySetPropertyValue(this object curItm, string ItemName, object curVal, bool InvokeRequired = false, bool ItemIsField = false, bool SetOnlyIfNotEqual = false)
+        public static bool MySetPropertyValue(this object curItm, string ItemName, object curVal, bool InvokeRequired = false, bool ItemIsField = false, bool SetOnlyIfNotEqual = false, bool showErr = false, bool canThrow = false) // a setter's error is swallowed (callers pass false)
         {
             if (curItm == null || Globals.IsDesignMode)
             {
@@ -1033,7 +1033,7 @@ namespace Fenvonex
             return ctlToChk.DataGridView.GetCellDisplayRectangle(ctlToChk.ColumnIndex, ctlToChk.RowIndex, true).Contains(ctlToChk.DataGridView.PointToClient(Control.MousePosition));
         }
 
-        public static bool IsControlViewable(this Control Child, Control ParentItem, bool Totally)
+        public static bool IsControlViewable(this Control Child, Control ParentItem, bool Totally = true)
         {
             Rectangle parentRect = ParentItem.RectangleToScreen(ParentItem.ClientRectangle);
             // Bounds are in the parent's coordinates, so Child must have a Parent to map them to
@@ -1248,7 +1248,7 @@ namespace Fenvonex
         /// MyRight("abcdef", -2) gives "abcd"... via MyLeft with 4, i.e. everything but the last
         /// two is not what happens; the result is MyLeft of length minus 2.
         /// </summary>
-        public static string MyRight(this string curVal, int len)
+        public static string MyRight(this string curVal, int len = int.MaxValue)
         {
             if (MyIsNEWS(curVal) || curVal.Length < len)
             {

@@ -398,7 +398,7 @@ namespace Fenvonex
         #endregion
 
         public void PrepareOstanShahrestanControls(Control ctl4Ostan, Control ctl4Shahrestan, Control ctl4Shahr
-            , bool SetAutoComplete)
+            , bool SetAutoComplete = true)
         {
             // The "1=0" filter matches no row, so the city lists stay empty until a province is
             // chosen.
@@ -457,9 +457,11 @@ namespace Fenvonex
                 }
             }
         }
-        public void LoadShahrHaListIntoControlAutoComplete(bool SetAutoComplete, bool SetDataSource, Control x
-            , string RowFilter = "")
+        public void LoadShahrHaListIntoControlAutoComplete(bool listInTextAutoComplete, bool listInNameAutoComplete, Control ctlTarget
+            , string ostan = "")
         {
+            // The parameter names are those the callers name; ostan is the row filter of the list.
+            bool SetAutoComplete = listInTextAutoComplete, SetDataSource = listInNameAutoComplete; Control x = ctlTarget; string RowFilter = ostan;
             if (SetDataSource)
             {
                 Tbl4Disp_ShahrHa = x;
@@ -502,8 +504,9 @@ namespace Fenvonex
                 }
             }
         }
-        public void LoadBankNamListIntoControlAutoComplete(bool SetAutoComplete, bool SetDataSource, Control x)
+        public void LoadBankNamListIntoControlAutoComplete(bool listInTextAutoComplete, bool listInNameAutoComplete, Control ctlTarget)
         {
+            bool SetAutoComplete = listInTextAutoComplete, SetDataSource = listInNameAutoComplete; Control x = ctlTarget;
             if (SetDataSource)
             {
                 Tbl4Disp_BankNam = x;

@@ -670,7 +670,7 @@ namespace Fenvonex
         /// </summary>
         ///<param name="inputFile">مسیر فایل مبدا</param>
         ///<param name="chunkSize">اندازه تکه ها برحسب بایت</param>
-        public List<string> SplitFileToParts(string inputFile, int chunkSize, string TargetPath)
+        public List<string> SplitFileToParts(string inputFile, int chunkSize, string TargetPath = null)
         {
             var filesList = new List<string>();
             // When TargetPath is empty, the parts go into a folder named after the source file,

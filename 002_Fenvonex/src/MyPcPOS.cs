@@ -144,21 +144,21 @@ namespace Fenvonex
             {
                 string curPosName = strPosName;
                 string CurParReg = $@"{MyPosSettingRegisteryKeyName}\{curPosName}";
-                retSetting.Item2 = Settings.InRegistry["ConnectionType"].MyToInt(0, true, CurParReg);
+                retSetting.Item2 = Settings.InRegistry["ConnectionType", 0, true, CurParReg].MyToInt();
                 // A ConnectionType of zero or less means the terminal is not used. The value 2
                 // selects LAN and any other positive value selects serial. For example, 1 is
                 // serial and 2 is LAN.
                 retSetting.Item1 = !(retSetting.Item2 <= 0);
                 retSetting.Item3 = retSetting.Item2.Equals(2);
-                retSetting.Item4 = Settings.InRegistry["ConnectTimeOut"].MyToInt(5000, true, CurParReg);
-                retSetting.Item5 = Settings.InRegistry["LanIpAddress"].MyToString("192.168.0.1", true, CurParReg);
-                retSetting.Item6 = Settings.InRegistry["LanIpPort"].MyToInt(1024, true, CurParReg);
-                retSetting.Item7 = Settings.InRegistry["ComPort"].MyToString("COM2", true, CurParReg);
-                retSetting.Item8 = Settings.InRegistry["ComBaud"].MyToInt(115200, true, CurParReg);
+                retSetting.Item4 = Settings.InRegistry["ConnectTimeOut", 5000, true, CurParReg].MyToInt();
+                retSetting.Item5 = Settings.InRegistry["LanIpAddress", "192.168.0.1", true, CurParReg].MyToString();
+                retSetting.Item6 = Settings.InRegistry["LanIpPort", 1024, true, CurParReg].MyToInt();
+                retSetting.Item7 = Settings.InRegistry["ComPort", "COM2", true, CurParReg].MyToString();
+                retSetting.Item8 = Settings.InRegistry["ComBaud", 115200, true, CurParReg].MyToInt();
                 // Text that does not parse as a Parity name falls back to enum value 0. The
                 // stop-bits line below does the same.
-                retSetting.Item9 = (Parity)(Enum.TryParse<Parity>(Settings.InRegistry["ComParity"].MyToString("None", true, CurParReg), out Parity curPa) ? (int)curPa : 0);
-                retSetting.Item10 = (StopBits)(Enum.TryParse<StopBits>(Settings.InRegistry["ComStopBits"].MyToString("None", true, CurParReg), out StopBits curSb) ? (int)curSb : 0);
+                retSetting.Item9 = (Parity)(Enum.TryParse<Parity>(Settings.InRegistry["ComParity", "None", true, CurParReg].MyToString(), out Parity curPa) ? (int)curPa : 0);
+                retSetting.Item10 = (StopBits)(Enum.TryParse<StopBits>(Settings.InRegistry["ComStopBits", "None", true, CurParReg].MyToString(), out StopBits curSb) ? (int)curSb : 0);
             }
             return retSetting;
         }
@@ -255,14 +255,14 @@ namespace Fenvonex
                 POS_PC.Globals.POSPC_CommunicationType = "tcp/ip";
                 POS_PC.Globals.POSPC_TCPCOMMU_SocketPortNumebr = curPOS.LanIpPort.ToString();
                 POS_PC.Globals.POSPC_TCPCOMMU_SocketRecTimeout = curPOS.ConnectTimeOut;
-                POS_PC.Transaction.return_codes nRetCode = POS_PC.Transaction.return_codes.fatal_error;
+                POS_PC.Transaction.return_codes nRetCode = POS_PC.Transaction.return_codes.ERR_POS_FAILED_TRANSACTION;
                 var nTransComs = new POS_PC.Transaction();
                 // Payment is repeated until IS_FATAL_ERROR reports a fatal code. The loop also
                 // ends after one pass if POSPC_CommunicationType no longer reads tcp/ip.
                 do
                 {
                     nRetCode = nTransComs.Payment(strPayment, strPayerId, strAcountId);
-                    if (nRetCode == POS_PC.Transaction.return_codes.success)
+                    if (nRetCode == POS_PC.Transaction.return_codes.RET_OK)
                         rIsOkey = true;
                     if (POS_PC.Globals.POSPC_CommunicationType.ToUpper() != "TCP/IP") break;
                 }
@@ -277,7 +277,7 @@ namespace Fenvonex
                 curTransaction.PC_PORT_Name  = curPOS.ComPort;
                 curTransaction.PC_PORT_BaudRate = curPOS.ComBaud;
                 curTransaction.PC_PORT_ReadTimeout = curPOS.ConnectTimeOut;
-                if (curTransaction.Payment(strPayment, strPayerId, strAcountId)==POS_PC.Transaction.return_codes.success)
+                if (curTransaction.Payment(strPayment, strPayerId, strAcountId)==POS_PC.Transaction.return_codes.RET_OK)
                     rIsOkey = true ;
                 else rIsOkey = false;
             }

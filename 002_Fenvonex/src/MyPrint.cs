@@ -21,7 +21,7 @@ namespace Fenvonex
     /// keeps that value if the Windows default printer changes later. It falls back to an empty
     /// string, so it is never null.
     /// </summary>
-    public static string DefaultPrinterName = _DefaultPrinterName_Value ?? (_DefaultPrinterName_Value = new MyPrint().GetDefaultPrinter()?.PrinterName ?? "");
+    public static string DefaultPrinterName = _DefaultPrinterName_Value ?? (_DefaultPrinterName_Value = GetDefaultPrinter()?.PrinterName ?? "");
 
     private const int DM_PROMPT = 4;
     private const int DM_OUT_BUFFER = 2;
@@ -110,7 +110,7 @@ namespace Fenvonex
     /// not report itself as default, the installed printers are searched for one that does; failing
     /// that, the first installed printer is used.
     /// </summary>
-    public System.Drawing.Printing.PrinterSettings GetDefaultPrinter()
+    public static System.Drawing.Printing.PrinterSettings GetDefaultPrinter()
     {
         System.Drawing.Printing.PrinterSettings oPS = new System.Drawing.Printing.PrinterSettings();
         if(oPS?.IsDefaultPrinter == true) { return oPS; }

@@ -1093,7 +1093,7 @@ namespace Fenvonex
         public long GetServerDataDriveFreeSpace()
         {
             var arrVal = MyDataAccess.ExecuteQuery_GetResult_StoredProcedure("dbo.mysp_GetDataDriveFreeDiskSpace", null);
-            var retVal = arrVal ?? -1;
+            var retVal = arrVal?.FirstOrDefault() ?? -1; // the procedure's result is the first value
             if (retVal.MyToString().MyIsNEWS())
                 return -1;
 
@@ -1157,6 +1157,7 @@ namespace Fenvonex
                 }
                 catch
                 { return null; }
+                return smoSrv;
             }
             catch
             { }
@@ -1778,7 +1779,8 @@ namespace Fenvonex
 
         public  bool DetachDatabase_QRY(string ServerAddr, string DatabaseName)
         {
-            return true;
+            using (var SqlCn = this.GetNewSQLServerCon(ServerAddr, "master"))
+                return MyDataAccess.ExecuteQuery_NonQuery("EXEC master.dbo.sp_detach_db @dbname = @db", true, true, DataGridViewTriState.False, SqlCn, SqlParams: new[] { new SqlParameter("@db", DatabaseName ?? "") }) != -1;
         }
 
         public bool DropDatabase_AllMethods(string ServerAddr, string DatabaseName)
@@ -1842,7 +1844,9 @@ namespace Fenvonex
         }
         public bool DropDatabase_QRY(string ServerAddr, string DatabaseName)
         {
-            return true;
+            // A database name cannot be a parameter; it is quoted as an identifier.
+            using (var SqlCn = this.GetNewSQLServerCon(ServerAddr, "master"))
+                return MyDataAccess.ExecuteQuery_NonQuery("DROP DATABASE [" + (DatabaseName ?? "").Replace("]", "]]") + "]", true, true, DataGridViewTriState.False, SqlCn) != -1;
         }
 
         /// <summary>

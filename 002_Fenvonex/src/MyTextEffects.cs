@@ -4,7 +4,7 @@ namespace Fenvonex
 {
     public class MyTextEffects
     {
-        public System.Drawing.Image TextBlurEffect(string strText, System.Drawing.Font fnt, System.Drawing.Color clrFore, System.Drawing.Color clrBack, int blurAmount)
+        public System.Drawing.Image TextBlurEffect(string strText, System.Drawing.Font fnt, System.Drawing.Color clrFore, System.Drawing.Color clrBack, int blurAmount = 5)
         {
             System.Drawing.SizeF textSize;
             System.Drawing.Bitmap tempbmp = null;

@@ -314,6 +314,7 @@ namespace IxvovanAccounting { internal static class NamespacePlaceholder { } }
 namespace LCG.SMS { internal static class NamespacePlaceholder { } }
 namespace LorlezoClasses { internal static class NamespacePlaceholder { } }
 namespace LorlezoClasses.MyExtensionMethods { internal static class NamespacePlaceholder { } }
+namespace Microsoft.VisualBasic.PowerPacks { internal static class NamespacePlaceholder { } }
 namespace Misc { internal static class NamespacePlaceholder { } }
 namespace ModulManage { internal static class NamespacePlaceholder { } }
 namespace MyClassLibrary { internal static class NamespacePlaceholder { } }

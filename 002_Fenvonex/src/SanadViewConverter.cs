@@ -1332,5 +1332,8 @@ namespace Fenvonex
         }
 
         #endregion
+
+        /// <summary>Lets the tables take rows that break their typed-dataset rules (MyFormFunctions.DisableDatatableConstrants).</summary>
+        public void DisableDatatableConstrants(params DataTable[] arTables) => MyFormFunctions.DisableDatatableConstrants(arTables);
     }
 }

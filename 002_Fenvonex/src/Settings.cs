@@ -1380,7 +1380,7 @@ namespace Fenvonex
                 }
                 return IsOk;
             }
-            public object this[string SettingName, object DefaultValue = null, bool CreateWithDefValIfNotExist = false, bool ForCurrentUser = false, bool ReturnDbNullIfDefValIsNull = true]
+            public object this[string SettingName, object DefaultValue = null, bool CreateWithDefValIfNotExist = false, bool ForCurrentUser = false, bool ReturnDbNullIfDefValIsNull = true, bool ignoreAlreadyExistsError = false] // a set replaces an existing entry, so no "already exists" error arises
             {
                 get
                 {

@@ -185,6 +185,9 @@ namespace Fenvonex
         /// <summary>The first and last day of the open fiscal year (Globals.CurrentSaleMali, e.g. "1402").</summary>
         public string FirstDayOfCurrentSaleMali() => int.TryParse(Globals.CurrentSaleMali, out var y) ? $"{y:0000}/01/01" : FirstDayOfYear();
         public string LastDayOfCurrentSaleMali() => int.TryParse(Globals.CurrentSaleMali, out var y) ? LastDayOfMonth($"{y:0000}/12/01") : LastDayOfMonth(FirstDayOfYear().Substring(0, 4) + "/12/01");
+        /// <summary>The same for the fiscal year SaleMali (null: the open one).</summary>
+        public string FirstDayOfCurrentSaleMali(string SaleMali) => SaleMali == null ? FirstDayOfCurrentSaleMali() : $"{int.Parse(SaleMali):0000}/01/01";
+        public string LastDayOfCurrentSaleMali(string SaleMali) => SaleMali == null ? LastDayOfCurrentSaleMali() : LastDayOfMonth($"{int.Parse(SaleMali):0000}/12/01");
 
         /// <summary>The time text plus h hours, m minutes and s seconds (wrapping at midnight).</summary>
         public string TimeAddValue(string Time, int h, int m, int s)

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace Fenvonex
 {
     //Info_of_Forosh_Kharid_ItemIDRanges
-    public class clsItemIDRangeInfo
+    public partial class clsItemIDRangeInfo
     {
         /// <summary>
         /// With DoInit false, the ranges keep their constructor state (bounds 0, no title) until
@@ -29,16 +29,16 @@ namespace Fenvonex
                 var rng = Forosh.Range1;
                 rng.Title = Settings.InDatabase[rng._SettingName4Title
                     , "فاکتور جدید"
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IdMin = Settings.InDatabase[rng._SettingName4IdMin
                     , (long?)0L
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IdMax = Settings.InDatabase[rng._SettingName4IdMax
                     , (long?)0L
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.Rasmi = Settings.InDatabase[rng._SettingName4Rasmi
                     , (bool?)true
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 // This must come after the IdMin and IdMax reads, since CheckIsSet works on the
                 // loaded bounds and its result is the default for Activ on the next line. Passing
                 // false only returns the result; the assignment here stores it.
@@ -47,27 +47,27 @@ namespace Fenvonex
                 // bounds form a valid range.
                 rng.Activ = Settings.InDatabase[rng._SettingName4Activ
                     , (bool?)rng.IsSet
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
             }
 
             {//Init_IDRangeInf_ForoshFactor2
                 var rng = Forosh.Range2;
                 rng.Title = Settings.InDatabase[rng._SettingName4Title
                     , "فاکتور جدید"
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IdMin = Settings.InDatabase[rng._SettingName4IdMin
                     , (long?)0L
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IdMax = Settings.InDatabase[rng._SettingName4IdMax
                     , (long?)0L
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.Rasmi = Settings.InDatabase[rng._SettingName4Rasmi
                     , (bool?)true
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IsSet = rng.CheckIsSet(false);
                 rng.Activ = Settings.InDatabase[rng._SettingName4Activ
                     , (bool?)rng.IsSet
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
             }
 
             var Kharid = this.IdRng4Kharid;
@@ -75,40 +75,40 @@ namespace Fenvonex
                 var rng = Kharid.Range1;
                 rng.Title = Settings.InDatabase[rng._SettingName4Title
                     , "فاکتور جدید"
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IdMin = Settings.InDatabase[rng._SettingName4IdMin
                     , (long?)0L
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IdMax = Settings.InDatabase[rng._SettingName4IdMax
                     , (long?)0L
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.Rasmi = Settings.InDatabase[rng._SettingName4Rasmi
                     , (bool?)true
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IsSet = rng.CheckIsSet(false);
                 rng.Activ = Settings.InDatabase[rng._SettingName4Activ
                     , (bool?)rng.IsSet
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
             }
 
             {//Init_IDRangeInf_KharidFactor2
                 var rng = Kharid.Range2;
                 rng.Title = Settings.InDatabase[rng._SettingName4Title
                     , "فاکتور جدید"
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IdMin = Settings.InDatabase[rng._SettingName4IdMin
                     , (long?)0L
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IdMax = Settings.InDatabase[rng._SettingName4IdMax
                     , (long?)0L
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.Rasmi = Settings.InDatabase[rng._SettingName4Rasmi
                     , (bool?)true
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
                 rng.IsSet = rng.CheckIsSet(false);
                 rng.Activ = Settings.InDatabase[rng._SettingName4Activ
                     , (bool?)rng.IsSet
-                    , ReadFromDisk: false, AssumeLocalSettingExists: false, SaveAnyway: true, ReturnNULLOnError: true];
+                    , InGetCheckCacheFirst: true, InGetAlsoSetCache: true];
             }
 
             return OK;

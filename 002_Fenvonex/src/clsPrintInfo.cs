@@ -11,7 +11,7 @@ namespace Fenvonex
     /// no state apart from SuspendWatermarkFor1Print and Factor_DarjeGoroheKalaSeparator. The
     /// string keys are how stored values are found, so renaming one leaves existing values unread.
     /// </summary>
-    public class clsPrintInfo
+    public partial class clsPrintInfo
     {//برای اینکه عملکرد یکسانی روی تمام توابع پرینتر داشته باشیم
 
         public void Init(bool ReInitCache = true, bool ClearCache = false)
@@ -21,7 +21,7 @@ namespace Fenvonex
             // Init_InCache receives the negation of ReInitCache, so the default true passes false.
             // Clearing, when requested, runs before this call so the reload starts from an emptied
             // cache.
-            Settings.InCache.Init_InCache(ReInitCache: !ReInitCache, LoadAll4InDatabase: true, LoadCacheEvenInCache: true);
+            Settings.InCache.Init_InCache(ByPassIfCacheInitDone: ReInitCache);
         }
 
         public Image PrintWaterMark
@@ -52,7 +52,7 @@ namespace Fenvonex
 
                 // The assignment expression puts the image in the cache and hands the same
                 // reference to the save call, so cache and store receive one object.
-                s.SaveSettingObjectField(settingName, InCacheValue: Settings.InCache[settingName] = img);
+                s.SaveSettingObjectField(settingName, Value: Settings.InCache[settingName] = img);
             }
         }
 
@@ -973,7 +973,7 @@ namespace Fenvonex
                 if (SettingName4Get.MyIsNEWS())
                     return default;
 
-                string settingValue = Settings.InDatabase[SettingName4Get ?? "", null, false, false, true, true].MyToString();
+                string settingValue = Settings.InDatabase[SettingName4Get ?? "", (object)null, false, false, true, true].MyToString();
                 if (settingValue.MyIsNEWS())
                     return default;
                 //پشتیبانی از دو فرمت قبلی و جدید که جسان ست شده
@@ -1021,7 +1021,7 @@ namespace Fenvonex
             public clsPrintSetting PrintSettingsLoad(string SettingName4Get)
             {
                 string _SettingName4Get = (SettingName4Get).CoallesceForNEWS(SettingName);
-                string settingValue = Settings.InDatabase[_SettingName4Get ?? "", null, false, false, true, true].MyToString();
+                string settingValue = Settings.InDatabase[_SettingName4Get ?? "", (object)null, false, false, true, true].MyToString();
                 if (settingValue.MyIsNEWS())
                     return this;
                 //پشتیبانی از دو فرمت قبلی و جدید که جسان ست شده

@@ -919,7 +919,7 @@ namespace Fenvonex
 
 
         #region # PrintSanad
-        public void PrintSanad(Form Owner, object DT, MyDataAccess.SanadViewStyle ViewStyle, string Condition = "")
+        public void PrintSanad(Form Owner, object DT, MyDataAccess.SanadViewStyle ViewStyle, string Condition = "", bool? ShowPreview = null)
         {
             FastReport.Report rp = null;
             // All four Joz styles share one template; any style not listed falls back to
@@ -953,7 +953,7 @@ namespace Fenvonex
             FillOwnerInfo(rp, null, Globals.PrintInfo.Emza_SanadeHsb, Condition);
 
 
-            ReportShowOrPrint(rp, Owner);
+            ReportShowOrPrint(rp, Owner, ShowPreview);
         }
         #endregion
 

@@ -142,7 +142,7 @@ namespace Fenvonex
             Report rpt;
             rpt = LoadReportFile(Globals.LocalHelperFilesFolderPath + @"\Reports\BaskoolTozin-List.frx");
             SetFastReportDataSource(rpt, DT, "Baskool");
-            FillOwnerInfo(rpt, condition: Condition);
+            FillOwnerInfo(rpt, Param4Condition: Condition);
             ReportShowOrPrint(rpt, Owner);
         }
 

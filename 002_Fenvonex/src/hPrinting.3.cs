@@ -392,7 +392,7 @@ namespace Fenvonex
         {
             var myReport = LoadReportFile(Globals.LocalHelperFilesFolderPath + @"\Reports\ListeFactoreKharid.frx");
             SetFastReportDataSource(myReport, DT, "FactoreKharid");
-            FillOwnerInfo(myReport, Condition: Condition);
+            FillOwnerInfo(myReport, Param4Condition: Condition);
             ReportShowOrPrint(myReport, Owner);
         }
         /// <summary>
@@ -411,7 +411,7 @@ namespace Fenvonex
                 myReport = LoadReportFile(Globals.LocalHelperFilesFolderPath + @"\Reports\RooznamehKharid-Normal.frx");
             }
             SetFastReportDataSource(myReport, DT, "viewFullFactoreKharid");
-            FillOwnerInfo(myReport, Condition: Condition);
+            FillOwnerInfo(myReport, Param4Condition: Condition);
             ReportShowOrPrint(myReport, Owner);
         }
         /// <summary>

@@ -8,7 +8,7 @@ using FastReport.Data;
 
 namespace Fenvonex
 {
-    public class hPrinting : hPrintingBase
+    public partial class hPrinting : hPrintingBase
     {
 		/// <summary>
 		/// Builds the report rows from the first day of the current Shamsi month through today,

@@ -7,6 +7,7 @@ using FastReport.Utils;
 using Microsoft.PointOfService;
 using ModulManage;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using MyLibrary.Printing;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;

@@ -43,7 +43,7 @@ using FastReport.Preview;
 
 namespace Fenvonex
 {
-    public class hPrintingBase
+    public partial class hPrintingBase
     {
         public enum _OBS_enPaperSizesSimple
         {
@@ -127,6 +127,7 @@ namespace Fenvonex
         {
             None = 0 //UInt64.MinValue
             , CustomeSize = 1UL << 0
+            , قطع_دلخواه = CustomeSize // the settings screen's name for the custom size
             , UsableItems = 1UL << 1
 
             , PlainPaper    = 1UL << 3
@@ -895,7 +896,7 @@ namespace Fenvonex
             return;
         }
 
-        public void SetReportForBWMode(Report rpt, bool PrintBW, bool ReplaceTitrFont)
+        public void SetReportForBWMode(Report rpt, bool PrintBW, bool ReplaceTitrFont = false)
         {
             // curObjLst is lazy and is enumerated again by each block. The ToList calls take
             // snapshots before the objects are changed.
@@ -1059,7 +1060,7 @@ namespace Fenvonex
                 // report's own print settings are cleared to match.
                 if (!pprs.IsValid)
                 {
-                    pprs = (new MyPrint()).GetDefaultPrinter();
+                    pprs = MyPrint.GetDefaultPrinter();
                     rpt.PrintSettings?.Clear();
                 }
 
@@ -1536,7 +1537,7 @@ namespace Fenvonex
             }
         }
 
-        public class clsReportFilesBySubType
+        public partial class clsReportFilesBySubType : System.Collections.IEnumerable
         {
             List<(
                         Enum enReportSubType,
@@ -1791,12 +1792,12 @@ namespace Fenvonex
             public (
                         Enum enReportSubType,
                         enPaperSizes enPaperSize,
-                        string strFileName,
-                        string strFilePath,
+                        string fName,
+                        string FullPath,
                         string strDescription,
                         bool blIsDefault
 
-                    ) GetReportFile(Enum enReportSubType, enPaperSizes enPaperSize, bool CheckSpecialDesignFiles = true)
+                    ) GetReportFile(Enum enReportSubType, enPaperSizes enPaperSize, bool CheckSpecialDesignFiles = true, bool bException_ThrowIfNotExists = false)
             {
                 // Lookup order: exact size and subtype, then the same subtype within the size
                 // family, then any entry of the subtype, then any entry of the exact size, then
@@ -1876,14 +1877,17 @@ namespace Fenvonex
                     retVal.strFilePath = this.GetReportFileSpcDesignedFiles(retVal.strFilePath);
                 }
 
+                if (bException_ThrowIfNotExists && !File.Exists(retVal.strFilePath ?? ""))
+                    throw new FileNotFoundException("Report file not found", retVal.strFilePath ?? retVal.strFileName);
+
                 return retVal;
             }
 
             public (
                         Enum enReportSubType,
                         enPaperSizes enPaperSize,
-                        string strFileName,
-                        string strFilePath,
+                        string fName,
+                        string FullPath,
                         string strDescription,
                         bool blIsDefault
                     ) GetReportFile(Enum enReportSubType, bool CheckSpecialDesignFiles = true)
@@ -1915,8 +1919,8 @@ namespace Fenvonex
             public (
                         Enum enReportSubType,
                         enPaperSizes enPaperSize,
-                        string strFileName,
-                        string strFilePath,
+                        string fName,
+                        string FullPath,
                         string strDescription,
                         bool blIsDefault
 

@@ -602,7 +602,7 @@ namespace Fenvonex
 
                 // The report built so far is passed back in, and each invoice is added to the same
                 // report object.
-                curReport = this.PrintFactoreKharid(Owner, curID, PrintOwnerInfo, WithPreview: false, PrintNow: true, curReport);
+                curReport = this.PrintFactoreKharid(Owner, curID, PrintOwnerInfo, WithPreview: false, JustInitReportObject: true, curReport);
 
                 (from TextObject x in curReport.AllObjects.OfType<TextObject>() where x.Text.ContainsAtLastOne("[TotalPages#]", "[Page#]") select x as TextObject).ToList().ForEach(x => { x.Text = x.Text.Replace("[TotalPages#]", "[TotalPages]").Replace("[Page#]", "[Page]"); });
 
@@ -615,7 +615,7 @@ namespace Fenvonex
             // The progress form is closed and disposed before the combined report is shown.
             if (frmFrn != null) { frmFrn.Close(); frmFrn.Dispose(); frmFrn = null; }
 
-            ReportShowOrPrint(curReport, Owner, WithPreview, Globals.PrintInfo.PrintSetting_FactorKhr, PreparedPrintWithPassword: true);
+            ReportShowOrPrint(curReport, Owner, WithPreview, Globals.PrintInfo.PrintSetting_FactorKhr, ForPreparedReport: true);
         }
     }
 }

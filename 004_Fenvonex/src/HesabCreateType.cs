@@ -11,6 +11,9 @@ namespace Fenvonex
         Moein,
         Tafzil,
         Joz,
+        /// <summary>The names the main menu uses for the detail and sub-detail levels.</summary>
+        Tafzili = Tafzil,
+        Jozyat = Joz,
         /// <summary>
         /// Set to 99 so new levels can follow Joz without colliding.
         /// </summary>

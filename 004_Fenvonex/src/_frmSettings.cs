@@ -204,7 +204,7 @@ namespace Fenvonex
             Globals.ControlFeeRange_IfUpper_Kharid = tb2swbtnControlFeeRange_IfUpper_Kharid.Value;
 
             //****************************************************************************
-            new Globals().InitGlobalFlags(true, false);
+            Globals.InitGlobalFlags(true, false);
             MyMessageBox.ShowSuccessMessage(tb2BtnSaveHoshdar.Text, false);
         }
 

@@ -510,7 +510,7 @@ namespace Fenvonex
 
             this.chShakhsType_Hagh.Checked = true;
 
-            hFieldTextBoxHesab jhFieldTextBoxHesab = this.hFieldTextBoxHesab1.JOZ;
+            hFieldTextBox jhFieldTextBoxHesab = this.hFieldTextBoxHesab1.JOZ;
             jhFieldTextBoxHesab.Dock = DockStyle.Fill;
 
             this.hDataGridView1.RowsAddedOrRemoved += (sdr, eva) => { this.SetCounters(); };

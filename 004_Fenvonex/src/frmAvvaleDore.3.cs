@@ -137,7 +137,7 @@ namespace Fenvonex
             }
 
             hPrinting Prnt = new hPrinting();
-            Prnt.PrintAsnadeAnbar(this, hdgvMojodiKala.DataSource, "موجودی کالای اول دوره");
+            Prnt.PrintAsnadeAnbar(this, hdgvMojodiKala.DataSource, "موجودی کالای اول دوره", false, false);
         }
 
         private void btnKalaEdit_Click(object sender, EventArgs e)

@@ -290,12 +290,14 @@ namespace Fenvonex
             _RelatedDoc = _RelatedDocName = _RelatedDocTable = "";
             _RelatedDocID = 0;
 
-            if (frmRelatedDoc == null || frmRelatedDoc.IsDisposed)
+            if (frmRelatedDoc == null || frmRelatedDoc.IsDisposed || frmRelatedDoc.dgvSelectedItems.RowCount == 0)
                 return;
 
-            if (frmRelatedDoc.rdResid.Checked && frmRelatedDoc.hftbSelection.Text != "")
+            // The document picked in the dialog: the loader of its type runs with its ID.
+            long SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems typ) => frmRelatedDoc.GetDataTable4SelectionList(typ)?.RelatedDocID ?? 0;
+            frmRelatedDoc.CallLoadMethod4SelectedItem(Method4ResidAnbarVar: () =>
             {
-                _RelatedDocID = (long)frmRelatedDoc.hftbSelection.NumericValue;
+                _RelatedDocID = SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems.ResidAnbarVar);
                 LoadResidAnbar(_RelatedDocID);
                 // اگر رسید انبار انتخاب شده باشد اعداد ورود کالاها بر  اساس رسید خواهد بود 
                 // و دیگر اجازه تدخل را به کاربر نمیدهیم
@@ -305,24 +307,22 @@ namespace Fenvonex
                 hDataGridView1.AllowUserToAddRows = false;
                 lblSanadeMortabet.Text = "سند مرتبط : " + _RelatedDocName;
                 lblSanadeMortabet.Tag = _RelatedDoc;
-            }
-            else if (frmRelatedDoc.rdPishFactor.Checked && frmRelatedDoc.hftbSelection.Text != "")
+            }, Method4PishFactorKhr: () =>
             {
-                _RelatedDocID = (long)frmRelatedDoc.hftbSelection.NumericValue;
+                _RelatedDocID = SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems.PishFactorKhr);
                 LoadPishFactor(_RelatedDocID);
                 lblSanadeMortabet.Text = "سند مرتبط : " + _RelatedDocName;
                 lblSanadeMortabet.Tag = _RelatedDoc;
-            }
-            else if (frmRelatedDoc.rdFactor.Checked && frmRelatedDoc.hftbSelection.Text != "")
+            }, Method4FactoreKharid: () =>
             {
-                long FID = (long)frmRelatedDoc.hftbSelection.NumericValue;
+                long FID = SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems.FactoreKharid);
                 // An earlier invoice is only used as a template. The _RelatedDoc fields stay
                 // empty, so it is not saved as a linked document.
                 LoadTemplate(FID);
                 //فاکتور خرید قبلی به عنوان سند مرتبط با فاکتور جاری در نظر گرفته نمیشود و تنها به عنواننمونه اولیه در
                 // نظر گرفته میشود
                 lblSanadeMortabet.Text = "سند مرتبط : " + "فاکتور خرید " + FID;
-            }
+            });
         }
 
         private void hButtonNewFactorFrom_Click(object sender, EventArgs e)
@@ -334,7 +334,7 @@ namespace Fenvonex
                 if (btnSave.EditModeIsPerforming)
                     return;
 
-                frmRelatedDoc = new frmSelectRelatedDoc(frmSelectRelatedDoc.enumFormMode.Varedeh);
+                frmRelatedDoc = new frmSelectRelatedDoc(frmSelectRelatedDoc.enumDisplayedItems.Template_FacKharid);
             }
 
             frmRelatedDoc.ShowDialog(this);

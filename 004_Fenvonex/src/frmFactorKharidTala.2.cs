@@ -327,7 +327,7 @@ namespace Fenvonex
                 if (btnSave.EditModeIsPerforming)//never call frmSelectRelatedDoc in edit mode
                     return;
                 frmRelatedDoc = new frmSelectRelatedDoc(frmSelectRelatedDoc.enumDisplayedItems.Template_FacKharid,
-                    UseForRelationDetermination: true);
+                    AllowMultiSelect: true);
             }
             // The same picker instance is reused while it is alive, so earlier selections stay in
             // it between clicks.

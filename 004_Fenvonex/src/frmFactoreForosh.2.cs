@@ -301,10 +301,12 @@ namespace Fenvonex
             // invoice unrelated.
             _RelatedDoc = _RelatedDocName = _RelatedDocTable = "";
             _RelatedDocID = 0;
-            if (frmRelatedDoc == null || frmRelatedDoc.IsDisposed) return;
-            if (frmRelatedDoc.rdResid.Checked == true && frmRelatedDoc.hftbSelection.Text != "")
+            if (frmRelatedDoc == null || frmRelatedDoc.IsDisposed || frmRelatedDoc.dgvSelectedItems.RowCount == 0) return;
+            // The document picked in the dialog: the loader of its type runs with its ID.
+            long SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems typ) => frmRelatedDoc.GetDataTable4SelectionList(typ)?.RelatedDocID ?? 0;
+            frmRelatedDoc.CallLoadMethod4SelectedItem(Method4ResidAnbarSad: () =>
             {
-                _RelatedDocID = (long)frmRelatedDoc.hftbSelection.NumericValue;
+                _RelatedDocID = SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems.ResidAnbarSad);
                 LoadResidAnbar(_RelatedDocID);
                 // Rows loaded from a warehouse slip must match it, so item, quantity and warehouse
                 // are locked and new rows are blocked.
@@ -312,33 +314,29 @@ namespace Fenvonex
                 hDataGridView1.AllowUserToAddRows = false;
                 lblSanadeMortabet.Text = "سند مرتبط : " + _RelatedDocName;
                 lblSanadeMortabet.Tag = _RelatedDoc;
-            }
-            else if (frmRelatedDoc.rdPishFactor.Checked == true && frmRelatedDoc.hftbSelection.Text != "")
+            }, Method4PishFactorFor: () =>
             {
-                _RelatedDocID = (long)frmRelatedDoc.hftbSelection.NumericValue;
+                _RelatedDocID = SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems.PishFactorFor);
                 LoadPishFactor(_RelatedDocID);
                 lblSanadeMortabet.Text = "سند مرتبط : " + _RelatedDocName;
                 lblSanadeMortabet.Tag = _RelatedDoc;
-            }
-            else if (frmRelatedDoc.rdSefaresh.Checked == true && frmRelatedDoc.hftbSelection.Text != "")
+            }, Method4SefareshGiris: () =>
             {
-                _RelatedDocID = (long)frmRelatedDoc.hftbSelection.NumericValue;
+                _RelatedDocID = SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems.SefareshGiris);
                 LoadSefaresh(_RelatedDocID);
                 lblSanadeMortabet.Text = "سند مرتبط : " + _RelatedDocName;
                 lblSanadeMortabet.Tag = _RelatedDoc;
-            }
-            else if (frmRelatedDoc.rdFactor.Checked == true && frmRelatedDoc.hftbSelection.Text != "")
+            }, Method4FactoreForosh: () =>
             {
-                long id = (long)frmRelatedDoc.hftbSelection.NumericValue;
+                long id = SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems.FactoreForosh);
                 LoadTemplate(id);
                 lblSanadeMortabet.Text = "سند مرتبط : فاکتور فروش " + id;
-            }
-            else if (frmRelatedDoc.rdHavaleh.Checked == true && frmRelatedDoc.hftbSelection.Text != "")
+            }, Method4HavalehForosh: () =>
             {
-                long id = (long)frmRelatedDoc.hftbSelection.NumericValue;
+                long id = SelectedDocID(frmSelectRelatedDoc.enumDisplayedItems.HavalehForosh);
                 LoadHavalehForosh(id);
                 lblSanadeMortabet.Text = "سند مرتبط : حواله فروش " + id;
-            }
+            });
         }
         #endregion
         #region "Eventhandlers"
@@ -350,7 +348,7 @@ namespace Fenvonex
                 // A new source is not picked while an invoice is being edited; an existing dialog
                 // may still be shown again.
                 if (btnSave.EditModeIsPerforming) return;
-                frmRelatedDoc = new frmSelectRelatedDoc(frmSelectRelatedDoc.enumDisplayedItems.ResidAnbarSad | frmSelectRelatedDoc.enumDisplayedItems.PishFactorFor | frmSelectRelatedDoc.enumDisplayedItems.SefareshGiris);
+                frmRelatedDoc = new frmSelectRelatedDoc(frmSelectRelatedDoc.enumDisplayedItems.Template_FacForosh);
             }
             frmRelatedDoc.ShowDialog(this);
             CheckRelatedDocSelection();

@@ -32,7 +32,7 @@ namespace Fenvonex
             // the tab's grid columns, and every check of one tab shares it, so UNION ALL gets the
             // same column count and order from each part.
             string curColMap = (string)"";
-            var curCtrl = default(FenvonexUserControls.hDataGridView);
+            var curCtrl = default(hDataGridView);
             // Tuple layout is Item1 severity, Item2 category, Item3 reason, Item4 solution (empty
             // means the generic re-save text), Item5 full query, Item6 source table (empty means
             // curChkTbl) and Item7 WHERE condition. A check needs Item7 or Item5; entries with

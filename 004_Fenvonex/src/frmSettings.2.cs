@@ -139,7 +139,7 @@ namespace Fenvonex
             Globals.PrintInfo.PrintWaterMark = tb3PctFactorWaterMark.Image;
             // Flags are recomputed only after every PrintInfo field above has been assigned, so
             // they read the new values.
-            new Globals().InitGlobalFlags(true, false);
+            Globals.InitGlobalFlags(true, false);
             MyMessageBox.ShowSuccessMessage(false);
         }
 

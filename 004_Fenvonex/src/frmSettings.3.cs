@@ -209,7 +209,7 @@ namespace Fenvonex
             Globals.PrintInfo.PrintDontUseTitrFontForTitles = tb4ChPrintDontUseTitrFontForTitles.Checked;
             // Global flags are rebuilt only after every print option above has been assigned, so
             // they are derived from the new values.
-            new Globals().InitGlobalFlags(true, false);
+            Globals.InitGlobalFlags(true, false);
             MyMessageBox.ShowSuccessMessage("ثبت تنظیمات چاپ", true);
         }
 

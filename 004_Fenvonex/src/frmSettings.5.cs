@@ -168,7 +168,7 @@ namespace Fenvonex
             // disabled, so it picks up any port values just written.
             new MyDataAccess.Baskool().ResetBaskoolConnection();
 
-            new Globals().InitGlobalFlags();
+            Globals.InitGlobalFlags();
 
             MyMessageBox.Shw(result == false ? "خطایی در ذخیره تنظیمات رخ داده است" : "تنظیمات با موفقیت ذخیره شد");
         }

@@ -217,7 +217,7 @@ namespace Fenvonex
             Globals.PrintInfo.OwnerInfo_WebSite = tb1HtbWebSite.Text;
 
             new SaleMaliVaSherkat().ChangeSherkatName(Globals.CurrentSherkatID, tb1HtbCoName.Text, true);
-            new Globals().InitGlobalFlags(true,false);
+            Globals.InitGlobalFlags(true,false);
             MyFormFunctions.MainFormLoadOwnerInfo();
             MyMessageBox.ShowSuccessMessage();
         }
@@ -315,7 +315,7 @@ namespace Fenvonex
 
             if (tb1PctLogo.Image != null)
             {
-                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
                 saveFileDialog.Filter = "JPEG Files (*.jpg)|*.jpg";
                 saveFileDialog.DefaultExt = ".jpg";
                 saveFileDialog.Title = "لطفا مسیر و نام فایل تصویر خروجی را انتخاب نمایید";

@@ -57,7 +57,8 @@ namespace Fenvonex
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(234, 69);
             this.labelX1.TabIndex = 3;
-            this.labelX1.Text = this.labelX5.Text;
+            this.labelX1.Text = "ردیف هایی را که می خواهید بصورت تجمیعی ثبت گردند با استفاده از دکمه های Ctrl و یا" +
+    " Shift و کلیک انتخاب نموده و دکمه تجمیع ردیف ها را فشار دهید.";
             this.labelX1.WordWrap = true;
             // 
             // labelX4
@@ -96,6 +97,177 @@ namespace Fenvonex
             this.hDataGridView7.Name = "hDataGridView7";
             this.hDataGridView7.Size = new System.Drawing.Size(943, 440);
             this.hDataGridView7.TabIndex = 0;
+            // 
+            // hDataGridView7
+            // 
+            this.hDataGridView7.AutoGenerateColumns = false;
+            this.hDataGridView7.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cID7,
+            this.cTarikh7,
+            this.cCID7,
+            this.cCName7,
+            this.cLastName7,
+            this.cFirstName7,
+            this.cIsSherkat7,
+            this.cIsDolati7,
+            this.cIsKhareji7,
+            this.cOstanID7,
+            this.cOstan7,
+            this.cShahrestanID7,
+            this.cShahrestan7,
+            this.cAddress7,
+            this.cIDKala7,
+            this.cNameKala7,
+            this.cIsKala7,
+            this.cVahed7,
+            this.cTedadKala7,
+            this.cFeeKala7,
+            this.cMablagh7,
+            this.cMaliat7,
+            this.cAvarez7});
+            this.hDataGridView7.DataSource = this.viewFullFactorBindingSourceEmtena;
+            this.cID7.DataPropertyName = "ID";
+            this.cID7.Frozen = true;
+            this.cID7.HeaderText = "سریال";
+            this.cID7.Name = "cID7";
+            this.cID7.ReadOnly = true;
+            this.cID7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cID7.Width = 44;
+            this.cTarikh7.DataPropertyName = "Tarikh";
+            this.cTarikh7.Frozen = true;
+            this.cTarikh7.HeaderText = "تاریخ";
+            this.cTarikh7.Name = "cTarikh7";
+            this.cTarikh7.ReadOnly = true;
+            this.cTarikh7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cTarikh7.Width = 40;
+            this.cCID7.DataPropertyName = "CID";
+            this.cCID7.HeaderText = "CID";
+            this.cCID7.Name = "cCID7";
+            this.cCID7.ReadOnly = true;
+            this.cCID7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cCID7.Visible = false;
+            this.cCID7.Width = 37;
+            this.cCName7.DataPropertyName = "CName";
+            this.cCName7.Frozen = true;
+            this.cCName7.HeaderText = "نام حساب";
+            this.cCName7.Name = "cCName7";
+            this.cCName7.ReadOnly = true;
+            this.cCName7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cCName7.Width = 62;
+            this.cLastName7.DataPropertyName = "LastName";
+            this.cLastName7.HeaderText = "نام خانوادگی/شرکت";
+            this.cLastName7.Name = "cLastName7";
+            this.cLastName7.ReadOnly = true;
+            this.cLastName7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cLastName7.Width = 108;
+            this.cFirstName7.DataPropertyName = "FirstName";
+            this.cFirstName7.HeaderText = "نام";
+            this.cFirstName7.Name = "cFirstName7";
+            this.cFirstName7.ReadOnly = true;
+            this.cFirstName7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cFirstName7.Width = 29;
+            this.cIsSherkat7.DataPropertyName = "IsSherkat";
+            this.cIsSherkat7.HeaderText = "حقوقی";
+            this.cIsSherkat7.Name = "cIsSherkat7";
+            this.cIsSherkat7.ReadOnly = true;
+            this.cIsSherkat7.Width = 45;
+            this.cIsDolati7.DataPropertyName = "IsDolati";
+            this.cIsDolati7.HeaderText = "دولتی";
+            this.cIsDolati7.Name = "cIsDolati7";
+            this.cIsDolati7.ReadOnly = true;
+            this.cIsDolati7.Width = 39;
+            this.cIsKhareji7.DataPropertyName = "IsKhareji";
+            this.cIsKhareji7.HeaderText = "خارجی";
+            this.cIsKhareji7.Name = "cIsKhareji7";
+            this.cIsKhareji7.ReadOnly = true;
+            this.cIsKhareji7.Width = 47;
+            this.cOstanID7.DataPropertyName = "OstanID";
+            this.cOstanID7.HeaderText = "کداستان";
+            this.cOstanID7.Name = "cOstanID7";
+            this.cOstanID7.ReadOnly = true;
+            this.cOstanID7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cOstanID7.Width = 52;
+            this.cOstan7.DataPropertyName = "Ostan";
+            this.cOstan7.HeaderText = "استان";
+            this.cOstan7.Name = "cOstan7";
+            this.cOstan7.ReadOnly = true;
+            this.cOstan7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cOstan7.Width = 41;
+            this.cShahrestanID7.DataPropertyName = "ShahrestanID";
+            this.cShahrestanID7.HeaderText = "کدشهرستان";
+            this.cShahrestanID7.Name = "cShahrestanID7";
+            this.cShahrestanID7.ReadOnly = true;
+            this.cShahrestanID7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cShahrestanID7.Width = 69;
+            this.cShahrestan7.DataPropertyName = "Shahrestan";
+            this.cShahrestan7.HeaderText = "شهرستان";
+            this.cShahrestan7.Name = "cShahrestan7";
+            this.cShahrestan7.ReadOnly = true;
+            this.cShahrestan7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cShahrestan7.Width = 58;
+            this.cAddress7.DataPropertyName = "Address";
+            this.cAddress7.HeaderText = "آدرس";
+            this.cAddress7.Name = "cAddress7";
+            this.cAddress7.ReadOnly = true;
+            this.cAddress7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cAddress7.Width = 42;
+            this.cIDKala7.DataPropertyName = "IdKala";
+            this.cIDKala7.HeaderText = "کدکالا";
+            this.cIDKala7.Name = "cIDKala7";
+            this.cIDKala7.ReadOnly = true;
+            this.cIDKala7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cIDKala7.Width = 42;
+            this.cNameKala7.DataPropertyName = "NameKala";
+            this.cNameKala7.HeaderText = "نام کالا";
+            this.cNameKala7.Name = "cNameKala7";
+            this.cNameKala7.ReadOnly = true;
+            this.cNameKala7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cNameKala7.Width = 48;
+            this.cIsKala7.DataPropertyName = "IsKala";
+            this.cIsKala7.HeaderText = "کالا";
+            this.cIsKala7.Name = "cIsKala7";
+            this.cIsKala7.ReadOnly = true;
+            this.cIsKala7.Width = 31;
+            this.cVahed7.DataPropertyName = "Vahed";
+            this.cVahed7.HeaderText = "واحد";
+            this.cVahed7.Name = "cVahed7";
+            this.cVahed7.ReadOnly = true;
+            this.cVahed7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cVahed7.Width = 36;
+            this.cTedadKala7.DataPropertyName = "TedadKala";
+            this.cTedadKala7.HeaderText = "مقدار";
+            this.cTedadKala7.Name = "cTedadKala7";
+            this.cTedadKala7.ReadOnly = true;
+            this.cTedadKala7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cTedadKala7.Width = 38;
+            this.cFeeKala7.DataPropertyName = "FeeKala";
+            this.cFeeKala7.HeaderText = "فی";
+            this.cFeeKala7.Name = "cFeeKala7";
+            this.cFeeKala7.ReadOnly = true;
+            this.cFeeKala7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cFeeKala7.Width = 28;
+            this.cMablagh7.DataPropertyName = "Mablagh";
+            this.cMablagh7.HeaderText = "مبلغ";
+            this.cMablagh7.Name = "cMablagh7";
+            this.cMablagh7.ReadOnly = true;
+            this.cMablagh7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cMablagh7.Width = 33;
+            this.cMaliat7.DataPropertyName = "MablagheMaliat";
+            this.cMaliat7.HeaderText = "مالیات";
+            this.cMaliat7.Name = "cMaliat7";
+            this.cMaliat7.ReadOnly = true;
+            this.cMaliat7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cMaliat7.Width = 42;
+            this.cAvarez7.DataPropertyName = "MablagheAvarez";
+            this.cAvarez7.HeaderText = "عوارض";
+            this.cAvarez7.Name = "cAvarez7";
+            this.cAvarez7.ReadOnly = true;
+            this.cAvarez7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.cAvarez7.Width = 49;
+            this.hDataGridView7.ReadOnly = true;
+            this.hDataGridView7.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.viewFullFactorBindingSourceEmtena.DataMember = "viewFullFactor";
+            this.viewFullFactorBindingSourceEmtena.DataSource = this.fenvonexDataSet11;
             // 
             // panel2
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -42,7 +43,9 @@ namespace Fenvonex
                 progressBar1Text = "در حال آماده سازی دیتابیس منبع";
                 if (blFromMdf)
                 {
-                    if (mySql.DoAttachDataBase(ref strSrcDbName, strFile, null, srv) == null)
+                    // The log file is attached with the data file when it stands beside it.
+                    string strLdf = new[] { Path.ChangeExtension(strFile, ".ldf"), Path.Combine(Path.GetDirectoryName(strFile), Path.GetFileNameWithoutExtension(strFile) + "_log.ldf") }.FirstOrDefault(File.Exists);
+                    if (mySql.DoAttachDataBase(ref strSrcDbName, strFile, strLdf, srv) == null)
                         throw new Exception("اتصال فایل دیتابیس منبع ممکن نشد");
                 }
                 else
@@ -58,8 +61,21 @@ namespace Fenvonex
                     }
                     while (srv.Databases.Contains(strSrcDbName))
                         strSrcDbName += new Random().Next(10);
-                    MyDataAccess.ExecuteQuery_NonQuery("RESTORE DATABASE @db FROM DISK = @file WITH REPLACE", true, true, DataGridViewTriState.NotSet, null, null,
-                        new[] { new SqlParameter("@db", strSrcDbName), new SqlParameter("@file", strFile) });
+                    // The backup's files are moved beside the current database's files, under the
+                    // temporary name, so that they don't take the place of the files in use.
+                    var lstPrm = new List<SqlParameter> { new SqlParameter("@db", strSrcDbName), new SqlParameter("@file", strFile) };
+                    string strMove = "";
+                    string strDataDir = Path.GetDirectoryName(mySql.GetServerDataDriveInfo().FullFilePathName.MyToString());
+                    var dtFiles = new DataTable();
+                    if (strDataDir.MyIsNotNEWS() && MyDataAccess.ExecuteQuery_FillDataTable("RESTORE FILELISTONLY FROM DISK = @file", dtFiles, true, true, true, DataGridViewTriState.NotSet, null, new[] { new SqlParameter("@file", strFile) }))
+                        for (int i = 0; i < dtFiles.Rows.Count; i++)
+                        {
+                            bool blLog = dtFiles.Rows[i]["Type"].MyToString() == "L";
+                            strMove += string.Format(", MOVE @l{0} TO @f{0}", i);
+                            lstPrm.Add(new SqlParameter("@l" + i, dtFiles.Rows[i]["LogicalName"].MyToString()));
+                            lstPrm.Add(new SqlParameter("@f" + i, Path.Combine(strDataDir, strSrcDbName + (blLog ? "_log.ldf" : i == 0 ? ".mdf" : "_" + i + ".ndf"))));
+                        }
+                    MyDataAccess.ExecuteQuery_NonQuery("RESTORE DATABASE @db FROM DISK = @file WITH REPLACE" + strMove, true, true, DataGridViewTriState.NotSet, null, null, lstPrm.ToArray());
                 }
                 srv = new Server(mySql.GetNewServerConnection(Globals.SQLServerAddress));
                 Database dbSrc = srv.Databases[strSrcDbName];

@@ -243,7 +243,7 @@ namespace Fenvonex
             string btxt = btn.Text.Substring(index + "به صورت ".Length);
             string unit = btn.Text.EndsWith("درصد") ? "درصد" : "ریال";
 
-            (bool success, string input) = frmInputBox.GetUserInput(btn.Text + " | منفی برای کاهش" , btxt, unit);
+            (bool success, string input) = frmInputBox.GetUserInput(btn.Text + " | منفی برای کاهش" , btxt + " [" + unit + "]", null, hTextBox.htbDataType.Decimal, null, this);
             // A zero or cancelled input aborts the operation. This also means the set-amount
             // buttons cannot set a value to zero.
             if (!success || input.MyToDecimal() == 0)

@@ -382,7 +382,7 @@ namespace Fenvonex
             // a large ceiling, so the brackets stay contiguous.
             row.Cells[cTnzMalTa.Name].Value = 9999999999999;
             row.Cells[cTnzMalDar.Name].Value = 0;
-            dgvMaliat.SetCurrentCell(hDataGridView.eSetCurrentRowType.NewRow);
+            dgvMaliat.SetCurrentCell(hDataGridView.eSetCurrentRowType.LastRow);
         }
 
         private void btnTnzMalDel_Click(object sender, EventArgs e)
@@ -400,7 +400,7 @@ namespace Fenvonex
             // never left empty.
             row.Cells[cTnzMalTa.Name].Value = (long)9999999999999;
             row.Cells[cTnzMalDar.Name].Value = 0;
-            dgvMaliat.SetCurrentCell(hDataGridView.eSetCurrentRowType.First);
+            dgvMaliat.SetCurrentCell(hDataGridView.eSetCurrentRowType.FirstRow);
         }
 
         private void btnTnzMalReset_Click(object sender, EventArgs e)

@@ -205,7 +205,7 @@ namespace Fenvonex
             r.Cells[cTnzMalAz.Name].Value = rPrev == null ? 1 : rPrev.Cells[cTnzMalTa.Name].Value;
             r.Cells[cTnzMalTa.Name].Value = 9999999999999L;
             r.Cells[cTnzMalDar.Name].Value = 0;
-            dgvMaliat.SetCurrentCell(hDataGridView.eSetCurrentRowType.SetOnNew, false);
+            dgvMaliat.SetCurrentCell(hDataGridView.eSetCurrentRowType.LastRow, false);
 
         }
         private void btnTnzMalDel_Click(object sender, EventArgs e)
@@ -222,7 +222,7 @@ namespace Fenvonex
             r.Cells[cTnzMalAz.Name].Value = 1;
             r.Cells[cTnzMalTa.Name].Value = 9999999999999L;
             r.Cells[cTnzMalDar.Name].Value = 0;
-            dgvMaliat.SetCurrentCell(hDataGridView.eSetCurrentRowType.SetOnLast, false);
+            dgvMaliat.SetCurrentCell(hDataGridView.eSetCurrentRowType.LastRow, false);
         }
 
         private void btnTnzMalReset_Click(object sender, EventArgs e)

@@ -390,7 +390,7 @@ namespace Fenvonex
             this.selectionGeneral1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.selectionGeneral1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.selectionGeneral1.Size = new System.Drawing.Size(35, 16);
-            this.selectionGeneral1.TableToShow = SelectionGeneral.enumTableToShow.Private_YadakiMahana;
+            this.selectionGeneral1.TableToShow = SelectionGeneral.enumTableToShow.PeimanKar;
             this.selectionGeneral1.TabIndex = 7;
             this.selectionGeneral1.Visible = false;
             //
@@ -735,7 +735,7 @@ namespace Fenvonex
             this.selectionGeneral2.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.selectionGeneral2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.selectionGeneral2.Size = new System.Drawing.Size(29, 18);
-            this.selectionGeneral2.TableToShow = SelectionGeneral.enumTableToShow.Private_YadakiMatn;
+            this.selectionGeneral2.TableToShow = SelectionGeneral.enumTableToShow.Personnel_Mazaya;
             this.selectionGeneral2.TabIndex = 121;
             this.selectionGeneral2.Visible = false;
             //

@@ -478,7 +478,7 @@ namespace Fenvonex
             this.hDataGridView1.Rows.Clear();
             this.hDataGridView2.Rows.Clear();
             
-			this.MyFormFunctions.EmptyAllTextBoxes(this.hftbSerial, this, null);
+			MyFormFunctions.EmptyAllTextBoxes(this.hftbSerial, this, null);
 			// The handler is called directly with null arguments, so it must not read its sender
 			// or its event arguments.
 			this.hComboBoxHesabHazineh_SelectedIndexChanged(null, null);

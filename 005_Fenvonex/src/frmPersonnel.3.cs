@@ -15,14 +15,14 @@ namespace Fenvonex
             {
                 var frm = new frmInputBox
                         (
-                            sheading: "لطفا کد آیتم مورد نظر را وارد نمایید",
-                            s_msg_caption: "کد پرسنل",
-                            ht_field_type: hTextBox.htbDataType.SByte,
-                            htb: null,
-                            b_use_data_table: false,
-                            s_db_code_field: "ID",
-                            s_db_name_field: "Name",
-                            b_is_mandatory: true
+                            Prompt: "لطفا کد آیتم مورد نظر را وارد نمایید",
+                            Caption: "کد پرسنل",
+                            DataType: hTextBox.htbDataType.SByte,
+                            DefaultValue: null,
+                            UseComboBox: false,
+                            ValueMember: "ID",
+                            DisplayMember: "Name",
+                            SelectAllText: true
                         );
 
                 // The prompt opens with the code currently shown, so confirming it unchanged leads

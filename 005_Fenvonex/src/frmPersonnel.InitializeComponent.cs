@@ -514,6 +514,7 @@ namespace Fenvonex
             this.hDataGridView4.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.mazayaIDDataGridViewTextBoxColumn, this.mazayaNameDataGridViewTextBoxColumn, this.dataGridViewCheckBoxColumn1, this.kosoratDataGridViewCheckBoxColumn1, this.bimehPzirDataGridViewCheckBoxColumn1, this.maliatPazirDataGridViewCheckBoxColumn1, this.avarezPazirDataGridViewCheckBoxColumn1, this.Tedad, this.mablaghDataGridViewTextBoxColumn1, this.darsadDataGridViewTextBoxColumn1 });
             this.hDataGridView4.DataSource = this.pPersonnelMazayaBindingSource;
             this.hDataGridView4.Dock = DockStyle.Fill;
+            this.cbJensiat.Items = new string[] { "مرد", "زن" };
             this.cbGroup.DataSource = this.pPersonnelGroupBindingSource;
             this.cbGroup.DisplayMember = "Name";
             this.cbGroup.ValueMember = "ID";
@@ -574,7 +575,6 @@ namespace Fenvonex
             this.btnPDelete.Text = "حذف";
             this.btnPExit.Text = "خروج";
             this.btnPNewFrom.Text = "جدید از روی";
-            this.btnPTaghMazGrp.Text = "مزایای گروه";
             this.btnSettings.Text = "تنظیمات";
             this.btnRoozNameh.Text = "روزنامه";
             this.btnMoeinWithRiz.Text = "معین با ریز";
@@ -711,8 +711,6 @@ namespace Fenvonex
             flpPerButtons.Controls.Add(this.btnPDelete);
             this.btnPNewFrom.Size = new System.Drawing.Size(110, 30);
             flpPerButtons.Controls.Add(this.btnPNewFrom);
-            this.btnPTaghMazGrp.Size = new System.Drawing.Size(110, 30);
-            flpPerButtons.Controls.Add(this.btnPTaghMazGrp);
             this.btnSettings.Size = new System.Drawing.Size(110, 30);
             flpPerButtons.Controls.Add(this.btnSettings);
             this.btnRoozNameh.Size = new System.Drawing.Size(110, 30);
@@ -721,6 +719,7 @@ namespace Fenvonex
             flpPerButtons.Controls.Add(this.btnMoeinWithRiz);
             this.btnPExit.Size = new System.Drawing.Size(110, 30);
             flpPerButtons.Controls.Add(this.btnPExit);
+            this.selectionGeneral1.TableToShow = SelectionGeneral.enumTableToShow.Personnel_Mazaya;
             this.selectionGeneral1.Visible = false;
             this.tbPersonnel.Text = "پرسنل";
             this.tbPersonnel.AttachedControl = this.tabControlPanel1;
@@ -786,6 +785,8 @@ namespace Fenvonex
             this.pnlPerMazaya.Height = 150;
             this.cbForGroup.Dock = DockStyle.Top;
             this.btnPExit2.Dock = DockStyle.Bottom;
+            this.btnPTaghMazGrp.Text = "تغییر گروهی دستمزد، پایه حقوق و مزایا";
+            this.btnPTaghMazGrp.Dock = DockStyle.Bottom;
             this.tbList.Text = "لیست پرسنل";
             this.tbList.AttachedControl = this.tabControlPanel3;
             this.tabControlPanel3.TabItem = this.tbList;
@@ -795,6 +796,7 @@ namespace Fenvonex
             this.tabControlPanel3.Controls.Add(this.pnlPerMazaya);
             this.tabControlPanel3.Controls.Add(this.cbForGroup);
             this.tabControlPanel3.Controls.Add(this.btnPExit2);
+            this.tabControlPanel3.Controls.Add(this.btnPTaghMazGrp);
             this.tabControl1.Dock = DockStyle.Fill;
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.panel1);
@@ -835,10 +837,42 @@ namespace Fenvonex
             this.hDataGridView3.CellContentClick += this.hDataGridView3_CellContentClick;
             this.btnMSetAsDefault.Click += this.btnMSetAsDefault_Click;
             this.btnMUnSetAsDefault.Click += this.btnMUnSetAsDefault_Click;
-            this.btnPTaghMazGrp.Click += this.btnPTaghMazGrp_Click;
             this.tabControl1.SelectedTabChanged += this.tabControl1_SelectedTabChanged;
             this.btnNewGroup.Click += this.btnNewGroup_Click;
             this.cbForGroup.SelectedIndexChanged += this.cbForGroup_SelectedIndexChanged;
+            // buttons whose handlers are named for their job rather than the button
+            this.btnPSave.Click += this.btnSave_Click;
+            this.btnPNew.Click += this.btnNew_Click;
+            this.btnPEdit.Click += this.btnEdit_Click;
+            this.btnPEnable.Click += this.btnEnable_Click;
+            this.btnPNewFrom.Click += this.btnNewFrom_Click;
+            this.btnPExit.Click += this.btnExit_Click;
+            this.btnPExit2.Click += this.btnExit_Click;
+            this.btnMExit.Click += this.btnExit_Click;
+            this.btnMSaveMazaya.Click += this.btnSaveMazaya_Click;
+            this.btnMNewMazaya.Click += this.btnNewMazaya_Click;
+            this.btnMEditMazaya.Click += this.btnEditMazaya_Click;
+            this.btnMDeleteMazaya.Click += this.btnDeleteMazaya_Click;
+            // the group changes offered under the group button; the handler reads the mode from the text
+            this.btnChngGrpDastmozdByAddMab.Text = "افزایش دستمزد به صورت مبلغ";
+            this.btnChngGrpDastmozdByAddMab.Click += this.btnPTaghMazGrp_Click;
+            this.btnChngGrpDastmozdByAddDar.Text = "افزایش دستمزد به صورت درصد";
+            this.btnChngGrpDastmozdByAddDar.Click += this.btnPTaghMazGrp_Click;
+            this.btnChngGrpDastmozdBySetMab.Text = "تعیین دستمزد به صورت مبلغ";
+            this.btnChngGrpDastmozdBySetMab.Click += this.btnPTaghMazGrp_Click;
+            this.btnChngGrpPayehHoghByAddMab.Text = "افزایش پایه حقوق به صورت مبلغ";
+            this.btnChngGrpPayehHoghByAddMab.Click += this.btnPTaghMazGrp_Click;
+            this.btnChngGrpPayehHoghByAddDar.Text = "افزایش پایه حقوق به صورت درصد";
+            this.btnChngGrpPayehHoghByAddDar.Click += this.btnPTaghMazGrp_Click;
+            this.btnChngGrpPayehHoghBySetMab.Text = "تعیین پایه حقوق به صورت مبلغ";
+            this.btnChngGrpPayehHoghBySetMab.Click += this.btnPTaghMazGrp_Click;
+            this.btnChngGrpMazayaByAddMab.Text = "افزایش مزایا به صورت مبلغ";
+            this.btnChngGrpMazayaByAddMab.Click += this.btnPTaghMazGrp_Click;
+            this.btnChngGrpMazayaByAddDar.Text = "افزایش مزایا به صورت درصد";
+            this.btnChngGrpMazayaByAddDar.Click += this.btnPTaghMazGrp_Click;
+            this.btnChngGrpMazayaBySetMab.Text = "تعیین مزایا به صورت مبلغ";
+            this.btnChngGrpMazayaBySetMab.Click += this.btnPTaghMazGrp_Click;
+            this.btnPTaghMazGrp.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] { this.btnChngGrpDastmozdByAddMab, this.btnChngGrpDastmozdByAddDar, this.btnChngGrpDastmozdBySetMab, this.btnChngGrpPayehHoghByAddMab, this.btnChngGrpPayehHoghByAddDar, this.btnChngGrpPayehHoghBySetMab, this.btnChngGrpMazayaByAddMab, this.btnChngGrpMazayaByAddDar, this.btnChngGrpMazayaBySetMab });
         }
     }
 }

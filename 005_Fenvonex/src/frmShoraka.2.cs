@@ -1,5 +1,6 @@
 using DevComponents.DotNetBar;
 using MyDataAccess;
+using static Fenvonex.MyDataAccess;
 using System;
 using System.Linq;
 using System.Data;
@@ -14,7 +15,7 @@ namespace Fenvonex
         {
             DataRow dr = mdash.GetDataRow(ID);
             if (dr == null) return false;
-            hftbID.EmptyAllTextBoxes();
+            MyFormFunctions.EmptyAllTextBoxes(hftbID, this);
             hftbID.Text = dr["ID"].MyToString();
             cbParentID.SelectedValue = dr["ParentID"].MyToString();
             hftbIDJariShoraka.Text = dr["IDJariShoraka"].MyToString();
@@ -179,7 +180,7 @@ namespace Fenvonex
         {
             // All text boxes are cleared first so that nothing from the previous shareholder stays
             // behind, including its photo.
-            hftbID.EmptyAllTextBoxes();
+            MyFormFunctions.EmptyAllTextBoxes(hftbID, this);
             pnlItmInfAx_PctItmImage.Image = null;
             (hftbID.Text,hftbIDJariShoraka.Text)=mdash.NewItemID(cbParentID.SelectedValue.MyToString(), cbParentIDJariShoraka.SelectedValue.MyToString());
             // Registration and activation dates start as today; the other fields keep the defaults

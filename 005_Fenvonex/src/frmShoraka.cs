@@ -69,7 +69,7 @@ namespace Fenvonex
                 // The search box's action button acts like pressing Enter in the box.
                 hftbFilterList.btnAction1.Click += delegate(object sdr, EventArgs eva)
                 {
-                    hftbFilterList.PerformEnterKey();
+                    hftbFilterList.PerformEnterKey(new KeyEventArgs(Keys.Enter));
                 };
 
                 // Raising the person-type change once at startup makes the form match the

@@ -327,6 +327,8 @@ namespace Fenvonex
             this.hxsplPnlHaz.Height = 5;
             this.pnlControl.Dock = DockStyle.Fill;
             this.pnlControl.Controls.AddRange(new Control[] { this.pnlDgvKal, this.hxsplPnlKal, this.pnlDgvBts, this.hxsplPnlBts, this.pnlHazineh, this.hxsplPnlHaz, this.pnlForosh });
+            // account levels, in the order the constructor selects them (Kol, 3, 6, 9, 12 digits)
+            this.cbHesabLevel.Items = new string[] { "کل", "معین", "تفصیلی", "تفصیلی دوم", "جزء" };
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             this.tableLayoutPanel1.RowCount = 13;

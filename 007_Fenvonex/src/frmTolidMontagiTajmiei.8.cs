@@ -258,7 +258,7 @@ namespace Fenvonex
                 var curFID = MyExtensionMethods.MyToLong(e.SelectedItem);
                 // Looks for another editable row with the same formula ID. Read-only rows are the
                 // product rows added with a formula and are not counted.
-                var curExistDgvRowIdx = dgvTol.RowsValueForColumnWithIndex(cTol_FormulID)?.Where(x => !x.Cell.ReadOnly && x.RowIndex != e.RowIndex)?.FirstOrDefault(x => MyExtensionMethods.MyToLong(x.CellValue) == curFID)?.Row?.Index;
+                var curExistDgvRowIdx = dgvTol.RowsValueForColumnWithIndex(cTol_FormulID)?.Where(x => !x.Cell.ReadOnly && x.RowIndex != e.RowIndex)?.FirstOrDefault(x => MyExtensionMethods.MyToLong(x.CellValue) == curFID).Row?.Index;
                 // A null result, when nothing matches, fails this test and the selection goes
                 // ahead.
                 if (curExistDgvRowIdx >= 0)

@@ -452,7 +452,7 @@ namespace Fenvonex
                         var curFmlRowKID = curRowF.IDKala;
                         // The default from FirstOrDefault has a null row, so the index falls back
                         // to -1 and a new row is added.
-                        int curMasRowIdx = arExistingIDRows?.FirstOrDefault(x => x.value.Equals(curFmlRowKID)).row?.Index ?? -1;
+                        int curMasRowIdx = arExistingIDRows?.FirstOrDefault(x => x.CellValue.Equals(curFmlRowKID)).Row?.Index ?? -1;
                         bool createdInByLoop = curMasRowIdx >= 0;
                         
                         DataGridViewRow dgrTol = dgvTol[curTolRowIdx, true];

@@ -382,7 +382,7 @@ namespace Fenvonex
 
                 var selectedFmlRow = dgvTol.RowsValueForColumnWithIndex(cTol_FormulID).
                                         Where(x => !x.Cell.ReadOnly && !(x.RowIndex == e.RowIndex)).//it isn't the current row and also not readonly
-                                        Where(x => x.value.MyToLong() == curFID).FirstOrDefault().row;
+                                        Where(x => x.CellValue.MyToLong() == curFID).FirstOrDefault().Row;
 
                 if (selectedFmlRow?.Index >= 0)
                 {
@@ -417,9 +417,8 @@ namespace Fenvonex
                 TelsaRio._MyDataSets.fenvonexDataSetTolid.TolidFormulDataTable curFormulDataTable = new TelsaRio._MyDataSets.fenvonexDataSetTolid.TolidFormulDataTable();
                 var _hasTransaction = true;
                 MyDataAccess.ExecuteQuery_FillDataTable4Table(curFormulDataTable, "viewFullTolidFormulWithMojodi",
-                    filter: $@"([ID]={curFID}) AND ([RadifType] IN ({(int)TelsaRio.MyStaticClass.FormulTypeRadif.Entity},{(int)TelsaRio.MyStaticClass.FormulTypeRadif.ResultKala},{(int)TelsaRio.MyStaticClass.FormulTypeRadif.ResultNone})) ",
-                    orderBy: "[Radif]"
-                    , hasTransaction: _hasTransaction);
+                    WhereCond: $@"([ID]={curFID}) AND ([RadifType] IN ({(int)TelsaRio.MyStaticClass.FormulTypeRadif.Entity},{(int)TelsaRio.MyStaticClass.FormulTypeRadif.ResultKala},{(int)TelsaRio.MyStaticClass.FormulTypeRadif.ResultNone})) ",
+                    OrderBy: "[Radif]");
                 // Working columns for consumption quantities and links between formula rows and
                 // grid rows, which the view does not return.
                 curFormulDataTable.Columns.Add("TedadMasraf1", typeof(decimal));

@@ -15,6 +15,7 @@ using Fenvonex.MyClasses.MyConvert;
 using Fenvonex.MyClasses.MyAppLocalAndRegistry;
 using static Fenvonex.hDataGridView;
 using TelsaRio._MyDataSets;
+using fenvonexDataSetTolid = TelsaRio._MyDataSets.fenvonexDataSetTolid;
 
 namespace Fenvonex
 {
@@ -120,7 +121,7 @@ namespace Fenvonex
             // The first formula row's ID identifies the group of production rows to highlight; 0
             // when the row has no formula table.
             var frmlIDOfCurrentDgvTolidRow = frmlTable?.ElementAtOrDefault(0)?.ID.MyToLong() ?? 0;
-            HighlightDgvTolidRelRowsGroup(rowIDOfCurDgvTolid: TolRowIndex, frmlIDOfCurDgvTolidRow: frmlIDOfCurrentDgvTolidRow);
+            HighlightDgvTolidRelRowsGroup(curSrcRowIdx: TolRowIndex, curFID: frmlIDOfCurrentDgvTolidRow);
             HighlightDgvMasrafRelRowsToDgvTolidRow(curSrcRowIdx: TolRowIndex);
             #endregion
         }

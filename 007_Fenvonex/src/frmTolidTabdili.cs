@@ -294,7 +294,7 @@ namespace Fenvonex
             var curFmlDt = new _MyDataSets.fenvonexDataSetTolid.TolidFormulDataTable();
             // Only product rows, material rows and RadifType 3 are loaded, ordered by Radif so the
             // dgvTol rows keep the formula's order.
-            MyDataAccess.ExecuteQuery_FillDataTable4Table(curFmlDt, "viewFullTolidFormulWithMojodi", $"([ID]={curFID}) AND ([RadifType] IN ({_VarConsts.Tbl_ItemTypeInTolidFormul.TolidKala},{_VarConsts.Tbl_ItemTypeInTolidFormul.Kala},3)) ", orderBy: "[Radif]");
+            MyDataAccess.ExecuteQuery_FillDataTable4Table(curFmlDt, "viewFullTolidFormulWithMojodi", $"([ID]={curFID}) AND ([RadifType] IN ({_VarConsts.Tbl_ItemTypeInTolidFormul.TolidKala},{_VarConsts.Tbl_ItemTypeInTolidFormul.Kala},3)) ", OrderBy: "[Radif]");
 
             // These columns exist only in this in-memory table; they carry computed quantities and
             // the grid rows each formula row was matched to.

@@ -44,7 +44,11 @@ namespace Fenvonex
 
             HavalehForoshWithKala,
             HavalehForoshKala,
-            HavalehForoshKalaRiz
+            HavalehForoshKalaRiz,
+
+            // names the screens use
+            BaskoolTozins = BaskoolTozinAll, SefareshGiris = Sefaresh, PishFactorFor = PishFactor, PishFactorKhr = PishFactoreKharid,
+            ResidAnbarSad = ResidAnbarSadereh, ResidAnbarVar = ResidAnbarVaredeh, HavalehKharid = HavalehForosh_KharidJust
         }
 
         /// <summary>

@@ -32,7 +32,11 @@ namespace Fenvonex
             Sanad, SanadPishNevis, Formul, TolidList, TolidElements, FactoreForosh, FactoreKharid,
             Visitor, Ranandeh, PeimanKar, HaghOlAmalKar,
             AshKhas, AshKhasAll, AshKhasAllHesabs,
-            MarkazeHazineh, Personnel, Personnel_Mazaya, PersonnelAndPeimanKar
+            MarkazeHazineh, Personnel, Personnel_Mazaya, PersonnelAndPeimanKar,
+            // names the screens use (by the field each list serves)
+            Default = None, Hazineh = HazinehHa, sanad = Sanad, SanadAzadelgoo = Sanad, SanadTemplate = SanadPishNevis, olgo = SanadPishNevis,
+            Invoice = FactoreForosh, tblMoshtari = AshKhas, HesabTafsili = AshKhas, Tafsils = AshKhasAllHesabs, Hesab = AshKhasAllHesabs,
+            TolidFormul = Formul, tblTolidFormul = Formul, StkKala = Formul, User = Formul, Elamat = TolidElements
         }
 
         private enumTableToShow _TableToShow;

@@ -96,7 +96,9 @@ namespace Fenvonex
             ///حساب های قابل استفاده در سند به همراه دیگر حساب ها
             /// </summary>
             [Description("حساب های قابل استفاده به همراه دیگر حساب ها")]
-            UsableHesabsWithOther = 65536
+            UsableHesabsWithOther = 65536,
+            // name a screen uses
+            تسویه۴و۳و۲و۱و۴ردیف = UsableHesabs
         }
         #endregion Enums
 

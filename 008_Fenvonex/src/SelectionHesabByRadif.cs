@@ -70,7 +70,9 @@ namespace Fenvonex
             /// <summary>
             /// همه حسابهای مربوط به کد حساب کل ارسالی (همان AllHesabFromKol)
             /// </summary>
-            ALLHesabFromKol = AllHesabFromKol
+            ALLHesabFromKol = AllHesabFromKol,
+            KolHesabHa = Kol,
+            MoeinHesabHa = Moein
         }
         #endregion Enums 
 

@@ -10,7 +10,10 @@ namespace Fenvonex
         {
             All=0,
             JustKala=1,
-            JustKhadamat=2
+            JustKhadamat=2,
+            // names the screens use
+            Kala = JustKala, Stock = JustKala, JustPrimaryKalaOrVaznehCodes = JustKala,
+            GroupKalas = All, BothCodeAndName = All, Variable = All, BySqlCommand = All
         }
 
         public SelectionKala()

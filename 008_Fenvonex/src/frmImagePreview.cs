@@ -516,7 +516,7 @@ namespace Fenvonex
         /// Wires the item-picture panel's buttons by control name. Item id, edit-mode check,
         /// database write and list refresh are supplied by the caller.
         /// </summary>
-        public void PreparePnlItmInfAx_Events(GroupPanel pnlItmInfAx, Func<string> act4GetItmID, Func<bool> act4EditModeCheck, Func<string, Image, Image, bool> act4DbSet, Action<object> act4ReFillList)
+        public void PreparePnlItmInfAx_Events(GroupPanel pnlItmInfAx, Func<string> HIDGetter, Func<bool> UpdateModeGetter, Func<string, Image, Image, bool> updateImgCallbackFunc, Action<object> filldgvCallBackFunc)
         {
             var pnlItmInfAx_TblloInner = pnlItmInfAx.Controls["pnlItmInfAx_TblloInner"] as TableLayoutPanel;
             var itmAx = pnlItmInfAx_TblloInner;
@@ -632,14 +632,14 @@ namespace Fenvonex
                 object FileName = (eva as DevComponents.DotNetBar.CancelObjectValueEventArgs)?.Data;
                 bool @internal_Cancel_Pass = FileName.MyToStringNotNEWS() || (eva as System.ComponentModel.CancelEventArgs)?.Cancel == true || eva.MyGetPropertyValue("Cancel", false).MyToBoolean();
 
-                object id = FileName ?? act4GetItmID();
+                object id = FileName ?? HIDGetter();
                 if (id.MyToStringNEWS())
                     return;
 
 
-                // The edit-mode check applies only when the id came from act4GetItmID. A call that
+                // The edit-mode check applies only when the id came from HIDGetter. A call that
                 // supplies its own id bypasses it.
-                if (FileName.MyToStringNEWS() && !act4EditModeCheck())
+                if (FileName.MyToStringNEWS() && !UpdateModeGetter())
                     return;
 
                 if (!internal_Cancel_Pass)
@@ -647,11 +647,11 @@ namespace Fenvonex
 
                 // The current image, possibly null, is written for the id, with null as the third
                 // argument.
-                act4DbSet?.Invoke(id.MyToString(), pnlItmInfAx_PctItmImage.Image, null);
+                updateImgCallbackFunc?.Invoke(id.MyToString(), pnlItmInfAx_PctItmImage.Image, null);
 
                 if (!internal_Cancel_Pass) ShowSuccessMessage("ثبت تغییرات تصویر آیتم در دیتابیس", $"آیتم : [{id}][{pnlItmInfAx_LblItmTitle.Text}]");
 
-                if (!internal_Cancel_Pass) act4ReFillList?.Invoke(id);
+                if (!internal_Cancel_Pass) filldgvCallBackFunc?.Invoke(id);
             };
             pnlItmInfAx_BtnRotation.Click += (sdr, eva) =>
             {
@@ -673,13 +673,13 @@ namespace Fenvonex
                 // The picture is cleared before the question. Answering no, or being outside edit
                 // mode, leaves the panel empty while the database keeps the old image.
                 pnlItmInfAx_PctItmImage.Image = null;
-                string id = act4GetItmID();
-                if (act4EditModeCheck() && ShowDelQuestionMsg("تصویر آیتم", id))
+                string id = HIDGetter();
+                if (UpdateModeGetter() && ShowDelQuestionMsg("تصویر آیتم", id))
                 {
                     // The image is null here, so the database entry for the item is cleared.
-                    act4DbSet?.Invoke(id, pnlItmInfAx_PctItmImage.Image, null);
+                    updateImgCallbackFunc?.Invoke(id, pnlItmInfAx_PctItmImage.Image, null);
                     ShowSuccessMessage("حذف تصویر", "کد حساب : " + id);
-                    act4ReFillList?.Invoke(id);
+                    filldgvCallBackFunc?.Invoke(id);
                 }
             };
 

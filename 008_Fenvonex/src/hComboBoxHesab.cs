@@ -693,6 +693,22 @@ namespace Fenvonex
         /// </summary>
         public event EventHandler SelectionChangeCommitted;
         public event EventHandler SelectedIndexChanged;
+
+        /// <summary>
+        /// The handler type that some screens' designer code names for SelectedIndexChanged
+        /// (new hComboBoxHesab.dlgSelectedIndexChanged(handler)); it is the handler as an
+        /// EventHandler, which the event takes.
+        /// </summary>
+        public sealed class dlgSelectedIndexChanged
+        {
+            private readonly EventHandler _Handler;
+            public dlgSelectedIndexChanged(EventHandler handler) { _Handler = handler; }
+            public static implicit operator EventHandler(dlgSelectedIndexChanged dlg) => dlg?._Handler;
+        }
+
+        /// <summary>The ID of the chosen item (its value).</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object SelectedID => SelectedValue;
         public new event EventHandler TextChanged
         {
             add

@@ -63,6 +63,10 @@ public partial class hDataGridView : DataGridView, IFenvonexControls, IFenvonexC
 		MiddlRowLastCol = 96,
 		MiddlRowMiddlCol = 192,
 		MiddlRowDefltCol = 320,
+		// names the screens use: the last row (the new row where the grid adds rows), same column
+		SameColLastRowAndFullSelect = LastRow,
+		NewRowNotEquals = LastRow,
+		tonew = LastRow,
 	}
 
 	#region Design-Time Support

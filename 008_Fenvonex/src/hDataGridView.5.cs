@@ -56,7 +56,8 @@ namespace Fenvonex
         }
         public Dictionary<DataGridViewColumn, decimal> CalcColumnSum(int RowStart, int RowToEnd, params string[] arColumns)
             => CalcColumnSum(RowStart, RowToEnd, arColumns.Select(x => Columns[x]).ToArray());
-        public Dictionary<DataGridViewColumn, decimal> CalcColumnSum(params DataGridViewColumn[] arColumns)
+        // no params here: CalcColumnSum(column, null) would match it as well as the predicate overload
+        public Dictionary<DataGridViewColumn, decimal> CalcColumnSum(DataGridViewColumn[] arColumns)
             => CalcColumnSum(-1, -1, arColumns);
         public Dictionary<DataGridViewColumn, decimal> CalcColumnSum(params string[] arColumns)
             => CalcColumnSum(arColumns.Select(x => Columns[x]).ToArray());
@@ -99,9 +100,11 @@ namespace Fenvonex
                 this.PerformLayout();
             if (_ContextMenuStrip != null) { _ContextMenuStrip.Close(); };
         }
-        public bool SetCurrentCell(eSetCurrentRowType CurrentRowColPos, bool AlsoSetFocus = false)
+        public bool SetCurrentCell(eSetCurrentRowType CurrentRowColPos = eSetCurrentRowType.DontCare, bool AlsoSetFocus = false, bool isForceRefreshStyle = false)
         {
             if (AlsoSetFocus) { this.Focus(); }
+            // after columns were shown or hidden the caller asks the column styles to be set again
+            if (isForceRefreshStyle) { SetColumnStyles(); }
             // With no rows, no columns or DontCare, nothing moves but the call still reports
             // success.
             if (RowCount == 0 || ColumnCount == 0 || CurrentRowColPos == eSetCurrentRowType.DontCare) { return true; }

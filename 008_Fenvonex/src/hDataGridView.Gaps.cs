@@ -340,13 +340,26 @@ namespace Fenvonex
         /// empty). Words are matched each on its own, joined by OR or AND; UseStartWithMethod
         /// matches the start of the value instead of any part. Empty text removes the filter.
         /// </summary>
-        public void SetRowFilterToDataSource(string FilterText, string ColumnName = null, bool UseOrOperatorForMultiExp = false, bool UseStartWithMethod = false)
+        public void SetRowFilterToDataSource(string FilterText, string ColumnName = null, bool UseOrOperatorForMultiExp = false, bool UseStartWithMethod = false, string ExtraFilter = null)
         {
             var dv = DataViewOfDataSource();
             if (dv == null) return;
 
+            // ExtraRowFilter and ExtraFilter stand beside the search text, joined by AND
+            string flt = string.Join(" AND ", new[] { GetRowFilterCriteriaForExpression(FilterText, ColumnName, UseOrOperatorForMultiExp, UseStartWithMethod), ExtraRowFilter, ExtraFilter }
+                .Where(x => x.MyIsNotNEWS()).Select(x => "(" + x + ")"));
+            RowFilter = flt;
+        }
+
+        /// <summary>
+        /// The row filter expression that SetRowFilterToDataSource sets for FilterText (empty when
+        /// there is no text or no bound data).
+        /// </summary>
+        public string GetRowFilterCriteriaForExpression(string FilterText, string ColumnName = null, bool UseOrOperatorForMultiExp = false, bool UseStartWithMethod = false)
+        {
+            var dv = DataViewOfDataSource();
             string flt = "";
-            if (FilterText.MyIsNotNEWS())
+            if (dv != null && FilterText.MyIsNotNEWS())
             {
                 var tblCols = dv.Table.Columns;
                 var cols = ColsAsEnumerable
@@ -362,12 +375,70 @@ namespace Fenvonex
                 }).Where(x => x != "()").ToList();
                 flt = string.Join(UseOrOperatorForMultiExp ? " OR " : " AND ", exps);
             }
-            try
+            return flt;
+        }
+
+        /// <summary>The filter of the bound rows (of the BindingSource when the grid has one).</summary>
+        [DefaultValue(null)]
+        public string RowFilter
+        {
+            get => DataSource is BindingSource bs ? bs.Filter : DataViewOfDataSource()?.RowFilter;
+            set
             {
-                if (DataSource is BindingSource bs) bs.Filter = flt;
-                else dv.RowFilter = flt;
+                var dv = DataViewOfDataSource();
+                if (dv == null) return;
+                try
+                {
+                    if (DataSource is BindingSource bs) bs.Filter = value;
+                    else dv.RowFilter = value;
+                }
+                catch { dv.RowFilter = ""; }
             }
-            catch { dv.RowFilter = ""; }
+        }
+
+        /// <summary>A filter that every search of the grid keeps (joined by AND).</summary>
+        [DefaultValue(null)]
+        public string ExtraRowFilter { get; set; }
+
+        /// <summary>Ends a search: the search box closes and its filter is removed.</summary>
+        public void CancelSearch() => HideSearchBox();
+        #endregion
+
+        #region Members the screens call
+        /// <summary>A column name the screens' designer code gives the grid.</summary>
+        [DefaultValue(null)]
+        public string ColumnName { get; set; }
+
+        /// <summary>The alignment of the cells of every column (the grid's default cell style).</summary>
+        public DataGridViewContentAlignment ColumnAlignment
+        {
+            get => DefaultCellStyle.Alignment;
+            set => DefaultCellStyle.Alignment = value;
+        }
+
+        /// <summary>View only: no editing, adding or deleting of rows.</summary>
+        public void SetViewOnly(bool ViewOnly)
+        {
+            ReadOnly = ViewOnly;
+            if (ViewOnly) AllowUserToAddRows = AllowUserToDeleteRows = false;
+        }
+
+        /// <summary>Shows and hides the columns as their saved layout says.</summary>
+        public void UpdateVisibilityState() => LoadColumnsLayout(true, false, false);
+
+        /// <summary>The bound item of the current row (a DataRowView for a grid bound to a table), or null.</summary>
+        public object GetActiveRow() => CurrentRow?.DataBoundItem;
+
+        /// <summary>
+        /// The primary key value of the current row's data row (its table's first key column, else
+        /// its ID column), or null.
+        /// </summary>
+        public object Get_PK_OfSelectedRow()
+        {
+            var row = (GetActiveRow() as DataRowView)?.Row;
+            if (row == null) return null;
+            var pk = row.Table.PrimaryKey.FirstOrDefault() ?? row.Table.Columns["ID"];
+            return pk == null ? null : row[pk];
         }
         #endregion
 

@@ -63,7 +63,8 @@ namespace Fenvonex
     [DefaultValue(0)]
     public int ColumnNo { get; set; } = __Default_ColumnNo; private const int __Default_ColumnNo = 0;
     [DefaultValue((string)(null))]
-    public string ColumnName { get { return Globals.IsDesignMode ? "" : this.Columns.Cast<DataGridViewColumn>().ToList().ElementAtOrDefault(this.ColumnNo)?.Name; } }
+    public string ColumnName { get { return Globals.IsDesignMode ? "" : this.Columns.Cast<DataGridViewColumn>().ToList().ElementAtOrDefault(this.ColumnNo)?.Name; }
+        set { var col = this.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Name == value); if (col != null) this.ColumnNo = col.Index; } }
 
     private DataTable __dtDataValue = new DataTable();
 
@@ -75,7 +76,7 @@ namespace Fenvonex
     protected bool IsFirstFill { get { return this._IsFirstFill; } set { this._IsFirstFill = value; if (this._IsFirstFill) this.arRowFilterCols.Clear(); } } protected bool _IsFirstFill = true;
 
     [DefaultValue((string)(null)), Bindable(false), Browsable(false), EditorBrowsable(EditorBrowsableState.Never), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    protected MyDataAccess.DatabaseChangeTracker ChangeTrackr { get; } = new DatabaseChangeTracker();
+    protected MyDataAccess.DatabaseChangeTracker ChangeTrackr { get; } = new MyDataAccess.DatabaseChangeTracker();
 
     #endregion داده های منبع
 

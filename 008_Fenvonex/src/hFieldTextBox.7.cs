@@ -16,8 +16,8 @@ namespace Fenvonex
     {
         #region dot_net_bar_form
         /// <summary>
-        /// Every supported list follows the same steps. Load a creation form by its
-        /// assembly-qualified name, seed it with the current text, blank the field, and show the
+        /// Every supported list follows the same steps. Load a creation form by its full
+        /// type name in the running program, seed it with the current text, blank the field, and show the
         /// form. Then write back either the typed text or the name the form returns. Forms are
         /// resolved by name at run time, so renaming or moving one only fails when the button is
         /// clicked.
@@ -47,7 +47,7 @@ namespace Fenvonex
                         // The second true makes the type lookup ignore case, and the first makes
                         // it throw when the assembly or type cannot be found; that exception lands
                         // in the catch below.
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmKhadamat,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmKhadamat", true, true);
 
                         Form CntrNmCtrl = null;
                         // Text is compared with "" only, so a field holding just spaces still
@@ -122,7 +122,7 @@ namespace Fenvonex
                     try
                     {
                         // Reached for any SelectionKala fill type other than JustKhadamat.
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmKala,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmKala", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")
@@ -168,7 +168,7 @@ namespace Fenvonex
                     // Persons lists with the Ashkhas fill type. Other SelectionMoshtari fill types
                     // that match neither this branch nor RizMoshtari reach the final else and hide
                     // the button.
-                    Type SelectedType = System.Type.GetType("Fenvonex.frmAshkhas,AlbeBex", true, true);
+                    Type SelectedType = System.Type.GetType("Fenvonex.frmAshkhas", true, true);
 
                     Form CntrNmCtrl = null;
                     if (InnerhTextBox.Text !="")
@@ -215,7 +215,7 @@ namespace Fenvonex
                 {
                     // RizMoshtari lists open a different persons form from the Ashkhas branch,
                     // with the same constructor and return contract.
-                    Type SelectedType = System.Type.GetType("Fenvonex.frmRizAshkhas,AlbeBex", true, true);
+                    Type SelectedType = System.Type.GetType("Fenvonex.frmRizAshkhas", true, true);
                     Form CntrNmCtrl = null;
                     if (InnerhTextBox.Text != "")
                         CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { InnerhTextBox.Text });
@@ -260,13 +260,13 @@ namespace Fenvonex
                     // فرم گروه ها
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
                         // Enum.ToObject builds the HesabCreateType member with underlying value 0,
                         // loaded by name like the form. Reordering or renumbering that enum
                         // changes which member every branch here passes. Goroh and Kol both pass
                         // 0.
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 0);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 0);
                         // frmCreateHesabs needs two constructors: one taking (HesabCreateType,
                         // string) and one taking HesabCreateType alone.
                         if (InnerhTextBox.Text != "")
@@ -307,11 +307,11 @@ namespace Fenvonex
                     // فرم کل
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
                         // Same value 0 as the Goroh branch, so both list types open the form in
                         // the same mode.
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 0);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 0);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -352,10 +352,10 @@ namespace Fenvonex
                     // فرم معین
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
                         // Moein passes underlying value 1.
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 1);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 1);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -394,10 +394,10 @@ namespace Fenvonex
                     // فرم تفصیل
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
                         // Tafzil passes underlying value 2.
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 2);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 2);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -439,9 +439,9 @@ namespace Fenvonex
                     {
                         // Reached for every HesabListType from Joz01 to Joz13, as judged by
                         // MyConvert.Between. All thirteen share value 3.
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 3);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 3);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -480,10 +480,10 @@ namespace Fenvonex
                     // فرم جزء
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
                         // AllHesabs also passes 3, the same value as the Joz01 to Joz13 range.
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 3);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 3);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -522,7 +522,7 @@ namespace Fenvonex
                     // HesabCreateType value is passed here.
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmAshkhas,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmAshkhas", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")
@@ -573,9 +573,9 @@ namespace Fenvonex
                     // فرم گروه ها
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 0);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 0);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -615,9 +615,9 @@ namespace Fenvonex
                     // فرم معین
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 1);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 1);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -655,9 +655,9 @@ namespace Fenvonex
                     // فرم تفصیل
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 2);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 2);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -695,9 +695,9 @@ namespace Fenvonex
                     // فرم جزء
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 3);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 3);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -735,10 +735,10 @@ namespace Fenvonex
                     // فرم معین
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
                         // UsableHesabFromKol passes 1, the same value as Moein.
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 1);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 1);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -777,10 +777,10 @@ namespace Fenvonex
                     // فرم تفصیل
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                         Form CntrNmCtrl = null;
                         // UsableHesabFromMoein passes 2, the same value as Tafzil.
-                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType,AlbeBex", true, true), 2);
+                        object ArgsToPass = Enum.ToObject(System.Type.GetType("Fenvonex.HesabCreateType", true, true), 2);
                         if (InnerhTextBox.Text != "")
                             CntrNmCtrl = (Form)Activator.CreateInstance(SelectedType, new object[] { ArgsToPass, InnerhTextBox.Text });
                         else
@@ -826,7 +826,7 @@ namespace Fenvonex
                 {
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmHazinehHa,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmHazinehHa", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")
@@ -868,7 +868,7 @@ namespace Fenvonex
                     {
                         // HazinehHaAll opens the same frmHazinehHa form as HazinehHa, with the
                         // same arguments.
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmHazinehHa,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmHazinehHa", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")
@@ -913,7 +913,7 @@ namespace Fenvonex
                         // The type name here is spelled frmMarakazeHazineh. Type.GetType with
                         // ignoreCase does not tolerate spelling differences, so this string must
                         // match the form's real name.
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmMarakazeHazineh,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmMarakazeHazineh", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")
@@ -955,9 +955,9 @@ namespace Fenvonex
                 {
                     try
                     {
-                        // This form is loaded from the FenvonexHesab assembly rather than AlbeBex,
-                        // so that assembly must be present for this branch to work.
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmPersonnel,FenvonexHesab", true, true);
+                        // This form is looked up by name in the running program (no assembly name),
+                        // like the others in this file.
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmPersonnel", true, true);
 
                         Form CntrNmCtrl = null;
                         // With empty text this form is built with the int 0, not the parameterless
@@ -1001,7 +1001,7 @@ namespace Fenvonex
                 {
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmRanandegan,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmRanandegan", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")
@@ -1041,7 +1041,7 @@ namespace Fenvonex
                 {
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmHaghOlAmalKaran,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmHaghOlAmalKaran", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")
@@ -1083,7 +1083,7 @@ namespace Fenvonex
                 {
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmPeimankaran,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmPeimankaran", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")
@@ -1125,7 +1125,7 @@ namespace Fenvonex
                 {
                     try
                     {
-                        Type SelectedType = System.Type.GetType("Fenvonex.frmVisitors,AlbeBex", true, true);
+                        Type SelectedType = System.Type.GetType("Fenvonex.frmVisitors", true, true);
 
                         Form CntrNmCtrl = null;
                         if (InnerhTextBox.Text != "")

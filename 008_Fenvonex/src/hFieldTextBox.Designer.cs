@@ -317,7 +317,11 @@ namespace Fenvonex {
 		[Category("Contents/TextBox")]
 		[Description("عرض بخش کادر متن")]
 		[DefaultValue(100)]
-		public int TextWidth => InnerhTextBox.Width;
+		public int TextWidth {
+			get => InnerhTextBox.Width;
+			// the text box fills what the caption and buttons leave, so the control grows or shrinks by the difference
+			set => Width += value - InnerhTextBox.Width;
+		}
 
 		[Category("Contents/TextBox")]
 		[Description("رنگ متن داخل کادر متن")]

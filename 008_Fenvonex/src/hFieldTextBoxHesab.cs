@@ -1004,7 +1004,7 @@ namespace Fenvonex
         }
 
         /// <summary>
-        /// The creation form is resolved by name from the AlbeBex assembly, ignoring case.
+        /// The creation form is resolved by name in the running program, ignoring case.
         /// Any failure, including a missing type, is swallowed without notice. Focus returns to KOL
         /// after the dialog closes.
         /// </summary>
@@ -1012,7 +1012,7 @@ namespace Fenvonex
         {
             try
             {
-                Type frmType = Type.GetType("Fenvonex.frmCreateHesabs,AlbeBex", true, true);
+                Type frmType = Type.GetType("Fenvonex.frmCreateHesabs", true, true);
                 Form frm = (Form)Activator.CreateInstance(frmType);
                 frm.ShowDialog(this);
                 KOL.Focus();

@@ -1169,7 +1169,7 @@ namespace Fenvonex
         }
 
         /// <summary>
-        /// Loads the account-creation form by name from the AlbeBex assembly, matching the name
+        /// Loads the account-creation form by name from the running program, matching the name
         /// without regard to case. Any failure to find, create or show it is swallowed, so the
         /// click then does nothing. Focus returns to KOL after the dialog closes.
         /// </summary>
@@ -1177,7 +1177,7 @@ namespace Fenvonex
         {
             try
             {
-                var f = (Form)Activator.CreateInstance(Type.GetType("Fenvonex.frmCreateHesabs" + ",AlbeBex", true, true));
+                var f = (Form)Activator.CreateInstance(Type.GetType("Fenvonex.frmCreateHesabs", true, true));
                 f.ShowDialog(this);
                 KOL.Focus();
             }

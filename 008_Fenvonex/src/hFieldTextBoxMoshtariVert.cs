@@ -281,6 +281,9 @@ namespace Fenvonex
         [Category("Hesab"), Description("")]
         [DefaultValue("")]
         public string HID { get { return hFHesab.HID; } set { hFHesab.HID = value; } }
+        /// <summary>The ID of the chosen person's account.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string SelectedID => HID;
         [Category("Hesab"), Description("")]
         [DefaultValue("")]
         public string HName

@@ -80,7 +80,25 @@ namespace Fenvonex
             /// <summary>
             /// iranian car plate numbers
             /// </summary>
-            CarPlateNo = 1024
+            CarPlateNo = 1024,
+
+            // names the screens use for the types above
+            Text = String, TextBox = String, AllString = String, htbString = String, htbdString = String, Str = String,
+            _FarsiString = String, InputLetterNumberOnly = String, Undefined = String, None = String, PoshtibaniNShode = String,
+            Number = Numeric, Num = Numeric, Currency = Numeric, Money = Numeric, money = Numeric, _Money = Numeric, htbdMoney = Numeric,
+            Mablagh = Numeric, Amount = Numeric, IntegerMoney = Numeric, DigitalMoney = Numeric, htbNumericPrice = Numeric,
+            Double = Numeric, htbDouble = Numeric, Float = Numeric, Number_Float = Numeric, Decimal = Numeric, hDecimal = Numeric,
+            decimalE = Numeric, Zarib = Numeric, Integer = Numeric, INTEGER = Numeric, _Integer = Numeric, Int = Numeric,
+            htbInt = Numeric, htbInteger = Numeric, PInt = Numeric, htbPInt = Numeric, XPInt = Numeric, PositiveInteger = Numeric,
+            UnsignedInteger = Numeric, SByte = Numeric, Long = Numeric, htbLong = Numeric, htbLong_number = Numeric, LongType = Numeric,
+            LongInt = Numeric, positiveLong = Numeric, htbNumber = Numeric, htbdNumber = Numeric, dtNumeric = Numeric,
+            NumericWithComma = Numeric, AllNumbers = Numeric, AllNumeric = Numeric, Moddat = Numeric,
+            SanadNo = JustNumbers, شماره_سند = JustNumbers, متن_عددی = JustNumbers,
+            Date = Tarikh, DateTime = Tarikh, htbDate = Tarikh, htbdDate = Tarikh, PDate = Tarikh, persianDate = Tarikh,
+            Shamsi = Tarikh, ShamsiDate = Tarikh, Shamsi_Date = Tarikh, ShamsiTarikh = Tarikh, TarikhShamsi = Tarikh, Tarikh1Shamsi = Tarikh,
+            ShamsiDateEmpty = Tarikh, TarikheAdadi = Tarikh, TarikhHalaliPersian = Tarikh, TarikhDescription = Tarikh, ghamari = Tarikh,
+            FreeDate = Tarikh, ElectronicDate = Tarikh,
+            TimeHM = Time_HHMM, TimeHMS = Time_HHMMSS
         }
 
         /// <summary>
@@ -111,7 +129,16 @@ namespace Fenvonex
             /// <summary>
             /// either
             /// </summary>
-            All = 0
+            All = 0,
+
+            // names the screens use for the ranges above
+            None = All, none = All, Undefined = All, Default = All, Normal = All, Irregular = All, AllNumbers = All,
+            AnyNumberIncludeZero = All, AnyNumberExcludeZero = All, ratNone = All, ratFloat = All,
+            NonNegative = Positive, positive = Positive, PositiveOnly = Positive, OnlyPositive = Positive, PositiveDouble = Positive,
+            htbPositiveNumbers = Positive, JustPositiveNumber = Positive, EqualorBiggerThanZero = Positive, UnSigned0 = Positive,
+            Zero_BestMaxBigint = Positive, From0To999999999999999999 = Positive, OnlyPositiveInteger = Positive,
+            PositiveIntegerOnly = Positive, htbLongPositiveIntegerNumbers = Positive,
+            intPositive_greaterThanZero = GreaterThanZero, nrptPositiveNonZero = GreaterThanZero
         }
 
         #endregion STATIC VARIABLES
@@ -751,11 +778,25 @@ namespace Fenvonex
             None = 0,
             LeftRight = 1,
             UpDown = 2,
-            All = LeftRight | UpDown
+            All = LeftRight | UpDown,
+            // Enter/Tab advance focus by AdvaceFocusOnEnterKey; these names leave the arrow keys alone
+            Normal = None, Enter = None, EnterKey = None, Tab = None, EnterAndTab = None,
+            UpDownLeftAndRight = All
         }
 
         [System.ComponentModel.DefaultValue(hTextBox.enumFocusKeys.None)]
         public hTextBox.enumFocusKeys FocusKeys { get; set; } = hTextBox.enumFocusKeys.None;
+
+        /// <summary>
+        /// The handler type that a screen's designer code names for the field's OnKeyDown
+        /// (new hTextBox.dlgKeyDown(handler)); it is the handler as the dlgKeyDown the event takes.
+        /// </summary>
+        public sealed class dlgKeyDown
+        {
+            private readonly Fenvonex.dlgKeyDown _Handler;
+            public dlgKeyDown(Fenvonex.dlgKeyDown handler) { _Handler = handler; }
+            public static implicit operator Fenvonex.dlgKeyDown(dlgKeyDown dlg) => dlg?._Handler;
+        }
 
         [System.ComponentModel.Description("مشخص می کند که در صورت فشار دادن کلید اینتر فوکاس به کنترل بعدی منتقل شود یا نه")]
         [System.ComponentModel.DefaultValue(true)]

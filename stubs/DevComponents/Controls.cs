@@ -217,7 +217,7 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    public class LabelX : Label
+    public class LabelX : Label, BaseItemControl
     {
         public LabelX() { BackColor = Color.Transparent; }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();

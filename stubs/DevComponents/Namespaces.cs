@@ -4,7 +4,6 @@ namespace DevComponents.DotNetBar.Charting { internal static class NamespaceMark
 namespace DevComponents.DotNetBar.ListExtensions { internal static class NamespaceMarker { } }
 namespace DevComponents.DotNetBar.Schedule { internal static class NamespaceMarker { } }
 namespace DevComponents.DotNetBar.Super { internal static class NamespaceMarker { } }
-namespace DevComponents.DotNetBar.Validator { internal static class NamespaceMarker { } }
 namespace DevComponents.Editors.ComboItemHelpers { internal static class NamespaceMarker { } }
 namespace DevComponents.SuperGrid { internal static class NamespaceMarker { } }
 namespace DevComponents.Schedule.Model { internal static class NamespaceMarker { } }

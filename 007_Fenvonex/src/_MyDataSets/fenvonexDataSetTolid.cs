@@ -44,7 +44,7 @@ namespace TelsaRio._MyDataSets
 
         public partial class TolidFormulDataTable : hDataTableBase<TolidFormulRow>
         {
-            public TolidFormulDataTable() : base("TolidFormul", "AnbarID AnbarName DarsadeSood:decimal FeeType:decimal ID:long IDKala IDKalaToTolid IsMasTed1RelToTolTed2:bool IsPivotItem:bool MasKalaVahed1 MasKalaVahed2 NameKala NameKalaToTolid NerkheVahed:decimal Radif:int RadifType RadifTypeID RadifTypeName TedadKala:decimal TedadKala2:decimal TolidAnbarID TolidAnbarName TozihateRadif FmlResTedad1:decimal FmlResTedad2:decimal RelatedDgvRow:object RelatedMasrafRow:object RelatedTolidRow:object")
+            public TolidFormulDataTable() : base("TolidFormul", "AnbarID AnbarName DarsadeSood:decimal FeeType:decimal ID:long IDKala IDKalaToTolid IsMasTed1RelToTolTed2:bool IsPivotItem:bool MasKalaVahed1 MasKalaVahed2 NameKala NameKalaToTolid NerkheVahed:decimal Radif:int RadifType RadifTypeID RadifTypeName TedadKala:decimal TedadKala2:decimal TolidAnbarID TolidAnbarName TozihateRadif")
             {
             }
 
@@ -81,11 +81,6 @@ namespace TelsaRio._MyDataSets
             public string TolidAnbarID { get => Get<string>("TolidAnbarID"); set => Set("TolidAnbarID", value); }
             public string TolidAnbarName { get => Get<string>("TolidAnbarName"); set => Set("TolidAnbarName", value); }
             public string TozihateRadif { get => Get<string>("TozihateRadif"); set => Set("TozihateRadif", value); }
-            public decimal FmlResTedad1 { get => Get<decimal>("FmlResTedad1"); set => Set("FmlResTedad1", value); }
-            public decimal FmlResTedad2 { get => Get<decimal>("FmlResTedad2"); set => Set("FmlResTedad2", value); }
-            public object RelatedDgvRow { get => Get<object>("RelatedDgvRow"); set => Set("RelatedDgvRow", value); }
-            public object RelatedMasrafRow { get => Get<object>("RelatedMasrafRow"); set => Set("RelatedMasrafRow", value); }
-            public object RelatedTolidRow { get => Get<object>("RelatedTolidRow"); set => Set("RelatedTolidRow", value); }
         }
 
         public partial class TolidTolidDataTable : hDataTableBase<TolidTolidRow>

@@ -922,6 +922,21 @@ namespace AlbeBex._MyDataSets.fenvonexDataSet1TableAdapters
     public partial class viewAmalkardHesabAzKalaByRizCIDTableAdapter : hTableAdapterBase<fenvonexDataSet1.viewAmalkardHesabAzKalaByRizCIDDataTable>
     {
         protected override string Source => "viewAmalkardHesabAzKalaByRizCID";
+        /// <summary>The view's sums over the invoices of the date range (the view itself has no date), for the accounts, goods and sub-customer groups that match.</summary>
+        public virtual int FillByTarikhCIDKIDRizParentID(fenvonexDataSet1.viewAmalkardHesabAzKalaByRizCIDDataTable dataTable, string AzTarikh, string TaTarikh, string CID, string KID, string RizParentID)
+        {
+            Adapter.SelectCommand = Command("SELECT h.CID AS [CID], h.CName AS [CName], h.RizCID AS [RizCID], r.Name AS [RizCName], l.IDKala AS [IdKala], k.Name AS [NameKala], COUNT(*) AS [TedadRadif],"
+                + " SUM(ISNULL(l.Mablagh,0)) AS [JameMablagh], r.ParentID AS [RizParentID], rp.Name AS [RizParentName], SUM(ISNULL(l.TedadKala,0)) AS [JameTedad],"
+                + " CASE WHEN SUM(ISNULL(l.TedadKala,0))=0 THEN 0 ELSE SUM(ISNULL(l.Mablagh,0))/SUM(ISNULL(l.TedadKala,0)) END AS [avgFeeForosh], SUM(ISNULL(l.TedadFee,0)) AS [JameTedadFee],"
+                + " SUM(ISNULL(l.TedadKala2,0)) AS [JameTedad2], SUM(ISNULL(l.TakhfifeKala,0)) AS [JameTakhfif], SUM(ISNULL(l.MablagheMaliat,0)) AS [JameMaliat],"
+                + " SUM(ISNULL(l.MablagheAvarez,0)) AS [JameAvarez], SUM(ISNULL(l.MablagheAvarezeKhas,0)) AS [JameAvarezeKhas]"
+                + " FROM [Factor] AS h INNER JOIN [FactorKala] AS l ON l.FactorID=h.ID LEFT OUTER JOIN [Kala] AS k ON k.ID=l.IDKala LEFT OUTER JOIN [RizMoshtari] AS r ON r.ID=h.RizCID LEFT OUTER JOIN [Moshtari] AS rp ON rp.ID=r.ParentID"
+                + " WHERE h.Tarikh >= @p0 AND h.Tarikh <= @p1 AND h.CID LIKE @p2 AND l.IDKala LIKE @p3 AND ISNULL(r.ParentID,'') LIKE @p4"
+                + " GROUP BY h.CID,h.CName,h.RizCID,r.Name,r.ParentID,rp.Name,l.IDKala,k.Name", AzTarikh, TaTarikh, CID, KID, RizParentID);
+            if (ClearBeforeFill)
+                dataTable.Clear();
+            return Adapter.Fill(dataTable);
+        }
     }
 
     public partial class ViewArzyabieTarafHesabHaTableAdapter : hTableAdapterBase<fenvonexDataSet1.ViewArzyabieTarafHesabHaDataTable>

@@ -18,7 +18,7 @@ namespace AlbeBex._MyDataSets
 
         public partial class AmvalAmaliatDataTable : hDataTableBase<AmvalAmaliatRow>
         {
-            public AmvalAmaliatDataTable() : base("AmvalAmaliat", "ID:long AmaliatType:decimal AmvalID AvarezAzMablagh:decimal AvarezeKhasAzMablagh:decimal CID Mablagh:decimal MaliatAzMablagh:decimal SanadID:long ShomarehSarBarg Tarikh Tozihat")
+            public AmvalAmaliatDataTable() : base("AmvalAmaliat", "ID:long AmaliatType AmvalID AvarezAzMablagh:decimal AvarezeKhasAzMablagh:decimal CID Mablagh:decimal MaliatAzMablagh:decimal SanadID:long ShomarehSarBarg Tarikh Tozihat")
             {
             }
 
@@ -33,7 +33,7 @@ namespace AlbeBex._MyDataSets
             }
 
             public long ID { get => Get<long>("ID"); set => Set("ID", value); }
-            public decimal AmaliatType { get => Get<decimal>("AmaliatType"); set => Set("AmaliatType", value); }
+            public string AmaliatType { get => Get<string>("AmaliatType"); set => Set("AmaliatType", value); }
             public string AmvalID { get => Get<string>("AmvalID"); set => Set("AmvalID", value); }
             public decimal AvarezAzMablagh { get => Get<decimal>("AvarezAzMablagh"); set => Set("AvarezAzMablagh", value); }
             public decimal AvarezeKhasAzMablagh { get => Get<decimal>("AvarezeKhasAzMablagh"); set => Set("AvarezeKhasAzMablagh", value); }

@@ -1,0 +1,14 @@
+namespace Fenvonex
+{
+    /// <summary>Cheque state move: cheques in the cash box are given back to the party who gave them (OvdatBeTaraf).</summary>
+    public class frmChqToOvdatBeTaraf : frmChqAction
+    {
+        public frmChqToOvdatBeTaraf()
+            : base(true, "عودت چک به طرف حساب (ابطال)", "عودت به طرف حساب", DarSandooghCond)
+        {
+        }
+
+        protected override string DoAction(long ID)
+            => Globals.mdad.UpdateVaziatWhereIs(ID, MyDataAccess.enumDaryaftPardakhtType.OvdatBeTaraf, MyDataAccess.enumDaryaftPardakhtType.OvdatBeTaraf, hftbTarikh.Text) ? ID.ToString() : "";
+    }
+}
