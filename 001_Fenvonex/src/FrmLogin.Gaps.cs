@@ -279,8 +279,8 @@ namespace Fenvonex
             Globals.CurrentSherkatName = Globals.CoName = rowInfo.Field<string>("SherkatName");
             Globals.CurrentSaleMali = rowInfo.Field<string>("SaleMali");
             Globals.CheckTarikhWithSaleMali = chCheckTarikhWithSaleMali.Checked;
-            Globals.IsHesabsClosed = Settings.GetSetting("IsHesabsClosed", false);
             Globals.IsAuthenticated = true;
+            Globals.IsHesabsClosed = Settings.GetSetting("IsHesabsClosed", false);
 
             Settings.SaveSettingToRegistery("SqlServerType", Globals.SQLServerType);
             Settings.SaveSettingToRegistery("SqlServerAddress", Globals.SQLServerAddress);

@@ -30,7 +30,8 @@ namespace Fenvonex
             {
                 FormTemplate _frm = new frmSherkat(true);
                 _frm.ShowDialog(this);
-                hmiRefreshSherkatList.PerformClick();
+                // Under Mono PerformClick does not raise the strip's ItemClicked: the handler is called as a click would.
+                contextMenuStrip1_ItemClicked(contextMenuStrip1, new ToolStripItemClickedEventArgs(hmiRefreshSherkatList));
             }
             #endregion Add New Sherkat
             #region Attach All Databases

@@ -132,9 +132,12 @@ namespace Fenvonex
                 frm.Update();
                 Globals.SqlConnection?.Close();
                 SqlConnection.ClearAllPools();
-                var res = MyDataAccess.ExecuteQuery_NonQuery("RESTORE DATABASE [" + db.Replace("]", "]]") + "] FROM DISK = @f WITH REPLACE", false, false, DataGridViewTriState.True, con, SqlParams: new[] { new SqlParameter("@f", file) }) >= 0;
+                // RESTORE counts no rows (-1, as a failure does): it went well when it raised no error.
+                Exception err = null;
+                try { MyDataAccess.ExecuteQuery_NonQuery("RESTORE DATABASE [" + db.Replace("]", "]]") + "] FROM DISK = @f WITH REPLACE", false, true, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@f", file) }); }
+                catch (Exception ex) { err = ex; }
                 frm.CloseThenDispose();
-                if (!res) { MyMessageBox.ShowFainlureMessage(); return; }
+                if (err != null) { MyMessageBox.ShowFainlureMessage("بازگردانی اطلاعات", err); return; }
             }
             MyDataAccess.DoLog(MyDataAccess.enumLogActions.OtherImportant, "بازگردانی اطلاعات از فایل پشتیبان", file);
             MyMessageBox.ShowSuccessMessage("بازگردانی اطلاعات", "اطلاعات با موفقیت بازگردانی شد. برنامه دوباره اجرا می شود.", false);

@@ -73,7 +73,10 @@ namespace PrileTor
         public void FillSQLServerInstancesList()
         {
             cbServer.Items.Clear();
-            var lst = new MySQLServerClass().GetAllSQLServerInstances("", true) ?? new List<string>();
+            // The last of the lookups (ODBC) throws when it finds no server: the list then holds only the server in use.
+            var lst = new List<string>();
+            try { lst = new MySQLServerClass().GetAllSQLServerInstances("", true) ?? lst; }
+            catch (Exception ex) { MyLogger.DoLog(ex); }
             foreach (var s in new[] { _SqlServerAddress }.Concat(lst).Where(x => x.MyIsNotNEWS()).Distinct(StringComparer.InvariantCultureIgnoreCase))
                 cbServer.Items.Add(s);
             cbServer.Text = _SqlServerAddress;
@@ -93,7 +96,7 @@ namespace PrileTor
             {
                 using (var con = new MySQLServerClass().GetNewSQLServerCon(srv, "master"))
                 {
-                    var names = MyDataAccess.ExecuteQuery_GetDataTable_RowsVal4FirstCol<string>("SELECT [name] FROM sys.databases WHERE [database_id]>4 ORDER BY [name]", false, true, DataGridViewTriState.False, con) ?? new List<string>();
+                    var names = MyDataAccess.ExecuteQuery_GetDataTable_RowsVal4FirstCol<string>("SELECT [name] FROM sys.databases WHERE [name] NOT IN (N'master', N'tempdb', N'model', N'msdb') ORDER BY [name]", false, true, DataGridViewTriState.False, con) ?? new List<string>();
                     ret = names.Select(n => (MySQLServerClass.IsDatabaseNameMatchesCurAppType(n), n)).Where(x => !OnlyFenvonexDbs || x.Item1).ToList();
                 }
             }
@@ -115,8 +118,9 @@ namespace PrileTor
             var n = DBName.Replace("]", "]]");
             if (Force)
                 MyDataAccess.ExecuteQuery_NonQuery("ALTER DATABASE [" + n + "] SET SINGLE_USER WITH ROLLBACK IMMEDIATE", false, false, DataGridViewTriState.False, con);
-            return MyDataAccess.ExecuteQuery_NonQuery("EXEC master.dbo.sp_detach_db @dbname = @n", false, false, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", DBName) }) >= 0
-                && MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM sys.databases WHERE [name]=@n", false, false, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", DBName) }).MyToInt() == 0;
+            // A procedure call counts no rows (-1, as an error does): the server's list tells whether it went.
+            MyDataAccess.ExecuteQuery_NonQuery("EXEC master.dbo.sp_detach_db @dbname = @n", false, false, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", DBName) });
+            return MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM sys.databases WHERE [name]=@n", false, false, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", DBName) }).MyToInt() == 0;
         }
 
         /// <summary>
@@ -189,7 +193,8 @@ namespace PrileTor
                     if (attached) continue;
                     var strQry = "CREATE DATABASE [" + db.Replace("]", "]]") + "] ON (FILENAME = N'" + dstMdf.Replace("'", "''") + "')"
                         + (File.Exists(dstLdf) ? ", (FILENAME = N'" + dstLdf.Replace("'", "''") + "')" : "") + " FOR ATTACH";
-                    if (MyDataAccess.ExecuteQuery_NonQuery(strQry, false, false, DataGridViewTriState.False, con) >= 0)
+                    MyDataAccess.ExecuteQuery_NonQuery(strQry, false, false, DataGridViewTriState.False, con);
+                    if (MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM sys.databases WHERE [name]=@n", false, false, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", db) }).MyToInt() > 0)
                         ret.Add(dstMdf);
                 }
             }

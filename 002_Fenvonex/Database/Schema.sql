@@ -227,7 +227,8 @@ GO
 CREATE TABLE [TTMS_ShahrOstan] (
     [OstanID] nvarchar(50) NULL,
     [ShahrID] nvarchar(50) NULL,
-    [ShahrName] nvarchar(250) NULL
+    [ShahrName] nvarchar(250) NULL,
+    [Tartib] int NULL
 )
 GO
 CREATE TABLE [Users] (
@@ -262,7 +263,7 @@ CREATE TABLE [Sanad] (
     [Tozihat] nvarchar(max) NULL,
     [JameMablagh] money NULL,
     [JameHorofi] nvarchar(max) NULL,
-    [Daem] bit NULL,
+    [Daem] bit NOT NULL DEFAULT 0,
     [Edghami] bit NULL,
     [IsEmpty] bit NULL,
     [IsRelated] bit NULL,
@@ -1610,6 +1611,27 @@ CREATE TABLE [PardakhtSavabegh] (
     [UserName] nvarchar(250) NULL
 )
 GO
+CREATE TABLE [NaglOEnteghalBankSandooghSavabegh] (
+    [ID] bigint NULL,
+    [Radif] int NULL,
+    [AccessKey] nvarchar(50) NULL,
+    [Tarikh] nvarchar(10) NULL,
+    [Saat] nvarchar(8) NULL,
+    [TarikhSaat] nvarchar(20) NULL,
+    [CID] nvarchar(50) NULL,
+    [CName] nvarchar(250) NULL,
+    [Vaziat] nvarchar(250) NULL,
+    [VaziatName] nvarchar(250) NULL,
+    [prvVaziat] nvarchar(250) NULL,
+    [prvVaziatName] nvarchar(250) NULL,
+    [WhereIs] nvarchar(250) NULL,
+    [WhereIsName] nvarchar(250) NULL,
+    [Tozihat] nvarchar(max) NULL,
+    [Operator] nvarchar(250) NULL,
+    [UserID] nvarchar(50) NULL,
+    [UserName] nvarchar(250) NULL
+)
+GO
 CREATE TABLE [DaryaftHIDList] (
     [HidLst_ID] bigint NULL,
     [HidLst_AccessKey] nvarchar(50) NULL,
@@ -2146,6 +2168,12 @@ CREATE TABLE [TalarGharardad] (
     [CName] nvarchar(250) NULL,
     [Mablagh] money NULL,
     [Tozihat] nvarchar(max) NULL
+)
+GO
+CREATE TABLE [Notes] (
+    [UserID] int NULL,
+    [Tarikh] nvarchar(10) NULL,
+    [Matn] nvarchar(max) NULL
 )
 GO
 CREATE TABLE [dbl_Sanad] (

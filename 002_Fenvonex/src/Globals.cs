@@ -52,14 +52,19 @@ namespace Fenvonex
         public static SqlConnection _SqlConnection;
         /// <summary>
         /// The program's shared connection: null until a user has logged in (or one was set), then
-        /// made on first use from ConnectionString.
+        /// made and opened on first use from ConnectionString (its callers run commands on it as it is).
         /// </summary>
         public static SqlConnection SqlConnection
         {
-            get { return _SqlConnection ?? (IsAuthenticated ? (_SqlConnection = new SqlConnection(ConnectionString)) : null); }
+            get
+            {
+                if (_SqlConnection == null && IsAuthenticated)
+                    (_SqlConnection = new SqlConnection(ConnectionString)).Open();
+                return _SqlConnection;
+            }
             set { _SqlConnection = value; }
         }
-        public static bool SqlConnectionIsNotOk => _SqlConnection == null || _SqlConnection.State == System.Data.ConnectionState.Broken;
+        public static bool SqlConnectionIsNotOk => SqlConnection == null || SqlConnection.State == System.Data.ConnectionState.Broken;
 
         public static bool SqlCmdUseExclusiveConnectionForEachQuery { get { return GetSettingValue<bool>(false); } set { SetSettingValue(value); } }
         public static bool SqlCmdPrepareAfterInsertDel { get { return GetSettingValue<bool>(false); } set { SetSettingValue(value); } }
@@ -73,7 +78,8 @@ namespace Fenvonex
         public static string StartupPath => Application.StartupPath;
         public static string LocalHelperFilesFolderPath => Path.Combine(StartupPath, "HelperFiles");
         public static string LocalPath_Dir_Reports => Path.Combine(LocalHelperFilesFolderPath, "Reports");
-        public static string LocalPath_Dir_Reports_SpcDsgn => Path.Combine(LocalPath_Dir_Reports, "SpcDsgn");
+        // The special-designs folder ships empty with the program; it is made where it is missing.
+        public static string LocalPath_Dir_Reports_SpcDsgn => Directory.CreateDirectory(Path.Combine(LocalPath_Dir_Reports, "SpcDsgn")).FullName;
         public static string LocalPath_Dir_FenvonexData => Path.Combine(StartupPath, "Data");
         public static string LocalFilePath_Files_Fenvonex => Path.Combine(StartupPath, "FenvonexSplash.exe");
         public static string LocalFilePath_Files_PrileTor => Path.Combine(StartupPath, "PrileTor.exe");

@@ -52,7 +52,7 @@ namespace Fenvonex
 
             /// <summary>Balance of the account and its sub-accounts from the voucher rows (debit - credit).</summary>
             public decimal GetHesabMojodi(string HID, bool force2 = false)
-                => ExecuteQuery_Scalar("SELECT ISNULL(SUM([Bedehkar]),0)-ISNULL(SUM([Bestankar]),0) FROM [SanadRadif] WHERE [HID] LIKE @p", SqlParams: new[] { P("@p", (HID ?? "") + "%") }).MyToDecimal();
+                => ExecuteQuery_Scalar("SELECT ISNULL(SUM([Bed]),0)-ISNULL(SUM([Bes]),0) FROM [SanadRadif] WHERE [HID] LIKE @p", SqlParams: new[] { P("@p", (HID ?? "") + "%") }).MyToDecimal();
         }
 
         public partial class Kala
@@ -172,7 +172,7 @@ namespace Fenvonex
             public bool SaveSanadRadif(long SanadID, string HID, string Sharh, string ShomarehPeigiri, decimal Bedehkar, decimal Bestankar, string RelatedDoc = "", long RelatedDocID = 0)
             {
                 DBChangeTracker.Hesab = DateTime.Now;
-                return ExecuteQuery_NonQuery("INSERT INTO [SanadRadif]([ID],[Radif],[HID],[Sharh],[ShomarehPeigiri],[RelatedDoc],[Bedehkar],[Bestankar],[RelatedDocID]) " +
+                return ExecuteQuery_NonQuery("INSERT INTO [SanadRadif]([ID],[Radif],[HID],[Sharh],[ShomarehPeigiri],[RelatedDoc],[Bed],[Bes],[RelatedDocID]) " +
                     "VALUES(@ID,(SELECT ISNULL(MAX([Radif]),0)+1 FROM [SanadRadif] WHERE [ID]=@ID),@HID,@Sharh,@Peigiri,@RelatedDoc,@Bed,@Bes,@RelatedDocID)",
                     SqlParams: new[] { P("@ID", SanadID), P("@HID", HID), P("@Sharh", Sharh), P("@Peigiri", ShomarehPeigiri), P("@RelatedDoc", RelatedDoc), P("@Bed", Bedehkar), P("@Bes", Bestankar),
                         P("@RelatedDocID", RelatedDocID) }) > 0;

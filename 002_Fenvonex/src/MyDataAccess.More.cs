@@ -18,7 +18,7 @@ namespace Fenvonex
             /// </summary>
             public (decimal Bed, decimal Bes, string Tash, decimal SafeCurrMandeh) GetHesabMandehBeforeItem(string HID, string Tarikh, long SanadID, string RelatedDoc)
             {
-                var dr = ExecuteQuery_GetDataTableFirstRow("SELECT ISNULL(SUM([SanadRadif].[Bedehkar]),0),ISNULL(SUM([SanadRadif].[Bestankar]),0) FROM [SanadRadif] INNER JOIN [Sanad] ON [Sanad].[ID]=[SanadRadif].[ID] " +
+                var dr = ExecuteQuery_GetDataTableFirstRow("SELECT ISNULL(SUM([SanadRadif].[Bed]),0),ISNULL(SUM([SanadRadif].[Bes]),0) FROM [SanadRadif] INNER JOIN [Sanad] ON [Sanad].[ID]=[SanadRadif].[ID] " +
                     "WHERE [SanadRadif].[HID] LIKE @h AND ([Sanad].[Tarikh]<@t OR ([Sanad].[Tarikh]=@t AND [Sanad].[ID]<@s)) AND ISNULL([SanadRadif].[RelatedDoc],'')<>@r",
                     SqlParams: new[] { P("@h", (HID ?? "") + "%"), P("@t", Tarikh ?? ""), P("@s", SanadID), P("@r", RelatedDoc ?? "") });
                 decimal bed = dr?[0].MyToDecimal() ?? 0, bes = dr?[1].MyToDecimal() ?? 0;
@@ -71,7 +71,7 @@ namespace Fenvonex
             /// <summary>(debit, credit, difference, balance, mark) of the account from its voucher rows.</summary>
             public (decimal Bed, decimal Bes, decimal Diff, decimal Mandeh, string Tash) GetHesabMandehTashkhis_Separate(string HID)
             {
-                var dr = ExecuteQuery_GetDataTableFirstRow("SELECT ISNULL(SUM([Bedehkar]),0),ISNULL(SUM([Bestankar]),0) FROM [SanadRadif] WHERE [HID] LIKE @h", SqlParams: new[] { P("@h", (HID ?? "") + "%") });
+                var dr = ExecuteQuery_GetDataTableFirstRow("SELECT ISNULL(SUM([Bed]),0),ISNULL(SUM([Bes]),0) FROM [SanadRadif] WHERE [HID] LIKE @h", SqlParams: new[] { P("@h", (HID ?? "") + "%") });
                 decimal bed = dr?[0].MyToDecimal() ?? 0, bes = dr?[1].MyToDecimal() ?? 0;
                 return (bed, bes, bed - bes, Math.Abs(bed - bes), bed > bes ? "بد" : bed < bes ? "بس" : "-");
             }

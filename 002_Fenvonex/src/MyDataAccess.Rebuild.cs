@@ -18,8 +18,8 @@ namespace Fenvonex
             public long RebuildHesabValues(Form Owner, ProgressBar pb, bool AlsoMandeh, Control lblInfo = null)
             {
                 Info(lblInfo, "بازسازی مانده حساب ها");
-                var n = ExecuteQuery_NonQuery("UPDATE [Hesab] SET [Bedehkar]=ISNULL((SELECT SUM([Bedehkar]) FROM [SanadRadif] WHERE [SanadRadif].[HID] LIKE [Hesab].[ID]+'%'),0)," +
-                    "[Bestankar]=ISNULL((SELECT SUM([Bestankar]) FROM [SanadRadif] WHERE [SanadRadif].[HID] LIKE [Hesab].[ID]+'%'),0)");
+                var n = ExecuteQuery_NonQuery("UPDATE [Hesab] SET [Bedehkar]=ISNULL((SELECT SUM([Bed]) FROM [SanadRadif] WHERE [SanadRadif].[HID] LIKE [Hesab].[ID]+'%'),0)," +
+                    "[Bestankar]=ISNULL((SELECT SUM([Bes]) FROM [SanadRadif] WHERE [SanadRadif].[HID] LIKE [Hesab].[ID]+'%'),0)");
                 if (AlsoMandeh)
                     ExecuteQuery_NonQuery("UPDATE [Hesab] SET [Mandeh]=ABS([Bedehkar]-[Bestankar]),[Tash]=CASE WHEN [Bedehkar]>[Bestankar] THEN N'بد' WHEN [Bedehkar]<[Bestankar] THEN N'بس' ELSE N'-' END");
                 DBChangeTracker.Hesab = DateTime.Now;

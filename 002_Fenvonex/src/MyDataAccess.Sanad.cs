@@ -79,7 +79,7 @@ namespace Fenvonex
             public bool ChangeSanadRadifValue(long SanadID, long Radif, decimal Bed, decimal Bes)
             {
                 DBChangeTracker.Hesab = DateTime.Now;
-                return ExecuteQuery_NonQuery("UPDATE [SanadRadif] SET [Bedehkar]=@Bed,[Bestankar]=@Bes WHERE [ID]=@ID AND [Radif]=@Radif",
+                return ExecuteQuery_NonQuery("UPDATE [SanadRadif] SET [Bed]=@Bed,[Bes]=@Bes WHERE [ID]=@ID AND [Radif]=@Radif",
                     SqlParams: new[] { P("@Bed", Bed), P("@Bes", Bes), P("@ID", SanadID), P("@Radif", Radif) }) > 0;
             }
 

@@ -76,7 +76,6 @@ namespace Fenvonex
         public static void SetExcptnErrorCntr(Exception ex)
         {
             System.Threading.Interlocked.Increment(ref _ExcptnErrorCntr);
-            MyLogger.DoLog(ex, null, false);
         }
 
         /// <summary>Runs fn on an open connection with a command for strQry; handles errors as the caller asks.</summary>
@@ -106,7 +105,7 @@ namespace Fenvonex
             }
             catch (Exception ex)
             {
-                SetExcptnErrorCntr(ex);
+                MyLogger.DoLog(ex, null, false);   // logs it and counts it (MyLogger calls SetExcptnErrorCntr)
                 if (ThrowExceptionOnErr)
                     throw;
                 if (ShowErrorMessageBoxOnFailure_ == DataGridViewTriState.True || (ShowErrorMessageBoxOnFailure_ == DataGridViewTriState.NotSet && Globals.IsDebugMode))

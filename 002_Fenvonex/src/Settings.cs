@@ -805,6 +805,8 @@ namespace Fenvonex
 
         public static RegistryKey SettingsInRegistery_RootRegisteryKey { get; set; } = Registry.CurrentUser;
         public static string _RegisteryKeyTitle = ("fenvonex-tala").ToUpper();
+        // A registry key name joins its parts with "\\" (Path.Combine joins with "/" under Mono, which the registry refuses).
+        private static string RegistryKeyPath(params string[] Parts) => string.Join("\\", Parts.Where(x => !string.IsNullOrEmpty(x)));
 
         public static bool SettingsInRegistery_IsExisting(string Name, bool InRoot, string InnerFolderName = "", RegistryKey RegisteryRootKey = null)
         {
@@ -815,12 +817,12 @@ namespace Fenvonex
                 string MyDefKeyName = null;
                 if (InRoot)
                 {
-                    curPath = System.IO.Path.Combine((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, InnerFolderName.MyToString());
+                    curPath = RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, InnerFolderName.MyToString());
                     MyDefKeyName = "(Default)";
                 }
                 else
                 {
-                    curPath = System.IO.Path.Combine((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, Globals.CurrentSherkatID, InnerFolderName.MyToString());
+                    curPath = RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, Globals.CurrentSherkatID, InnerFolderName.MyToString());
                     MyDefKeyName = "(Default)";
                 }
                 return Registry.GetValue(curPath, MyDefKeyName, DBNull.Value) != null;
@@ -833,9 +835,9 @@ namespace Fenvonex
             if (!InRoot && (Globals.CurrentSherkatID.MyIsNullEmptyWhiteSpace() || Globals.CurrentSaleMali.MyIsNullEmptyWhiteSpace())) { return false; }
 
             if (InRoot)
-                Registry.SetValue(System.IO.Path.Combine((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, InnerFolderName.MyToString()), Name, Value);
+                Registry.SetValue(RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, InnerFolderName.MyToString()), Name, Value);
             else
-                Registry.SetValue(System.IO.Path.Combine((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, Globals.CurrentSherkatID, InnerFolderName.MyToString()), Name, Value);
+                Registry.SetValue(RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, Globals.CurrentSherkatID, InnerFolderName.MyToString()), Name, Value);
             return true;
         }
         public static bool SaveSettingToRegistery(string Name, string Value, RegistryKey RegisteryRootKey = null)
@@ -868,9 +870,9 @@ namespace Fenvonex
             if (Name.MyIsNullEmptyWhiteSpace()) { return DefaultVal; }
             if (!InRoot && (Globals.CurrentSherkatID.MyIsNullEmptyWhiteSpace() || Globals.CurrentSaleMali.MyIsNullEmptyWhiteSpace())) { return DefaultVal; }
             if (InRoot)
-                return (string)(Registry.GetValue(System.IO.Path.Combine((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, InnerFolderName.MyToString()), Name, DefaultVal) ?? DefaultVal).MyToString();
+                return (string)(Registry.GetValue(RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, InnerFolderName.MyToString()), Name, DefaultVal) ?? DefaultVal).MyToString();
             else
-                return (string)(Registry.GetValue(System.IO.Path.Combine((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, Globals.CurrentSherkatID, InnerFolderName.MyToString()), Name, DefaultVal) ?? DefaultVal).MyToString();
+                return (string)(Registry.GetValue(RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, Globals.CurrentSherkatID, InnerFolderName.MyToString()), Name, DefaultVal) ?? DefaultVal).MyToString();
         }
         public static string GetSettingFromRegistery(string Name, string DefaultVal, RegistryKey RegisteryRootKey = null)
         {

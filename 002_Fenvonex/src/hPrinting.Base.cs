@@ -853,11 +853,9 @@ namespace Fenvonex
                 strSrch += @"(\s+AutoShrink\=\""\w+\"")( AutoShrinkMinSize\=""\d+"")";
             }
 
-            strSrch += "*";
-
             int Checkedfiles = 0;
             int Filedfiles = 0;
-            string strCheckPath = strPathToCheck ?? Application.StartupPath + @"\FenvonexFiles\Reports";
+            string strCheckPath = strPathToCheck ?? Globals.LocalPath_Dir_Reports;   // the templates' folder (HelperFiles\Reports)
             #endregion
 
             OutputWriteLine("--------------------------------------------------------------------------------------------");

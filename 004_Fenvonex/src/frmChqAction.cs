@@ -183,8 +183,8 @@ namespace Fenvonex
                       + "\n" + string.Format("تعداد مـــوفق : {0}", okCount)
                       + "\n" + string.Format("تعداد نامـوفق : {0}", results.Count - okCount);
             MyMessageBox.ShowActionResultMessage(ok, btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag), rq, "");
-            if (ok && chAutoPrintResid.Checked) btnPrintResid.PerformClick();
-            if (ok) btnRefresh.PerformClick();
+            if (ok && chAutoPrintResid.Checked) btnPrintResid_Click(null, null);
+            if (ok) btnRefresh_Click(null, null);
         }
 
         private void btnPrintList_Click(object sender, EventArgs e)

@@ -147,9 +147,15 @@ namespace Fenvonex
             {
                 var i = Columns.FindIndex(x => x.Col == c.DataPropertyName);
                 c.Visible = c.DataPropertyName == "ID" || i >= 0;
-                if (c.DataPropertyName == "ID") { c.HeaderText = "کد"; c.DisplayIndex = 0; }
-                else if (i >= 0) { c.HeaderText = Columns[i].Header; c.DisplayIndex = Math.Min(i + 1, dgv.Columns.Count - 1); }
+                c.HeaderText = c.DataPropertyName == "ID" ? "کد" : i >= 0 ? Columns[i].Header : c.HeaderText;
                 if (c.ValueType == typeof(decimal) || c.ValueType == typeof(double)) c.DefaultCellStyle.Format = "N0";
+            }
+            // The code first, then the columns in the order of Columns.
+            int k = 0;
+            foreach (var col in new[] { "ID" }.Concat(Columns.Select(x => x.Col)))
+            {
+                var c = dgv.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.DataPropertyName == col);
+                if (c != null) c.DisplayIndex = k++;
             }
         }
 

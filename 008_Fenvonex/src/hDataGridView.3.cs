@@ -528,7 +528,7 @@ namespace Fenvonex
                         col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                         col.ReadOnly = true;
                         col.ValueType = typeof(string);
-                        col.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
+                        col.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                         col.AutoRadifColumn = true;
                         // The row-number column is frozen only when some column is already frozen.
                         // This keeps the frozen block contiguous when it sits at display index
@@ -538,10 +538,12 @@ namespace Fenvonex
                             col.Frozen = true;
                         }
                         Columns.Add(col);
+                        // Sized by its cells once they are in the rows (Mono sizes an added column before it adds its cells).
+                        col.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                         // The width is measured from the header text with the cell font and is at
                         // least 5 pixels. It is set after Add, when the column belongs to the
                         // grid.
-                        var tmpWidth = TextRenderer.MeasureText(_RadifColumnHeaderText, col.DefaultCellStyle.Font).Width;
+                        var tmpWidth = TextRenderer.MeasureText(_RadifColumnHeaderText, col.DefaultCellStyle.Font ?? Font).Width;
                         if (tmpWidth < 5) tmpWidth = 5;
                         col.Width = tmpWidth;
                     }

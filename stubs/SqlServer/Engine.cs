@@ -293,7 +293,7 @@ namespace SqlServerStandIn
             if (first == "ALTER") { allow.Add("DROP"); allow.Add("SET"); }
             if (first == "CREATE" && i + 1 < t.Count && (t[i + 1].Is("VIEW") || t[i + 1].Is("PROC") || t[i + 1].Is("PROCEDURE") || t[i + 1].Is("FUNCTION") || t[i + 1].Is("TRIGGER"))) return t.Count;
             if (first == "CREATE" && t.Skip(i).Take(6).Any(x => x.Is("VIEW") || x.Is("PROCEDURE") || x.Is("PROC") || x.Is("FUNCTION") || x.Is("TRIGGER")) && i + 2 < t.Count && t[i + 1].Is("OR")) return t.Count;
-            int j = i + 1, d = 0;
+            int j = i + 1, d = t[i].Is("(") ? 1 : 0;   // "(SELECT ..) UNION .." starts inside its bracket
             if (first == "WITH") { j = CteEnd(t, i); return StmtEnd(t, j); }
             for (; j < t.Count; j++)
             {

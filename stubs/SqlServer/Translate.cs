@@ -60,6 +60,7 @@ namespace SqlServerStandIn
             {
                 var k = t[i];
                 bool call = i + 1 < t.Count && t[i + 1].Is("(");
+                if (k.Is("(") && CompoundMember(t, i)) r.AddRange(Lexer.Lex("SELECT * FROM"));   // (SELECT ..) UNION (SELECT ..): SQLite takes no bracketed member
                 if (k.Is("(")) depth++;
                 if (k.Is(")")) { CloseLimit(r, limits, depth); depth--; }
                 if (k.Kind == K.Var && VarMap.TryGetValue(k.S, out var v)) { r.Add(new Tok(K.Var, v)); continue; }
@@ -105,6 +106,15 @@ namespace SqlServerStandIn
             }
             CloseLimit(r, limits, 0);
             return r;
+        }
+        static bool Compound(Tok k) => k.Is("UNION") || k.Is("EXCEPT") || k.Is("INTERSECT");
+        static bool CompoundMember(List<Tok> t, int i)
+        {
+            if (i + 1 >= t.Count || !t[i + 1].Is("SELECT")) return false;
+            bool afterCompound = i > 0 && (Compound(t[i - 1]) || t[i - 1].Is("ALL") && i > 1 && t[i - 2].Is("UNION"));
+            if (!afterCompound && i > 0 && !t[i - 1].Is("(") && !t[i - 1].Is(";")) return false;
+            int e = Lexer.Close(t, i);
+            return afterCompound || e + 1 < t.Count && Compound(t[e + 1]);
         }
         static bool Hint(string s) => new[] { "NOLOCK", "READPAST", "UPDLOCK", "ROWLOCK", "HOLDLOCK", "TABLOCK", "TABLOCKX", "PAGLOCK", "XLOCK", "READUNCOMMITTED", "READCOMMITTED", "SERIALIZABLE", "NOWAIT", "INDEX" }.Contains(s.ToUpperInvariant());
         static void CloseLimit(List<Tok> r, List<(int depth, string expr)> limits, int depth)

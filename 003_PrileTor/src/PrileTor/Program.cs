@@ -8,6 +8,10 @@ using RalmeLor;
 
 namespace PrileTor
 {
+	// Inside the namespace, so that the program's classes win over the namespaces of the same names
+	// (MyDataAccess) and over System.ComponentModel.License.
+	using Fenvonex;
+
 	public static class Program
 	{
 		[STAThread]
@@ -84,7 +88,7 @@ namespace PrileTor
 						// When source and target structures already match, nothing is restored and
 						// the indicator file is still deleted, so the autoupdate does not start
 						// again.
-						var blIsCompare = new MySQLServerClass().CompareDbFileStructure_ForUpdate(true, true, true, true, msSqlServerAddress: null, dontCheckDatabaseDependancies: true);
+						var blIsCompare = new MySQLServerClass().CompareDbFileStructure_ForUpdate(true, true, true, true, ServerAddrToUse: null);
 						if (blIsCompare)
 						{
 							MyMessageBox.Shw("ساختار دیتابیس مبدا و مقصد یکسان است و بنابراین نیازی به انتقال اطلاعات و تغییر ساختار نیست.\n\nعملیات با موفقیت اتمام یافت.");
@@ -214,7 +218,7 @@ namespace PrileTor
 								// inside one bracketed identifier. A missing password row gives
 								// null.
 								var strMyBackupPassword = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [" + strItemName.Replace("]", "]]") + "].[dbo].[Settings] WHERE [Name] LIKE 'BackUpFilePassword'", true, blMyIsNotQuiet: false)?.MyToString();
-								new BackUpRestore().DoBackUp(myBackUpPath, strItemName, true, blDoNotOpenResultFolderAfterBackup: false, strBackupPassword: strMyBackupPassword, myOutputProgress: myOutputProgress);
+								new BackUpRestore().DoBackUp(myBackUpPath, strItemName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
 
 								MyLoggerDoLog("PrileTor :: backup :: all :: " + strItemName + " :: Ended");
 							}
@@ -242,7 +246,7 @@ namespace PrileTor
 							// Globals.SqlConnection is left as it was.
 							Globals.ConnectionString = new MySQLServerClass().GetNewSQLServerConStr(myargSqlServerAddress, "master");
 							var strMyBackupPassword = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [" + strMyDbName.Replace("]", "]]") + "].[dbo].[Settings] WHERE [Name] LIKE 'BackUpFilePassword'", true, blMyIsNotQuiet: false)?.MyToString();
-							new BackUpRestore().DoBackUp(strMyBackupPath, strMyDbName, true, blDoNotOpenResultFolderAfterBackup: false, strBackupPassword: strMyBackupPassword, myOutputProgress: myOutputProgress);
+							new BackUpRestore().DoBackUp(strMyBackupPath, strMyDbName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
 
 							MyLoggerDoLog("PrileTor :: backup :: " + strMyDbName + " :: Ended");
 						}
@@ -274,7 +278,7 @@ namespace PrileTor
 							// An install runs only when no prefix is given. With a prefix, only
 							// the begin and end lines are logged.
 							if (strArg_ServicesPrefix.MyIsNEWS())
-								new FenvonexWindowsServicesClass().ServicesInstall(arrayServicesPrefix: null);
+								new FenvonexWindowsServicesClass().ServicesInstall(arArgs4Start: null);
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Ended");
 						}
 						else if ((new[] { "uninstall" }).Contains(strArg_Option))
@@ -287,7 +291,7 @@ namespace PrileTor
 						{
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Begin");
 							new FenvonexWindowsServicesClass().ServicesUnInstall();
-							new FenvonexWindowsServicesClass().ServicesInstall(arrayServicesPrefix: null);
+							new FenvonexWindowsServicesClass().ServicesInstall(arArgs4Start: null);
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Ended");
 						}
 						else if ((new[] { "start" }).Contains(strArg_Option))
@@ -301,19 +305,19 @@ namespace PrileTor
 						else if ((new[] { "stop" }).Contains(strArg_Option))
 						{
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Begin");
-							new FenvonexWindowsServicesClass().ServicesStartStop(blDoStop: true);
+							new FenvonexWindowsServicesClass().ServicesStartStop(DoStop: true);
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Ended");
 						}
 						else if ((new[] { "pause" }).Contains(strArg_Option))
 						{
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Begin");
-							new FenvonexWindowsServicesClass().ServicesStartStop(blDoPause: true);
+							new FenvonexWindowsServicesClass().ServicesStartStop(DoPause: true);
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Ended");
 						}
 						else if ((new[] { "continue" }).Contains(strArg_Option))
 						{
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Begin");
-							new FenvonexWindowsServicesClass().ServicesStartStop(blDoContinue: true);
+							new FenvonexWindowsServicesClass().ServicesStartStop(DoContinue: true);
 							MyLoggerDoLog("PrileTor :: " + strArg1 + " :: " + strArg_Option + " :: " + strArg_ServicesPrefix + " :: Ended");
 						}
 					}

@@ -1,0 +1,56 @@
+using System.Data.SqlClient;
+using Xunit;
+
+namespace Fenvonex.Tests
+{
+    /// <summary>A company's database, its users and its settings.</summary>
+    [Collection("db")]
+    public class CompanyTests
+    {
+        public CompanyTests() => Company.Open();
+
+        // frmSherkat builds the database from HelperFiles\Database\Schema.sql, writes the company into Settings and adds the first user.
+        [Fact]
+        public void NewCompanyDatabaseHoldsSchemaAndCompany()
+        {
+            var dbs = frmSherkat.GetFenvonexDatabases(Globals.SQLServerAddress);
+            Assert.Contains(dbs.Select($"DBName='{Company.DBName}' AND SherkatID='{Company.SherkatID}' AND SaleMali='{Company.SaleMali}'"), r => true);
+            Assert.Equal(MyDataAccess.Users.SuperUserName, MyDataAccess.ExecuteQuery_Scalar("SELECT [Name] FROM [Users] WHERE [ID]=1", ThrowExceptionOnErr: true).MyToString());
+            Assert.NotNull(MyDataAccess.ExecuteQuery_GetDataTable("SELECT TOP(0) [ID],[Tarikh] FROM [Sanad]", ThrowExceptionOnErr: true));
+        }
+
+        // A second company with a taken code is refused (and says so), the first stays.
+        [Fact]
+        public void CompanyWithTakenCodeIsRefused()
+        {
+            var shown = Dialogs.During(() => Assert.False(frmSherkat.CreateFenvonexDatabase(Globals.SQLServerAddress, Company.SherkatID, "دیگر", Company.SaleMali, null)));
+            Assert.Contains(shown, s => s.Contains(Company.DBName));
+            Assert.True(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, ""));
+        }
+
+        // The log-in checks the password in the chosen database.
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            MyDataAccess.ExecuteQuery_NonQuery("UPDATE [Users] SET [Pass]=@p WHERE [ID]=1", ThrowExceptionOnErr: true, SqlParams: new[] { new SqlParameter("@p", "رمز-درست") });
+            try
+            {
+                Assert.False(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, "رمز-غلط"));
+                Assert.False(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, ""));
+                Assert.True(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, "رمز-درست"));
+            }
+            finally { MyDataAccess.ExecuteQuery_NonQuery("UPDATE [Users] SET [Pass]='' WHERE [ID]=1", ThrowExceptionOnErr: true); }
+        }
+
+        // A setting saved by the program is read back on a new connection (quotes and Persian text kept).
+        [Fact]
+        public void SettingSurvivesNewConnection()
+        {
+            Assert.True(Settings.SaveSetting("info_address", "تهران، خیابان 'آزادی'"));
+            Assert.True(Settings.SaveSetting("info_address", "تهران، خیابان 'انقلاب'"));
+            SqlConnection.ClearAllPools();
+            Assert.True(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, ""));
+            Assert.Equal("تهران، خیابان 'انقلاب'", Settings.GetSetting("info_address", ""));
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Fenvonex.Tests
+{
+    /// <summary>The controls of part 008 that the screens' fields and grids rest on.</summary>
+    public class FieldTests
+    {
+        // A date field completes a typed date to yyyy/MM/dd and knows the Persian leap years (1403 has Esfand 30, 1402 not).
+        [Fact]
+        public void DateFieldFormatsAndChecksPersianDates()
+        {
+            var tb = new hTextBox { DataType = hTextBox.htbDataType.Tarikh };
+            tb.Text = "14030105";
+            Assert.Equal("1403/01/05", tb.FormattedValue);
+            tb.Text = "1403/1/5";
+            Assert.Equal("1403/01/05", tb.FormattedValue);
+            tb.Text = "1403/12/30";
+            Assert.True(tb.RequieredFieldIsOK(true));
+            tb.Text = "1402/12/30";
+            Assert.False(tb.RequieredFieldIsOK(true));
+            Assert.Equal(FarsiLibrary.Utils.PersianDate.Now.ToString(), ShamsiDate.Emrooz);
+        }
+
+        // A grid sums a column over all rows or over the rows a condition picks (empty cells count as 0).
+        [Fact]
+        public void GridSumsColumn()
+        {
+            var dgv = new hDataGridView { AllowUserToAddRows = false };
+            dgv.Columns.Add("Name", "نام");
+            dgv.Columns.Add("Mablagh", "مبلغ");
+            dgv.Rows.Add("الف", 1000m);
+            dgv.Rows.Add("ب", 2500.5m);
+            dgv.Rows.Add("ج", null);
+            Assert.Equal(3500.5m, dgv.CalcColumnSum("Mablagh"));
+            Assert.Equal(2500.5m, dgv.CalcColumnSum("Mablagh", r => (string)r.Cells["Name"].Value == "ب"));
+        }
+    }
+
+    /// <summary>An account field (hFieldTextBoxHesab) finds the account by its code in the company database.</summary>
+    [Collection("db")]
+    public class AccountFieldTests
+    {
+        public AccountFieldTests() => Company.Open();
+
+        [Fact]
+        public void AccountFieldFindsAccountByCode()
+        {
+            Assert.True(Globals.mdah.SaveHesab("101", "دارایی های جاری", false));
+            Assert.True(Globals.mdah.SaveHesab("101001", "صندوق", false));
+            var field = new hFieldTextBoxHesab();
+            var label = (Control)typeof(hFieldTextBoxHesab).GetField("lblNameHesab", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(field);
+            Assert.Empty(Dialogs.During(() => field.HID = "101001"));
+            Assert.Equal("101001", field.HID);
+            Assert.Contains("صندوق", label.Text);
+
+            // An unknown code is reported to the user.
+            Assert.Contains(Dialogs.During(() => field.HID = "999888"), s => s.Contains("999888"));
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using ClosedXML.Excel;
+using Xunit;
+
+namespace Fenvonex.Tests
+{
+    /// <summary>Files the program writes: Excel exports, compressed backups and exported print jobs.</summary>
+    public class FileTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "fenvonex-files-" + Guid.NewGuid().ToString("N"));
+        public FileTests() => Directory.CreateDirectory(dir);
+        public void Dispose() { try { Directory.Delete(dir, true); } catch { } }
+
+        static DataTable Aghsat()
+        {
+            var dt = new DataTable("viewFullAghsaat");
+            dt.Columns.Add("Name", typeof(string));
+            dt.Columns.Add("Tarikh", typeof(string));
+            dt.Columns.Add("Mablagh", typeof(decimal));
+            dt.Rows.Add("علی رضایی", "1403/02/01", 1250000m);
+            dt.Rows.Add("مریم احمدی", "1403/03/01", 730000m);
+            return dt;
+        }
+
+        // A grid's table saved to .xlsx holds its header and rows (right-to-left sheet).
+        [Fact]
+        public void ExcelExportWritesRows()
+        {
+            var path = new MyExcelExport().SaveDataTableToXlsX(Aghsat(), Path.Combine(dir, "aghsat.xlsx"), "اقساط");
+            Assert.True(File.Exists(path));
+            using (var wb = new XLWorkbook(path))
+            {
+                var ws = wb.Worksheet("اقساط");
+                Assert.True(ws.RightToLeft);
+                Assert.Equal("Name", ws.Cell(1, 1).GetString());
+                Assert.Equal("مریم احمدی", ws.Cell(3, 1).GetString());
+                Assert.Equal(730000m, ws.Cell(3, 3).GetValue<decimal>());
+            }
+        }
+
+        // A backup is compressed with a password (as BackUpRestore.DoBackUp does) and comes back whole.
+        [Fact]
+        public void CompressedFileRoundTrips()
+        {
+            var src = Path.Combine(dir, "data.bak");
+            var bytes = Encoding.UTF8.GetBytes(string.Concat(Enumerable.Repeat("سند 1403/01/15 بدهکار 2500000;", 2000)));
+            File.WriteAllBytes(src, bytes);
+            string zip = null;
+            Assert.Empty(Dialogs.During(() => zip = new MyCompression().DoCompressFile_SevenZipSharp_7ZipOrFirstPosibbleFormat(src, "", "pass-1403", true)));
+            Assert.True(File.Exists(zip));
+            Assert.False(File.Exists(src));
+            Assert.True(new FileInfo(zip).Length < bytes.Length);
+            string outDir = null;
+            Assert.Empty(Dialogs.During(() => outDir = new MyCompression().DoDeCompressFile_SevenZipSharp_7Zip(zip, Path.Combine(dir, "out"), "pass-1403")));
+            Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(outDir, "data.bak")));
+        }
+
+        // A print job (the instalments list) exported from its report holds the rows it was given.
+        [Fact]
+        public void PrintJobExportHoldsData()
+        {
+            var hp = new hPrinting();
+            var rep = hp.LoadReportFile(Path.Combine(Globals.LocalHelperFilesFolderPath, "Reports", "AghsatList.frx"), true);
+            Assert.True(hp.SetFastReportDataSource(rep, Aghsat(), "viewFullAghsaat", false));
+            rep.SetParameterValue("Condition", "همه اقساط");
+            var file = hp.ExportReport(null, rep, FastReport.PreviewExports.CSVExport, Path.Combine(dir, "aghsat.csv"), false, OpenAfterExport: false);
+            var text = File.ReadAllText(file);
+            Assert.Contains("مریم احمدی", text);
+            Assert.Contains("1403/02/01", text);
+        }
+    }
+}

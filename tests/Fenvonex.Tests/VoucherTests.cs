@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AlbeBex._MyDataSets;
+using Xunit;
+
+namespace Fenvonex.Tests
+{
+    /// <summary>
+    /// Accounting vouchers: saved as the voucher window's Save saves them (MyDataAccess.Sanad) and
+    /// opened in the voucher window (frmSanad, edit mode; its New button waits on the licence lock).
+    /// </summary>
+    [Collection("db")]
+    public class VoucherTests
+    {
+        readonly MyDataAccess.Sanad mdas = new MyDataAccess.Sanad();
+        public VoucherTests() => Company.Open();
+
+        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        static long Count(string sql) => MyDataAccess.ExecuteQuery_Scalar(sql, ThrowExceptionOnErr: true).MyToLong();
+
+        /// <summary>Saves a voucher the way frmSanad.btnSave_Click does for a new one; gives its number.</summary>
+        long SaveVoucher(params (string hid, decimal bed, decimal bes)[] rows)
+        {
+            var id = mdas.SaveSanad("1403/01/15", "", "سند آزمون", "", false, MyDataAccess.enmSanadTajmieiType.Tajmiei);
+            Assert.True(id > 0);
+            var dt = new fenvonexDataSetHesab.SanadRadifDataTable();
+            MySQLServerClass.DisableDatatableConstraints(new System.Data.DataTable[] { dt });
+            foreach (var r in rows)
+            {
+                var dr = dt.NewSanadRadifRow();
+                dr.HID = r.hid; dr.Sharh = "ردیف " + r.hid; dr.ShomarehPeigiri = ""; dr.Bed = r.bed; dr.Bes = r.bes; dr.RelatedDoc = "";
+                dt.Rows.Add(dr);
+            }
+            Assert.True(mdas.SaveSanadRadif(id, dt));
+            return id;
+        }
+
+        /// <summary>Opens the voucher in frmSanad (edit mode), lets the test act on it, closes it; gives the messages shown.</summary>
+        static List<string> InVoucherWindow(long id, Action<frmSanad, DataGridView> act)
+        {
+            using (var frm = new frmSanad(frmSanad.FrmSanadMode.Edit, id))
+                return Dialogs.During(() =>
+                {
+                    frm.Show();
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    act(frm, Get<DataGridView>(frm, "hDataGridView1"));
+                    frm.Close();
+                });
+        }
+
+        // A saved voucher opens in the voucher window with its rows and balanced totals.
+        [Fact]
+        public void SavedVoucherOpensWithItsRows()
+        {
+            var id = SaveVoucher(("1101", 2500000, 0), ("2101", 0, 1500000), ("3101", 0, 1000000));
+            var shown = InVoucherWindow(id, (frm, dgv) =>
+            {
+                Assert.Equal(id.ToString(), Get<Control>(frm, "hftbSerial").Text);
+                Assert.Equal(3, dgv.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal(2500000m, dgv.Rows.Cast<DataGridViewRow>().Sum(r => r.Cells[Get<DataGridViewColumn>(frm, "cBed").Name].Value.MyToDecimal()));
+                Assert.Equal(0m, Get<Control>(frm, "lblJameSanad").Tag.MyToDecimal());
+            });
+            Assert.Empty(shown);
+        }
+
+        // Changing a row so that debits and credits differ is refused ("سند تراز نیست"); the stored rows stay.
+        [Fact]
+        public void UnbalancedVoucherIsRefused()
+        {
+            var id = SaveVoucher(("1101", 1000, 0), ("2101", 0, 1000));
+            var shown = InVoucherWindow(id, (frm, dgv) =>
+            {
+                dgv.Rows[1].Cells[Get<DataGridViewColumn>(frm, "cBes").Name].Value = 900m;
+                Get<Button>(frm, "btnSave").PerformClick();
+            });
+            Assert.Contains(shown, s => s.Contains("سند تراز نیست"));
+            Assert.Equal(1000, Count("SELECT SUM([Bes]) FROM [SanadRadif] WHERE [ID]=" + id));
+        }
+    }
+}
