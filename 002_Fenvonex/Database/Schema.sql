@@ -4,10 +4,8 @@
 -- (its sort jobs run UPDATE ... SET ID=...), so they are plain bigint keys; tables whose ID the program reads back after an insert use IDENTITY(1,1).
 -- Account, person, item and store codes (Hesab, Moshtari, Kala, AnbarHa, ...) are text codes (nvarchar(50)).
 -- Voucher lines and documents carry their source as RelatedDoc = '<table name in lower case>-<ID>' (for example 'factor-12').
--- Not created here (not tables or views): the code also calls the functions dbo.Split (table-valued), dbo.CalcGozaresheTalfighiKalaKhadamat
--- (table-valued), dbo.CalcHesabBed, CalcHesabBes, CalcHesabHierachy, CalcHesabLastChild, CalcKalaHierachy, GetRelDocTblName, MyConcat2,
--- MyConcat3, MyIsGUID, MyIsNEWS, MyJoinStr2, MyMax, MyToDecimal, and the procedures dbo.mysp_GetDataDriveFreeDiskSpace and
--- ReCalcHavalehForoshMandeh (and pSelectSumMoein / pDBCCCheckIdentity through table adapters).
+-- The functions and procedures that the code's SQL calls (dbo.Split, CalcGozaresheTalfighiKalaKhadamat, CalcHesabBed, ..., pSelectSumMoein)
+-- stand after the views, at the end.
 
 -- ===================== tables =====================
 CREATE TABLE [Settings] (
@@ -277,11 +275,8 @@ CREATE TABLE [Sanad] (
     [Operator] nvarchar(250) NULL,
     [UserID] int NULL,
     [UserName] nvarchar(250) NULL,
-    [Sharh] nvarchar(max) NULL,
     [RelatedDoc] nvarchar(250) NULL,
-    [IsAutomatic] bit NULL,
-    [EdghamDarSanadID] int NULL,
-    [IsDaem] bit NULL
+    [EdghamDarSanadID] int NULL
 )
 GO
 CREATE TABLE [SanadRadif] (
@@ -296,8 +291,6 @@ CREATE TABLE [SanadRadif] (
     [ShomarehPeigiri] nvarchar(50) NULL,
     [Tarikh] nvarchar(10) NULL,
     [AccessKey] nvarchar(50) NULL,
-    [Bedehkar] money NULL,
-    [Bestankar] money NULL,
     [RelatedDocID] bigint NULL,
     [EdghamAzSanadID] int NULL
 )
@@ -400,6 +393,9 @@ CREATE TABLE [KalaFeeGroups] (
     [UserID] nvarchar(50) NULL,
     [UserName] nvarchar(250) NULL
 )
+GO
+-- The goods screens price every item on at least one fee level (the first one is the item's own fee): a new company has the permanent base level.
+INSERT INTO [KalaFeeGroups]([ID],[Name],[Perma]) VALUES(N'1',N'قیمت پایه',1)
 GO
 CREATE TABLE [KalaFeeDefaultTypes] (
     [ID] nvarchar(50) NOT NULL PRIMARY KEY,
@@ -613,7 +609,6 @@ CREATE TABLE [Factor] (
     [AghsaatID] bigint NULL,
     [RizCID] nvarchar(50) NULL,
     [RizCName] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL,
     [CAddress] nvarchar(max) NULL,
     [DarsadAvarez] money NULL,
     [DarsadeMaliat] money NULL,
@@ -721,8 +716,7 @@ CREATE TABLE [FactoreKharid] (
     [AccessKey] nvarchar(50) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL
+    [UserName] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [FactoreKharidKala] (
@@ -1250,8 +1244,7 @@ CREATE TABLE [HazinehFactor] (
     [Tozihat] nvarchar(max) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL
+    [UserName] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [HazinehFactorList] (
@@ -1470,14 +1463,11 @@ CREATE TABLE [Pardakht] (
     [FactoreMoavezeID] nvarchar(50) NULL,
     [IsPishPardakht] bit NULL,
     [ShomarehCheq] nvarchar(50) NULL,
-    [ItmGroupingID] nvarchar(50) NULL,
-    [ItmGroupingName] nvarchar(250) NULL,
     [HesabID] nvarchar(50) NULL,
     [HesabName] nvarchar(250) NULL,
     [TarikhSarResid] nvarchar(10) NULL,
     [IsPishDarPar] bit NULL,
-    [SaleMali] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL
+    [SaleMali] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [Daryaft] (
@@ -1556,14 +1546,11 @@ CREATE TABLE [Daryaft] (
     [FactoreMoavezeID] nvarchar(50) NULL,
     [FactoreDarAmadID] nvarchar(50) NULL,
     [IsPishDaryaft] bit NULL,
-    [ItmGroupingID] nvarchar(50) NULL,
-    [ItmGroupingName] nvarchar(250) NULL,
     [ShomarehCheq] nvarchar(50) NULL,
     [TarikhSarResid] nvarchar(10) NULL,
     [HesabID] nvarchar(50) NULL,
     [HesabName] nvarchar(250) NULL,
     [IsPishDarPar] bit NULL,
-    [SanadAccessKey] nvarchar(50) NULL,
     [HazinehVosol] money NULL,
     [VosolHesabID] nvarchar(50) NULL,
     [SaleMali] nvarchar(250) NULL
@@ -1885,6 +1872,7 @@ CREATE TABLE [P_Personnel] (
     [TarikhTarkKar] nvarchar(10) NULL,
     [Tozihat] nvarchar(max) NULL,
     [GroupID] nvarchar(50) NULL,
+    [ShomarehKart] nvarchar(50) NULL,
     [FirstName] nvarchar(250) NULL,
     [LastName] nvarchar(250) NULL,
     [PayehHoghogh] money NULL,
@@ -2197,11 +2185,8 @@ CREATE TABLE [dbl_Sanad] (
     [Operator] nvarchar(250) NULL,
     [UserID] int NULL,
     [UserName] nvarchar(250) NULL,
-    [Sharh] nvarchar(max) NULL,
     [RelatedDoc] nvarchar(250) NULL,
-    [IsAutomatic] bit NULL,
-    [EdghamDarSanadID] int NULL,
-    [IsDaem] bit NULL
+    [EdghamDarSanadID] int NULL
 )
 GO
 CREATE TABLE [dbl_SanadRadif] (
@@ -2216,8 +2201,6 @@ CREATE TABLE [dbl_SanadRadif] (
     [ShomarehPeigiri] nvarchar(50) NULL,
     [Tarikh] nvarchar(10) NULL,
     [AccessKey] nvarchar(50) NULL,
-    [Bedehkar] money NULL,
-    [Bestankar] money NULL,
     [RelatedDocID] bigint NULL,
     [EdghamAzSanadID] int NULL
 )
@@ -2257,7 +2240,6 @@ CREATE TABLE [dbl_Factor] (
     [AghsaatID] bigint NULL,
     [RizCID] nvarchar(50) NULL,
     [RizCName] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL,
     [CAddress] nvarchar(max) NULL,
     [DarsadAvarez] money NULL,
     [DarsadeMaliat] money NULL,
@@ -2343,8 +2325,7 @@ CREATE TABLE [dbl_FactoreKharid] (
     [AccessKey] nvarchar(50) NULL,
     [Operator] nvarchar(250) NULL,
     [UserID] nvarchar(50) NULL,
-    [UserName] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL
+    [UserName] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [dbl_FactoreKharidKala] (
@@ -2466,14 +2447,11 @@ CREATE TABLE [dbl_Daryaft] (
     [FactoreMoavezeID] nvarchar(50) NULL,
     [FactoreDarAmadID] nvarchar(50) NULL,
     [IsPishDaryaft] bit NULL,
-    [ItmGroupingID] nvarchar(50) NULL,
-    [ItmGroupingName] nvarchar(250) NULL,
     [ShomarehCheq] nvarchar(50) NULL,
     [TarikhSarResid] nvarchar(10) NULL,
     [HesabID] nvarchar(50) NULL,
     [HesabName] nvarchar(250) NULL,
     [IsPishDarPar] bit NULL,
-    [SanadAccessKey] nvarchar(50) NULL,
     [HazinehVosol] money NULL,
     [VosolHesabID] nvarchar(50) NULL,
     [SaleMali] nvarchar(250) NULL
@@ -2564,14 +2542,11 @@ CREATE TABLE [dbl_Pardakht] (
     [FactoreMoavezeID] nvarchar(50) NULL,
     [IsPishPardakht] bit NULL,
     [ShomarehCheq] nvarchar(50) NULL,
-    [ItmGroupingID] nvarchar(50) NULL,
-    [ItmGroupingName] nvarchar(250) NULL,
     [HesabID] nvarchar(50) NULL,
     [HesabName] nvarchar(250) NULL,
     [TarikhSarResid] nvarchar(10) NULL,
     [IsPishDarPar] bit NULL,
-    [SaleMali] nvarchar(250) NULL,
-    [SanadAccessKey] nvarchar(50) NULL
+    [SaleMali] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [dbl_HazinehFactorList] (
@@ -2652,22 +2627,6 @@ CREATE TABLE [SanadZamaem] (
     [Name] nvarchar(250) NULL
 )
 GO
-CREATE TABLE [SMSMessages] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Cancelled] bit NULL,
-    [RelatedDoc] nvarchar(250) NULL,
-    [Title] nvarchar(250) NULL,
-    [Tarikh] nvarchar(10) NULL,
-    [Matn] nvarchar(max) NULL,
-    [Sent] bit NULL
-)
-GO
-CREATE TABLE [SMSMsgExclusion] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [HesabCode] nvarchar(50) NULL,
-    [HesabName] nvarchar(250) NULL
-)
-GO
 CREATE TABLE [PhoneBook] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Name] nvarchar(250) NULL,
@@ -2684,29 +2643,6 @@ CREATE TABLE [FactoreMoavezeKala] (
 GO
 CREATE TABLE [KalayeMasrafiRadif] (
     [ID] bigint NULL
-)
-GO
-CREATE TABLE [SanadPreview] (
-    [ID] bigint NOT NULL PRIMARY KEY,
-    [Tarikh] nvarchar(10) NULL,
-    [Atf] nvarchar(250) NULL,
-    [Sharh] nvarchar(max) NULL,
-    [RelatedDoc] nvarchar(250) NULL,
-    [BedSum] money NULL,
-    [BesSum] money NULL,
-    [Operator] nvarchar(250) NULL
-)
-GO
-CREATE TABLE [SanadPreviewRadif] (
-    [ID] bigint NULL,
-    [Radif] int NULL,
-    [SanadType] int NULL,
-    [HID] nvarchar(50) NULL,
-    [Sharh] nvarchar(max) NULL,
-    [ShomarehPeigiri] nvarchar(50) NULL,
-    [RadifID] bigint NULL,
-    [Bedehkar] money NULL,
-    [Bestankar] money NULL
 )
 GO
 CREATE TABLE [P_PersonnelGoroh] (
@@ -2778,6 +2714,10 @@ CREATE TABLE [TolidMoallefe] (
     [Name] nvarchar(250) NULL,
     [Vahed] nvarchar(250) NULL,
     [NerkhFaal] money NULL
+)
+GO
+CREATE TABLE [ListeBankHa] (
+    [Name] nvarchar(250) NOT NULL PRIMARY KEY
 )
 GO
 
@@ -2884,7 +2824,6 @@ SELECT h.[ID] AS [ID],
        h.[UserName] AS [UserName],
        h.[FactoreMoallagh] AS [FactoreMoallagh],
        h.[RizCName] AS [RizCName],
-       h.[SanadAccessKey] AS [SanadAccessKey],
        l.[FactorID] AS [FactorID],
        l.[MablaghMenhaTakhfif] AS [MablaghMenhaTakhfif],
        l.[TozihateRadif] AS [TozihateRadif],
@@ -2987,7 +2926,6 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
-       h.[SanadAccessKey] AS [SanadAccessKey],
        l.[FactorID] AS [FactorID],
        l.[MablagheMaliat] AS [MablagheMaliat],
        l.[MablagheAvarez] AS [MablagheAvarez],
@@ -3182,7 +3120,6 @@ SELECT h.[ID] AS [ID],
        h.[AghsaatID] AS [AghsaatID],
        h.[RizCID] AS [RizCID],
        h.[RizCName] AS [RizCName],
-       h.[SanadAccessKey] AS [SanadAccessKey],
        h.[CAddress] AS [CAddress],
        h.[DarsadAvarez] AS [DarsadAvarez],
        h.[DarsadeMaliat] AS [DarsadeMaliat],
@@ -3289,7 +3226,6 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
-       h.[SanadAccessKey] AS [SanadAccessKey],
        l.[B_VaznePor] AS [B_VaznePor],
        l.[TM_Moddat] AS [TM_Moddat],
        l.[FactorID] AS [FactorID],
@@ -3883,7 +3819,6 @@ SELECT h.[ID] AS [ID],
        h.[UserName] AS [UserName],
        h.[RizCID] AS [RizCID],
        h.[RizCName] AS [RizCName],
-       h.[SanadAccessKey] AS [SanadAccessKey],
        h.[CAddress] AS [CAddress],
        h.[DarsadAvarez] AS [DarsadAvarez],
        h.[DarsadeMaliat] AS [DarsadeMaliat],
@@ -3924,8 +3859,7 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[Operator] AS [Operator],
        h.[UserID] AS [UserID],
-       h.[UserName] AS [UserName],
-       h.[SanadAccessKey] AS [SanadAccessKey]
+       h.[UserName] AS [UserName]
 FROM [FactoreKharid] AS h LEFT OUTER JOIN (SELECT [FactorID] AS PayFor, SUM(ISNULL([Mablagh],0)) AS SumPay FROM [Pardakht] WHERE LEN(ISNULL([FactorID],''))>0 GROUP BY [FactorID]) AS p ON p.PayFor=CAST(h.ID AS NVARCHAR(50))
 GO
 CREATE VIEW [viewFactoreMarjoeiForoshWithPardakhti] AS
@@ -3994,8 +3928,7 @@ SELECT h.[ID] AS [ID],
        l.SMID AS [SanadMarkazHazinehID],
        h.[FactorType] AS [FactorType],
        h.[UserID] AS [UserID],
-       h.[UserName] AS [UserName],
-       h.[SanadAccessKey] AS [SanadAccessKey]
+       h.[UserName] AS [UserName]
 FROM [HazinehFactor] AS h LEFT OUTER JOIN (SELECT [ID] AS LID, COUNT(*) AS Cnt, MIN([MarkazeHazinehName]) AS MName, MIN([SanadMarkazHazinehID]) AS SMID FROM [HazinehFactorList] GROUP BY [ID]) AS l ON l.LID=h.ID LEFT OUTER JOIN (SELECT [FactoreHazinehID] AS PayFor, SUM(ISNULL([Mablagh],0)) AS SumPay FROM [Pardakht] GROUP BY [FactoreHazinehID]) AS p ON p.PayFor=CAST(h.ID AS NVARCHAR(50))
 GO
 CREATE VIEW [dbl_viewFactoreHazinehWithPardakhti] AS
@@ -4180,11 +4113,7 @@ SELECT s.ID AS [ID],
        s.[Operator] AS [Operator],
        s.[UserID] AS [UserID],
        s.[UserName] AS [UserName],
-       s.[IsAutomatic] AS [IsAutomatic],
        s.[EdghamDarSanadID] AS [EdghamDarSanadID],
-       s.[IsDaem] AS [IsDaem],
-       r.[Bedehkar] AS [Bedehkar],
-       r.[Bestankar] AS [Bestankar],
        r.[RelatedDocID] AS [RelatedDocID],
        r.[EdghamAzSanadID] AS [EdghamAzSanadID]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
@@ -4198,7 +4127,7 @@ SELECT s.ID AS [ID],
        hs.Name AS [Name],
        r.[Bed] AS [Bed],
        r.[Bes] AS [Bes],
-       s.[Sharh] AS [Sharh],
+       s.[Tozihat] AS [Sharh],
        s.[RelatedDoc] AS [RelatedDoc]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
 GO
@@ -4211,7 +4140,7 @@ SELECT s.ID AS [ID],
        hs.Name AS [Name],
        r.[Bed] AS [Bed],
        r.[Bes] AS [Bes],
-       s.[Sharh] AS [Sharh],
+       s.[Tozihat] AS [Sharh],
        s.[RelatedDoc] AS [RelatedDoc],
        r.[RelatedDocName] AS [RelatedDocName],
        s.Tozihat AS [Tozihat],
@@ -4235,12 +4164,8 @@ SELECT s.ID AS [ID],
        s.[Operator] AS [Operator],
        s.[UserID] AS [UserID],
        s.[UserName] AS [UserName],
-       s.[IsAutomatic] AS [IsAutomatic],
        s.[EdghamDarSanadID] AS [EdghamDarSanadID],
-       s.[IsDaem] AS [IsDaem],
        r.[ShomarehPeigiri] AS [ShomarehPeigiri],
-       r.[Bedehkar] AS [Bedehkar],
-       r.[Bestankar] AS [Bestankar],
        r.[RelatedDocID] AS [RelatedDocID],
        r.[EdghamAzSanadID] AS [EdghamAzSanadID]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
@@ -4255,7 +4180,7 @@ SELECT s.ID AS [ID],
        r.[Bed] AS [Bed],
        r.[Bes] AS [Bes],
        ISNULL(r.Bed,0)-ISNULL(r.Bes,0) AS [Mandeh],
-       s.[Sharh] AS [Sharh],
+       s.[Tozihat] AS [Sharh],
        s.[RelatedDoc] AS [RelatedDoc],
        r.[RelatedDocName] AS [RelatedDocName]
 FROM [Sanad] AS s INNER JOIN [SanadRadif] AS r ON r.ID=s.ID LEFT OUTER JOIN [Hesab] AS hs ON hs.ID=r.HID
@@ -4478,14 +4403,11 @@ SELECT d.[ID] AS [ID],
        hm.[EtebarBestankar] AS [Hsb_EtebarBestankar],
        hm.[IsCustomerEnabled] AS [Hsb_IsCustomerEnabled],
        hh.[Operator] AS [Hsb_Operator],
-       d.[ItmGroupingID] AS [ItmGroupingID],
-       d.[ItmGroupingName] AS [ItmGroupingName],
        d.[ShomarehCheq] AS [ShomarehCheq],
        d.[TarikhSarResid] AS [TarikhSarResid],
        d.[HesabID] AS [HesabID],
        d.[HesabName] AS [HesabName],
        d.[IsPishDarPar] AS [IsPishDarPar],
-       d.[SanadAccessKey] AS [SanadAccessKey],
        d.[HazinehVosol] AS [HazinehVosol],
        d.[VosolHesabID] AS [VosolHesabID],
        d.[SaleMali] AS [SaleMali]
@@ -4600,14 +4522,11 @@ SELECT d.[ID] AS [ID],
        d.[FactoreHazinehID] AS [FactoreHazinehID],
        d.[FactoreMoavezeID] AS [FactoreMoavezeID],
        d.[ShomarehCheq] AS [ShomarehCheq],
-       d.[ItmGroupingID] AS [ItmGroupingID],
-       d.[ItmGroupingName] AS [ItmGroupingName],
        d.[HesabID] AS [HesabID],
        d.[HesabName] AS [HesabName],
        d.[TarikhSarResid] AS [TarikhSarResid],
        d.[IsPishDarPar] AS [IsPishDarPar],
-       d.[SaleMali] AS [SaleMali],
-       d.[SanadAccessKey] AS [SanadAccessKey]
+       d.[SaleMali] AS [SaleMali]
 FROM [Pardakht] AS d LEFT OUTER JOIN [Hesab] AS hh ON hh.ID=d.CID LEFT OUTER JOIN [Hesab] AS hp1 ON hp1.ID=hh.ParentID LEFT OUTER JOIN [Moshtari] AS hm ON hm.ID=hh.ID
 GO
 CREATE VIEW [viewFullDaryaftSavabegh] AS
@@ -5281,6 +5200,9 @@ SELECT k.[ID] AS [ID],
        f.Fee AS [Fee],
        k.[ParentID] AS [ParentID]
 FROM [Kala] AS k CROSS JOIN [KalaFeeGroups] AS g LEFT OUTER JOIN [KalaFeeInfo] AS f ON f.KalaID=k.ID AND f.FeeGroupingID=g.ID
+UNION ALL
+-- A new item (no ID yet) gets one empty fee per level.
+SELECT NULL AS [ID], NULL AS [Name], g.ID AS [FeeGroupingID], g.Name AS [FeeGroupingName], NULL AS [Fee], NULL AS [ParentID] FROM [KalaFeeGroups] AS g
 GO
 CREATE VIEW [ViewListeGheimat] AS
 SELECT k.[ID] AS [ID],
@@ -5937,4 +5859,279 @@ UNION ALL
 SELECT d.ID AS [ID], d.Tarikh AS [Tarikh], N'factorekharid-' AS [Pre], CONCAT(N'فاکتور خرید ',d.ID) AS [Madrak], d.Tozihat AS [Sharh], 0 AS [SumDaramad], 0 AS [DaramadKhales], 0 AS [MalAvaForo], ISNULL(d.GhabelePardakht,0) AS [SumHazineh], ISNULL(d.GhabelePardakht,0)-ISNULL(d.JameMaliat,0)-ISNULL(d.JameAvarez,0)-ISNULL(d.JameAvarezeKhas,0) AS [KharidKhales], 0 AS [HazinehKhales], 0 AS [DarayiKhales], ISNULL(d.JameMaliat,0)+ISNULL(d.JameAvarez,0)+ISNULL(d.JameAvarezeKhas,0) AS [MalAvaKhar] FROM [FactoreKharid] AS d
 UNION ALL
 SELECT d.ID AS [ID], d.Tarikh AS [Tarikh], N'hazineh-' AS [Pre], CONCAT(N'فاکتور هزینه ',d.ID) AS [Madrak], d.Tozihat AS [Sharh], 0 AS [SumDaramad], 0 AS [DaramadKhales], 0 AS [MalAvaForo], ISNULL(d.Mablagh,0)+ISNULL(d.MaliatAzMablagh,0)+ISNULL(d.AvarezAzMablagh,0)+ISNULL(d.AvarezeKhasAzMablagh,0) AS [SumHazineh], 0 AS [KharidKhales], ISNULL(d.Mablagh,0) AS [HazinehKhales], 0 AS [DarayiKhales], ISNULL(d.MaliatAzMablagh,0)+ISNULL(d.AvarezAzMablagh,0)+ISNULL(d.AvarezeKhasAzMablagh,0) AS [MalAvaKhar] FROM [HazinehFactor] AS d
+GO
+CREATE FUNCTION [dbo].[myMax] (@Val1 decimal(38, 4), @Val2 decimal(38, 4))
+RETURNS decimal(38, 4)
+AS
+BEGIN
+    RETURN CASE WHEN @Val1 > @Val2 THEN @Val1 ELSE @Val2 END
+END
+GO
+
+-- ===================== functions and procedures that the program's SQL calls =====================
+-- An account's (or item's) group holds its children: their IDs start with the group's ID.
+CREATE FUNCTION [dbo].[CalcHesabBed] (@ID nvarchar(50))
+RETURNS money
+AS
+BEGIN
+    RETURN (SELECT ISNULL(SUM(ISNULL([Bed],0)),0) FROM [SanadRadif] WHERE [HID] LIKE @ID + '%')
+END
+GO
+CREATE FUNCTION [dbo].[CalcHesabBes] (@ID nvarchar(50))
+RETURNS money
+AS
+BEGIN
+    RETURN (SELECT ISNULL(SUM(ISNULL([Bes],0)),0) FROM [SanadRadif] WHERE [HID] LIKE @ID + '%')
+END
+GO
+-- the last child's ID; NULL for an account without children (the code lists leaves by an empty LastChild)
+CREATE FUNCTION [dbo].[CalcHesabLastChild] (@ID nvarchar(50))
+RETURNS nvarchar(50)
+AS
+BEGIN
+    RETURN (SELECT MAX([ID]) FROM [Hesab] WHERE [ParentID] = @ID AND [ID] <> @ID)
+END
+GO
+-- the names from the top group down to the account, joined by ' / '
+CREATE FUNCTION [dbo].[CalcHesabHierachy] (@ID nvarchar(50))
+RETURNS nvarchar(250)
+AS
+BEGIN
+    DECLARE @Ret nvarchar(250), @Cur nvarchar(50) = @ID, @Name nvarchar(250), @Parent nvarchar(50), @Depth int = 0
+    WHILE @Cur IS NOT NULL AND @Depth < 20
+    BEGIN
+        SET @Name = NULL
+        SET @Parent = NULL
+        SELECT @Name = [Name], @Parent = [ParentID] FROM [Hesab] WHERE [ID] = @Cur
+        IF @Name IS NULL BREAK
+        SET @Ret = CASE WHEN @Ret IS NULL THEN @Name ELSE @Name + N' / ' + @Ret END
+        SET @Cur = CASE WHEN @Parent = @Cur OR @Parent = N'' THEN NULL ELSE @Parent END
+        SET @Depth = @Depth + 1
+    END
+    RETURN @Ret
+END
+GO
+CREATE FUNCTION [dbo].[CalcKalaHierachy] (@ID nvarchar(50))
+RETURNS nvarchar(250)
+AS
+BEGIN
+    DECLARE @Ret nvarchar(250), @Cur nvarchar(50) = @ID, @Name nvarchar(250), @Parent nvarchar(50), @Depth int = 0
+    WHILE @Cur IS NOT NULL AND @Depth < 20
+    BEGIN
+        SET @Name = NULL
+        SET @Parent = NULL
+        SELECT @Name = [Name], @Parent = [ParentID] FROM [Kala] WHERE [ID] = @Cur
+        IF @Name IS NULL BREAK
+        SET @Ret = CASE WHEN @Ret IS NULL THEN @Name ELSE @Name + N' / ' + @Ret END
+        SET @Cur = CASE WHEN @Parent = @Cur OR @Parent = N'' THEN NULL ELSE @Parent END
+        SET @Depth = @Depth + 1
+    END
+    RETURN @Ret
+END
+GO
+-- RelatedDoc is '<table>-<ID or AccessKey>' (an AccessKey holds '-' itself): the table part is before the first '-'
+CREATE FUNCTION [dbo].[GetRelDocTblName] (@RelatedDoc nvarchar(250))
+RETURNS nvarchar(250)
+AS
+BEGIN
+    RETURN CASE WHEN CHARINDEX('-', @RelatedDoc) > 0 THEN LEFT(@RelatedDoc, CHARINDEX('-', @RelatedDoc) - 1) ELSE @RelatedDoc END
+END
+GO
+CREATE FUNCTION [dbo].[MyConcat2] (@Str1 nvarchar(max), @Str2 nvarchar(max))
+RETURNS nvarchar(max)
+AS
+BEGIN
+    RETURN ISNULL(@Str1, N'') + ISNULL(@Str2, N'')
+END
+GO
+CREATE FUNCTION [dbo].[MyConcat3] (@Str1 nvarchar(max), @Str2 nvarchar(max), @Str3 nvarchar(max))
+RETURNS nvarchar(max)
+AS
+BEGIN
+    RETURN ISNULL(@Str1, N'') + ISNULL(@Str2, N'') + ISNULL(@Str3, N'')
+END
+GO
+-- 1 when the 36 characters from @Start are a GUID
+CREATE FUNCTION [dbo].[MyIsGUID] (@Str nvarchar(max), @Start int)
+RETURNS bit
+AS
+BEGIN
+    RETURN CASE WHEN TRY_CONVERT(uniqueidentifier, SUBSTRING(@Str, @Start, 36)) IS NULL THEN 0 ELSE 1 END
+END
+GO
+-- 1 when the value is NULL, empty or white space only
+CREATE FUNCTION [dbo].[MyIsNEWS] (@Val nvarchar(max))
+RETURNS bit
+AS
+BEGIN
+    RETURN CASE WHEN LEN(LTRIM(RTRIM(ISNULL(@Val, N'')))) = 0 THEN 1 ELSE 0 END
+END
+GO
+-- the non-empty values joined by @Sep
+CREATE FUNCTION [dbo].[MyJoinStr2] (@Sep nvarchar(10), @Str1 nvarchar(max), @Str2 nvarchar(max))
+RETURNS nvarchar(max)
+AS
+BEGIN
+    RETURN CASE WHEN LEN(ISNULL(@Str1, N'')) = 0 THEN ISNULL(@Str2, N'')
+                WHEN LEN(ISNULL(@Str2, N'')) = 0 THEN @Str1
+                ELSE @Str1 + @Sep + @Str2 END
+END
+GO
+-- a text as a number; 0 where it is not one
+CREATE FUNCTION [dbo].[MyToDecimal] (@Val nvarchar(max))
+RETURNS decimal(38, 4)
+AS
+BEGIN
+    RETURN ISNULL(TRY_CONVERT(decimal(38, 4), LTRIM(RTRIM(@Val))), 0)
+END
+GO
+-- the parts of a text between separators, in order (ID 1, 2, ...)
+CREATE FUNCTION [dbo].[Split] (@Text nvarchar(max), @Separator nvarchar(10))
+RETURNS TABLE
+AS
+RETURN
+WITH Parts AS (
+    SELECT 1 AS ID, 1 AS StartAt, CHARINDEX(@Separator, @Text) AS EndAt
+    UNION ALL
+    SELECT ID + 1, EndAt + LEN(@Separator), CHARINDEX(@Separator, @Text, EndAt + LEN(@Separator)) FROM Parts WHERE EndAt > 0
+)
+SELECT ID, SUBSTRING(@Text, StartAt, CASE WHEN EndAt > 0 THEN EndAt - StartAt ELSE LEN(@Text) + 1 - StartAt END) AS Value FROM Parts
+GO
+-- One row for an item (and the items under it) over a date range and the accounts that match @HesabID (a LIKE pattern):
+-- sales (Fr), purchases (Kr), sales returns (MrFr), purchase returns (MrKr), consignment in/out (Am), and the gross
+-- profit of the net sales (sales less returns) valued at the purchase fees, the item's average fee and the cost of
+-- the goods issued (Sd; Soode/Ziane: profit/loss part, Signed: both). Fee 1 is the main unit's, fee 2 the second unit's.
+CREATE FUNCTION [dbo].[CalcGozaresheTalfighiKalaKhadamat] (@AzTarikh nvarchar(10), @TaTarikh nvarchar(10), @HesabID nvarchar(50), @KalaID nvarchar(50), @IsKala bit, @HideZeroItems bit)
+RETURNS TABLE
+AS
+RETURN
+WITH L AS (
+    SELECT 'Fr' AS Src, f.Tarikh, f.ID AS DocID, r.RadifeFactor AS Radif, ISNULL(r.TedadKala,0) AS T1, ISNULL(r.TedadKala2,0) AS T2, ISNULL(r.TedadFee,0) AS TF, r.FeeKala AS F1, r.FeeKala2 AS F2,
+           ISNULL(r.TakhfifeKalaBeforeMaliatAvarez,0) AS TB, ISNULL(r.MablagheMaliat,0) AS Mal, ISNULL(r.MablagheAvarez,0) AS Ava, ISNULL(r.MablagheAvarezeKhas,0) AS AvK, ISNULL(r.TakhfifeKala,0) AS Tk, ISNULL(r.TedadKala,0)*ISNULL(sa.Fee,0) AS Bts
+    FROM [FactorKala] AS r INNER JOIN [Factor] AS f ON f.ID = r.FactorID LEFT OUTER JOIN [SanadAnbar] AS sa ON sa.ID = r.SanadAnbarID
+    WHERE r.IDKala LIKE @KalaID + '%' AND f.Tarikh BETWEEN @AzTarikh AND @TaTarikh AND ISNULL(f.CID,'') LIKE @HesabID
+    UNION ALL
+    SELECT 'Kr', f.Tarikh, f.ID, r.RadifeFactor, ISNULL(r.TedadKala,0), ISNULL(r.TedadKala2,0), ISNULL(r.TedadFee,0), r.FeeKala, r.FeeKala2,
+           ISNULL(r.TakhfifeKalaBeforeMaliatAvarez,0), ISNULL(r.Maliat,0), ISNULL(r.Avarez,0), ISNULL(r.AvarezeKhas,0), ISNULL(r.TakhfifeKala,0), 0
+    FROM [FactoreKharidKala] AS r INNER JOIN [FactoreKharid] AS f ON f.ID = r.FactorID
+    WHERE r.IDKala LIKE @KalaID + '%' AND f.Tarikh BETWEEN @AzTarikh AND @TaTarikh AND ISNULL(f.CID,'') LIKE @HesabID
+    UNION ALL
+    SELECT 'MrFr', m.Tarikh, m.ID, m.Radif, ISNULL(m.TedadKala,0), ISNULL(m.TedadKala2,0), ISNULL(m.TedadFee,0), m.FeeKala, m.FeeKala2,
+           ISNULL(m.TakhfifeKalaBeforeMaliatAvarez,0), ISNULL(m.MablagheMaliat,0), ISNULL(m.MablagheAvarez,0), ISNULL(m.MablagheAvarezeKhas,0), ISNULL(m.TakhfifeKala,0), 0
+    FROM [FactoreMarjoeieForosh] AS m
+    WHERE m.IDKala LIKE @KalaID + '%' AND m.Tarikh BETWEEN @AzTarikh AND @TaTarikh AND ISNULL(m.CID,'') LIKE @HesabID
+    UNION ALL
+    SELECT 'MrKr', m.Tarikh, m.ID, m.Radif, ISNULL(m.TedadKala,0), ISNULL(m.TedadKala2,0), ISNULL(m.TedadFee,0), m.FeeKala, m.FeeKala2,
+           ISNULL(m.TakhfifeKalaBeforeMaliatAvarez,0), ISNULL(m.Maliat,0), ISNULL(m.Avarez,0), ISNULL(m.AvarezeKhas,0), ISNULL(m.TakhfifeKala,0), 0
+    FROM [FactoreMarjoeiKharid] AS m
+    WHERE m.IDKala LIKE @KalaID + '%' AND m.Tarikh BETWEEN @AzTarikh AND @TaTarikh AND ISNULL(m.CID,'') LIKE @HesabID
+),
+S AS (
+    SELECT Src, SUM(T1) AS T1, SUM(T2) AS T2, SUM(TF) AS TF, SUM(TB) AS TB, SUM(TF-TB) AS Nakh, SUM(Mal) AS Mal, SUM(Ava) AS Ava, SUM(AvK) AS AvK, SUM(Tk) AS Tk,
+           SUM(TF-TB+Mal+Ava+AvK-Tk) AS Mab, MIN(F1) AS MinF1, MIN(F2) AS MinF2, MAX(F1) AS MaxF1, MAX(F2) AS MaxF2, SUM(Bts) AS Bts,
+           CASE WHEN SUM(T1) <> 0 THEN CAST(SUM(TF) AS decimal(38, 4))/SUM(T1) ELSE 0 END AS AvgF1, CASE WHEN SUM(T2) <> 0 THEN CAST(SUM(TF) AS decimal(38, 4))/SUM(T2) ELSE 0 END AS AvgF2
+    FROM L GROUP BY Src
+),
+Am AS (
+    SELECT SUM(ISNULL(r.Varedeh,0)) AS V1, SUM(ISNULL(r.Varedeh2,0)) AS V2, SUM(ISNULL(r.Sadereh,0)) AS S1, SUM(ISNULL(r.Sadereh2,0)) AS S2
+    FROM [FactoreAmanatKala] AS r INNER JOIN [FactoreAmanat] AS f ON f.ID = r.FactorID
+    WHERE r.IDKala LIKE @KalaID + '%' AND f.Tarikh BETWEEN @AzTarikh AND @TaTarikh AND ISNULL(f.CID,'') LIKE @HesabID
+),
+R AS (
+    SELECT k.ID AS KalaID, k.Name AS KalaName, k.ParentID, kp.Name AS ParentName, k.IsKala, k.Vahed AS Vahed1, k.Vahed2,
+           ISNULL(fr.T1,0) AS Fr_Tedad1, ISNULL(fr.T2,0) AS Fr_Tedad2, ISNULL(fr.TF,0) AS Fr_JameTedadFee, ISNULL(fr.TB,0) AS Fr_TakhfifBeforeMal, ISNULL(fr.Nakh,0) AS Fr_JameNakhales,
+           ISNULL(fr.Mal,0) AS Fr_Maliat, ISNULL(fr.Ava,0) AS Fr_Avarez, ISNULL(fr.AvK,0) AS Fr_AvarezeKhas, ISNULL(fr.Tk,0) AS Fr_Takhfif, ISNULL(fr.Mab,0) AS Fr_Mablagh,
+           ISNULL(fr.MinF1,0) AS Fr_MinFee1, ISNULL(fr.MinF2,0) AS Fr_MinFee2, ISNULL(fr.MaxF1,0) AS Fr_MaxFee1, ISNULL(fr.MaxF2,0) AS Fr_MaxFee2,
+           ISNULL((SELECT TOP 1 F1 FROM L WHERE Src = 'Fr' ORDER BY Tarikh, DocID, Radif),0) AS Fr_FstFee1, ISNULL((SELECT TOP 1 F2 FROM L WHERE Src = 'Fr' ORDER BY Tarikh, DocID, Radif),0) AS Fr_FstFee2,
+           ISNULL((SELECT TOP 1 F1 FROM L WHERE Src = 'Fr' ORDER BY Tarikh DESC, DocID DESC, Radif DESC),0) AS Fr_LstFee1, ISNULL((SELECT TOP 1 F2 FROM L WHERE Src = 'Fr' ORDER BY Tarikh DESC, DocID DESC, Radif DESC),0) AS Fr_LstFee2,
+           ISNULL(fr.AvgF1,0) AS Fr_AvgFee1, ISNULL(fr.AvgF2,0) AS Fr_AvgFee2,
+           ISNULL(kr.T1,0) AS Kr_Tedad1, ISNULL(kr.T2,0) AS Kr_Tedad2, ISNULL(kr.TF,0) AS Kr_JameTedadFee, ISNULL(kr.TB,0) AS Kr_TakhfifBeforeMal, ISNULL(kr.Nakh,0) AS Kr_JameNakhales,
+           ISNULL(kr.Mal,0) AS Kr_Maliat, ISNULL(kr.Ava,0) AS Kr_Avarez, ISNULL(kr.AvK,0) AS Kr_AvarezeKhas, ISNULL(kr.Tk,0) AS Kr_Takhfif, ISNULL(kr.Mab,0) AS Kr_Mablagh,
+           ISNULL(kr.MinF1,0) AS Kr_MinFee1, ISNULL(kr.MinF2,0) AS Kr_MinFee2, ISNULL(kr.MaxF1,0) AS Kr_MaxFee1, ISNULL(kr.MaxF2,0) AS Kr_MaxFee2,
+           ISNULL((SELECT TOP 1 F1 FROM L WHERE Src = 'Kr' ORDER BY Tarikh, DocID, Radif),0) AS Kr_FstFee1, ISNULL((SELECT TOP 1 F2 FROM L WHERE Src = 'Kr' ORDER BY Tarikh, DocID, Radif),0) AS Kr_FstFee2,
+           ISNULL((SELECT TOP 1 F1 FROM L WHERE Src = 'Kr' ORDER BY Tarikh DESC, DocID DESC, Radif DESC),0) AS Kr_LstFee1, ISNULL((SELECT TOP 1 F2 FROM L WHERE Src = 'Kr' ORDER BY Tarikh DESC, DocID DESC, Radif DESC),0) AS Kr_LstFee2,
+           ISNULL(kr.AvgF1,0) AS Kr_AvgFee1, ISNULL(kr.AvgF2,0) AS Kr_AvgFee2, ISNULL(k.AverageFeeMojod,0) AS Kr_AvgFeeMojod1,
+           ISNULL(mk.T1,0) AS MrKr_Tedad1, ISNULL(mk.T2,0) AS MrKr_Tedad2, ISNULL(mk.TF,0) AS MrKr_JameTedadFee, ISNULL(mk.TB,0) AS MrKr_TakhfifBeforeMal, ISNULL(mk.Nakh,0) AS MrKr_JameNakhales,
+           ISNULL(mk.Mal,0) AS MrKr_Maliat, ISNULL(mk.Ava,0) AS MrKr_Avarez, ISNULL(mk.AvK,0) AS MrKr_AvarezeKhas, ISNULL(mk.Tk,0) AS MrKr_Takhfif, ISNULL(mk.Mab,0) AS MrKr_Mablagh,
+           ISNULL(mk.MinF1,0) AS MrKr_MinFee1, ISNULL(mk.MinF2,0) AS MrKr_MinFee2, ISNULL(mk.MaxF1,0) AS MrKr_MaxFee1, ISNULL(mk.MaxF2,0) AS MrKr_MaxFee2,
+           ISNULL((SELECT TOP 1 F1 FROM L WHERE Src = 'MrKr' ORDER BY Tarikh DESC, DocID DESC, Radif DESC),0) AS MrKr_LstFee1, ISNULL((SELECT TOP 1 F2 FROM L WHERE Src = 'MrKr' ORDER BY Tarikh DESC, DocID DESC, Radif DESC),0) AS MrKr_LstFee2,
+           ISNULL(mk.AvgF1,0) AS MrKr_AvgFee1, ISNULL(mk.AvgF2,0) AS MrKr_AvgFee2,
+           ISNULL(mf.T1,0) AS MrFr_Tedad1, ISNULL(mf.T2,0) AS MrFr_Tedad2, ISNULL(mf.TF,0) AS MrFr_JameTedadFee, ISNULL(mf.TB,0) AS MrFr_TakhfifBeforeMal, ISNULL(mf.Nakh,0) AS MrFr_JameNakhales,
+           ISNULL(mf.Mal,0) AS MrFr_Maliat, ISNULL(mf.Ava,0) AS MrFr_Avarez, ISNULL(mf.AvK,0) AS MrFr_AvarezeKhas, ISNULL(mf.Tk,0) AS MrFr_Takhfif, ISNULL(mf.Mab,0) AS MrFr_Mablagh,
+           ISNULL(mf.MinF1,0) AS MrFr_MinFee1, ISNULL(mf.MinF2,0) AS MrFr_MinFee2, ISNULL(mf.MaxF1,0) AS MrFr_MaxFee1, ISNULL(mf.MaxF2,0) AS MrFr_MaxFee2,
+           ISNULL((SELECT TOP 1 F1 FROM L WHERE Src = 'MrFr' ORDER BY Tarikh DESC, DocID DESC, Radif DESC),0) AS MrFr_LstFee1, ISNULL((SELECT TOP 1 F2 FROM L WHERE Src = 'MrFr' ORDER BY Tarikh DESC, DocID DESC, Radif DESC),0) AS MrFr_LstFee2,
+           ISNULL(mf.AvgF1,0) AS MrFr_AvgFee1, ISNULL(mf.AvgF2,0) AS MrFr_AvgFee2,
+           ISNULL(am.V1,0) AS Am_VarTedad1, ISNULL(am.V2,0) AS Am_VarTedad2, ISNULL(am.S1,0) AS Am_SadTedad1, ISNULL(am.S2,0) AS Am_SadTedad2,
+           CASE WHEN ISNULL(am.V1,0) > ISNULL(am.S1,0) THEN ISNULL(am.V1,0) - ISNULL(am.S1,0) ELSE 0 END AS Am_MandehVar1, CASE WHEN ISNULL(am.V2,0) > ISNULL(am.S2,0) THEN ISNULL(am.V2,0) - ISNULL(am.S2,0) ELSE 0 END AS Am_MandehVar2,
+           CASE WHEN ISNULL(am.S1,0) > ISNULL(am.V1,0) THEN ISNULL(am.S1,0) - ISNULL(am.V1,0) ELSE 0 END AS Am_MandehSad1, CASE WHEN ISNULL(am.S2,0) > ISNULL(am.V2,0) THEN ISNULL(am.S2,0) - ISNULL(am.V2,0) ELSE 0 END AS Am_MandehSad2,
+           ISNULL(fr.Nakh,0) - ISNULL(mf.Nakh,0) AS NetSale, ISNULL(fr.T1,0) - ISNULL(mf.T1,0) AS NetTedad,
+           CASE WHEN ISNULL(fr.T1,0) <> 0 THEN CAST(fr.Bts AS decimal(38, 4)) / fr.T1 ELSE 0 END AS BtsFee
+    FROM [Kala] AS k LEFT OUTER JOIN [Kala] AS kp ON kp.ID = k.ParentID
+         LEFT OUTER JOIN S AS fr ON fr.Src = 'Fr' LEFT OUTER JOIN S AS kr ON kr.Src = 'Kr' LEFT OUTER JOIN S AS mf ON mf.Src = 'MrFr' LEFT OUTER JOIN S AS mk ON mk.Src = 'MrKr' CROSS JOIN Am AS am
+    WHERE k.ID = @KalaID AND (@IsKala IS NULL OR k.IsKala = @IsKala)
+),
+P AS (
+    SELECT R.*, NetSale - NetTedad * Kr_AvgFee1 AS P_AvgFeeKharid, NetSale - NetTedad * Kr_AvgFeeMojod1 AS P_AvgFeeMojod, NetSale - NetTedad * Kr_MaxFee1 AS P_MaxFeeKharid,
+           NetSale - NetTedad * Kr_MinFee1 AS P_MinFeeKharid, NetSale - NetTedad * Kr_LstFee1 AS P_LstFeeKharid, NetSale - NetTedad * BtsFee AS P_BTS
+    FROM R
+)
+SELECT KalaID, KalaName, ParentID, ParentName, IsKala, Vahed1, Vahed2,
+       Fr_Tedad1, Fr_Tedad2, Fr_JameTedadFee, Fr_TakhfifBeforeMal, Fr_JameNakhales, Fr_Maliat, Fr_Avarez, Fr_AvarezeKhas, Fr_Takhfif, Fr_Mablagh, Fr_MinFee1, Fr_MinFee2, Fr_MaxFee1, Fr_MaxFee2, Fr_FstFee1, Fr_FstFee2, Fr_LstFee1, Fr_LstFee2, Fr_AvgFee1, Fr_AvgFee2,
+       Kr_Tedad1, Kr_Tedad2, Kr_JameTedadFee, Kr_TakhfifBeforeMal, Kr_JameNakhales, Kr_Maliat, Kr_Avarez, Kr_AvarezeKhas, Kr_Takhfif, Kr_Mablagh, Kr_MinFee1, Kr_MinFee2, Kr_MaxFee1, Kr_MaxFee2, Kr_FstFee1, Kr_FstFee2, Kr_LstFee1, Kr_LstFee2, Kr_AvgFee1, Kr_AvgFee2, Kr_AvgFeeMojod1,
+       MrKr_Tedad1, MrKr_Tedad2, MrKr_JameTedadFee, MrKr_TakhfifBeforeMal, MrKr_JameNakhales, MrKr_Maliat, MrKr_Avarez, MrKr_AvarezeKhas, MrKr_Takhfif, MrKr_Mablagh, MrKr_MinFee1, MrKr_MinFee2, MrKr_MaxFee1, MrKr_MaxFee2, MrKr_LstFee1, MrKr_LstFee2, MrKr_AvgFee1, MrKr_AvgFee2,
+       MrFr_Tedad1, MrFr_Tedad2, MrFr_JameTedadFee, MrFr_TakhfifBeforeMal, MrFr_JameNakhales, MrFr_Maliat, MrFr_Avarez, MrFr_AvarezeKhas, MrFr_Takhfif, MrFr_Mablagh, MrFr_MinFee1, MrFr_MinFee2, MrFr_MaxFee1, MrFr_MaxFee2, MrFr_LstFee1, MrFr_LstFee2, MrFr_AvgFee1, MrFr_AvgFee2,
+       Am_VarTedad1, Am_VarTedad2, Am_SadTedad1, Am_SadTedad2, Am_MandehVar1, Am_MandehVar2, Am_MandehSad1, Am_MandehSad2,
+       CASE WHEN P_AvgFeeKharid > 0 THEN P_AvgFeeKharid ELSE 0 END AS Sd_SoodeNakhalesByAvgFeeKharid, CASE WHEN P_AvgFeeMojod > 0 THEN P_AvgFeeMojod ELSE 0 END AS Sd_SoodeNakhalesByAvgFeeMojod,
+       CASE WHEN P_MaxFeeKharid > 0 THEN P_MaxFeeKharid ELSE 0 END AS Sd_SoodeNakhalesByMaxFeeKharid, CASE WHEN P_MinFeeKharid > 0 THEN P_MinFeeKharid ELSE 0 END AS Sd_SoodeNakhalesByMinFeeKharid,
+       CASE WHEN P_LstFeeKharid > 0 THEN P_LstFeeKharid ELSE 0 END AS Sd_SoodeNakhalesByLstFeeKharid, CASE WHEN P_BTS > 0 THEN P_BTS ELSE 0 END AS Sd_SoodeNakhalesByBTS,
+       CASE WHEN P_AvgFeeKharid < 0 THEN -P_AvgFeeKharid ELSE 0 END AS Sd_ZianeNakhalesByAvgFeeKharid, CASE WHEN P_AvgFeeMojod < 0 THEN -P_AvgFeeMojod ELSE 0 END AS Sd_ZianeNakhalesByAvgFeeMojod,
+       CASE WHEN P_MaxFeeKharid < 0 THEN -P_MaxFeeKharid ELSE 0 END AS Sd_ZianeNakhalesByMaxFeeKharid, CASE WHEN P_MinFeeKharid < 0 THEN -P_MinFeeKharid ELSE 0 END AS Sd_ZianeNakhalesByMinFeeKharid,
+       CASE WHEN P_LstFeeKharid < 0 THEN -P_LstFeeKharid ELSE 0 END AS Sd_ZianeNakhalesByLstFeeKharid, CASE WHEN P_BTS < 0 THEN -P_BTS ELSE 0 END AS Sd_ZianeNakhalesByBTS,
+       P_AvgFeeKharid AS Sd_Signed_SoodeNakhalesByAvgFeeKharid, P_AvgFeeMojod AS Sd_Signed_SoodeNakhalesByAvgFeeMojod, P_MaxFeeKharid AS Sd_Signed_SoodeNakhalesByMaxFeeKharid,
+       P_MinFeeKharid AS Sd_Signed_SoodeNakhalesByMinFeeKharid, P_LstFeeKharid AS Sd_Signed_SoodeNakhalesByLstFeeKharid, P_BTS AS Sd_Signed_SoodeNakhalesByBTS
+FROM P
+WHERE ISNULL(@HideZeroItems, 0) = 0 OR Fr_Tedad1 <> 0 OR Kr_Tedad1 <> 0 OR MrFr_Tedad1 <> 0 OR MrKr_Tedad1 <> 0 OR Am_VarTedad1 <> 0 OR Am_SadTedad1 <> 0
+GO
+-- the free space (bytes) of the disk that holds the database's data file
+CREATE PROCEDURE [dbo].[mysp_GetDataDriveFreeDiskSpace]
+AS
+BEGIN
+    SET NOCOUNT ON
+    SELECT available_bytes AS FreeSpace FROM sys.dm_os_volume_stats(DB_ID(), 1)
+END
+GO
+-- the delivered and remaining quantities of sales delivery notes are not stored: viewFullHavalehForosh and
+-- viewFullHavalehForoshKalaRizWithSadereh work them out from the invoice lines (FactorKala.SrcRelatedDoc) each time
+-- they are read, so there is nothing stored to recalculate.
+CREATE PROCEDURE [dbo].[ReCalcHavalehForoshMandeh]
+AS
+BEGIN
+    RETURN 0
+END
+GO
+-- a voucher's lines summed per subsidiary ledger (Moein: the first two levels, 6 characters, of the account code)
+CREATE PROCEDURE [dbo].[pSelectSumMoein] (@SanadID int)
+AS
+BEGIN
+    SELECT r.ID AS SanadID, LEFT(r.HID, 6) AS MoeinID, h.Name AS MoeinName, SUM(ISNULL(r.Bed,0)) AS Bed, SUM(ISNULL(r.Bes,0)) AS Bes
+    FROM [SanadRadif] AS r LEFT OUTER JOIN [Hesab] AS h ON h.ID = LEFT(r.HID, 6)
+    WHERE r.ID = @SanadID
+    GROUP BY r.ID, LEFT(r.HID, 6), h.Name
+    ORDER BY LEFT(r.HID, 6)
+END
+GO
+-- sets a table's identity seed back in line with its rows; tables without an identity column are left alone
+CREATE PROCEDURE [dbo].[pDBCCCheckIdentity] (@TableName nvarchar(250))
+AS
+BEGIN
+    IF EXISTS (SELECT * FROM sys.columns WHERE object_id = OBJECT_ID(@TableName) AND is_identity = 1)
+        DBCC CHECKIDENT (@TableName)
+END
+GO
+CREATE FUNCTION [dbo].[MyIsNEWS] (@Val nvarchar(max))
+RETURNS int
+AS
+BEGIN
+    RETURN CASE WHEN LEN(LTRIM(RTRIM(ISNULL(@Val, '')))) = 0 THEN 1 ELSE 0 END
+END
 GO

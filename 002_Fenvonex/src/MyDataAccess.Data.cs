@@ -118,8 +118,8 @@ namespace Fenvonex
             public bool SaveSanad(long ID, string Tarikh, string Atf, string Sharh, string RelatedDoc, bool IsAutomatic, enmSanadTajmieiType SanadTajmieiType)
                 => ExecuteQuery_NonQuery(
                     "IF EXISTS(SELECT 1 FROM [Sanad] WHERE [ID]=@ID) " +
-                    "UPDATE [Sanad] SET [Tarikh]=@Tarikh,[Atf]=@Atf,[Sharh]=@Sharh,[RelatedDoc]=@RelatedDoc,[IsAutomatic]=@IsAutomatic,[SanadTajmieiType]=@Type,[SanadTajmieiTypeName]=@TypeName WHERE [ID]=@ID " +
-                    "ELSE INSERT INTO [Sanad]([ID],[Tarikh],[Atf],[Sharh],[RelatedDoc],[IsAutomatic],[SanadTajmieiType],[SanadTajmieiTypeName],[UserID]) VALUES(@ID,@Tarikh,@Atf,@Sharh,@RelatedDoc,@IsAutomatic,@Type,@TypeName,@UserID)",
+                    "UPDATE [Sanad] SET [Tarikh]=@Tarikh,[Atf]=@Atf,[Tozihat]=@Sharh,[RelatedDoc]=@RelatedDoc,[IsRelated]=@IsAutomatic,[SanadTajmieiType]=@Type,[SanadTajmieiTypeName]=@TypeName WHERE [ID]=@ID " +
+                    "ELSE INSERT INTO [Sanad]([ID],[Tarikh],[Atf],[Tozihat],[RelatedDoc],[IsRelated],[SanadTajmieiType],[SanadTajmieiTypeName],[UserID]) VALUES(@ID,@Tarikh,@Atf,@Sharh,@RelatedDoc,@IsAutomatic,@Type,@TypeName,@UserID)",
                     SqlParams: new[] { P("@ID", ID), P("@Tarikh", Tarikh), P("@Atf", Atf), P("@Sharh", Sharh), P("@RelatedDoc", RelatedDoc), P("@IsAutomatic", IsAutomatic),
                         P("@Type", SanadTajmieiType.ToString()), P("@TypeName", TranslateSanadTajmiType(SanadTajmieiType)), P("@UserID", Globals.CurrentUserID) }) > 0;
 

@@ -41,7 +41,7 @@ namespace Fenvonex
                     SqlParams: new[] { P("@ID", ID), P("@s", Style?.ToString()) }).MyToLong();
 
             /// <summary>An invoice may go when its voucher is not permanent.</summary>
-            public bool IsDeleteable(long ID) { var s = GetSanadID(ID); return s <= 0 || !FieldOf("Sanad", "IsDaem", "ID", s).MyToBoolean(); }
+            public bool IsDeleteable(long ID) { var s = GetSanadID(ID); return s <= 0 || !FieldOf("Sanad", "Daem", "ID", s).MyToBoolean(); }
 
             /// <summary>Removes the rows, store rows and voucher rows of the invoice before it is saved again.</summary>
             public bool DeleteFactorForUpdate(long ID)

@@ -42,11 +42,21 @@ namespace Fenvonex
                 return ok;
             }
 
+            /// <summary>
+            /// Sets the opening balance of the account: on the account row and as its row of the opening
+            /// voucher (ID 1, RelatedDoc 'mandehavvaldoreh-' + HID, as frmAvvaleDore lists them); zero removes that row.
+            /// </summary>
             public bool SetHesabMandehAvvalDore(string HID, decimal Bed, decimal Bes)
             {
                 DBChangeTracker.Hesab = DateTime.Now;
-                return ExecuteQuery_NonQuery("UPDATE [Hesab] SET [MandehAvvalDoreBed]=@Bed,[MandehAvvalDoreBes]=@Bes WHERE [ID]=@ID",
+                var ok = ExecuteQuery_NonQuery("UPDATE [Hesab] SET [MandehAvvalDoreBed]=@Bed,[MandehAvvalDoreBes]=@Bes WHERE [ID]=@ID",
                     SqlParams: new[] { P("@Bed", Bed), P("@Bes", Bes), P("@ID", HID ?? "") }) > 0;
+                ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [ID]=1 AND [RelatedDoc]=@r", SqlParams: new[] { P("@r", "mandehavvaldoreh-" + HID) });
+                if (ok && Bed + Bes != 0 && new Sanad().CreateSanadEftetahiye())
+                    ok = ExecuteQuery_NonQuery("INSERT INTO [SanadRadif]([ID],[Radif],[HID],[Bed],[Bes],[Sharh],[RelatedDoc],[RelatedDocName],[Tarikh]) " +
+                        "VALUES(1,(SELECT ISNULL(MAX([Radif]),0)+1 FROM [SanadRadif] WHERE [ID]=1),@ID,@Bed,@Bes,N'مانده اول دوره',@r,N'مانده اول دوره',(SELECT [Tarikh] FROM [Sanad] WHERE [ID]=1))",
+                        SqlParams: new[] { P("@ID", HID ?? ""), P("@Bed", Bed), P("@Bes", Bes), P("@r", "mandehavvaldoreh-" + HID) }) > 0;
+                return ok;
             }
 
             public bool DeleteHesabMandehAvvalDore(string HID) => SetHesabMandehAvvalDore(HID, 0, 0);

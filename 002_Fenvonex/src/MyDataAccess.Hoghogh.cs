@@ -66,12 +66,12 @@ namespace Fenvonex
                 => ExecuteQuery_NonQuery("INSERT INTO [P_PersonnelMazaya]([PersonnelID],[MazayaID],[PersonnelName],[MazayaName],[BeNesbat],[Bimeh],[Maliat],[Avarez],[Kosorat],[Zarib],[Mablagh],[Darsad]) VALUES(@p,@m,@pn,@mn,@bn,@b,@ml,@a,@k,@z,@mb,@d)",
                     SqlParams: new[] { P("@p", PersonnelID), P("@m", MazayaID), P("@pn", PersonnelName), P("@mn", MazayaName), P("@bn", BeNesbat), P("@b", Bimeh), P("@ml", Maliat), P("@a", Avarez), P("@k", Kosorat), P("@z", Zarib), P("@mb", Mablagh), P("@d", Darsad) }) > 0;
 
-            // groups of personnel are accounts; their notes are kept in P_PersonnelGoroh
+            // groups of personnel are accounts; the group screen lists them from P_PersonnelGroup (ID = the account)
             public bool SaveGroup(string HID, string Name, string Tozihat)
-                => ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [P_PersonnelGoroh] WHERE [HID]=@h) UPDATE [P_PersonnelGoroh] SET [Name]=@n,[Tozihat]=@t WHERE [HID]=@h ELSE INSERT INTO [P_PersonnelGoroh]([HID],[Name],[Tozihat]) VALUES(@h,@n,@t)",
+                => ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [P_PersonnelGroup] WHERE [ID]=@h) UPDATE [P_PersonnelGroup] SET [Name]=@n,[Tozihat]=@t WHERE [ID]=@h ELSE INSERT INTO [P_PersonnelGroup]([ID],[Name],[Tozihat]) VALUES(@h,@n,@t)",
                     SqlParams: new[] { P("@h", HID ?? ""), P("@n", Name ?? ""), P("@t", Tozihat ?? "") }) > 0;
             public bool IsGroupDeletable(string HID) => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [P_Personnel] WHERE [GroupID]=@h", SqlParams: new[] { P("@h", HID ?? "") }).MyToLong() == 0;
-            public bool DeleteGroup(string HID) => ExecuteQuery_NonQuery("DELETE FROM [P_PersonnelGoroh] WHERE [HID]=@h", SqlParams: new[] { P("@h", HID ?? "") }) >= 0;
+            public bool DeleteGroup(string HID) => ExecuteQuery_NonQuery("DELETE FROM [P_PersonnelGroup] WHERE [ID]=@h", SqlParams: new[] { P("@h", HID ?? "") }) >= 0;
         }
 
         public partial class Hoghogh

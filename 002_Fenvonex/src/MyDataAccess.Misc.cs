@@ -126,7 +126,7 @@ namespace Fenvonex
                 public bool SMS_LicenseIsOk_Send => SMS_LicenseIsOk_Save == true;
             }
 
-            /// <summary>A message to send: its ID in SMSMessages, number and text.</summary>
+            /// <summary>A message to send: its ID in Msg_SendList, number and text.</summary>
             public class clsMsgData
             {
                 public long ID;
@@ -135,14 +135,14 @@ namespace Fenvonex
                 public string CName;
             }
 
-            /// <summary>The accounts that get no message (SMSMsgExclusion).</summary>
+            /// <summary>The accounts that get no message (Msg_Exclusions).</summary>
             public class MsgExclusion
             {
                 public long MsgExList_Add(string HesabCode, string HesabName)
-                    => ExecuteQuery_Scalar("INSERT INTO [SMSMsgExclusion]([HesabCode],[HesabName]) VALUES(@c,@n); SELECT CAST(SCOPE_IDENTITY() AS BIGINT)",
+                    => ExecuteQuery_Scalar("INSERT INTO [Msg_Exclusions]([CID],[CName]) VALUES(@c,@n); SELECT CAST(SCOPE_IDENTITY() AS BIGINT)",
                         SqlParams: new[] { new SqlParameter("@c", HesabCode ?? ""), new SqlParameter("@n", HesabName ?? "") }).MyToLong();
                 public long MsgExList_Del(string HesabCode)
-                    => ExecuteQuery_NonQuery("DELETE FROM [SMSMsgExclusion] WHERE [HesabCode]=@c", SqlParams: new[] { new SqlParameter("@c", HesabCode ?? "") });
+                    => ExecuteQuery_NonQuery("DELETE FROM [Msg_Exclusions] WHERE [CID]=@c", SqlParams: new[] { new SqlParameter("@c", HesabCode ?? "") });
             }
 
             /// <summary>Operators of the SMS panel (ID, Name).</summary>
@@ -167,10 +167,10 @@ namespace Fenvonex
             }
 
             public bool DeleteMessage(long ID)
-                => ExecuteQuery_NonQuery("DELETE FROM [SMSMessages] WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@ID", ID) }) > 0;
+                => ExecuteQuery_NonQuery("DELETE FROM [Msg_SendList] WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@ID", ID) }) > 0;
 
             public bool SetCancelled(long ID, bool Cancelled)
-                => ExecuteQuery_NonQuery("UPDATE [SMSMessages] SET [Cancelled]=@c WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@c", Cancelled), new SqlParameter("@ID", ID) }) > 0;
+                => ExecuteQuery_NonQuery("UPDATE [Msg_SendList] SET [Cancelled]=@c WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@c", Cancelled), new SqlParameter("@ID", ID) }) > 0;
 
             /// <summary>
             /// Sends the messages through the modem; none goes (no modem here), so none is marked sent.
@@ -188,7 +188,7 @@ namespace Fenvonex
 
             /// <summary>Queues a message of a document (RelatedDoc) for the account's mobile number.</summary>
             public static long SaveMessage(string RelatedDoc, string Title, string Tarikh, params object[] Rest)
-                => ExecuteQuery_Scalar("INSERT INTO [SMSMessages]([RelatedDoc],[Title],[Tarikh],[Matn],[Sent],[Cancelled]) VALUES(@r,@t,@d,@m,0,0); SELECT CAST(SCOPE_IDENTITY() AS BIGINT)",
+                => ExecuteQuery_Scalar("INSERT INTO [Msg_SendList]([RelatedDoc],[RelatedDocName],[Tarikh],[Matn],[Ersal],[Cancelled]) VALUES(@r,@t,@d,@m,0,0); SELECT CAST(SCOPE_IDENTITY() AS BIGINT)",
                     SqlParams: new[] { new SqlParameter("@r", RelatedDoc ?? ""), new SqlParameter("@t", Title ?? ""), new SqlParameter("@d", Tarikh ?? ""),
                         new SqlParameter("@m", string.Join(" ", (Rest ?? new object[0]).Select(x => Convert.ToString(x)))) }).MyToLong();
         }

@@ -21,7 +21,7 @@ namespace Fenvonex
         {
             /// <summary>Creates the opening voucher (number 1, kind TarazeEftetahie, first day of the year) when it is missing.</summary>
             public bool CreateSanadEftetahiye()
-                => IsSanadExisting(1) || SaveSanad(1, Globals.Shamsi.FirstDayOfYear(), "", "سند افتتاحیه", "", true, enmSanadTajmieiType.TarazeEftetahie);
+                => IsSanadExisting(1) || SaveSanad(1, Globals.Shamsi.FirstDayOfCurrentSaleMali(), "", "سند افتتاحیه", "", true, enmSanadTajmieiType.TarazeEftetahie);
         }
 
         public partial class Anbar

@@ -27,7 +27,7 @@ namespace Fenvonex
                 { enumResetDatabseType.Dryafti_Nazri, new[] { "DaryaftSavabegh", "Daryaft" } },
                 { enumResetDatabseType.Pardakhti, new[] { "PardakhtSavabegh", "Pardakht" } },
                 { enumResetDatabseType.Hazinehkard, new[] { "HazinehFactorList", "HazinehFactor" } },
-                { enumResetDatabseType.Sanadsazi, new[] { "SanadPreviewRadif", "SanadPreview" } },
+                { enumResetDatabseType.Sanadsazi, new[] { "Sanad_Preview" } },
                 { enumResetDatabseType.TolidShop, new[] { "TolidTolidRadif", "TolidAshkhas", "TolidTolid", "TolidFormul" } },
                 { enumResetDatabseType.MarakezBahayeTamamShode, new[] { "MarkazHazineh" } },
                 { enumResetDatabseType.Tanzimat, new[] { "Settings" } },

@@ -32,11 +32,11 @@ namespace Fenvonex
             public long GetNextID(long ID) => ExecuteQuery_Scalar("SELECT ISNULL(MIN([ID]),0) FROM [" + Tbl + "] WHERE [ID]>@ID", SqlParams: Id(ID)).MyToLong();
             public long GetPreviousID(long ID) => ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0) FROM [" + Tbl + "] WHERE [ID]<@ID", SqlParams: Id(ID)).MyToLong();
 
-            /// <summary>A document may go when its voucher is not permanent (Sanad.IsDaem).</summary>
+            /// <summary>A document may go when its voucher is not permanent (Sanad.Daem).</summary>
             public bool IsDeleteable(long ID)
             {
                 var s = GetSanadID(ID);
-                return s <= 0 || !FieldOf("Sanad", "IsDaem", "ID", s).MyToBoolean();
+                return s <= 0 || !FieldOf("Sanad", "Daem", "ID", s).MyToBoolean();
             }
 
             /// <summary>Sets the state and place of the document (with their Persian names) and keeps the old ones in the history.</summary>
@@ -83,7 +83,7 @@ namespace Fenvonex
                 return ExecuteQuery_Scalar("INSERT INTO [ItemsGroups]([Name]) VALUES(@n); SELECT CAST(SCOPE_IDENTITY() AS BIGINT)", SqlParams: new[] { P("@n", Name ?? "") }).MyToLong();
             }
             public bool Tbl4Disp_ItemsGroups_IsDeletable(long GroupID)
-                => ExecuteQuery_Scalar("SELECT (SELECT COUNT(*) FROM [Daryaft] WHERE [ItmGroupingID]=@g)+(SELECT COUNT(*) FROM [Pardakht] WHERE [ItmGroupingID]=@g)", SqlParams: new[] { P("@g", GroupID) }).MyToLong() == 0;
+                => ExecuteQuery_Scalar("SELECT (SELECT COUNT(*) FROM [Daryaft] WHERE [ItemGroupingID]=@g)+(SELECT COUNT(*) FROM [Pardakht] WHERE [ItemGroupingID]=@g)", SqlParams: new[] { P("@g", GroupID) }).MyToLong() == 0;
             public bool Tbl4Disp_ItemsGroups_Del(long GroupID)
             {
                 ResetTbl4DispCache();
@@ -170,11 +170,11 @@ namespace Fenvonex
                     P("@ShobehTel", ShobehTel), P("@ShHesab", ShomarehHesab), P("@DarVajh", DarVajh), P("@Tozihat", Tozihat), P("@HesabID", HesabID), P("@HesabName", HesabName),
                     P("@ProjectID", ProjectID), P("@ProjectName", ProjectName), P("@Pish", IsPishDarPar), P("@Vaziat", Type.ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(Type)),
                 };
-                const string cols = "[Type]=@Type,[TypeName]=@TypeName,[Tarikh]=@Tarikh,[ItmGroupingID]=@g,[ItmGroupingName]=@gn,[CID]=@CID,[CName]=@CName,[IsCheqKhodash]=@khodash,[PoshtNomreh]=@posht," +
+                const string cols = "[Type]=@Type,[TypeName]=@TypeName,[Tarikh]=@Tarikh,[ItemGroupingID]=@g,[ItemGroupingName]=@gn,[CID]=@CID,[CName]=@CName,[IsCheqKhodash]=@khodash,[PoshtNomreh]=@posht," +
                     "[ShomarehCheq]=@shcheq,[TarikhSarResid]=@sarresid,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[Bank]=@Bank,[Shobeh]=@Shobeh,[ShobehAddress]=@ShobehAddress," +
                     "[ShobehTel]=@ShobehTel,[ShomarehHesab]=@ShHesab,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[HesabID]=@HesabID,[HesabName]=@HesabName,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
                 var ok = ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Daryaft] WHERE [ID]=@ID) UPDATE [Daryaft] SET " + cols + " WHERE [ID]=@ID ELSE " +
-                    "INSERT INTO [Daryaft]([ID],[Type],[TypeName],[Tarikh],[ItmGroupingID],[ItmGroupingName],[CID],[CName],[IsCheqKhodash],[PoshtNomreh],[ShomarehCheq],[TarikhSarResid],[Mablagh],[Takhfif],[Hazineh]," +
+                    "INSERT INTO [Daryaft]([ID],[Type],[TypeName],[Tarikh],[ItemGroupingID],[ItemGroupingName],[CID],[CName],[IsCheqKhodash],[PoshtNomreh],[ShomarehCheq],[TarikhSarResid],[Mablagh],[Takhfif],[Hazineh]," +
                     "[Bank],[Shobeh],[ShobehAddress],[ShobehTel],[ShomarehHesab],[DarVajh],[Tozihat],[HesabID],[HesabName],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName]) " +
                     "VALUES(@ID,@Type,@TypeName,@Tarikh,@g,@gn,@CID,@CName,@khodash,@posht,@shcheq,@sarresid,@Mablagh,@Takhfif,@Hazineh,@Bank,@Shobeh,@ShobehAddress,@ShobehTel,@ShHesab,@DarVajh,@Tozihat,@HesabID,@HesabName,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName)",
                     SqlParams: prms) > 0;
@@ -213,11 +213,11 @@ namespace Fenvonex
                     P("@Shobeh", Shobeh), P("@DarVajh", DarVajh), P("@Tozihat", Tozihat), P("@ProjectID", ProjectID), P("@ProjectName", ProjectName), P("@Pish", IsPishDarPar),
                     P("@Vaziat", Type.ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(Type)),
                 };
-                const string cols = "[CID]=@CID,[CName]=@CName,[HIDList]=@HIDList,[HIDListCount]=@HIDListCount,[Tarikh]=@Tarikh,[Type]=@Type,[TypeName]=@TypeName,[ItmGroupingID]=@g," +
-                    "[ItmGroupingName]=@gn,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[HesabID]=@HesabID,[HesabName]=@HesabName,[ShomarehCheq]=@shcheq,[ShomarehHesab]=@ShHesab," +
+                const string cols = "[CID]=@CID,[CName]=@CName,[HIDList]=@HIDList,[HIDListCount]=@HIDListCount,[Tarikh]=@Tarikh,[Type]=@Type,[TypeName]=@TypeName,[ItemGroupingID]=@g," +
+                    "[ItemGroupingName]=@gn,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[HesabID]=@HesabID,[HesabName]=@HesabName,[ShomarehCheq]=@shcheq,[ShomarehHesab]=@ShHesab," +
                     "[TarikhSarResid]=@sarresid,[Bank]=@Bank,[Shobeh]=@Shobeh,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
                 var ok = ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Pardakht] WHERE [ID]=@ID) UPDATE [Pardakht] SET " + cols + " WHERE [ID]=@ID ELSE " +
-                    "INSERT INTO [Pardakht]([ID],[CID],[CName],[HIDList],[HIDListCount],[Tarikh],[Type],[TypeName],[ItmGroupingID],[ItmGroupingName],[Mablagh],[Takhfif],[Hazineh],[HesabID],[HesabName]," +
+                    "INSERT INTO [Pardakht]([ID],[CID],[CName],[HIDList],[HIDListCount],[Tarikh],[Type],[TypeName],[ItemGroupingID],[ItemGroupingName],[Mablagh],[Takhfif],[Hazineh],[HesabID],[HesabName]," +
                     "[ShomarehCheq],[ShomarehHesab],[TarikhSarResid],[Bank],[Shobeh],[DarVajh],[Tozihat],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName]) " +
                     "VALUES(@ID,@CID,@CName,@HIDList,@HIDListCount,@Tarikh,@Type,@TypeName,@g,@gn,@Mablagh,@Takhfif,@Hazineh,@HesabID,@HesabName,@shcheq,@ShHesab,@sarresid,@Bank,@Shobeh,@DarVajh,@Tozihat,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName)",
                     SqlParams: prms) > 0;

@@ -18,8 +18,8 @@ namespace Fenvonex
             private static SqlParameter[] Id(long ID) => new[] { P("@ID", ID) };
 
             public bool IsSanadExisting(long ID) => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [Sanad] WHERE [ID]=@ID", SqlParams: Id(ID)).MyToLong() > 0;
-            public bool GetSanadIsDaem(long ID) => FieldOf("Sanad", "IsDaem", "ID", ID).MyToBoolean();
-            public bool SetSanadIsDaem(long ID, bool IsDaem) => SetFieldValue("Sanad", "ID", ID, ("IsDaem", (object)IsDaem, true));
+            public bool GetSanadIsDaem(long ID) => FieldOf("Sanad", "Daem", "ID", ID).MyToBoolean();
+            public bool SetSanadIsDaem(long ID, bool IsDaem) => SetFieldValue("Sanad", "ID", ID, ("Daem", (object)IsDaem, true));
             public bool SetSanadType(long ID, string SanadType) => SetFieldValue("Sanad", "ID", ID, ("SanadType", (object)SanadType, true));
             public bool SetSanadHesabLenType(long ID, string HesabLenType) => SetFieldValue("Sanad", "ID", ID, ("HesabLenType", (object)HesabLenType, true));
 
@@ -116,7 +116,7 @@ namespace Fenvonex
             {
                 bool ok = true;
                 foreach (var t in new[] { "Factor", "FactoreKharid", "Daryaft", "Pardakht", "HazinehFactor" })
-                    ok &= ExecuteQuery_NonQuery("UPDATE [" + t + "] SET [SanadAccessKey]=(SELECT [AccessKey] FROM [Sanad] WHERE [ID]=@ID) WHERE [SanadID]=@ID", SqlParams: Id(ID)) >= 0;
+                    ok &= ExecuteQuery_NonQuery("UPDATE [" + t + "] SET [SanadAK]=(SELECT [AccessKey] FROM [Sanad] WHERE [ID]=@ID) WHERE [SanadID]=@ID", SqlParams: Id(ID)) >= 0;
                 return ok;
             }
             /// <summary>Renumbers the voucher (identified also by its AccessKey) and the SanadID of its rows and documents.</summary>

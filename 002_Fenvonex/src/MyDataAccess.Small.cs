@@ -103,7 +103,7 @@ namespace Fenvonex
                 => Enum.TryParse(FieldOf("HazinehFactor", "FactorType", "ID", ID).MyToString(), out enumHazinehFactorType t) ? t : enumHazinehFactorType.HazinehFactorTaki;
             public long GetSanadID(long ID) => FieldOf("HazinehFactor", "SanadID", "ID", ID).MyToLong();
             public bool SetSanadID(long ID, long SanadID) => SetFieldValue("HazinehFactor", "ID", ID, ("SanadID", (object)SanadID, true));
-            public bool IsDeleteable(long ID) { var s = GetSanadID(ID); return s <= 0 || !FieldOf("Sanad", "IsDaem", "ID", s).MyToBoolean(); }
+            public bool IsDeleteable(long ID) { var s = GetSanadID(ID); return s <= 0 || !FieldOf("Sanad", "Daem", "ID", s).MyToBoolean(); }
             /// <summary>Deletes the expense invoice, its rows and (with its voucher rows) its accounting.</summary>
             public bool DeleteFactor(long ID, bool AlsoSanad = true)
             {
@@ -147,29 +147,27 @@ namespace Fenvonex
 
         public partial class SanadPreview
         {
-            /// <summary>Saves a row of the draft voucher (SanadPreview header, SanadPreviewRadif rows); true when saved.</summary>
+            /// <summary>Saves a row of the draft voucher (Sanad_Preview, the table the typed dataset reads: one row a line, the header on each); true when saved.</summary>
             public bool SaveSanadPreviewRadif(long ID, string Tarikh, decimal BedSum, decimal BesSum, string Atf, string Sharh, string RelatedDoc, int Radif, int SanadType,
                 string HID, string RadifSharh, string ShomarehPeigiri, long RadifID, decimal Bed, decimal Bes, string Operator)
-            {
-                ExecuteQuery_NonQuery("IF NOT EXISTS(SELECT 1 FROM [SanadPreview] WHERE [ID]=@ID) INSERT INTO [SanadPreview]([ID],[Tarikh],[Atf],[Sharh],[RelatedDoc],[BedSum],[BesSum],[Operator]) VALUES(@ID,@Tarikh,@Atf,@Sharh,@RelatedDoc,@BedSum,@BesSum,@Operator)",
-                    SqlParams: new[] { P("@ID", ID), P("@Tarikh", Tarikh), P("@Atf", Atf), P("@Sharh", Sharh), P("@RelatedDoc", RelatedDoc), P("@BedSum", BedSum), P("@BesSum", BesSum), P("@Operator", Operator) });
-                return ExecuteQuery_NonQuery("INSERT INTO [SanadPreviewRadif]([ID],[Radif],[SanadType],[HID],[Sharh],[ShomarehPeigiri],[RadifID],[Bedehkar],[Bestankar]) VALUES(@ID,@Radif,@Type,@HID,@Sharh,@Peigiri,@RadifID,@Bed,@Bes)",
-                    SqlParams: new[] { P("@ID", ID), P("@Radif", Radif), P("@Type", SanadType), P("@HID", HID), P("@Sharh", RadifSharh), P("@Peigiri", ShomarehPeigiri), P("@RadifID", RadifID), P("@Bed", Bed), P("@Bes", Bes) }) > 0;
-            }
+                => ExecuteQuery_NonQuery("INSERT INTO [Sanad_Preview]([ID],[Radif],[Tarikh],[Atf],[JameBed],[HID],[Name],[Bed],[Bes],[Sharh],[RelatedDoc],[ShomarehPeigiri],[Tozihat]) " +
+                    "VALUES(@ID,@Radif,@Tarikh,@Atf,@BedSum,@HID,(SELECT [Name] FROM [Hesab] WHERE [ID]=@HID),@Bed,@Bes,@Sharh,@RelatedDoc,@Peigiri,@Tozihat)",
+                    SqlParams: new[] { P("@ID", ID), P("@Radif", Radif), P("@Tarikh", Tarikh), P("@Atf", Atf), P("@BedSum", BedSum), P("@HID", HID), P("@Bed", Bed), P("@Bes", Bes),
+                        P("@Sharh", RadifSharh), P("@RelatedDoc", RelatedDoc), P("@Peigiri", ShomarehPeigiri), P("@Tozihat", Sharh) }) > 0;
 
             /// <summary>Starts a new draft voucher with its first row; gives its number (0 when not saved).</summary>
             public long SaveSanadPreviewRadif(string Tarikh, decimal BedSum, decimal BesSum, string Atf, string Sharh, string RelatedDoc, int Radif, int SanadType,
                 string HID, string RadifSharh, string ShomarehPeigiri, long RadifID, decimal Bed, decimal Bes, string Operator)
             {
-                var id = ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [SanadPreview]").MyToLong();
+                var id = ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [Sanad_Preview]").MyToLong();
                 return SaveSanadPreviewRadif(id, Tarikh, BedSum, BesSum, Atf, Sharh, RelatedDoc, Radif, SanadType, HID, RadifSharh, ShomarehPeigiri, RadifID, Bed, Bes, Operator) ? id : 0;
             }
 
-            public bool DeleteSanadPreviewForUpdate(long ID) => ExecuteQuery_NonQuery("DELETE FROM [SanadPreviewRadif] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) >= 0;
-            public bool DeleteSanadPreview(long ID) => ExecuteQuery_NonQuery("DELETE FROM [SanadPreviewRadif] WHERE [ID]=@ID; DELETE FROM [SanadPreview] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) >= 0;
-            /// <summary>Ends saving the draft: its sums become those of its rows.</summary>
+            public bool DeleteSanadPreviewForUpdate(long ID) => ExecuteQuery_NonQuery("DELETE FROM [Sanad_Preview] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) >= 0;
+            public bool DeleteSanadPreview(long ID) => ExecuteQuery_NonQuery("DELETE FROM [Sanad_Preview] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) >= 0;
+            /// <summary>Ends saving the draft: the debit sum on each of its rows becomes that of its rows.</summary>
             public bool EndUpdateProcess(long ID)
-                => ExecuteQuery_NonQuery("UPDATE [SanadPreview] SET [BedSum]=(SELECT ISNULL(SUM([Bedehkar]),0) FROM [SanadPreviewRadif] WHERE [ID]=@ID),[BesSum]=(SELECT ISNULL(SUM([Bestankar]),0) FROM [SanadPreviewRadif] WHERE [ID]=@ID) WHERE [ID]=@ID",
+                => ExecuteQuery_NonQuery("UPDATE [Sanad_Preview] SET [JameBed]=(SELECT ISNULL(SUM([Bed]),0) FROM [Sanad_Preview] WHERE [ID]=@ID) WHERE [ID]=@ID",
                     SqlParams: new[] { P("@ID", ID) }) >= 0;
         }
 

@@ -136,7 +136,7 @@ namespace Fenvonex
                 // A null lookup runs the query once and caches the result under the same key.
                 // Later reads reuse the cached table.
                 dynamic dt =Settings.InCache["Tbl4Disp_BankNam"];
-                if (dt == null)
+                if (dt == null || dt is DBNull) // the cache gives DBNull for a name it lacks
                 {
                     Settings.InCache["Tbl4Disp_BankNam", ignoreAlreadyExistsError: true] =
                             (dt = MyDataAccess.ExecuteQuery_GetDataTable4Table("ListeBankHa"
@@ -157,7 +157,7 @@ namespace Fenvonex
             get
             {
                 dynamic dt =Settings.InCache["Tbl4Disp_OstanHa"];
-                if (dt == null)
+                if (dt == null || dt is DBNull) // the cache gives DBNull for a name it lacks
                 {
                     Settings.InCache["Tbl4Disp_OstanHa", ignoreAlreadyExistsError: true] = (dt = MyDataAccess.ExecuteQuery_GetDataTable4Table("TTMS_Ostan"
                         , ""
@@ -175,7 +175,7 @@ namespace Fenvonex
             get
             {
                 dynamic dt =Settings.InCache["Tbl4Disp_ShahrHa"];
-                if (dt == null)
+                if (dt == null || dt is DBNull) // the cache gives DBNull for a name it lacks
                 {
                     Settings.InCache["Tbl4Disp_ShahrHa", ignoreAlreadyExistsError: true] =
                         (dt = MyDataAccess.ExecuteQuery_GetDataTable4Table("TTMS_ShahrOstan"
@@ -297,7 +297,7 @@ namespace Fenvonex
                     return arKeshvar.ToDictionary(x => x.Item2, x => x.Item3);
                 }
                 dynamic dt =Settings.InCache["Tbl4Disp_Keshvar"];
-                if (dt == null)
+                if (dt == null || dt is DBNull) // the cache gives DBNull for a name it lacks
                 {
                     Settings.InCache["Tbl4Disp_Keshvar", ignoreAlreadyExistsError: true] = (dt = GetDictKeshvarInfo());
                 }

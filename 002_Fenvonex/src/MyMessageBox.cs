@@ -969,9 +969,10 @@ namespace Fenvonex
                         _buttonResult = DialogResult.No;
                         break;
                 }
-                // Dispose, not DialogResult, ends the modal loop. Show reads _buttonResult after
-                // ShowDialog returns, so the result must be stored before this line.
-                Dispose();
+                // Close, not DialogResult, ends the modal loop (the caller's using disposes the box; Close
+                // raises FormClosed, where Mono enables again the windows that ShowDialog disabled). Show reads
+                // _buttonResult after ShowDialog returns, so the result must be stored before this line.
+                Close();
             }
             protected override CreateParams CreateParams
             {

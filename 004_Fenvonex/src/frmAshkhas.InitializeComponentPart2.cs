@@ -300,6 +300,12 @@ namespace Fenvonex
             this.pnlItmInfAx_BtnFullScrn.Size = new System.Drawing.Size(30, 30);
             this.pnlItmInfAx_BtnFullScrn.Symbol = "\uF00E";
             this.pnlItmInfAx_BtnFullScrn.Tooltip = "نمایش تصویر در اندازه کامل";
+            // 
+            // pnlItmInfAx_BtnRotation, pnlItmInfAx_PctItmImage, pnlItmInfAx_LblItmTitle (frmImagePreview.PreparePnlItmInfAx_Events finds them by name)
+            // 
+            this.pnlItmInfAx_BtnRotation.Name = "pnlItmInfAx_BtnRotation";
+            this.pnlItmInfAx_PctItmImage.Name = "pnlItmInfAx_PctItmImage";
+            this.pnlItmInfAx_LblItmTitle.Name = "pnlItmInfAx_LblItmTitle";
         }
     }
 }

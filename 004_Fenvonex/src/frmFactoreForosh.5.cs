@@ -504,6 +504,8 @@ namespace Fenvonex
             else
             {
                 NewItem();
+                // A new invoice is loaded once it is cleared: the row handlers work from here on.
+                _Loading = false;
             }
         }
 

@@ -70,12 +70,12 @@ namespace Fenvonex
             dtRows.Columns.Add("MarkazeHazinehID", typeof(string));
             dgvRows = new hDataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = true, AllowUserToDeleteRows = true, Visible = !taki, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
             if (Type == MyDataAccess.enumHazinehFactorType.HazinehFactorListi)
-                dgvRows.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "HazinehID", HeaderText = "کد هزینه" });
-            dgvRows.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Sharh", HeaderText = "شرح", FillWeight = 250 });
-            dgvRows.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Mablagh", HeaderText = "مبلغ", DefaultCellStyle = { Format = "N0" } });
-            dgvRows.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Maliat", HeaderText = "مالیات", DefaultCellStyle = { Format = "N0" } });
-            dgvRows.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Avarez", HeaderText = "عوارض", DefaultCellStyle = { Format = "N0" } });
-            dgvRows.Columns.Add(new DataGridViewComboBoxColumn { DataPropertyName = "MarkazeHazinehID", HeaderText = "مرکز هزینه", DisplayMember = "Name", ValueMember = "ID", FlatStyle = FlatStyle.Flat });
+                dgvRows.Columns.Add(new DataGridViewTextBoxColumn { Name = "cHazinehID", DataPropertyName = "HazinehID", HeaderText = "کد هزینه" });
+            dgvRows.Columns.Add(new DataGridViewTextBoxColumn { Name = "cSharh", DataPropertyName = "Sharh", HeaderText = "شرح", FillWeight = 250 });
+            dgvRows.Columns.Add(new DataGridViewTextBoxColumn { Name = "cMablagh", DataPropertyName = "Mablagh", HeaderText = "مبلغ", DefaultCellStyle = { Format = "N0" } });
+            dgvRows.Columns.Add(new DataGridViewTextBoxColumn { Name = "cMaliat", DataPropertyName = "Maliat", HeaderText = "مالیات", DefaultCellStyle = { Format = "N0" } });
+            dgvRows.Columns.Add(new DataGridViewTextBoxColumn { Name = "cAvarez", DataPropertyName = "Avarez", HeaderText = "عوارض", DefaultCellStyle = { Format = "N0" } });
+            dgvRows.Columns.Add(new DataGridViewComboBoxColumn { Name = "cMarkazeHazinehID", DataPropertyName = "MarkazeHazinehID", HeaderText = "مرکز هزینه", DisplayMember = "Name", ValueMember = "ID", FlatStyle = FlatStyle.Flat });
             dgvRows.DataError += (s, e) => e.ThrowException = false;
             dgvRows.CellEndEdit += (s, e) => ShowJam();
             dgvRows.DataSource = dtRows;

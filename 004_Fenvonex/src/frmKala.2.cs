@@ -404,7 +404,8 @@ namespace Fenvonex
 
         private void cbAnbar_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cbAnbar.SelectedIndex == -1)
+            // While the form first loads its lists the per-warehouse figures (cbAnbar.Tag, made by NewItem) do not exist yet.
+            if (cbAnbar.SelectedIndex == -1 || cbAnbar.Tag == null)
             {
                 return;
             }

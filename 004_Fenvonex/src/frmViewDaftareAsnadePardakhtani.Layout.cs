@@ -101,7 +101,7 @@ namespace Fenvonex
             }
             if (cbItemGrouping.Checked)
             {
-                sql += " AND ISNULL([ItmGroupingID],'')=@G";
+                sql += " AND ISNULL([ItemGroupingID],'')=@G";
                 prms.Add(new System.Data.SqlClient.SqlParameter("@G", cbItemGrouping.SelectedValue.MyToString()));
             }
             // The states that MyDataAccess.Pardakht gives an issued cheque: passed, returned by the

@@ -6,6 +6,11 @@ using System.Configuration.Install;
 
 namespace RalmeLor
 {
+    // Where Mono has no Windows service manager, the stand-in of stubs/ServiceManager keeps the services
+    // (it uses the real classes wherever they reach one).
+    using ServiceController = ServiceManager.ServiceController;
+    using ManagedInstallerClass = ServiceManager.ManagedInstallerClass;
+
     /// <summary>
     /// Installs, uninstalls and controls the two services named in ServicesStartStop, which must
     /// match the ServiceName values set in MyWindowsServicesInstaller.

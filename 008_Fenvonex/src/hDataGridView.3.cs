@@ -528,6 +528,8 @@ namespace Fenvonex
                         col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                         col.ReadOnly = true;
                         col.ValueType = typeof(string);
+                        // Fixed width (measured below): Mono sizes a cell-sized column over the new row,
+                        // which lacks the cells of columns added later, and throws.
                         col.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                         col.AutoRadifColumn = true;
                         // The row-number column is frozen only when some column is already frozen.
@@ -538,8 +540,6 @@ namespace Fenvonex
                             col.Frozen = true;
                         }
                         Columns.Add(col);
-                        // Sized by its cells once they are in the rows (Mono sizes an added column before it adds its cells).
-                        col.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                         // The width is measured from the header text with the cell font and is at
                         // least 5 pixels. It is set after Add, when the column belongs to the
                         // grid.

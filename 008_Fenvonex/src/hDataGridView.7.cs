@@ -774,9 +774,28 @@ namespace Fenvonex
         }
 
 
+        // Windows Forms raises CellValueChanged only when a cell's value really changes; Mono raises it for every set of a
+        // boxed value, an equal number too, which sends the forms that set a row's sums from this event round for ever.
+        private readonly System.Runtime.CompilerServices.ConditionalWeakTable<DataGridViewCell, object[]> _LastRaisedCellValues = new System.Runtime.CompilerServices.ConditionalWeakTable<DataGridViewCell, object[]>();
+        private bool CellValueIsUnchanged(DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex < 0 || e.RowIndex < 0 || e.RowIndex >= Rows.Count || e.ColumnIndex >= Columns.Count) return false;
+            var cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
+            var v = cell.Value;
+            if (_LastRaisedCellValues.TryGetValue(cell, out var last))
+            {
+                if (Equals(last[0], v)) return true;
+                last[0] = v;
+                return false;
+            }
+            _LastRaisedCellValues.Add(cell, new[] { v });
+            return false;
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
 
         {
+            if (CellValueIsUnchanged(e)) return;
             bool ShowSuperClassEvent = true;
 
             // The bounds check guards against column index -1, for example a row header change.

@@ -26,6 +26,38 @@ namespace Fenvonex
         }
         #endregion
 
+        #region Binding under Mono
+        /// <summary>
+        /// Under Mono, a grid that sizes its columns by their cells throws while binding adds the
+        /// columns (its new row gets their cells only when binding ends), so the sizing waits until
+        /// the binding is done.
+        /// </summary>
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set
+            {
+                var mode = AutoSizeColumnsMode;
+                if (Type.GetType("Mono.Runtime") != null && mode != DataGridViewAutoSizeColumnsMode.Fill && mode != DataGridViewAutoSizeColumnsMode.ColumnHeader)
+                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+                try { base.DataSource = value; }
+                finally { AutoSizeColumnsMode = mode; }
+            }
+        }
+
+        /// <summary>A read-only grid shows no row for new records; Mono shows one unless adding is off.</summary>
+        protected override void OnReadOnlyChanged(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                if (ReadOnly) { _AddRowsBeforeReadOnly = base.AllowUserToAddRows; base.AllowUserToAddRows = false; }
+                else if (_AddRowsBeforeReadOnly.HasValue) { base.AllowUserToAddRows = _AddRowsBeforeReadOnly.Value; _AddRowsBeforeReadOnly = null; }
+            }
+            base.OnReadOnlyChanged(e);
+        }
+        private bool? _AddRowsBeforeReadOnly;
+        #endregion
+
         #region Menu symbols
         public static string ___Symbol_Save => "\uf0c7";
         public static string ___Symbol_Print => "\uf02f";

@@ -136,7 +136,7 @@ namespace Fenvonex
             get
             {
                 var r = SelectedNode?.Tag as DataRow;
-                if (r == null) return null;
+                if (r == null) return new TreeItemInfo(); // no node selected: an empty item (callers read its ID)
                 var t = r.Table;
                 return new TreeItemInfo
                 {

@@ -63,7 +63,8 @@ namespace DevComponents.DotNetBar
         protected abstract void OnTabChanged(TabBaseItem oldTab, TabBaseItem newTab);
 
         internal TabBaseItem ItemOf(TabPage p) => ItemList?.OfType<TabBaseItem>().FirstOrDefault(i => i.AttachedControl == p);
-        internal TabBaseItem SelectedItem => SelectedIndex >= 0 && SelectedIndex < TabPages.Count ? ItemOf(TabPages[SelectedIndex]) : null;
+        // With every tab hidden, the last selected item stays the selected one (DotNetBar keeps it).
+        internal TabBaseItem SelectedItem => SelectedIndex >= 0 && SelectedIndex < TabPages.Count ? ItemOf(TabPages[SelectedIndex]) : TabPages.Count == 0 && _lastPage != null ? ItemOf(_lastPage) : null;
 
         /// <summary>Puts the pages in the order of the visible tab items; pages with no item yet stay at the end.</summary>
         internal void Sync()

@@ -366,7 +366,7 @@ namespace SqlServerStandIn
             m.AddRange(L("SELECT")); m.AddRange(L(rowidRef)); m.AddRange(L("AS __rid"));
             for (int n = 0; n < sets.Count; n++) { int eq = sets[n].FindIndex(y => y.Is("=")); m.Add(new Tok(K.Op, ",")); m.Add(new Tok(K.Op, "(")); m.AddRange(sets[n].Skip(eq + 1)); m.Add(new Tok(K.Op, ")")); m.AddRange(L("AS __v" + n)); }
             m.Add(new Tok(K.Word, "FROM")); m.AddRange(from); m.AddRange(where);
-            var tt = Lower(Tr.Funcs(m)); Catalog.Refresh(this, tt);
+            var tt = Lower(Tr.Funcs(Tvfs(m))); Catalog.Refresh(this, tt);
             RunSql("DROP TABLE IF EXISTS temp.__m", new string[0], out _);
             RunSql("CREATE TEMP TABLE __m AS " + Lexer.Render(Tr.Plus(tt)), VarNames(tt), out _);
             int affected;

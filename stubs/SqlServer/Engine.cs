@@ -141,7 +141,7 @@ namespace SqlServerStandIn
                 else
                 {
                     var pos = ps.Select(p => (p.Name, (object)p.Value)).ToList();
-                    returnValue = Proc(name, pos, args);
+                    returnValue = Proc(Lexer.Lex(name).Where(x => x.IsName).Last().S, pos, args);   // [db].[dbo].name -> name
                 }
             }
             catch (Exception e) { failed = true; Fail(e); }
@@ -215,7 +215,7 @@ namespace SqlServerStandIn
         // translate and run one statement; returns rows when it yields columns
         Result Run(List<Tok> t, out int affected)
         {
-            var tt = Lower(Tr.Funcs(Tr.Names(t)));
+            var tt = Lower(Tr.Funcs(Tvfs(Tr.Names(t))));
             Catalog.Refresh(this, tt);
             var sql = Lexer.Render(Tr.Plus(tt));
             return RunSql(sql, VarNames(tt), out affected);
@@ -280,7 +280,7 @@ namespace SqlServerStandIn
         object Eval(List<Tok> expr)
         {
             var r = Run(new List<Tok> { new Tok(K.Word, "SELECT") }.Concat(expr).ToList(), out _);
-            return r.Rows.Count > 0 ? r.Rows[0][0] : null;
+            return r.Rows.Count > 0 && !(r.Rows[0][0] is DBNull) ? r.Rows[0][0] : null;   // NULL stays NULL when a typed variable takes it
         }
         bool Cond(List<Tok> c) => Convert.ToInt64(Eval(Lexer.Lex("CASE WHEN").Concat(c).Concat(Lexer.Lex("THEN 1 ELSE 0 END")).ToList())) == 1;
 
@@ -295,6 +295,8 @@ namespace SqlServerStandIn
             if (first == "CREATE" && t.Skip(i).Take(6).Any(x => x.Is("VIEW") || x.Is("PROCEDURE") || x.Is("PROC") || x.Is("FUNCTION") || x.Is("TRIGGER")) && i + 2 < t.Count && t[i + 1].Is("OR")) return t.Count;
             int j = i + 1, d = t[i].Is("(") ? 1 : 0;   // "(SELECT ..) UNION .." starts inside its bracket
             if (first == "WITH") { j = CteEnd(t, i); return StmtEnd(t, j); }
+            if (first == "SET" && j < t.Count && t[j].Kind != K.Var)    // SET NOCOUNT ON / SET IDENTITY_INSERT t OFF: ends at its ON or OFF
+                for (int x = j; x < t.Count && x < j + 4; x++) { if (t[x].Is("ON") || t[x].Is("OFF")) return x + 1; if (t[x].Is(";")) break; }
             for (; j < t.Count; j++)
             {
                 var k = t[j];

@@ -73,6 +73,9 @@ namespace SqlServerStandIn
                             if (!TryDate(v, out var d)) throw new FormatException("Conversion failed when converting date and/or time from character string.");
                             return bt == "date" ? d.ToString("yyyy-MM-dd", Inv) : Date(d);
                         }
+                    case "uniqueidentifier":
+                        if (!Guid.TryParse(Text(v), out var g)) throw new FormatException("Conversion failed when converting from a character string to uniqueidentifier.");
+                        return g.ToString().ToUpperInvariant();
                     case "varbinary": case "binary": case "image":
                         return v is byte[] ? v : v is string str ? Encoding.Unicode.GetBytes(str) : Enumerable.Reverse(BitConverter.GetBytes(Convert.ToInt64(v))).ToArray();
                     default:
@@ -153,6 +156,7 @@ namespace SqlServerStandIn
         public static void Register(SqliteConnection c, Session s)
         {
             c.CreateFunction("__ADD", (object a, object b) => Add(a, b), false);
+            c.CreateFunction("__TVF", (object[] a) => s.CallTvf(a), false);
             c.CreateFunction("__CAST", (object v, string t, object st, long tr) => Cast(v, t, st, tr), false);
             c.CreateFunction("GETDATE", () => Date(DateTime.Now), false);
             c.CreateFunction("SYSDATETIME", () => Date(DateTime.Now), false);

@@ -117,7 +117,7 @@ namespace SqlServerStandIn
                 vars[name] = eq < 0 ? null : Coerce(name, Eval(d.Skip(eq + 1).ToList()));
             }
         }
-        object Coerce(string name, object v) => v == null || !varTypes.TryGetValue(name, out var ty) ? v : Fn.Cast(v, ty, null, 0);
+        object Coerce(string name, object v) => v is DBNull ? null : v == null || !varTypes.TryGetValue(name, out var ty) ? v : Fn.Cast(v, ty, null, 0);
         void SetStmt(List<Tok> t)
         {
             if (t.Count > 2 && t[1].Kind == K.Var)
