@@ -40,7 +40,7 @@ namespace Fenvonex
 
         /// <summary>
         /// Looks for the lock. The lock's serial and data come only from the lock itself; when no
-        /// lock answers, the licence flags stay off and the program is the trial version.
+        /// lock answers, the program is the trial version (clsKojaha.LoadTrialMode).
         /// </summary>
         public void InitLock()
         {
@@ -48,6 +48,7 @@ namespace Fenvonex
             axTiny1.Initialize = true;
             Globals.LockOk = Globals.LockIDIsSet && Globals.Haralar.LockData.MyIsNotNEWS();
             Globals.IsTrialVersion = !Globals.LockOk;
+            if (!Globals.LockOk) Globals.Haralar.LoadTrialMode();   // no lock: the program's own trial version
             lblInfo.Text = Globals.LockOk
                 ? "قفل سخت افزاری : " + Globals.Haralar.LockSerial4Use
                 : "قفل سخت افزاری یافت نشد. برنامه به صورت نسخه آزمایشی اجرا می شود.";

@@ -1776,9 +1776,7 @@ CREATE TABLE [TolidFormul] (
     [Tozihat] nvarchar(max) NULL,
     [TozihateRadif] nvarchar(250) NULL,
     [NerkheVahed] money NULL,
-    [FeeType] money NULL,
-    [FmlResTedad1] money NULL,
-    [FmlResTedad2] money NULL
+    [FeeType] money NULL
 )
 GO
 CREATE TABLE [TolidTolid] (
@@ -2067,7 +2065,7 @@ CREATE TABLE [AmvalAmaliat] (
     [Tozihat] nvarchar(max) NULL,
     [AmvalID] nvarchar(50) NULL,
     [IsAvvalDore] bit NULL,
-    [AmaliatType] money NULL,
+    [AmaliatType] nvarchar(50) NULL,
     [AmvalName] nvarchar(250) NULL,
     [CName] nvarchar(250) NULL,
     [Price] money NULL,
@@ -2751,7 +2749,7 @@ SELECT h.[ID] AS [ID],
        k.AvarezeKhas AS [KalaAvarezeKhas],
        k.Ax AS [KalaAx],
        l.[AnbarID] AS [AnbarID],
-       a.Name AS [AnbarName],
+       ISNULL(a.Name,N'خدمات') AS [AnbarName],
        l.[TedadKala] AS [TedadKala],
        l.[TedadKala2] AS [TedadKala2],
        l.[Vahed] AS [Vahed],
@@ -2807,8 +2805,8 @@ SELECT h.[ID] AS [ID],
        l.[TakhfifeKalaBeforeMaliatAvarez] AS [TakhfifeKalaBeforeMaliatAvarez],
        h.[AghsaatID] AS [AghsaatID],
        h.[CAddress] AS [CAddress],
-       h.[DarsadAvarez] AS [DarsadAvarez],
-       h.[DarsadeMaliat] AS [DarsadeMaliat],
+       ISNULL(h.[DarsadAvarez],l.[Avarez]) AS [DarsadAvarez],
+       ISNULL(h.[DarsadeMaliat],l.[Maliat]) AS [DarsadeMaliat],
        h.[JameMablagheRadif] AS [JameMablagheRadif],
        h.[Payam] AS [Payam],
        h.[RelatedDocName] AS [RelatedDocName],
@@ -2880,9 +2878,9 @@ SELECT h.[ID] AS [ID],
        l.[FeeKala] AS [FeeKala],
        l.[FeeKala2] AS [FeeKala2],
        l.[TedadFee] AS [TedadFee],
-       l.[Maliat] AS [Maliat],
-       l.[Avarez] AS [Avarez],
-       l.[AvarezeKhas] AS [AvarezeKhas],
+       ISNULL(l.[Maliat],l.[MablagheMaliat]) AS [Maliat],
+       ISNULL(l.[Avarez],l.[MablagheAvarez]) AS [Avarez],
+       ISNULL(l.[AvarezeKhas],l.[MablagheAvarezeKhas]) AS [AvarezeKhas],
        l.[Mablagh] AS [Mablagh],
        h.[SanadID] AS [SanadID],
        h.[SanadAK] AS [SanadAK],
@@ -2912,7 +2910,7 @@ SELECT h.[ID] AS [ID],
        m.[EMail] AS [EMail],
        l.[TakhfifeKala] AS [TakhfifeKala],
        h.[RelatedDoc] AS [RelatedDoc],
-       h.[Hazineh] AS [Hazineh],
+       ISNULL(h.[Hazineh],h.[Ezafat]) AS [Hazineh],
        l.[TakhfifeKalaBeforeMaliatAvarez] AS [TakhfifeKalaBeforeMaliatAvarez],
        l.[TakhfifeKalaDarsad] AS [TakhfifeKalaDarsad],
        l.[TozihateRadif] AS [TozihateRadif],
@@ -5838,9 +5836,7 @@ SELECT f.[ID] AS [ID],
        f.[Tozihat] AS [Tozihat],
        f.[TozihateRadif] AS [TozihateRadif],
        f.[NerkheVahed] AS [NerkheVahed],
-       f.[FeeType] AS [FeeType],
-       f.[FmlResTedad1] AS [FmlResTedad1],
-       f.[FmlResTedad2] AS [FmlResTedad2]
+       f.[FeeType] AS [FeeType]
 FROM [TolidFormul] AS f LEFT OUTER JOIN (SELECT [IDKala] AS MK, SUM(ISNULL([Varedeh],0))-SUM(ISNULL([Sadereh],0)) AS Moj, SUM(ISNULL([Varedeh2],0))-SUM(ISNULL([Sadereh2],0)) AS Moj2 FROM [SanadAnbar] GROUP BY [IDKala]) AS mj ON mj.MK=f.IDKala LEFT OUTER JOIN (SELECT [IDKala] AS MK, [AnbarID] AS MA, SUM(ISNULL([Varedeh],0))-SUM(ISNULL([Sadereh],0)) AS Moj, SUM(ISNULL([Varedeh2],0))-SUM(ISNULL([Sadereh2],0)) AS Moj2 FROM [SanadAnbar] GROUP BY [IDKala],[AnbarID]) AS ma ON ma.MK=f.IDKala AND ma.MA=f.AnbarID
 GO
 CREATE VIEW [ViewBahayeTamamShodeKalayeTolidi] AS
@@ -6126,12 +6122,5 @@ AS
 BEGIN
     IF EXISTS (SELECT * FROM sys.columns WHERE object_id = OBJECT_ID(@TableName) AND is_identity = 1)
         DBCC CHECKIDENT (@TableName)
-END
-GO
-CREATE FUNCTION [dbo].[MyIsNEWS] (@Val nvarchar(max))
-RETURNS int
-AS
-BEGIN
-    RETURN CASE WHEN LEN(LTRIM(RTRIM(ISNULL(@Val, '')))) = 0 THEN 1 ELSE 0 END
 END
 GO

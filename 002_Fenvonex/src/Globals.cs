@@ -283,7 +283,7 @@ namespace Fenvonex
 
         #region Licence (the lock stand-in reports no lock: trial mode)
 
-        public static clsHaralar Haralar = new clsHaralar();
+        public static clsKojaha Haralar = new clsKojaha();
         public static bool LockOk = false;
         public static bool LockIDIsSet => Haralar.LockSerial.MyIsNotNEWS();
         public static bool? LockSerialInBlackList = null;
@@ -292,28 +292,6 @@ namespace Fenvonex
         public static int TrialModeMaxSanadCount = 30;
         public static int TrialModeMaxPrintCount = 30;
         public static int TrialModePrintedPagesCount = 0;
-
-        /// <summary>What the hardware lock holds: its serial and data and the licensed parts.</summary>
-        public class clsHaralar
-        {
-            public string LockSerial = "";
-            public string LockSerial4Use = "";
-            public string LockSerial4UseByExtInf = "";
-            public string LockData = "";
-            public string LockServerIP = "";
-            public string LockVersion = "";
-            public int LockNetworkUsersOnline = 0;
-            public int LockNetworkUsersCanUse = 0;
-            public bool _1_ChandSherkati, _3_Kharid, _4_Forosh, _5_Daryaft, _6_Pardakht, _7_CheqVaBank, _8_Hesabdari, _9_AnbarDari,
-                _10_MarkazeHazineh, _11_Double, _12_Hoghogh, _13_TolidMountage, _14_TolidTabdil, _15_BahayeTamamShode, _16_Amval,
-                _17_AmaliatVizhehHesabdari, _18_SahamDaran, _19_HavalehForosh, _20_ConsoleAnbar, _21_DepartmaneGozareshat, _22_Aghsat,
-                _23_Amanat, _24_Marjoei, _25_PishFactoreForosh, _26_PishFactoreKharid, _27_Tashilat, _28_Projects, _29_GharardadHa,
-                _30_TTMS, _31_Reserved, _32_Reserved, _33_DaftareRoznamehKol, _34_ChapCheq, _34_1_ChapCheq_Cheq, _34_2_ChapCheq_Fish,
-                _34_3_ChapCheq_Vagz, _35_ElamSarResidCheqAghsat, _36_PishBiniTolid, _37_VisitorRanandehPeimankar, _38_FactorAdvanced,
-                _39_FactoreForoshSeries, _40_FactoreKharidSeries, _41_DovahediKala, _42_Reserved, _43_ErtebataBaKartZan,
-                _44_ErtebatSakhtAfzari, _44_3_ErtebatSakhtAfzari_CallerID, _45_SystemVizheh, _47_Reserved, _48_Reserved, _49_Reserved;
-            public int _1_TedadSherKat = 1;
-        }
 
         #endregion
 

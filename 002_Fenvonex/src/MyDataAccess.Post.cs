@@ -134,6 +134,26 @@ namespace Fenvonex
         {
             public partial class TolidFormul
             {
+                /// <summary>
+                /// The row-type number that the production screens read from TolidFormul.RadifType (frmFormolTolid,
+                /// frmTolidMontagi…): 9 product, 0 consumed materials, 3 waste, 1 cost elements, 2 other costs, 4 accounts;
+                /// the header row (None or -1) is negative, so the screens skip it.
+                /// </summary>
+                public static int FormulRadifTypeNo(enTolidRadifTypes t)
+                {
+                    switch (t)
+                    {
+                        case enTolidRadifTypes.Mahsool: case enTolidRadifTypes.SefareshMahsol: return 9;
+                        case enTolidRadifTypes.Masrafi: case enTolidRadifTypes.MawadeMasrafi: return 0;
+                        case enTolidRadifTypes.Zayeat: return 3;
+                        case enTolidRadifTypes.Avamel: case enTolidRadifTypes.Elam: return 1;
+                        case enTolidRadifTypes.Sayer: case enTolidRadifTypes.Motafariqe: return 2;
+                        case enTolidRadifTypes.Hesab: return 4;
+                        case enTolidRadifTypes.None: return -1;
+                        default: return (int)t;
+                    }
+                }
+
                 /// <summary>Adds a line (Radif) to the formula ID with the formula's header; true when saved.</summary>
                 public bool SaveFormul(long ID, enTolidTypes Type, string Tarikh, string IDKalaToTolid, string NameKalaToTolid, long TolidAnbarID, string TolidAnbarName,
                     decimal DarsadeSood, string Tozihat, int Radif, enTolidRadifTypes RadifType, string IDKala, string NameKala, long AnbarID, string AnbarName, bool IsPivotItem,
@@ -144,7 +164,7 @@ namespace Fenvonex
                         "[MasKalaVahed1],[TedadKala2],[MasKalaVahed2],[NerkheVahed],[FeeType],[TozihateRadif]) VALUES(@ID,@r,@it,@itn,@t,@kt,@knt,@ta,@tan,@ds,@d,@rt,@rti,@rtn,@k,@kn,@a,@an," +
                         "@pv,@rel,@t1,@v1,@t2,@v2,@n,@f,@dr)",
                         SqlParams: new[] { P("@ID", ID), P("@r", Radif), P("@it", ((int)Type).ToString()), P("@itn", Type.ToString()), P("@t", Tarikh), P("@kt", IDKalaToTolid), P("@knt", NameKalaToTolid),
-                            P("@ta", TolidAnbarID.ToString()), P("@tan", TolidAnbarName), P("@ds", DarsadeSood), P("@d", Tozihat), P("@rt", RadifType.ToString()), P("@rti", ((int)RadifType).ToString()),
+                            P("@ta", TolidAnbarID.ToString()), P("@tan", TolidAnbarName), P("@ds", DarsadeSood), P("@d", Tozihat), P("@rt", FormulRadifTypeNo(RadifType).ToString()), P("@rti", ((int)RadifType).ToString()),
                             P("@rtn", RadifType.ToString()), P("@k", IDKala), P("@kn", NameKala), P("@a", AnbarID == 0 ? "" : AnbarID.ToString()), P("@an", AnbarName), P("@pv", IsPivotItem),
                             P("@rel", IsMasTed1RelToTolTed2), P("@t1", TedadKala), P("@v1", MasKalaVahed1), P("@t2", TedadKala2), P("@v2", MasKalaVahed2), P("@n", NerkheVahed), P("@f", (int)FeeType),
                             P("@dr", TozihateRadif) }) > 0;

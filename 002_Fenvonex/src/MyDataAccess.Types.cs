@@ -90,7 +90,7 @@ namespace Fenvonex
         {
             public static object Tbl4Disp_HesabeBanki
             {
-                get => GetTbl4Disp(nameof(Tbl4Disp_HesabeBanki), "SELECT [ID],[Name] FROM [HesabeBanki] ORDER BY [ID]");
+                get => GetTbl4Disp(nameof(Tbl4Disp_HesabeBanki), "SELECT [ID],[Name],[Bank],[Shobeh],[ShHesab] FROM [HesabeBanki] ORDER BY [ID]"); // the cheque tab of frmPardakht reads the bank, branch and number of the chosen row
                 set => MySQLServerClass.SetDataTableAsControlDataSource(Tbl4Disp_HesabeBanki as DataTable, value, "ID", "Name");
             }
             public static object Tbl4Disp_HesabeBankiWithNoOne

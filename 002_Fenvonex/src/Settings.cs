@@ -57,6 +57,8 @@ namespace Fenvonex
             else
             {
                 MyDataAccess.SetSqlActivityFlag(false);
+                // The shared connection is reopened when a data adapter left it closed (as MyDataAccess does).
+                if (Globals.SqlConnection.State == System.Data.ConnectionState.Closed) Globals.SqlConnection.Open();
                 __SqlCmd.Connection = Globals.SqlConnection;
                 __SqlCmd.CommandText = strQry;
                 return __SqlCmd;

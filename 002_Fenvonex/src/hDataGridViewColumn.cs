@@ -14,6 +14,25 @@ namespace Fenvonex
     {
         public hDataGridViewColumn()
         {
+            CellTemplate = new hDataGridViewColumnCell();
+        }
+
+        /// <summary>
+        /// As hDataGridViewMoshtariColumnCell: a row-numbering column (AutoRadifColumn) gives rowIndex + 1 as its value,
+        /// and an empty cell of a number column gives 0.
+        /// </summary>
+        public class hDataGridViewColumnCell : DataGridViewTextBoxCell
+        {
+            protected override object GetValue(int rowIndex)
+            {
+                var col = OwningColumn as hDataGridViewColumn;
+                if (rowIndex < 0 || col == null) return base.GetValue(rowIndex);
+                if (col.AutoRadifColumn) return rowIndex + 1;
+                var v = base.GetValue(rowIndex);
+                if (v == null && col.DataType == hTextBox.htbDataType.Numeric) return 0M;
+                if (v == null && col.DataType == hTextBox.htbDataType.JustNumbers) return 0L;
+                return v;
+            }
         }
 
         [DefaultValue(hTextBox.htbDataType.String)]

@@ -393,9 +393,25 @@ namespace Fenvonex
             this.hDataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.hDataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.hDataGridView1.BackgroundColor = System.Drawing.Color.Silver;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("hNazanin", 9.75F, System.Drawing.FontStyle.Bold);
             this.hDataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.hDataGridView1.ColumnHeadersHeight = 20;
             this.hDataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.hDataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cID,
+            this.cType,
+            this.cTypeName,
+            this.cTarikh,
+            this.cMablagh,
+            this.cCName,
+            this.cShSanad,
+            this.cBank,
+            this.cShobeh,
+            this.cSarResid,
+            this.cDarVajh,
+            this.cTozihat,
+            this.cDestHesab});
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("hNazanin", 9.75F, System.Drawing.FontStyle.Bold);
             this.hDataGridView1.DefaultCellStyle = dataGridViewCellStyle3;
             this.hDataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hDataGridView1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;

@@ -114,7 +114,8 @@ namespace Fenvonex
 
             // Column 0 holds the row's label; scrolling to it brings the label and its field into
             // view together.
-            var lbl = tableLayoutPanel1.GetControlFromPosition(0, r);
+            // Mono's GetControlFromPosition does not see a label that spans into this row: the field itself is scrolled to then.
+            var lbl = tableLayoutPanel1.GetControlFromPosition(0, r) ?? C;
             if (lbl.IsControlViewable(pnlFieldsInfo) == false)
             {
                 pnlFieldsInfo.ScrollControlIntoView(lbl);

@@ -180,7 +180,7 @@ namespace SqlServerStandIn
                 case CT.Int2: W.Write((byte)2); W.Write((short)Convert.ToInt64(v, Inv)); break;
                 case CT.Int4: W.Write((byte)4); W.Write((int)Convert.ToInt64(Num(v), Inv)); break;
                 case CT.Int8: W.Write((byte)8); W.Write(Convert.ToInt64(Num(v), Inv)); break;
-                case CT.Bit: W.Write((byte)1); W.Write((byte)(Convert.ToDouble(Num(v), Inv) != 0 ? 1 : 0)); break;
+                case CT.Bit: W.Write((byte)1); W.Write((byte)((v is string sBit && bool.TryParse(sBit.Trim(), out var bBit) ? bBit : Convert.ToDouble(Num(v), Inv) != 0) ? 1 : 0)); break; // SQL Server takes 'True'/'False' for a bit
                 case CT.Float: W.Write((byte)8); W.Write(Convert.ToDouble(Num(v), Inv)); break;
                 case CT.Money:
                     {
@@ -223,7 +223,7 @@ namespace SqlServerStandIn
                     }
             }
         }
-        static object Num(object v) => v is string s ? (object)double.Parse(s.Trim(), NumberStyles.Float, Inv) : v;
+        static object Num(object v) => v is string s ? (object)(s.Trim() == "" ? 0d : double.Parse(s.Trim(), NumberStyles.Float, Inv)) : v; // SQL Server stores '' in a number column as 0
         static int DecLen(byte p) => p <= 9 ? 4 : p <= 19 ? 8 : p <= 28 ? 12 : 16;
         static decimal Pow10(int n) { decimal r = 1; for (int i = 0; i < n; i++) r *= 10; return r; }
         void Plp(byte[] b)

@@ -1,15 +1,18 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
 namespace Fenvonex.Tests
 {
     /// <summary>
-    /// Backup of a company (BackUpRestore, as frmBackUp's backup button calls it) and restore with the
-    /// statements of frmBackUp's restore button (which ends by restarting the program).
+    /// Backup of a company (BackUpRestore, as frmBackUp's backup button calls it), restore with the
+    /// statements of frmBackUp's restore button (which ends by restarting the program), and PrileTor's
+    /// backup command.
     /// </summary>
     [Collection("db")]
     public class BackupTests : IDisposable
@@ -62,6 +65,45 @@ namespace Fenvonex.Tests
             var before = MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM [Sanad]", ThrowExceptionOnErr: true).MyToLong();
             Assert.Null(Restore(Path.Combine(dir, "missing.bak")));
             Assert.Equal(before, MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM [Sanad]", ThrowExceptionOnErr: true).MyToLong());
+        }
+
+        // PrileTor's "backup <db> <folder>", run as its own process on the fixture's server (SqlServerPort; a fresh
+        // home, so no server address saved by another run), writes a compressed backup, under the company's
+        // backup password, that holds the database.
+        [Fact]
+        public void PrileTorBackupCommandWritesTheDatabase()
+        {
+            var mdas = new MyDataAccess.Sanad();
+            var id = mdas.SaveSanad("1403/02/03", "", "پیش از پشتیبان خط فرمان", "", false, MyDataAccess.enmSanadTajmieiType.Tajmiei);
+            Assert.True(mdas.SaveSanadRadif(id, "101001", "ردیف", "", 7000, 0));
+            var oldPass = Globals.BackUpFilePassword;
+            Globals.BackUpFilePassword = "pt-1403";
+            try
+            {
+                var exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../003_PrileTor/bin/Debug/PrileTor.exe"));
+                var psi = new ProcessStartInfo("mono", $"\"{exe}\" backup {Company.DBName} \"{dir}\"") { UseShellExecute = false };
+                psi.EnvironmentVariables["HOME"] = Directory.CreateDirectory(Path.Combine(dir, "home")).FullName;
+                using (var p = Process.Start(psi)) Assert.True(p.WaitForExit(180000), "PrileTor did not end");
+            }
+            finally { Globals.BackUpFilePassword = oldPass; }
+
+            var file = Assert.Single(Directory.GetFiles(dir, "*.bak*", SearchOption.AllDirectories));
+            string outDir = null;
+            Assert.Empty(Dialogs.During(() => outDir = new MyCompression().DoDeCompressFile_SevenZipSharp_7Zip(file, Path.Combine(dir, "out"), "pt-1403")));
+            var bak = Assert.Single(Directory.GetFiles(outDir, "*.bak"));
+            const string copy = "hasebtala1019998";
+            using (var con = new MySQLServerClass().GetNewSQLServerCon(Globals.SQLServerAddress, "master"))
+            {
+                var f = new[] { new SqlParameter("@f", bak) };
+                Assert.Equal(Company.DBName, MyDataAccess.ExecuteQuery_GetDataTableFirstRow("RESTORE HEADERONLY FROM DISK = @f", false, false, DataGridViewTriState.False, con, f)["DatabaseName"].MyToString());
+                MyDataAccess.ExecuteQuery_NonQuery("RESTORE DATABASE [" + copy + "] FROM DISK = @f WITH REPLACE", false, true, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@f", bak) });
+                try
+                {
+                    using (var cc = new MySQLServerClass().GetNewSQLServerCon(Globals.SQLServerAddress, copy))
+                        Assert.Equal(7000m, MyDataAccess.ExecuteQuery_Scalar("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=@id", false, true, DataGridViewTriState.False, cc, SqlParams: new[] { new SqlParameter("@id", id) }).MyToDecimal());
+                }
+                finally { SqlConnection.ClearAllPools(); MyDataAccess.ExecuteQuery_NonQuery("DROP DATABASE [" + copy + "]", false, false, DataGridViewTriState.False, con); }
+            }
         }
     }
 }

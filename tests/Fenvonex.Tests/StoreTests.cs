@@ -1,0 +1,56 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Fenvonex.Tests
+{
+    /// <summary>Stock moved between stores as frmNaghlOEnteghalAnbarBeAnbar saves a transfer (MyDataAccess.Anbar.SaveSanadAnbar), read by the stock report (frmMojodiKala).</summary>
+    [Collection("db")]
+    public class StoreTests
+    {
+        public StoreTests() => Company.Open();
+
+        /// <summary>The stock of the goods in the store, as the stock report (frmMojodiKala) gives it with that store chosen.</summary>
+        static decimal Stock(string kala, string anbar)
+        {
+            DataTable dt = null;
+            using (var frm = new frmMojodiKala())
+                Assert.Empty(Dialogs.During(() =>
+                {
+                    frm.Show();
+                    for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    var cb = (ComboBox)typeof(frmMojodiKala).GetField("cbAnbar", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                    cb.SelectedValue = anbar;
+                    Assert.Equal(anbar, cb.SelectedValue.MyToString());
+                    dt = (DataTable)typeof(frmMojodiKala).GetMethod("GetMojodi", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { ShamsiDate.MinShamsiDate, ShamsiDate.MaxShamsiDate });
+                    frm.Close();
+                }));
+            return dt.AsEnumerable().Where(r => r["IDKala"].MyToString() == kala).Sum(r => r["Mojodi"].MyToDecimal());
+        }
+
+        // 4 of the 10 in the first store go to the second: the report shows 6 and 4.
+        [Fact]
+        public void TransferMovesStockBetweenStores()
+        {
+            foreach (var (a, n) in new[] { ("71", "انبار اصلی"), ("72", "انبار فروشگاه") })   // as frmAnbarha saves a store
+                MyDataAccess.ExecuteQuery_NonQuery("IF NOT EXISTS(SELECT 1 FROM [AnbarHa] WHERE [ID]=@ID) INSERT INTO [AnbarHa]([ID],[Name],[Tozihat]) VALUES(@ID,@n,'')", ThrowExceptionOnErr: true,
+                    SqlParams: new[] { new SqlParameter("@ID", a), new SqlParameter("@n", n) });
+            var k = Globals.mdak.SaveKala("", "کالای انتقالی", false, true, "عدد", "", "", false, "", 0, 0, 0, 0, 0, 0, 0, "", 0, "", 0, "");
+            Assert.NotEqual("", k);
+            decimal m = 0;
+            Assert.True(Globals.mdaa.SaveSanadAnbar("1403/01/10", k, "کالای انتقالی", 71, "انبار اصلی", 10, 0, 0, 0, "موجودی اول", 50000, ref m, MyDataAccess.enumActions.AvvalDore) > 0);
+
+            // frmNaghlOEnteghalAnbarBeAnbar.SaveDoc for one row: issued from the source store, entered in the destination store.
+            const string rel = "naghloenteghalanbarbeanbar-1", relName = "نقل و انتقال بین انبارها 1", sharh = "نقل و انتقال کالا از انبار اصلی به انبار فروشگاه";
+            var fee = Globals.mdak.GetKalaAverageFeeMojod(k);
+            Assert.True(Globals.mdaa.SaveSanadAnbar("1403/02/10", k, "کالای انتقالی", 71, "انبار اصلی", 0, 4, 0, 0, sharh, fee, ref m, MyDataAccess.enumActions.Exit, rel, relName) > 0);
+            Assert.True(Globals.mdaa.SaveSanadAnbar("1403/02/10", k, "کالای انتقالی", 72, "انبار فروشگاه", 4, 0, 0, 0, sharh, fee, ref m, MyDataAccess.enumActions.Exit, rel, relName) > 0);
+
+            Assert.Equal(6m, Stock(k, "71"));
+            Assert.Equal(4m, Stock(k, "72"));
+        }
+    }
+}
