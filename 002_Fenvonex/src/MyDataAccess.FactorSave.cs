@@ -21,7 +21,8 @@ namespace Fenvonex
         private static bool PostDocSanad(string Tbl, string Title, enmSanadTajmieiType Kind, ref long SanadID, long ID, string Tarikh, string RelatedDoc,
             params (string HID, decimal Bed, decimal Bes)[] Rows)
         {
-            var rel = Tbl.ToLowerInvariant() + "-" + ID;
+            // The voucher rows carry the document keys that SanadFormFunctions and MyConvert read.
+            var rel = (Tbl == "NaglOEnteghalBankSandoogh" ? "nagloenteghalbankbandoogh" : Tbl == "HazinehFactor" ? "hazineh" : Tbl.ToLowerInvariant()) + "-" + ID;
             var s = new Sanad();
             var sharh = (Title + " " + ID + (string.IsNullOrEmpty(RelatedDoc) ? "" : " - " + s.TranslateRelatedDOc(RelatedDoc) + " " + RelatedDoc.Split('-').Last())).Trim();
             if (SanadID <= 0)

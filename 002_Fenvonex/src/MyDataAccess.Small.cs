@@ -108,7 +108,7 @@ namespace Fenvonex
             public bool DeleteFactor(long ID, bool AlsoSanad = true)
             {
                 if (AlsoSanad)
-                    ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [RelatedDoc]=@r", SqlParams: new[] { P("@r", "hazinehfactor-" + ID) });
+                    ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [RelatedDoc]=@r", SqlParams: new[] { P("@r", "hazineh-" + ID) });
                 ExecuteQuery_NonQuery("DELETE FROM [HazinehFactorList] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) });
                 return ExecuteQuery_NonQuery("DELETE FROM [HazinehFactor] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) > 0;
             }
