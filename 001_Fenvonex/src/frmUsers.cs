@@ -100,10 +100,10 @@ namespace Fenvonex
 
         private void PrepareNewUser()
         {
+            dgvUsers.ClearSelection();
             var ids = MyDataAccess.ExecuteQuery_GetDataTable_RowsVal4FirstCol<string>("SELECT [ID] FROM [Users]") ?? new System.Collections.Generic.List<string>();
             hftbID.Text = (ids.Select(x => x.MyToLong()).DefaultIfEmpty(0).Max() + 1).ToString();
             hftbName.Text = hftbPass.Text = hftbPass2.Text = "";
-            dgvUsers.ClearSelection();
             hftbName.Focus();
         }
 

@@ -219,6 +219,14 @@ namespace Fenvonex
             base.OnFormClosed(e);
         }
 
+        // A dialog that hides instead of closing (frmFactorDaryaft, frmFactorPardakht) ends its ShowDialog;
+        // Mono then leaves the owner disabled, Windows enables it again.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (!Visible && Modal && Owner != null) Owner.Enabled = true;
+            base.OnVisibleChanged(e);
+        }
+
         /// <summary>Shows the form in the middle of its owner (or of the screen); as a dialog when AsDialog.</summary>
         public void ShowWindowCentered(IWin32Window OwnerWindow, bool AsDialog = false)
         {

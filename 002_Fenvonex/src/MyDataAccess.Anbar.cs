@@ -142,10 +142,10 @@ namespace Fenvonex
         {
             /// <summary>
             /// Saves a store row (entry/issue in the first and second unit) under ID (a new ID when 0 or less);
-            /// MojodiBaad gets the stock of the goods in the store after it. Gives the row's ID (0 when not saved).
+            /// Mablagh gets the row's amount (fee × quantity: the production screens add it up as the cost). Gives the row's ID (0 when not saved).
             /// </summary>
             public long SaveSanadAnbar(long ID, string Tarikh, string IDKala, string KalaName, long AnbarID, string AnbarName, decimal Varedeh, decimal Sadereh,
-                decimal Varedeh2, decimal Sadereh2, string Sharh, decimal Fee, ref decimal MojodiBaad, enumActions Action, string RelatedDoc = "", string RelatedDocName = "")
+                decimal Varedeh2, decimal Sadereh2, string Sharh, decimal Fee, ref decimal Mablagh, enumActions Action, string RelatedDoc = "", string RelatedDocName = "")
             {
                 if (ID <= 0) ID = NewIdOf("SanadAnbar");
                 var ok = ExecuteQuery_NonQuery("INSERT INTO [SanadAnbar]([ID],[Tarikh],[IDKala],[KalaName],[AnbarID],[AnbarName],[Varedeh],[Sadereh],[Varedeh2],[Sadereh2],[Sharh],[Fee],[Mablagh],[Action],[RelatedDoc],[RelatedDocName]) " +
@@ -153,7 +153,7 @@ namespace Fenvonex
                     SqlParams: new[] { P("@ID", ID), P("@Tarikh", Tarikh), P("@k", IDKala), P("@kn", KalaName), P("@a", AnbarID.ToString()), P("@an", AnbarName), P("@v", Varedeh), P("@s", Sadereh),
                         P("@v2", Varedeh2), P("@s2", Sadereh2), P("@sh", Sharh), P("@fee", Fee), P("@ac", Action.ToString()), P("@r", RelatedDoc), P("@rn", RelatedDocName) }) > 0;
                 DBChangeTracker.AnbarKala = DateTime.Now;
-                MojodiBaad = GetKalaMojodi(IDKala, AnbarID.ToString());
+                Mablagh = Fee * (Varedeh + Sadereh);
                 return ok ? ID : 0;
             }
 

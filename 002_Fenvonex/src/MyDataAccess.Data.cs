@@ -111,8 +111,8 @@ namespace Fenvonex
 
         public partial class Sanad
         {
-            /// <summary>The number the next voucher gets.</summary>
-            public long NewSanadID() => ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [Sanad]").MyToLong();
+            /// <summary>The number the next voucher gets; number 1 is the opening voucher's (CreateSanadEftetahiye), so never 1.</summary>
+            public long NewSanadID() => Math.Max(2, ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [Sanad]").MyToLong());
 
             /// <summary>Saves the voucher header ID (inserts it, or updates it when it exists); true when saved.</summary>
             public bool SaveSanad(long ID, string Tarikh, string Atf, string Sharh, string RelatedDoc, bool IsAutomatic, enmSanadTajmieiType SanadTajmieiType)

@@ -108,12 +108,12 @@ namespace Fenvonex
                 return ParentHID + (max + 1).ToString("000");
             }
 
-            /// <summary>(group, kol ID, kol, moein ID, moein, final moein) parts of an account ID.</summary>
+            /// <summary>(group, kol ID, kol, moein ID, moein, final moein) parts of an account ID; the final moein is the ID after its kol (kol + final moein = ID).</summary>
             public (string GParent, string koll_id, string Parent, string moen_id, string Parent_Moein, string Parent_Moein_Nahayi) ExtractHIDPartsAsKolMoeinTafzilJozMoeinNahayi(string HID)
             {
                 HID = HID ?? "";
                 string part(int len) => HID.Length >= len ? HID.Substring(0, len) : "";
-                return (part(1), part(3), part(3), part(6), part(6), HID.Length > 3 ? HID.Substring(0, HID.Length - 3) : "");
+                return (part(1), part(3), part(3), part(6), part(6), HID.Length > 3 ? HID.Substring(3) : "");
             }
 
             /// <summary>IDs of the account and its parents, top first.</summary>

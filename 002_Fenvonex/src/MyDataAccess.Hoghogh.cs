@@ -124,7 +124,7 @@ namespace Fenvonex
                 return Math.Max(tax, 0);
             }
 
-            public string TranslateHoghoghListType(enHoghoghListType t) => t == enHoghoghListType.Noe_Daemi ? "حقوق پرسنل دائم" : "حقوق پرسنل موقت";
+            public string TranslateHoghoghListType(enHoghoghListType t) => t == enHoghoghListType.Noe_Daemi ? "حقوق پیمانکاری پرسنل" : "لیست حقوق پرسنل";
             public bool IsBargeHoghoghExisting(long ID, enHoghoghListType t)
                 => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [P_Hoghogh] WHERE [ID]=@ID AND [ListType]=@t", SqlParams: new[] { P("@ID", ID), P("@t", t.ToString()) }).MyToLong() > 0;
             public long NewHoghoghID() => ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [P_Hoghogh]").MyToLong();

@@ -26,7 +26,7 @@ namespace Fenvonex
 
         public partial class Anbar
         {
-            /// <summary>As SaveSanadAnbar, giving the stock after the row through an out parameter.</summary>
+            /// <summary>As SaveSanadAnbar, giving the row's amount through an out parameter.</summary>
             public long SaveSanadAnbar(string Tarikh, string IDKala, string KalaName, long AnbarID, string AnbarName, decimal Varedeh, decimal Sadereh,
                 decimal Varedeh2, decimal Sadereh2, string Sharh, decimal Fee, out decimal MojodiBaad, enumActions Action)
             {

@@ -169,14 +169,16 @@ namespace Fenvonex
                     P("@Mablagh", Mablagh), P("@Takhfif", Takhfif), P("@Hazineh", Hazineh), P("@Bank", Bank), P("@Shobeh", Shobeh), P("@ShobehAddress", ShobehAddress),
                     P("@ShobehTel", ShobehTel), P("@ShHesab", ShomarehHesab), P("@DarVajh", DarVajh), P("@Tozihat", Tozihat), P("@HesabID", HesabID), P("@HesabName", HesabName),
                     P("@ProjectID", ProjectID), P("@ProjectName", ProjectName), P("@Pish", IsPishDarPar), P("@Vaziat", Type.ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(Type)),
+                    P("@WhereIs", Type == enumDaryaftPardakhtType.Cheque ? (object)enumDaryaftPardakhtType.DarSandoogh.ToString() : DBNull.Value),
+                    P("@WhereIsName", Type == enumDaryaftPardakhtType.Cheque ? (object)TranslateDaryaftPardakhtType(enumDaryaftPardakhtType.DarSandoogh) : DBNull.Value),
                 };
                 const string cols = "[Type]=@Type,[TypeName]=@TypeName,[Tarikh]=@Tarikh,[ItemGroupingID]=@g,[ItemGroupingName]=@gn,[CID]=@CID,[CName]=@CName,[IsCheqKhodash]=@khodash,[PoshtNomreh]=@posht," +
-                    "[ShomarehCheq]=@shcheq,[TarikhSarResid]=@sarresid,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[Bank]=@Bank,[Shobeh]=@Shobeh,[ShobehAddress]=@ShobehAddress," +
+                    "[ShomarehCheq]=@shcheq,[TarikhSarResid]=@sarresid,[ShomarehSanad]=@shcheq,[TarikheSarResid]=@sarresid,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[Bank]=@Bank,[Shobeh]=@Shobeh,[ShobehAddress]=@ShobehAddress," +
                     "[ShobehTel]=@ShobehTel,[ShomarehHesab]=@ShHesab,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[HesabID]=@HesabID,[HesabName]=@HesabName,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
                 var ok = ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Daryaft] WHERE [ID]=@ID) UPDATE [Daryaft] SET " + cols + " WHERE [ID]=@ID ELSE " +
-                    "INSERT INTO [Daryaft]([ID],[Type],[TypeName],[Tarikh],[ItemGroupingID],[ItemGroupingName],[CID],[CName],[IsCheqKhodash],[PoshtNomreh],[ShomarehCheq],[TarikhSarResid],[Mablagh],[Takhfif],[Hazineh]," +
-                    "[Bank],[Shobeh],[ShobehAddress],[ShobehTel],[ShomarehHesab],[DarVajh],[Tozihat],[HesabID],[HesabName],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName]) " +
-                    "VALUES(@ID,@Type,@TypeName,@Tarikh,@g,@gn,@CID,@CName,@khodash,@posht,@shcheq,@sarresid,@Mablagh,@Takhfif,@Hazineh,@Bank,@Shobeh,@ShobehAddress,@ShobehTel,@ShHesab,@DarVajh,@Tozihat,@HesabID,@HesabName,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName)",
+                    "INSERT INTO [Daryaft]([ID],[Type],[TypeName],[Tarikh],[ItemGroupingID],[ItemGroupingName],[CID],[CName],[IsCheqKhodash],[PoshtNomreh],[ShomarehCheq],[TarikhSarResid],[ShomarehSanad],[TarikheSarResid],[Mablagh],[Takhfif],[Hazineh]," +
+                    "[Bank],[Shobeh],[ShobehAddress],[ShobehTel],[ShomarehHesab],[DarVajh],[Tozihat],[HesabID],[HesabName],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName],[WhereIs],[WhereIsName]) " +
+                    "VALUES(@ID,@Type,@TypeName,@Tarikh,@g,@gn,@CID,@CName,@khodash,@posht,@shcheq,@sarresid,@shcheq,@sarresid,@Mablagh,@Takhfif,@Hazineh,@Bank,@Shobeh,@ShobehAddress,@ShobehTel,@ShHesab,@DarVajh,@Tozihat,@HesabID,@HesabName,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName,@WhereIs,@WhereIsName)",
                     SqlParams: prms) > 0;
                 DBChangeTracker.Daryaft = DateTime.Now;
                 return ok;
@@ -211,19 +213,27 @@ namespace Fenvonex
                     P("@TypeName", TranslateDaryaftPardakhtType(Type)), P("@g", ItmGroupingID), P("@gn", ItmGroupingName), P("@Mablagh", Mablagh), P("@Takhfif", Takhfif), P("@Hazineh", Hazineh),
                     P("@HesabID", HesabID), P("@HesabName", HesabName), P("@shcheq", ShomarehCheq), P("@ShHesab", ShomarehHesab), P("@sarresid", TarikhSarResid), P("@Bank", Bank),
                     P("@Shobeh", Shobeh), P("@DarVajh", DarVajh), P("@Tozihat", Tozihat), P("@ProjectID", ProjectID), P("@ProjectName", ProjectName), P("@Pish", IsPishDarPar),
-                    P("@Vaziat", Type.ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(Type)),
+                    P("@Vaziat", PardakhtVaziat(Type).ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(PardakhtVaziat(Type))),
+                    P("@WhereIs", Type == enumDaryaftPardakhtType.Cheque ? (object)enumDaryaftPardakhtType.Khorooj.ToString() : DBNull.Value),
+                    P("@WhereIsName", Type == enumDaryaftPardakhtType.Cheque ? (object)TranslateDaryaftPardakhtType(enumDaryaftPardakhtType.Khorooj) : DBNull.Value),
+                    P("@DaryaftID", n15 > 0 ? (object)n15.ToString() : DBNull.Value),
                 };
                 const string cols = "[CID]=@CID,[CName]=@CName,[HIDList]=@HIDList,[HIDListCount]=@HIDListCount,[Tarikh]=@Tarikh,[Type]=@Type,[TypeName]=@TypeName,[ItemGroupingID]=@g," +
                     "[ItemGroupingName]=@gn,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[HesabID]=@HesabID,[HesabName]=@HesabName,[ShomarehCheq]=@shcheq,[ShomarehHesab]=@ShHesab," +
-                    "[TarikhSarResid]=@sarresid,[Bank]=@Bank,[Shobeh]=@Shobeh,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
+                    "[TarikhSarResid]=@sarresid,[ShomarehSanad]=@shcheq,[TarikheSarResid]=@sarresid,[Bank]=@Bank,[Shobeh]=@Shobeh,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
                 var ok = ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Pardakht] WHERE [ID]=@ID) UPDATE [Pardakht] SET " + cols + " WHERE [ID]=@ID ELSE " +
                     "INSERT INTO [Pardakht]([ID],[CID],[CName],[HIDList],[HIDListCount],[Tarikh],[Type],[TypeName],[ItemGroupingID],[ItemGroupingName],[Mablagh],[Takhfif],[Hazineh],[HesabID],[HesabName]," +
-                    "[ShomarehCheq],[ShomarehHesab],[TarikhSarResid],[Bank],[Shobeh],[DarVajh],[Tozihat],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName]) " +
-                    "VALUES(@ID,@CID,@CName,@HIDList,@HIDListCount,@Tarikh,@Type,@TypeName,@g,@gn,@Mablagh,@Takhfif,@Hazineh,@HesabID,@HesabName,@shcheq,@ShHesab,@sarresid,@Bank,@Shobeh,@DarVajh,@Tozihat,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName)",
+                    "[ShomarehCheq],[ShomarehHesab],[TarikhSarResid],[ShomarehSanad],[TarikheSarResid],[Bank],[Shobeh],[DarVajh],[Tozihat],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName],[WhereIs],[WhereIsName],[DaryaftID]) " +
+                    "VALUES(@ID,@CID,@CName,@HIDList,@HIDListCount,@Tarikh,@Type,@TypeName,@g,@gn,@Mablagh,@Takhfif,@Hazineh,@HesabID,@HesabName,@shcheq,@ShHesab,@sarresid,@shcheq,@sarresid,@Bank,@Shobeh,@DarVajh,@Tozihat,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName,@WhereIs,@WhereIsName,@DaryaftID)",
                     SqlParams: prms) > 0;
+                // A received cheque passed on by this payment (n15: its receipt) leaves the cash box as spent.
+                if (ok && n15 > 0) ok = new Daryaft().UpdateVaziatWhereIs((long)n15, enumDaryaftPardakhtType.Kharj_Shode, enumDaryaftPardakhtType.Khorooj, Tarikh);
                 DBChangeTracker.Pardakht = DateTime.Now;
                 return ok;
             }
+
+            /// <summary>The state a new payment starts in: an issued cheque is with the payee (spent, as the FromKharjShode… moves take it).</summary>
+            private static enumDaryaftPardakhtType PardakhtVaziat(enumDaryaftPardakhtType Type) => Type == enumDaryaftPardakhtType.Cheque ? enumDaryaftPardakhtType.Kharj_Shode : Type;
 
             /// <summary>Saves a new payment under the next number; gives the number (0 when not saved).</summary>
             public long SavePardakht(string CID, string CName, bool HIDList, long HIDListCount, string Tarikh, enumDaryaftPardakhtType Type, string ItmGroupingID,
@@ -249,31 +259,52 @@ namespace Fenvonex
     {
         public partial class Daryaft
         {
-            private bool Move(long ID, enumDaryaftPardakhtType Vaziat, enumDaryaftPardakhtType WhereIs, string Tarikh, decimal Hazineh = 0)
+            /// <param name="SanadHID">the account the cheque's amount goes to (its move voucher, SanadID2); "": the move voucher goes; null: vouchers stay</param>
+            private bool Move(long ID, enumDaryaftPardakhtType Vaziat, enumDaryaftPardakhtType WhereIs, string Tarikh, decimal Hazineh = 0, string SanadHID = null)
             {
                 var ok = UpdateVaziatWhereIs(ID, Vaziat, WhereIs, Tarikh);
                 if (Hazineh != 0) SetFieldValue("Daryaft", "ID", ID, ("HazinehVosol", (object)Hazineh, true));
+                if (ok && SanadHID != null) ok = SetMoveSanad(ID, SanadHID, Tarikh);
                 DBChangeTracker.Daryaft = DateTime.Now;
                 return ok;
             }
+
+            /// <summary>
+            /// The voucher of the cheque's move (SanadID2): the amount leaves the account that holds the cheque (the
+            /// receipt's HesabID) for ToHID; the earlier move voucher goes first, and with ToHID empty none is made.
+            /// </summary>
+            public bool SetMoveSanad(long ID, string ToHID, string Tarikh)
+            {
+                var s = new Sanad();
+                var old = GetSanadID2(ID);
+                if (old > 0 && !(s.DeleteSanadWithoutSanadeEslahi(old) && SetFieldValue("Daryaft", "ID", ID, ("SanadID2", (object)0, true)))) return false;
+                var dr = ExecuteQuery_GetDataTableFirstRow("SELECT [HesabID],[Mablagh],[ShomarehCheq] FROM [Daryaft] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) });
+                string fromHID = dr?[0].MyToString();
+                if (string.IsNullOrEmpty(ToHID) || string.IsNullOrEmpty(fromHID)) return dr != null;
+                var rel = "daryaft-" + ID;
+                var sharh = ("چک دریافتی " + dr[2].MyToString() + " رسید دریافت " + ID + " - " + TranslateDaryaftPardakhtType(GetVaziat(ID))).Trim();
+                var sanadID = s.SaveSanad(Tarikh ?? ShamsiDate.Emrooz, "", sharh, rel, true, enmSanadTajmieiType.DaryaftVojoh);
+                return sanadID > 0 && s.SaveSanadRadif(sanadID, ToHID, sharh, "", dr[1].MyToDecimal(), 0, rel, ID) && s.SaveSanadRadif(sanadID, fromHID, sharh, "", 0, dr[1].MyToDecimal(), rel, ID)
+                    && SetFieldValue("Daryaft", "ID", ID, ("SanadID2", (object)sanadID, true));
+            }
             public string FromDarHesabToOvdatBeSandoogh(long ID, string Tarikh, bool b1 = true, bool b2 = true, bool b3 = true, bool b4 = true, object x = null)
-                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh)) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh, SanadHID: "")) ? ID.ToString() : "";
             public string FromNaghdVarizToSandoogh(long ID, string Tarikh)
-                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh)) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh, SanadHID: "")) ? ID.ToString() : "";
             public string FromNaghdToSandoogh(long ID, string Tarikh)
-                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh)) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh, SanadHID: "")) ? ID.ToString() : "";
             public string FromOvdatBeTarafToSandoogh(long ID)
-                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, null)) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, null, SanadHID: "")) ? ID.ToString() : "";
             public string FromVosolToDarJaryan(long ID, string Tarikh)
-                => (Move(ID, enumDaryaftPardakhtType.JarayaneVosool, enumDaryaftPardakhtType.DarHesab, Tarikh)) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.JarayaneVosool, enumDaryaftPardakhtType.DarHesab, Tarikh, SanadHID: "")) ? ID.ToString() : "";
             /// <summary>The cheque in the cash box is cashed into the cash box SandooghID.</summary>
             public string FromSandooghToNaghd(long ID, object SandooghID, string Tarikh, decimal Hazineh)
-                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.Sandoogh, Tarikh, Hazineh) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(SandooghID), true))) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.Sandoogh, Tarikh, Hazineh, Convert.ToString(SandooghID)) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(SandooghID), true))) ? ID.ToString() : "";
             /// <summary>The cheque in the cash box is cashed into the bank account BankID.</summary>
             public string FromSandooghToNaghdVariz(long ID, object BankID, string Tarikh, decimal Hazineh)
-                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(BankID), true))) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh, Convert.ToString(BankID)) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(BankID), true))) ? ID.ToString() : "";
             public string FromDarHesabToVosol(long ID, string Tarikh, decimal Hazineh)
-                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh)) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh, FieldOf("Daryaft", "DestinationHesab", "ID", ID).MyToString())) ? ID.ToString() : "";
             public string FromDarHesabToBargasht(long ID, string Tarikh)
                 => (Move(ID, enumDaryaftPardakhtType.BargashtiDaryaft, enumDaryaftPardakhtType.DarSandoogh, Tarikh)) ? ID.ToString() : "";
             public string FromSandooghToBargasht(long ID)
@@ -300,7 +331,7 @@ namespace Fenvonex
                 => (Move(ID, enumDaryaftPardakhtType.PassShodeh, enumDaryaftPardakhtType.Khorooj, Tarikh)) ? ID.ToString() : "";
             /// <summary>The payment's cheque comes back from the payee; gives the payment's number ("" when not done).</summary>
             public string FromKharjShodeToOvdatAzTaraf(long ID, string Tarikh)
-                => Move(ID, enumDaryaftPardakhtType.OvdatAzTarafHesab, enumDaryaftPardakhtType.DarSandoogh, Tarikh) ? ID.ToString() : "";
+                => Move(ID, enumDaryaftPardakhtType.Ovdat, enumDaryaftPardakhtType.DarSandoogh, Tarikh) ? ID.ToString() : "";
             /// <summary>A spent received cheque (paid out by this payment) comes back to the cash box; gives the payment's number ("" when not done).</summary>
             public string FromAsnadKharjShodeToSandoogh(object Key, string Tarikh, bool b, string SaleMali)
             {

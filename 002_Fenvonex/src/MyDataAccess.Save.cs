@@ -27,7 +27,7 @@ namespace Fenvonex
                 string MahalleTavallod, string TarikhTavallod, string CodeMelli, string ShomarehShenasnameh, string MahalleSodor, bool PayanKhedmat, bool Motaahel,
                 int TedadFarzand, string Tel, string Mobile, string Email, string Address, string TarikhShoroKar, string TarikhTarkKar, string Tarfi, string HesabBanki,
                 string ShHesabBanki, string Tozihat, decimal PayehHoghogh, decimal PayehHoghoghMahane, bool EzafKar, bool KasrKar)
-                => Upsert("P_Personnel", "ID", ID, ("GroupID", GroupID), ("ShomarehKart", ShomarehKart), ("LastName", LastName), ("FirstName", FirstName), ("MaliatMoaf", MaliatMoaf),
+                => Upsert("P_Personnel", "ID", ID, ("GroupID", GroupID), ("DeviceID", ShomarehKart), ("LastName", LastName), ("FirstName", FirstName), ("MaliatMoaf", MaliatMoaf),
                     ("HasBimeh", HasBimeh), ("BimehPersonelDarMab", DarsadeBimehKarkonan > 0 ? DarsadeBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture) + "%" : MablagheBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture)),
                     ("BimehKarfarmaDarMab", BimehKarfarmaDarMab), ("Semat", Semat), ("Jensiat", Jensiat), ("Melliat", Melliat), ("NamePedar", NamePedar), ("MahalleTavallod", MahalleTavallod),
                     ("TarikhTavallod", TarikhTavallod), ("CodeMelli", CodeMelli), ("ShomarehShenasnameh", ShomarehShenasnameh), ("MahalleSodor", MahalleSodor), ("PayanKhedmat", PayanKhedmat),

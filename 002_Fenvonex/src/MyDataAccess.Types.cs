@@ -233,7 +233,7 @@ namespace Fenvonex
 
         public partial class Hoghogh
         {
-            public enum enHoghoghListType { Noe_Daemi, Noe_Movaghat }
+            public enum enHoghoghListType { Noe_Movaghat, Noe_Daemi }   // frmHoghogh takes the default (its month lists), frmHoghoghPeimankari sets Noe_Daemi (contractor lists)
             public enum enHoghoghMazayaCalcType { Mablagh, Darsad }
         }
 

@@ -1139,7 +1139,7 @@ namespace Fenvonex
                 retVal.SpecialDesignIsLoaded = false;
                 // A path containing a backslash is used as given. A bare file name is resolved
                 // against Globals.LocalPath_Dir_Reports.
-                retVal.SpecialDesignFileFullPath = (strFilePath != null && strFilePath.Contains(@"\"))
+                retVal.SpecialDesignFileFullPath = (strFilePath != null && (strFilePath.Contains(@"\") || strFilePath.Contains(Path.DirectorySeparatorChar.ToString()))) // a full path here (Mono) has '/'
                                                     ? strFilePath
                                                     : Path.Combine(Globals.LocalPath_Dir_Reports, justFileName);
             }

@@ -319,21 +319,21 @@ namespace Fenvonex
 
         private void FillListDar()
         {
-            // Lists only the customer receipts shown on this tab: rows flagged as opening-period
+            // Lists only the receipts of the type btnDarSave saves: rows flagged as opening-period
             // entries, plus rows whose FactorID is -1. The type is matched with LIKE against the
             // enum name, so the stored Type text must equal that name exactly, with no wildcard
             // characters.
             ExecuteQuery_FillDataTable(" SELECT * FROM   [Daryaft]" +
-              " WHERE " + string.Format("     ( [Type]   LIKE '{0}') ", enumDaryaftPardakhtType.DaryaftAzMoshtari) +
+              " WHERE " + string.Format("     ( [Type]   LIKE '{0}') ", enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره) +
               " AND (([IsAvvalDore]='1') OR ([FactorID]='-1')) " +
               " ORDER BY   [ID]", fenvonexDataSet3.Daryaft);
         }
         private void FillListPar()
         {
-            // Same filter as FillListDar, but on the Pardakht table with the pay-to-customer type.
+            // Same filter as FillListDar, but on the Pardakht table with the type btnParSave saves.
             // Rows with IsAvvalDore='1' or FactorID='-1' both count as opening entries here.
             ExecuteQuery_FillDataTable(" SELECT * FROM   [Pardakht]" +
-              " WHERE " + string.Format("     ( [Type]   LIKE '{0}') ", enumDaryaftPardakhtType.PardakhtBeMoshtari) +
+              " WHERE " + string.Format("     ( [Type]   LIKE '{0}') ", enumDaryaftPardakhtType.SendPardakhtNaghdi) +
               " AND (([IsAvvalDore]='1') OR ([FactorID]='-1')) " +
               " ORDER BY   [ID]", fenvonexDataSet3.Pardakht);
         }

@@ -165,7 +165,7 @@ namespace Fenvonex
                      $"  FROM" +
                      $" {dbn}.dbo.Pardakht " +
                      $" WHERE " +
-                     $"      ([Type] LIKE '{MyDataAccess.enumDaryaftPardakhtType.ChequeKharjShode.ToString()}') " +
+                     $"      ([Type] LIKE '{MyDataAccess.enumDaryaftPardakhtType.AsnadDaryaftani.ToString()}') " +
                      "  AND ([ID] NOT IN (SELECT SUBSTRING([RelatedDoc],LEN('mandehavvaldoreh-')+1,255) " +
                      $" FROM [{Globals.CurrentDatabaseName}].[dbo].[Daryaft] WHERE ([FactorID]='-1') " +
                      $" AND ([RelatedDoc] LIKE 'mandehavvaldoreh-%') ))" +
@@ -177,7 +177,7 @@ namespace Fenvonex
                 hDataGridView1.PrintTozihat = lblPanel.Text;
                 MyDataAccess.ExecuteQuery_FillDataTable(" SELECT * FROM   [Pardakht]" +
                     $" WHERE " +
-                    $"     ([Type]    LIKE '{MyDataAccess.enumDaryaftPardakhtType.ChequeKharjShode.ToString()}') " +
+                    $"     ([Type]    LIKE '{MyDataAccess.enumDaryaftPardakhtType.AsnadDaryaftani.ToString()}') " +
                     $" ORDER BY   [ID]", this.fenvonexDataSet.Pardakht);
             }
 

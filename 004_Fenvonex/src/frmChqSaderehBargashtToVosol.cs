@@ -81,8 +81,8 @@ namespace Fenvonex
             this.hDataGridView1.PrintTozihat = this.lblPanel.Text;
             MyDataAccess.ExecuteQuery_FillDataTable("" +
             " SELECT * FROM   [Pardakht]  WHERE " +
-            string.Format("     ([Type]    LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.PardakhtChekSaderShodeh) +
-            string.Format(" AND ([Vaziat]  LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.Sader_Bargashti) +
+            string.Format("     ([Type]    LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.Cheque) +
+            string.Format(" AND ([Vaziat]  LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.BargashtiPardakht) +
             " ORDER BY   [ID]", this.fenvonexDataSet.Pardakht);
             this.CountSelectedItemsByCheckBox(this.hDataGridView1.Rows.Count == 0 ? 0 : 1);
         }

@@ -127,8 +127,8 @@ namespace Fenvonex
             // Only rows of this cheque type in the normal state are listed, so cheques that were
             // updated drop out on the next refresh.
             MyDataAccess.ExecuteQuery_FillDataTable(" SELECT * FROM   [Pardakht]  WHERE "
-                    + string.Format("     ([Type]    LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.ChequeSaderehToCheckAction)
-                    + string.Format(" AND ([Vaziat]  LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.aNormal)
+                    + string.Format("     ([Type]    LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.Cheque)
+                    + string.Format(" AND ([Vaziat]  LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.Kharj_Shode)
                     + " ORDER BY   [ID]", fenvonexDataSet.Pardakht);
 
             // An empty list sets the button count to zero.

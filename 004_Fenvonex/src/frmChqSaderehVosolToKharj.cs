@@ -118,8 +118,8 @@ namespace Fenvonex
             // Rows are limited to one type and one status and are ordered by ID. The values come
             // from enums, not from user input.
             MyDataAccess.ExecuteQuery_FillDataTable(" SELECT * FROM   [Pardakht]  WHERE " +
-                string.Format("     ([Type]    LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.DaryafetChqueCurrentAccount) +
-                string.Format(" AND ([Vaziat]  LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.AdamVosol) +
+                string.Format("     ([Type]    LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.Cheque) +
+                string.Format(" AND ([Vaziat]  LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.PassShodeh) +
                 " ORDER BY   [ID]", fenvonexDataSet.Pardakht);
             // After reloading, the caption shows 0 for an empty list and 1 otherwise. The grid's
             // own count is not queried here.

@@ -120,7 +120,7 @@ namespace Fenvonex
                             // Spent and voided cheques are blocked only when the edited type is
                             // still a cheque. Changing such a receipt to another type does not
                             // pass through these two checks.
-                            if ((daryaftType == MyDataAccess.enumDaryaftPardakhtType.Cheque) && (vaziat == MyDataAccess.enumDaryaftPardakhtType.Cheque_Kharj_Shode))
+                            if ((daryaftType == MyDataAccess.enumDaryaftPardakhtType.Cheque) && (vaziat == MyDataAccess.enumDaryaftPardakhtType.Kharj_Shode))
                             {
                                 MyMessageBox.Shw("این چک خرج شده است . ابتدا رسید پرداخت مربوطه را حذف نموده و سپس نسبت به اصلاح آن اقدام نمایید.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 return;

@@ -67,7 +67,7 @@ namespace Fenvonex
 
             pnlFields = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, Padding = new Padding(4), WrapContents = true };
             hftbID = new hFieldTextBox { Caption = "کد", TextDataType = hTextBox.htbDataType.String, Size = new Size(180, 26), ReadOnly = true };
-            hftbParent = new hFieldTextBoxHesab { Caption = "سرفصل", Size = new Size(360, 26), Visible = false };
+            hftbParent = new hFieldTextBoxHesab { Caption = "سرفصل", Size = new Size(360, 26), Visible = false, RequiredField = false }; // a heading has children: SaveItem asks for it when empty
             hftbParent.HesabChanged += (s, e) => { if (EditID == null) hftbID.Text = NewID(); };
             pnlFields.Controls.AddRange(new Control[] { hftbID, hftbParent });
 

@@ -263,6 +263,7 @@ namespace Fenvonex
                     frmAshkhas = new frmFactorAshkhas(frmFactorAshkhas.enumFormMode.Kharid);
                 }
             }
+            frmAshkhas.ShowDialog(this, hDataGridView1, cIsKala, cIDKala, cNameKala, cTedadKala, cFee);
         }
 
         private void btnKasrEzaf1_Click(object sender, System.EventArgs e)

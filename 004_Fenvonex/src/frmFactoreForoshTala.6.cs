@@ -391,7 +391,7 @@ namespace Fenvonex
 
         private void btnAshkhas_Click(object sender, EventArgs e)
         {
-            // The persons form is only created here. It is not shown, and it is saved with the
+            // The persons form is shown with the invoice's rows, and it is saved with the
             // invoice later if it exists.
             if (frmAshkhas == null || frmAshkhas.IsDisposed)
             {
@@ -404,6 +404,7 @@ namespace Fenvonex
                     frmAshkhas = new frmFactorAshkhas(frmFactorAshkhas.enumFormMode.Forosh, 0);
                 }
             }
+            frmAshkhas.ShowDialog(this, hDataGridView1, cIsKala, cIDKala, cNameKala, cTedadKala, cFee);
         }
         
         private void hButtonRounding_Click(object sender, EventArgs e)

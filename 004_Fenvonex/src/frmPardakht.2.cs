@@ -259,7 +259,7 @@ namespace Fenvonex
 
 		private bool CheckVaziateAsnad(long DID)
 		{
-			return Globals.mdad.GetWhereIs(DID) == MyDataAccess.enumDaryaftPardakhtType.DarSandogh;
+			return Globals.mdad.GetWhereIs(DID) == MyDataAccess.enumDaryaftPardakhtType.DarSandoogh;
 		}
 
 		/// <summary>

@@ -575,7 +575,8 @@ namespace Fenvonex
             this.selectionCheque1.AllowUserToDeleteRows = false;
             this.selectionCheque1.AutoGenerateColumns = false;
             this.selectionCheque1.BackgroundColor = System.Drawing.SystemColors.ActiveCaption;
-            this.selectionCheque1.ListFillWhereIs = MyDataAccess.enumDaryaftPardakhtType.Cheque;
+            this.selectionCheque1.ListFillType = Fenvonex.SelectionCheque.enumListFillType.Daryaft;
+            this.selectionCheque1.ListFillWhereIs = MyDataAccess.enumDaryaftPardakhtType.DarSandoogh;
             this.selectionCheque1.Location = new System.Drawing.Point(539, 9);
             this.selectionCheque1.Margin = new System.Windows.Forms.Padding(0);
             this.selectionCheque1.MaximumSize = new System.Drawing.Size(594, 600);

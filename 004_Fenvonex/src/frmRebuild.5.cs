@@ -66,6 +66,14 @@ namespace Fenvonex
             btnRegenerateSanad.Text = btnRegenerateSanad.GetControlTagOrText(true, "Text").Replace("#منتخب#", curCol.SelectedRowsJustBySelectionColumnOrAllIfNoneCount.ToString()).Replace("#کل#", curCol.Rows.Count.ToString()) ?? "";
         }
 
+        private void frmRebuild_Load(object sender, EventArgs e)
+        {
+            // The warehouse and goods-group filter combos are handed to the data layer here so it
+            // can fill them for display.
+            MyDataAccess.Anbar.Tbl4Disp_AnbarHa = cndCbAnbarHa;
+            MyDataAccess.Kala.Tbl4Disp_KalaGroups = cndCbKalaGrp;
+        }
+
         private void FrmRebuild_Shown(object sender, EventArgs e)
         {
             // Called with null arguments so the handler falls back to the current tab and sets

@@ -797,13 +797,13 @@ namespace Fenvonex
             this.tableLayoutPanel1.Controls.Add(this.cndHftbSarAz, 0, 4);
             this.cndHftbSarAz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cndHftbSarAz.Name = "cndHftbSarAz";
-            this.cndHftbSarAz.Caption = "از سریال";
+            this.cndHftbSarAz.Caption = "از سررسید";
             this.cndHftbSarAz.Size = new System.Drawing.Size(240, 28);
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tableLayoutPanel1.Controls.Add(this.cndHftbSarTa, 0, 5);
             this.cndHftbSarTa.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cndHftbSarTa.Name = "cndHftbSarTa";
-            this.cndHftbSarTa.Caption = "تا سریال";
+            this.cndHftbSarTa.Caption = "تا سررسید";
             this.cndHftbSarTa.Size = new System.Drawing.Size(240, 28);
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tableLayoutPanel1.Controls.Add(this.lblPnlRgtHdrHid, 0, 6);
@@ -852,8 +852,8 @@ namespace Fenvonex
             this.cndCbKalaGrp.Size = new System.Drawing.Size(240, 28);
             this.cndHftbTrkAz.TextDataType = hTextBox.htbDataType.Tarikh;
             this.cndHftbTrkTa.TextDataType = hTextBox.htbDataType.Tarikh;
-            this.cndHftbSarAz.TextDataType = hTextBox.htbDataType.JustNumbers;
-            this.cndHftbSarTa.TextDataType = hTextBox.htbDataType.JustNumbers;
+            this.cndHftbSarAz.TextDataType = hTextBox.htbDataType.Tarikh;
+            this.cndHftbSarTa.TextDataType = hTextBox.htbDataType.Tarikh;
             this.selectionKala1.Name = "selectionKala1";
             // 
             // btnShowLists (its drop-down holds btnShowListsAll)

@@ -378,7 +378,7 @@ namespace Fenvonex
                 strQuery += " FROM ";
                 strQuery += "     [viewFullPardakht] ";
                 strQuery += " WHERE ";
-                strQuery += string.Format("            ([Type]         LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.Pardakht_AsnadVaredeShode);
+                strQuery += string.Format("            ([Type]         LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.Cheque);
                 // The column name comes from the cbTarikh key, not from user text.
                 strQuery += " AND ([" + strTarik + "] >= '" + strAzS.Replace("'", "''") + "')";
                 strQuery += " AND ([" + strTarik + "] <= '" + strTaS.Replace("'", "''") + "')";
@@ -441,7 +441,7 @@ namespace Fenvonex
                 strQuery += " FROM ";
                 strQuery += "     [viewFullDaryaft] ";
                 strQuery += " WHERE ";
-                strQuery += string.Format("            ([Type]        LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.Daryaft_AsnadPardakhtShode);
+                strQuery += string.Format("            ([Type]        LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.Cheque);
                 strQuery += " AND ([" + strTarik + "] >= '" + strAzS.Replace("'", "''") + "')";
                 strQuery += " AND ([" + strTarik + "] <= '" + strTaS.Replace("'", "''") + "')";
                 strQuery += " AND ([CID]          LIKE '" + strHID.Replace("'", "''") + "')";
@@ -449,8 +449,8 @@ namespace Fenvonex
                 // Received cheques are listed when the location matches the Sandoogh value or the
                 // status matches the clearing value.
                 strQuery += " AND (";
-                strQuery += " " + string.Format("         ([WhereIs] LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.DaryaftDar_Sandoogh);
-                strQuery += " " + string.Format("      OR ([Vaziat]  LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.DaryaftDar_Vosol);
+                strQuery += " " + string.Format("         ([WhereIs] LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.DarSandoogh);
+                strQuery += " " + string.Format("      OR ([Vaziat]  LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.JarayaneVosool);
                 strQuery += "     )";
                 // Index 0 means no filter, index 1 filters on IsCheqKhodash = 1, and any higher
                 // index filters on 0.

@@ -120,6 +120,7 @@ namespace Fenvonex
             this.lblHdrRdResidAnbarVarL.TextAlignment = StringAlignment.Far;
             this.rdResidAnbarVar.Dock = DockStyle.Fill;
             this.rdResidAnbarVar.Name = "rdResidAnbarVar";
+            this.rdResidAnbarVar.Text = "&1رسید انبار وارده :";
             this.rdResidAnbarVar.TabIndex = 0;
             this.rdResidAnbarVar.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdResidAnbarVarR.Dock = DockStyle.Fill;
@@ -134,6 +135,7 @@ namespace Fenvonex
             this.lblHdrRdResidAnbarSadL.TextAlignment = StringAlignment.Far;
             this.rdResidAnbarSad.Dock = DockStyle.Fill;
             this.rdResidAnbarSad.Name = "rdResidAnbarSad";
+            this.rdResidAnbarSad.Text = "&2رسید انبار صادره :";
             this.rdResidAnbarSad.TabIndex = 1;
             this.rdResidAnbarSad.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdResidAnbarSadR.Dock = DockStyle.Fill;
@@ -148,6 +150,7 @@ namespace Fenvonex
             this.lblHdrRdPishFactorForL.TextAlignment = StringAlignment.Far;
             this.rdPishFactorFor.Dock = DockStyle.Fill;
             this.rdPishFactorFor.Name = "rdPishFactorFor";
+            this.rdPishFactorFor.Text = "&3پیش فاکتور فروش :";
             this.rdPishFactorFor.TabIndex = 2;
             this.rdPishFactorFor.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdPishFactorForR.Dock = DockStyle.Fill;
@@ -162,6 +165,7 @@ namespace Fenvonex
             this.lblHdrRdPishFactorKhrL.TextAlignment = StringAlignment.Far;
             this.rdPishFactorKhr.Dock = DockStyle.Fill;
             this.rdPishFactorKhr.Name = "rdPishFactorKhr";
+            this.rdPishFactorKhr.Text = "&4پیش فاکتور خرید :";
             this.rdPishFactorKhr.TabIndex = 3;
             this.rdPishFactorKhr.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdPishFactorKhrR.Dock = DockStyle.Fill;
@@ -176,6 +180,7 @@ namespace Fenvonex
             this.lblHdrRdFactoreForoshL.TextAlignment = StringAlignment.Far;
             this.rdFactoreForosh.Dock = DockStyle.Fill;
             this.rdFactoreForosh.Name = "rdFactoreForosh";
+            this.rdFactoreForosh.Text = "&5فاکتور فروش :";
             this.rdFactoreForosh.TabIndex = 4;
             this.rdFactoreForosh.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdFactoreForoshR.Dock = DockStyle.Fill;
@@ -190,6 +195,7 @@ namespace Fenvonex
             this.lblHdrRdFactoreKharidL.TextAlignment = StringAlignment.Far;
             this.rdFactoreKharid.Dock = DockStyle.Fill;
             this.rdFactoreKharid.Name = "rdFactoreKharid";
+            this.rdFactoreKharid.Text = "&6فاکتور خرید :";
             this.rdFactoreKharid.TabIndex = 5;
             this.rdFactoreKharid.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdFactoreKharidR.Dock = DockStyle.Fill;
@@ -204,6 +210,7 @@ namespace Fenvonex
             this.lblHdrRdHavalehForoshL.TextAlignment = StringAlignment.Far;
             this.rdHavalehForosh.Dock = DockStyle.Fill;
             this.rdHavalehForosh.Name = "rdHavalehForosh";
+            this.rdHavalehForosh.Text = "&7حواله فروش :";
             this.rdHavalehForosh.TabIndex = 6;
             this.rdHavalehForosh.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdHavalehForoshR.Dock = DockStyle.Fill;
@@ -218,6 +225,7 @@ namespace Fenvonex
             this.lblHdrRdHavalehKharidL.TextAlignment = StringAlignment.Far;
             this.rdHavalehKharid.Dock = DockStyle.Fill;
             this.rdHavalehKharid.Name = "rdHavalehKharid";
+            this.rdHavalehKharid.Text = "&8حواله خرید :";
             this.rdHavalehKharid.TabIndex = 7;
             this.rdHavalehKharid.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdHavalehKharidR.Dock = DockStyle.Fill;
@@ -232,6 +240,7 @@ namespace Fenvonex
             this.lblHdrRdSefareshGirisL.TextAlignment = StringAlignment.Far;
             this.rdSefareshGiris.Dock = DockStyle.Fill;
             this.rdSefareshGiris.Name = "rdSefareshGiris";
+            this.rdSefareshGiris.Text = "&9برگ سفارش گیری :";
             this.rdSefareshGiris.TabIndex = 8;
             this.rdSefareshGiris.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdSefareshGirisR.Dock = DockStyle.Fill;
@@ -246,6 +255,7 @@ namespace Fenvonex
             this.lblHdrRdBaskoolTozinsL.TextAlignment = StringAlignment.Far;
             this.rdBaskoolTozins.Dock = DockStyle.Fill;
             this.rdBaskoolTozins.Name = "rdBaskoolTozins";
+            this.rdBaskoolTozins.Text = "&0برگ توزین باسکول :";
             this.rdBaskoolTozins.TabIndex = 9;
             this.rdBaskoolTozins.CheckedChanged += new EventHandler(this.rdTargetList_CheckedChanged);
             this.lblHdrRdBaskoolTozinsR.Dock = DockStyle.Fill;

@@ -5,10 +5,11 @@ using System.Windows.Forms;
 namespace Fenvonex
 {
     /// <summary>
-    /// Entering a discount (built in code like frmSherkat): Daryaft = a discount given to a customer, saved as a
-    /// receipt of type Takhfif into the discount account (default: sales discounts), so its voucher debits the
-    /// discount account and credits the customer; Pardakht = a discount taken from a supplier, saved as a payment
-    /// of type Takhfif (default: purchase discounts), debiting the supplier and crediting the discount account.
+    /// Entering a discount (built in code like frmSherkat): Daryaft = a discount received from a creditor (the menu's
+    /// "دریافت تخفیف از بستانکاران"), saved as a payment of type Takhfif (default: purchase discounts), debiting the
+    /// creditor and crediting the discount account; Pardakht = a discount granted to a debtor ("اعطای تخفیف به
+    /// بدهکاران"), saved as a receipt of type Takhfif into the discount account (default: sales discounts), so its
+    /// voucher debits the discount account and credits the debtor.
     /// </summary>
     public class frmTakhfif : FormTemplate
     {
@@ -38,7 +39,7 @@ namespace Fenvonex
             this.ClientSize = new Size(560, 260);
             this.StartPosition = FormStartPosition.CenterParent;
             this.Name = "frmTakhfif";
-            this.Text = "Fenvonex - " + (_Type == MyDataAccess.enumTakhfifType.Daryaft ? "ثبت تخفیف دریافت (تخفیف به مشتری)" : "ثبت تخفیف پرداخت (تخفیف از فروشنده)");
+            this.Text = "Fenvonex - " + (_Type == MyDataAccess.enumTakhfifType.Daryaft ? "ثبت دریافت تخفیف از بستانکاران" : "ثبت اعطای تخفیف به بدهکاران");
 
             hftbTarikh = new hFieldTextBox { Caption = "تاریخ", TextDataType = hTextBox.htbDataType.Tarikh, Location = new Point(300, 10), Size = new Size(250, 26) };
             hftbMoshtari = new hFieldTextBoxMoshtari { Caption = "طرف حساب", Location = new Point(10, 44), Size = new Size(540, 26) };
@@ -63,7 +64,7 @@ namespace Fenvonex
         {
             hftbTarikh.Text = ShamsiDate.Emrooz;
             hftbMoshtari.HID = "";
-            hftbHesab.HID = MyDataAccess.Hesab.DefaultHesabs[_Type == MyDataAccess.enumTakhfifType.Daryaft ? MyDataAccess.enumDefaultHesabs.TakhfifatForosh : MyDataAccess.enumDefaultHesabs.TakhfifKharid];
+            hftbHesab.HID = MyDataAccess.Hesab.DefaultHesabs[_Type == MyDataAccess.enumTakhfifType.Pardakht ? MyDataAccess.enumDefaultHesabs.TakhfifatForosh : MyDataAccess.enumDefaultHesabs.TakhfifKharid];
             hftbMablagh.NumericValue = 0;
             hftbTozihat.Text = "";
             hftbMoshtari.Focus();
@@ -81,7 +82,7 @@ namespace Fenvonex
             decimal mablagh = hftbMablagh.NumericValue;
             long id, sanadID = 0;
             bool ok;
-            if (_Type == MyDataAccess.enumTakhfifType.Daryaft)
+            if (_Type == MyDataAccess.enumTakhfifType.Pardakht)
             {
                 id = Globals.mdad.SaveDaryaft(MyDataAccess.enumDaryaftPardakhtType.Takhfif, tarikh, "", "", cid, cname, false, "", "", "", mablagh, 0, 0, "", "", "", "", "", "", "", "", "",
                     "", tozihat, "", hid, hname, 0, "", "", "", false, false, false, "", "", "", "");

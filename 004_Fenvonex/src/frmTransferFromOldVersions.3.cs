@@ -502,8 +502,8 @@ namespace Fenvonex
         {
             long intCntRdf = (long)hDataGridView1.CalcColumnSum(cTedadRdf);
             long intCntErr = (long)hDataGridView1.CalcColumnSum(cTedadErr);
-            // Total elapsed time is measured from the first row's start time.
-            var dtTimeShoro = (DateTime)hDataGridView1[cTimeShoro.Name, 0].Value;
+            // Total elapsed time is measured from the earliest start time of the rows that ran.
+            var dtTimeShoro = hDataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[cTimeShoro.Name].Value).OfType<DateTime>().DefaultIfEmpty(DateTime.Now).Min();
             var tsModat = DateTime.Now - dtTimeShoro;
             progressBar1.Value = 0;
             progressBar1.Text = string.Format("اتمام عملیات بازنشانی\r\nتعداد ردیف : {0}/تعداد خطا : {1}    زمان : {2} ثانیه", intCntRdf, intCntErr, tsModat.TotalSeconds.ToString("####0.#"));

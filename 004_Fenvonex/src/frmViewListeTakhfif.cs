@@ -13,8 +13,8 @@ namespace Fenvonex
         }
 
         protected override string Query =>
-            "SELECT [ID],'Daryaft' AS [Src],N'تخفیف دریافت' AS [SrcName],[Tarikh],[CID],[CName],[Mablagh],[HesabName],[SanadID],[Tozihat] FROM [Daryaft] WHERE [Type]='Takhfif' AND [Tarikh] BETWEEN @Az AND @Ta " +
-            "UNION ALL SELECT [ID],'Pardakht',N'تخفیف پرداخت',[Tarikh],[CID],[CName],[Mablagh],[HesabName],[SanadID],[Tozihat] FROM [Pardakht] WHERE [Type]='Takhfif' AND [Tarikh] BETWEEN @Az AND @Ta " +
+            "SELECT [ID],'Daryaft' AS [Src],N'اعطای تخفیف' AS [SrcName],[Tarikh],[CID],[CName],[Mablagh],[HesabName],[SanadID],[Tozihat] FROM [Daryaft] WHERE [Type]='Takhfif' AND [Tarikh] BETWEEN @Az AND @Ta " +
+            "UNION ALL SELECT [ID],'Pardakht',N'دریافت تخفیف',[Tarikh],[CID],[CName],[Mablagh],[HesabName],[SanadID],[Tozihat] FROM [Pardakht] WHERE [Type]='Takhfif' AND [Tarikh] BETWEEN @Az AND @Ta " +
             "ORDER BY [Tarikh],[ID]";
 
         protected override bool DoDelete(DataRow Row)

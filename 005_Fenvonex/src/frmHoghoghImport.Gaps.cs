@@ -7,7 +7,8 @@ using System.Windows.Forms;
 namespace Fenvonex
 {
     // What frmHoghoghImport's code calls and the first commit lacks: the shift-length labels, the
-    // server and database lists of the device database source, and the check of one row's punches.
+    // server and database lists of the device database source, the check of one row's punches, and
+    // the buttons (pick file, compute each person's work, send it to the pay sheet).
     public partial class frmHoghoghImport
     {
         /// <summary>Shows the length of the shift typed in the two boxes (a shift may pass midnight).</summary>
@@ -89,6 +90,69 @@ namespace Fenvonex
             }
             if (dr.Table.Columns.Contains("ErrLvl")) dr["ErrLvl"] = ok ? 0 : 1;
             return ok;
+        }
+
+        /// <summary>The server and database boxes are for the device database source (the only reader that takes a database name).</summary>
+        private void cbSourceFileType_SelectedValueChanged(object sender, EventArgs e)
+            => cbSqlSrvList.Visible = cbSrcDbNameInServer.Visible = cbSourceFileType.SelectedValue.MyToString() == "tigers";
+
+        /// <summary>Picks the source file into the path box.</summary>
+        private void btnBrowse4File_Click(object sender, EventArgs e)
+        {
+            using (var ofd = new OpenFileDialog() { Filter = "Excel/Text|*.xls;*.xlsx;*.txt;*.csv|All|*.*" })
+                if (ofd.ShowDialog(this) == DialogResult.OK)
+                    hftbSourceDbPath.Text = ofd.FileName;
+        }
+
+        /// <summary>
+        /// The work of each person over the rows read: days worked, punch pairs, minutes and hours
+        /// worked, shortfall and overtime (hours), early/late entries and exits (minutes), and
+        /// whether any of the person's rows is faulty. Cards with no personnel are left out.
+        /// </summary>
+        private void btnRefreshDgvPrp_Click(object sender, EventArgs e)
+        {
+            var raw = dgvDataRaw.DataSource as DataTable;
+            var dt = new DataTable();
+            foreach (DataGridViewColumn c in dgvDataPrp.Columns)
+                dt.Columns.Add(c.DataPropertyName, c == cDtPrp_HasErr ? typeof(bool) : c.DataPropertyName.StartsWith("KarKard") ? typeof(decimal) : typeof(string));
+            if (raw != null)
+            {
+                var per = MyDataAccess.ExecuteQuery_GetDataTable("SELECT [ID],[Name],[ParentID],[ParentName] FROM [viewFullP_Personnel]");
+                foreach (var g in raw.AsEnumerable().Where(r => r["PerNo"].MyToLong() > 0).GroupBy(r => r["PerNo"].MyToString()))
+                {
+                    var p = per?.AsEnumerable().FirstOrDefault(r => r["ID"].MyToString() == g.Key);
+                    int err = g.Count(r => r["ErrLvl"].MyToInt() > 0);
+                    dt.Rows.Add(dt.Rows.Count + 1, g.First()["CardID"].MyToString(), p?["ParentID"].MyToString(), p?["ParentName"].MyToString(), g.Key, g.First()["PerNm"].MyToString(), "", "", "", "",
+                        hftbAz.Text + " - " + hftbTa.Text, g.Sum(r => r["LenInMin"].MyToDecimal()),
+                        g.Sum(r => raw.Columns.Cast<DataColumn>().Count(c => c.ColumnName.EndsWith("_Vrd") && r[c] != DBNull.Value)),
+                        g.Count(r => r["LenInMin"].MyToDecimal() > 0), Math.Round(g.Sum(r => r["LenInMin"].MyToDecimal()) / 60m, 2),
+                        Math.Round(g.Sum(r => r["KasrKar"].MyToDecimal()) / 60m, 2), Math.Round(g.Sum(r => r["EzafKar"].MyToDecimal()) / 60m, 2),
+                        g.Sum(r => r["VrdTajil"].MyToDecimal()), g.Sum(r => r["VrdTakhir"].MyToDecimal()), g.Sum(r => r["KrjTajil"].MyToDecimal()), g.Sum(r => r["KrjTakhir"].MyToDecimal()),
+                        "", err > 0, err > 0 ? err + " ردیف دارای خطا" : "");
+                }
+            }
+            dgvDataPrp.AutoGenerateColumns = false;
+            dgvDataPrp.DataSource = dt;
+        }
+
+        /// <summary>Puts the computed work of each person (days, overtime, shortfall) as rows of the open pay sheet (a new one when none is open).</summary>
+        private void btnSendToTarget_Click(object sender, EventArgs e)
+        {
+            var dt = dgvDataPrp.DataSource as DataTable;
+            if (!(dt?.Rows.Count > 0))
+            {
+                MyMessageBox.Shw("ابتدا کارکرد پرسنل را محاسبه نمایید.");
+                return;
+            }
+            var frm = Application.OpenForms.OfType<frmHoghogh>().LastOrDefault();
+            if (frm == null)
+            {
+                frm = new frmHoghogh();
+                frm.Show();
+            }
+            foreach (DataRow r in dt.Rows)
+                frm.AddTimeSheetRow(r["PID"].MyToLong(), r["KarKardTedRoz"].MyToDecimal(), r["KarKardEzfKar"].MyToDecimal(), r["KarKardKsrKar"].MyToDecimal());
+            frm.Activate();
         }
     }
 }

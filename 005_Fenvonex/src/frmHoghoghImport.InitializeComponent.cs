@@ -7,7 +7,7 @@ namespace Fenvonex
     // The designer part of frmHoghoghImport, which the first commit lacks: it creates the controls,
     // puts the source choice and shift hours on the right, the personnel pick list beside them, the
     // read punches with the per-card summary in the middle, the computed work below and the date/time
-    // edit popup (shown by the code over the grid); the handlers are joined in the code itself.
+    // edit popup (shown by the code over the grid); the form and button handlers are joined at its end.
     partial class frmHoghoghImport
     {
         private void InitializeComponent()
@@ -250,6 +250,7 @@ namespace Fenvonex
             this.dgvDataRaw.AutoGenerateColumns = false;
             this.dgvDataRaw.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.cDtRaw_Radif, this.cDtRaw_CardID, this.cDtRaw_Trn1_Vrd, this.cDtRaw_Trn1_Krj, this.cDtRaw_Trn2_Vrd, this.cDtRaw_Trn2_Krj, this.cDtRaw_Trn3_Vrd, this.cDtRaw_Trn3_Krj, this.cDtRaw_Trn4_Vrd, this.cDtRaw_Trn4_Krj, this.cDtRaw_Trn5_Vrd, this.cDtRaw_Trn5_Krj });
             this.dgvDataRaw.Dock = DockStyle.Fill;
+            this.dgvDataRaw.AllowUserToAddRows = false;
             this.cDgvPerWithTrn_CardID.DataPropertyName = "CardID";
             this.cDgvPerWithTrn_CardID.HeaderText = "CardID";
             this.cDgvPerWithTrn_PID.DataPropertyName = "PID";
@@ -265,6 +266,7 @@ namespace Fenvonex
             this.dgvPerWithTrn.AutoGenerateColumns = false;
             this.dgvPerWithTrn.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.cDgvPerWithTrn_CardID, this.cDgvPerWithTrn_PID, this.cDgvPerWithTrn_PNm, this.cDgvPerWithTrn_RowAl, this.cDgvPerWithTrn_RowEr, this.cDgvPerWithTrn_RowOk });
             this.dgvPerWithTrn.Dock = DockStyle.Fill;
+            this.dgvPerWithTrn.AllowUserToAddRows = false;
             this.cDgvPer_CardID.DataPropertyName = "DeviceID";
             this.cDgvPer_CardID.HeaderText = "CardID";
             this.cDgvPer_PID.DataPropertyName = "ID";
@@ -329,6 +331,7 @@ namespace Fenvonex
             this.dgvDataPrp.AutoGenerateColumns = false;
             this.dgvDataPrp.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.cDtPrp_Radif, this.cDtPrp_CardId, this.cDtPrp_GID, this.cDtPrp_GNm, this.cDtPrp_PID, this.cDtPrp_PNm, this.cDtPrp_HID, this.cDtPrp_HNm, this.cDtPrp_HPID, this.cDtPrp_HPNm, this.cDtPrp_Tarikh, this.cDtPrp_KarKard, this.cDtPrp_KarKardTrnCnt, this.cDtPrp_KarKardTedRoz, this.cDtPrp_KarKardTedSat, this.cDtPrp_KarKardKsrKar, this.cDtPrp_KarKardEzfKar, this.cDtPrp_KarKardVrdTjl, this.cDtPrp_KarKardVrdTkr, this.cDtPrp_KarKardKrjTjl, this.cDtPrp_KarKardKrjTkr, this.cDtPrp_Tozihat, this.cDtPrp_HasErr, this.cDtPrp_ErrReason });
             this.dgvDataPrp.Dock = DockStyle.Fill;
+            this.dgvDataPrp.AllowUserToAddRows = false;
             this.cbSourceFileType.Caption = "نوع منبع";
             this.hftbSourceDbPath.Caption = "مسیر فایل/سرور";
             this.cbSqlSrvList.Caption = "سرور";
@@ -483,6 +486,13 @@ namespace Fenvonex
             this.Controls.Add(this.tableLayoutPanel1);
             this.ClientSize = new System.Drawing.Size(1100, 700);
             this.Text = "ورود کارکرد پرسنل از فایل";
+            this.cbSourceFileType.SelectedValueChanged += this.cbSourceFileType_SelectedValueChanged;
+            this.Load += (sdr, eva) => FillFormLists();
+            this.btnBrowse4File.Click += this.btnBrowse4File_Click;
+            this.btnRefreshDgvRaw.Click += (sdr, eva) => { if (DoImportData() && dgvDataRaw.RowCount > 0) ImportData_CheckAndMarkRowInvalidTrn4List(false); };
+            this.btnRefreshDgvPrp.Click += this.btnRefreshDgvPrp_Click;
+            this.btnSendToTarget.Click += this.btnSendToTarget_Click;
+            this.btnExit.Click += (sdr, eva) => MyFormFunctions.Close(this);
 
         }
     }

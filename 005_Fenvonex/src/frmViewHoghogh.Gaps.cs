@@ -35,11 +35,11 @@ namespace Fenvonex
         {
             string az = hftbAz.CheckedAndNotNews ? hftbAz.Text : ShamsiDate.MinShamsiDate;
             string ta = hftbTa.CheckedAndNotNews ? hftbTa.Text : ShamsiDate.MaxShamsiDate;
-            string lt = cbListType.SelectedIndex == 1 ? MyDataAccess.Hoghogh.enHoghoghListType.Noe_Daemi.ToString()
-                : cbListType.SelectedIndex == 2 ? MyDataAccess.Hoghogh.enHoghoghListType.Noe_Movaghat.ToString() : "";
+            string lt = cbListType.SelectedIndex == 1 ? MyDataAccess.Hoghogh.enHoghoghListType.Noe_Movaghat.ToString()
+                : cbListType.SelectedIndex == 2 ? MyDataAccess.Hoghogh.enHoghoghListType.Noe_Daemi.ToString() : "";
             var dt = MyDataAccess.ExecuteQuery_GetDataTable(
-                "SELECT [ID],MAX([ListTypeID]) AS [ListTypeID],MAX([ListTypeName]) AS [ListTypeName],MAX([Tarikh]) AS [Tarikh],MAX([Borj]) AS [Borj]," +
-                "MAX([DestHesabName]) AS [DestHesabName],MAX([Tozihat]) AS [Tozihat],MAX([MarkazeHazinehName]) AS [MarkazeHazinehName],MAX([SanadID]) AS [SanadID] " +
+                "SELECT [ID],MAX([ListType]) AS [ListTypeID],MAX([Tarikh]) AS [Tarikh],MAX([Borj]) AS [Borj]," +
+                "MAX([HesabHazinehName]) AS [DestHesabName],MAX([Tozihat]) AS [Tozihat],MAX([MarkazHazinehName]) AS [MarkazeHazinehName],MAX([SanadID]) AS [SanadID] " +
                 "FROM [P_Hoghogh] WHERE [Tarikh] BETWEEN @az AND @ta AND (@lt='' OR [ListType]=@lt) GROUP BY [ID] ORDER BY [ID]",
                 SqlParams: new[] { new SqlParameter("@az", az), new SqlParameter("@ta", ta), new SqlParameter("@lt", lt) });
             hDataGridView1.SetCurRowIndexAsLastSavedRowIndex(false);
@@ -50,6 +50,8 @@ namespace Fenvonex
                 var n = t.NewRow();
                 foreach (DataColumn c in t.Columns)
                     if (dt.Columns.Contains(c.ColumnName) && r[c.ColumnName] != DBNull.Value) n[c.ColumnName] = r[c.ColumnName];
+                // The sheet keeps its kind (ListType) and accounts under the names SaveHoghogh writes; the list shows the kind's name.
+                if (Enum.TryParse(r["ListTypeID"].MyToString(), out MyDataAccess.Hoghogh.enHoghoghListType k)) n["ListTypeName"] = new MyDataAccess.Hoghogh().TranslateHoghoghListType(k);
                 t.Rows.Add(n);
             }
             hDataGridView1.SetLastSavedRowIndexAsCurIndex(false);

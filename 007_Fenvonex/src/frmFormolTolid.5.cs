@@ -175,6 +175,8 @@ namespace Fenvonex
         private void DgvMah_RowsAddedOrRemoved(object sender, DataGridViewRowsAddedEventArgs e)
         {
             DataGridView dgvCurrent = sender as DataGridView;
+            // Mono clears the rows of a grid that is being disposed (its parent already gone): no header to update.
+            if (dgvCurrent.Parent == null) return;
             // The header is the first LabelX in the grid's parent whose name starts with "lblHdr".
             // First throws if there is no such label.
             Control LabelHeader = (from Control x in dgvCurrent.Parent.Controls where x is LabelX && x.Name.StartsWith("lblHdr", StringComparison.CurrentCultureIgnoreCase) select x).First();

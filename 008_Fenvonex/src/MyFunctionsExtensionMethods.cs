@@ -11,6 +11,9 @@ namespace Fenvonex
     /// </summary>
     public static class MyFunctionsExtensionMethods
     {
+        /// <summary>The number a field holds (the invoice screens read their total fields this way).</summary>
+        public static decimal MyToDecimal(this hFieldTextBox Field) => Field.NumericValue;
+
         public static StringAlignment GetHorizontalAlignFromContentAlignment(this ContentAlignment Alignment)
         {
             switch (Alignment)

@@ -152,7 +152,7 @@ namespace Fenvonex
                 q += " WHERE";
                 // Received cheques are kept apart from other receipt kinds by their Type. Both
                 // Daryaft branches must use the same Type value.
-                q += " "+"     ([Type]     LIKE '" + MyDataAccess.enumDaryaftPardakhtType.Type_Cheque + "')";
+                q += " "+"     ([Type]     LIKE '" + MyDataAccess.enumDaryaftPardakhtType.Cheque + "')";
                 q += "  AND (";
                 q += "           ([WhereIs]  LIKE '" + whereIs + "')";
                 q += "        OR ([ID]       IN   (" + FormatIdList(this.ListFillExtraIDs) + "))";
@@ -167,7 +167,7 @@ namespace Fenvonex
                 q += " SELECT * ";
                 q += " FROM   [Daryaft]";
                 q += " WHERE";
-                q += " " + "     ([Type]     LIKE '" + MyDataAccess.enumDaryaftPardakhtType.Type_Cheque + "')";
+                q += " " + "     ([Type]     LIKE '" + MyDataAccess.enumDaryaftPardakhtType.Cheque + "')";
                 q += "  AND ([WhereIs]  LIKE '" + whereIs + "')";
                 q += " ORDER BY [ID] ASC, [Radif] ASC";
             }

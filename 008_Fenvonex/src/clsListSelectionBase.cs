@@ -49,6 +49,8 @@ namespace Fenvonex
                 col.DefaultCellStyle.Format = fmt;
             col.AutoSizeMode = Fill == eMyFill.Fill ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.DisplayedCells;
             col.Visible = Show == eMyShow.Show;
+            // Mono measures the header cells with the header style's own font (no fall back to the grid's).
+            if (this.ColumnHeadersDefaultCellStyle.Font == null) this.ColumnHeadersDefaultCellStyle.Font = this.Font;
             this.Columns.Add(col);
 
             if (Filter != eMyFilter.NoFilter && !this.arRowFilterCols.Any(x => x.CName == ColName))
@@ -81,6 +83,8 @@ namespace Fenvonex
             if (ColumnIndex >= 0)
                 this.ColumnNo = ColumnIndex;
             this.AutoGenerateColumns = false;
+            // Windows Forms gives a cell style without a font the grid's font; Mono measures the headers with the style's own.
+            if (this.DefaultCellStyle.Font == null) this.DefaultCellStyle.Font = this.Font;
 
             if (this.IsFirstFill || this.Columns.Count == 0)
             {

@@ -127,6 +127,7 @@ namespace DevComponents.DotNetBar
         protected void SelectItem(BaseItem item)
         {
             int i = TabIndexOf(item);
+            if (i >= 0 && !IsHandleCreated) _wantedIndex = i; // else an index set earlier (the designer's) would win when the control is shown
             if (i >= 0) SelectedIndex = i;
         }
 

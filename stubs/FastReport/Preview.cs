@@ -166,7 +166,8 @@ namespace FastReport.Preview
         public Report Report { get => report; set { report = value; Layout2(); } }
         public float Zoom { get => zoom; set { zoom = System.Math.Max(0.1f, value); Layout2(); } }
         public int PageCount => report?.PreparedPages.Count ?? 0;
-        public void RefreshReport() { Layout2(); canvas.Invalidate(); }
+        /// <summary>Prepares the report again (its parameters may have changed) and redraws it.</summary>
+        public void RefreshReport() { report?.Prepare(); Layout2(); canvas.Invalidate(); }
         public void ZoomWholePage()
         {
             var p = report?.PreparedPages.FirstOrDefault();

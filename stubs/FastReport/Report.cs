@@ -53,7 +53,9 @@ namespace FastReport
         public ReportInfo ReportInfo { get; } = new ReportInfo();
         public PrintSettings PrintSettings { get; } = new PrintSettings();
         public PreparedPages PreparedPages { get; } = new PreparedPages();
-        public PreviewControl Preview { get; set; }
+        /// <summary>The preview control that shows this report; setting it puts the report in it (as the real one does).</summary>
+        public PreviewControl Preview { get => _preview; set { _preview = value; if (value != null) value.Report = this; } }
+        PreviewControl _preview;
         public bool AutoFillDataSet { get; set; } = true;
         public bool Compressed { get; set; }
         public bool DoublePass { get; set; }

@@ -127,8 +127,9 @@ namespace SqlServerStandIn
                 ["sys.tables"] = "SELECT name, id AS object_id, 1 AS schema_id, 'U' AS type, 'USER_TABLE' AS type_desc FROM (" + Objs + ") WHERE xtype='U'",
                 ["sys.views"] = "SELECT name, id AS object_id, 1 AS schema_id, 'V' AS type, 'VIEW' AS type_desc FROM (" + Objs + ") WHERE xtype='V'",
                 ["sys.procedures"] = "SELECT name, id AS object_id, 1 AS schema_id, 'P' AS type FROM (" + Objs + ") WHERE xtype='P'",
-                ["sys.columns"] = colsT + "SELECT object_id, name, column_id, is_identity, CASE WHEN hidden IN (2,3) THEN 1 ELSE 0 END AS is_computed, 1-nn AS is_nullable, CASE WHEN bname='integer' THEN 'int' ELSE bname END AS type_name, "
+                ["sys.columns"] = colsT + "SELECT object_id, name, column_id, is_identity, CASE WHEN dflt IS NOT NULL THEN object_id*10000+column_id ELSE 0 END AS default_object_id, CASE WHEN hidden IN (2,3) THEN 1 ELSE 0 END AS is_computed, 1-nn AS is_nullable, CASE WHEN bname='integer' THEN 'int' ELSE bname END AS type_name, "
                     + "CASE WHEN bname NOT LIKE '%char' AND bname NOT LIKE '%binary' THEN NULL WHEN bargs IN ('max','-1') THEN -1 WHEN bname LIKE 'n%char' THEN 2*CAST(bargs AS integer) ELSE CAST(bargs AS integer) END AS max_length FROM b",
+                ["sys.default_constraints"] = colsT + "SELECT object_id*10000+column_id AS object_id, 'DF_' || table_name || '_' || name AS name, object_id AS parent_object_id, column_id AS parent_column_id, '(' || dflt || ')' AS definition FROM b WHERE dflt IS NOT NULL",
                 ["syscolumns"] = colsT + "SELECT object_id AS id, name, column_id AS colid, 1-nn AS isnullable FROM b",
                 ["INFORMATION_SCHEMA.TABLES"] = "SELECT " + "DB_NAME() AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, CASE xtype WHEN 'U' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE FROM (" + Objs + ") WHERE xtype IN ('U','V')",
                 ["INFORMATION_SCHEMA.VIEWS"] = "SELECT DB_NAME() AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, sql AS VIEW_DEFINITION FROM main.sqlite_master WHERE type='view'",

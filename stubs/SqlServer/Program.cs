@@ -55,7 +55,8 @@ namespace SqlServerStandIn
         {
             using (var c = Open(MasterFile))
                 Exec(c, "CREATE TABLE IF NOT EXISTS __databases(database_id integer PRIMARY KEY AUTOINCREMENT, name nvarchar(128) UNIQUE COLLATE NOCASE, physical_name nvarchar(260), create_date datetime)");
-            if (DbPath("master") == null) Register("master", MasterFile);
+            // as on SQL Server, ids 2-4 are the system databases' (tempdb, model, msdb): user databases start at 5
+            if (DbPath("master") == null) { Register("master", MasterFile); MasterExec("UPDATE sqlite_sequence SET seq=4 WHERE name='__databases'"); }
         }
         public static SqliteConnection Open(string file)
         {

@@ -264,9 +264,10 @@ namespace SqlServerStandIn
         }
         Result RunSql(string sql, IEnumerable<string> names, out int affected, params (string, object)[] extra)
         {
+            var prev = extra.Where(x => vars.ContainsKey(x.Item1)).ToDictionary(x => x.Item1, x => vars[x.Item1]);   // a batch's own variable of that name
             foreach (var (n, v) in extra) vars[n] = v;
             try { return RunSql(sql, names, out affected); }
-            finally { foreach (var (n, _) in extra) vars.Remove(n); }
+            finally { foreach (var (n, _) in extra) { vars.Remove(n); if (prev.TryGetValue(n, out var o)) vars[n] = o; } }
         }
     }
 }

@@ -34,7 +34,7 @@ namespace SqlServerStandIn
                 bool dot1 = i + 1 < t.Count && t[i + 1].Is(".");
                 if (t[i].IsName && dot1 && i + 2 < t.Count && t[i + 2].Is(".") && i + 3 < t.Count && t[i + 3].IsName && !prevDot)
                 { if (!Catalog.IsOldCatalog(t[i + 3].S) && OtherDb != null && OtherDb(t[i].S)) { r.Add(new Tok(K.QId, t[i].S)); r.Add(t[i + 1]); } i += 2; continue; }   // db..name
-                if (t[i].IsName && dot1 && i + 4 < t.Count && t[i + 2].Is("dbo") && t[i + 3].Is(".") && t[i + 4].IsName && !prevDot && OtherDb != null && OtherDb(t[i].S))
+                if (t[i].IsName && dot1 && i + 4 < t.Count && t[i + 2].IsName && t[i + 2].S.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 3].Is(".") && t[i + 4].IsName && !prevDot && OtherDb != null && OtherDb(t[i].S))
                 { r.Add(new Tok(K.QId, t[i].S)); r.Add(t[i + 1]); i += 3; continue; }   // otherdb.dbo.name -> "otherdb".name
                 if (t[i].IsName && dot1 && i + 2 < t.Count && t[i + 2].IsName && i + 3 < t.Count && t[i + 3].Is(".") && i + 4 < t.Count && t[i + 4].IsName
                     && IsSchema(t[i + 2].S) && !prevDot)

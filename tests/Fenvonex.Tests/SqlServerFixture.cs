@@ -20,7 +20,7 @@ namespace Fenvonex.Tests
             var l = new TcpListener(IPAddress.Loopback, 0); l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
             Directory.CreateDirectory(DataDir);
-            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/SqlServer/bin/Debug/SqlServer.exe"));
+            string exe = Environment.GetEnvironmentVariable("SqlServerExe") ?? Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/SqlServer/bin/Debug/SqlServer.exe"));
             server = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {port} --data \"{DataDir}\"") { UseShellExecute = false });
             Environment.SetEnvironmentVariable("SqlServerPort", port.ToString());
             for (int i = 0; i < 100; i++)

@@ -58,7 +58,8 @@ namespace Fenvonex.Tests
     /// <summary>Answers the program's message boxes (closes them) and gives their texts.</summary>
     static class Dialogs
     {
-        public static List<string> During(Action action)
+        /// <summary>With yes, a question is answered with its Yes (or OK) button instead of being closed.</summary>
+        public static List<string> During(Action action, bool yes = false)
         {
             var shown = new List<string>();
             var done = false;
@@ -75,7 +76,8 @@ namespace Fenvonex.Tests
                         f.BeginInvoke(new Action(() =>
                         {
                             lock (shown) shown.Add(string.Join(" ", Texts(f)));
-                            f.Close();
+                            var btn = yes ? f.Controls.Find("btnYes", true).Concat(f.Controls.Find("btnOK", true)).OfType<Button>().FirstOrDefault() : null;
+                            if (btn != null) btn.PerformClick(); else f.Close();
                         }));
                     }
                 }

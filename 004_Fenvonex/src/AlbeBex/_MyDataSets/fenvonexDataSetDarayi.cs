@@ -88,6 +88,6 @@ namespace AlbeBex._MyDataSets.fenvonexDataSetDarayiTableAdapters
     public partial class viewFullAmvalTableAdapter : hTableAdapterBase<fenvonexDataSetDarayi.viewFullAmvalDataTable>
     {
         protected override string Source => "viewFullAmval";
-        public virtual int FillByParentID(fenvonexDataSetDarayi.viewFullAmvalDataTable dataTable, string FormulParentID) => FillWhere(dataTable, "ParentID = @p0", FormulParentID);
+        public virtual int FillByParentID(fenvonexDataSetDarayi.viewFullAmvalDataTable dataTable, string FormulParentID) => FillWhere(dataTable, "ParentID LIKE @p0", FormulParentID); // frmViewAmval gives a pattern ("%" or heading + "___")
     }
 }

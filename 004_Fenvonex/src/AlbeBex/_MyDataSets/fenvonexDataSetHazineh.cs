@@ -358,12 +358,19 @@ namespace AlbeBex._MyDataSets.fenvonexDataSetHazinehTableAdapters
     public partial class ViewGozareshTajmieiMarkazeHazinehTableAdapter : hTableAdapterBase<fenvonexDataSetHazineh.ViewGozareshTajmieiMarkazeHazinehDataTable>
     {
         protected override string Source => "ViewGozareshTajmieiMarkazeHazineh";
-        public virtual int FillByTarikhCIDKID(fenvonexDataSetHazineh.ViewGozareshTajmieiMarkazeHazinehDataTable dataTable, string azTarikh, string taTarikh, string cID, string kID) => FillWhere(dataTable, "Tarikh >= @p0 AND Tarikh <= @p1 AND CID LIKE @p2 AND IDKala LIKE @p3", azTarikh, taTarikh, cID, kID);
+        // The view sums all dates (its Tarikh is empty): the sums of the period are made here, the dates filtering the rows.
+        public virtual int FillByTarikhCIDKID(fenvonexDataSetHazineh.ViewGozareshTajmieiMarkazeHazinehDataTable dataTable, string azTarikh, string taTarikh, string cID, string kID)
+            => FillSelect(dataTable, "SELECT h.CID AS [CID],h.CName AS [CName],l.IDKala AS [IDKala],l.NameKala AS [NameKala],l.Vahed AS [Vahed],l.Vahed2 AS [Vahed2],SUM(ISNULL(l.TedadKala,0)) AS [TedadKala]," +
+                "SUM(ISNULL(l.TedadKala2,0)) AS [TedadKala2],SUM(ISNULL(l.Mablagh,0)) AS [Mablagh],COUNT(DISTINCT h.ID) AS [TedadHavaleh],NULL AS [Tarikh] FROM [KalayeMasrafi] AS h INNER JOIN [KalayeMasrafiKala] AS l ON l.ID=h.ID " +
+                "WHERE h.Tarikh >= @p0 AND h.Tarikh <= @p1 AND h.CID LIKE @p2 AND l.IDKala LIKE @p3 GROUP BY h.CID,h.CName,l.IDKala,l.NameKala,l.Vahed,l.Vahed2", azTarikh, taTarikh, cID, kID);
     }
 
     public partial class ViewGozareshTajmieiMarkazeHazinehRialiTableAdapter : hTableAdapterBase<fenvonexDataSetHazineh.ViewGozareshTajmieiMarkazeHazinehRialiDataTable>
     {
         protected override string Source => "ViewGozareshTajmieiMarkazeHazinehRiali";
-        public virtual int FillByTarikhMID(fenvonexDataSetHazineh.ViewGozareshTajmieiMarkazeHazinehRialiDataTable dataTable, string MID, string Az, string Ta) => FillWhere(dataTable, "MID LIKE @p0 AND Tarikh >= @p1 AND Tarikh <= @p2", MID, Az, Ta);
+        // As ViewGozareshTajmieiMarkazeHazinehTableAdapter: the sums of the period, the dates filtering the rows.
+        public virtual int FillByTarikhMID(fenvonexDataSetHazineh.ViewGozareshTajmieiMarkazeHazinehRialiDataTable dataTable, string MID, string Az, string Ta)
+            => FillSelect(dataTable, "SELECT s.MID AS [MID],s.MName AS [MName],s.HID AS [HID],h.Name AS [HName],SUM(ISNULL(s.Mablagh,0)) AS [JameMablagh],COUNT(*) AS [TedadSanad],NULL AS [Tarikh] " +
+                "FROM [SanadMarkazeHazineh] AS s LEFT OUTER JOIN [Hesab] AS h ON h.ID=s.HID WHERE s.MID LIKE @p0 AND s.Tarikh >= @p1 AND s.Tarikh <= @p2 GROUP BY s.MID,s.MName,s.HID,h.Name", MID, Az, Ta);
     }
 }

@@ -577,7 +577,7 @@ namespace AlbeBex._MyDataSets.fenvonexDataSetHesabTableAdapters
     public partial class HesabTableAdapter : hTableAdapterBase<fenvonexDataSetHesab.HesabDataTable>
     {
         protected override string Source => "Hesab";
-        public virtual int FillByID(fenvonexDataSetHesab.HesabDataTable dataTable, string ID) => FillWhere(dataTable, "ID = @p0", ID);
+        public virtual int FillByID(fenvonexDataSetHesab.HesabDataTable dataTable, string ID) => FillWhere(dataTable, "ID LIKE @p0", ID); // the callers give a pattern (heading + "___")
     }
 
     public partial class HesabeBankiTableAdapter : hTableAdapterBase<fenvonexDataSetHesab.HesabeBankiDataTable>

@@ -253,6 +253,15 @@ namespace Fenvonex
             return Adapter.Fill(dataTable);
         }
 
+        /// <summary>Fills the table from the given SELECT (values as @p0, @p1, …).</summary>
+        protected int FillSelect(TTable dataTable, string sql, params object[] values)
+        {
+            Adapter.SelectCommand = Command(sql, values);
+            if (ClearBeforeFill)
+                dataTable.Clear();
+            return Adapter.Fill(dataTable);
+        }
+
         /// <summary>Fills the table from [source] AS tblRes with a WHERE clause that the caller built (empty for all rows).</summary>
         protected int FillFilter(TTable dataTable, string whereText)
         {

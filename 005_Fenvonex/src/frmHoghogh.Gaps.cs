@@ -1,0 +1,20 @@
+using System;
+
+namespace Fenvonex
+{
+    // What frmHoghoghImport's send button (to the pay sheet) needs of this screen and the first
+    // commit lacks: a row for a person, with the work read from the time sheet.
+    public partial class frmHoghogh
+    {
+        /// <summary>Adds the person as a row (the grid fills the person's pay as for a typed code), then sets the days, overtime and shortfall.</summary>
+        internal void AddTimeSheetRow(long PID, decimal Moddat, decimal EzafKar, decimal KasrKar)
+        {
+            if (PID <= 0) return;
+            int ind = hDataGridView1.Rows.Add();
+            hDataGridView1[cPID.Name, ind].Value = PID;
+            hDataGridView1[cModdat.Name, ind].Value = Moddat;
+            hDataGridView1[cEzafKar.Name, ind].Value = EzafKar;
+            hDataGridView1[cKasrKar.Name, ind].Value = KasrKar;
+        }
+    }
+}

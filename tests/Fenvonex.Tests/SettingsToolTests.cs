@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Fenvonex.Tests
+{
+    /// <summary>
+    /// The settings window, the seasonal tax report windows, rebuild, maintenance, the SQL commander and
+    /// the transfer from an older database, each driven through its own handlers as the main window opens it.
+    /// </summary>
+    [Collection("db")]
+    public class SettingsToolTests
+    {
+        public SettingsToolTests() => Company.Open();
+
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static T F<T>(object o, string name)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static void Call(object o, string name, params object[] args)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var m = t.GetMethod(name, Any | BindingFlags.DeclaredOnly);
+                if (m != null) { m.Invoke(o, args); return; }
+            }
+            throw new MissingMethodException(o.GetType().Name, name);
+        }
+
+        static object Val(string sql, params (string, object)[] p) =>
+            MyDataAccess.ExecuteQuery_Scalar(sql, ThrowExceptionOnErr: true, SqlParams: p.Select(x => new SqlParameter(x.Item1, x.Item2)).ToArray());
+
+        static void Pump() { for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
+
+        /// <summary>A customer with complete details (company, economic code, a valid national ID) and two sales invoices of his.</summary>
+        static long[] TwoInvoices(string cid, string date1, string date2)
+        {
+            MyDataAccess.ExecuteQuery_NonQuery("IF NOT EXISTS(SELECT 1 FROM [Moshtari] WHERE [ID]='117') INSERT INTO [Moshtari]([ID],[Name],[ParentID],[IsGroup]) VALUES('117',N'مشتریان ابزار','',1)", ThrowExceptionOnErr: true);
+            MyDataAccess.ExecuteQuery_NonQuery("INSERT INTO [Moshtari]([ID],[Name],[ParentID],[IsGroup],[LastName],[IsSherkat],[IsDolati],[IsKhareji],[ShomarehEghtesadi],[ShomarehMelli],[OstanID],[Ostan],[ShahrestanID],[Shahrestan],[CodePosti],[Address])" +
+                " VALUES(@id,N'شرکت ابزار','117',0,N'شرکت ابزار',1,0,0,'411111111111','10101234565','10',N'تهران','1001000',N'تهران','1234567890',N'تهران خیابان آزادی')", ThrowExceptionOnErr: true, SqlParams: new[] { new SqlParameter("@id", cid) });
+            Assert.True(Globals.mdah.SaveHesab(cid, "شرکت ابزار", false));
+            var mdaf = new MyDataAccess.Factor();
+            var rng = Globals.FactorIDRangeInfo.IdRng4Forosh.Range1;
+            return new[] { (date1, 1000000m), (date2, 2000000m) }.Select(x =>
+            {
+                var id = mdaf.SaveFactor(rng.IdMin, rng.IdMax, x.Item1, x.Item1, cid, "شرکت ابزار", "تهران", "", "",
+                    x.Item2 * 1.1m, 0, 0, x.Item2 * 0.1m, 0, 0, 0, x.Item2 * 1.1m, "", "فاکتور ابزار", 0, 0, "", "", "", "", "", "", MyDataAccess.enumFactorViewStyle.Normal);
+                var bts = mdaf.SaveFctorRadifDoVahedi(id, x.Item1, 1, false, "", "خدمات ابزار", 0, "", "", 0, 0, 2, "ساعت", 0, "", x.Item2 / 2, 0, x.Item2,
+                    0, 0, x.Item2, 0, 0, 9, x.Item2 * 0.1m, 0, x.Item2 * 1.1m, "", false);
+                Assert.True(mdaf.MakeFactorSanad(id, x.Item1, cid, 0, x.Item2, x.Item2 * 0.1m, 0, 0, 0, 0, 0, bts, "", "", 0) > 0);
+                return id;
+            }).ToArray();
+        }
+
+        // A basic detail changed and saved in the settings window (menu msiTnzSetMoshakhasat: frmSettings(0)) is shown
+        // again after a new log-in with the settings cache emptied.
+        [Fact]
+        public void SettingIsSavedAndFoundAfterRestart()
+        {
+            string manager = "مدیر آزمون " + DateTime.Now.Ticks % 100000;
+            using (var frm = new frmSettings(0))
+            {
+                Call(frm, "LoadMoshakhasat");
+                F<Control>(frm, "tb1HtbManager").Text = manager;
+                var shown = Dialogs.During(() => Call(frm, "tb1BtnSaveMoshakhasat_Click", null, EventArgs.Empty));
+                Assert.Single(shown);
+            }
+            Settings.InCache.ClearCache();
+            Assert.True(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, ""));
+            Globals.InitGlobalFlags(true, true);
+            using (var frm = new frmSettings(0))
+            {
+                Call(frm, "LoadMoshakhasat");
+                Assert.Equal(manager, F<Control>(frm, "tb1HtbManager").Text);
+            }
+        }
+
+        // Each seasonal tax report window (menu msiDafTTMS95: frmTTMS95, msiDafTTMS96/97: the frmTTMS window) lists
+        // the sales invoices of the chosen dates.
+        [Fact]
+        public void SeasonalTaxReportListsTheInvoicesEntered()
+        {
+            var ids = TwoInvoices("117001", "1403/11/05", "1403/11/20");
+            foreach (var frm in new FormTemplate[] { new frmTTMS95(), new frmTTMS96() })
+                using (frm)
+                {
+                    frm.Show();
+                    Pump();
+                    F<Control>(frm, "hftbAz").Text = "1403/10/01";
+                    F<Control>(frm, "hftbTa").Text = "1403/12/29";
+                    Dialogs.During(() => F<Button>(frm, "btnShow").PerformClick());
+                    var listed = F<DataGridView>(frm, "hDataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cID1"].Value.MyToLong()).ToList();
+                    Assert.Contains(ids[0], listed);
+                    Assert.Contains(ids[1], listed);
+                    frm.Close();
+                }
+        }
+
+        // Rebuild (menu miHsbAmaliatVijhehItemSanadRegen: frmRebuild(true)) lists the sales invoices of the dates
+        // given and makes their vouchers again.
+        [Fact]
+        public void RebuildListsInvoicesAndMakesTheirVouchersAgain()
+        {
+            var ids = TwoInvoices("117002", "1403/09/03", "1403/09/04");
+            long sanad = Val("SELECT [SanadID] FROM [Factor] WHERE [ID]=@id", ("@id", ids[0])).MyToLong();
+            MyDataAccess.ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [ID]=" + sanad, ThrowExceptionOnErr: true);
+            using (var frm = new frmRebuild(true))
+            {
+                Dialogs.During(() => { frm.Show(); Pump(); });
+                var tabs = F<DevComponents.DotNetBar.SuperTabControl>(frm, "superTabControl1");
+                tabs.SelectedTab = F<DevComponents.DotNetBar.SuperTabItem>(frm, "stiFacFor");
+                Assert.Same(F<DevComponents.DotNetBar.SuperTabItem>(frm, "stiFacFor"), tabs.SelectedTab);
+                F<Control>(frm, "cndHftbTrkAz").Text = "1403/09/01";
+                F<Control>(frm, "cndHftbTrkTa").Text = "1403/09/05";
+                Call(frm, "btnShowLists_Click", F<Control>(frm, "btnShowLists"), EventArgs.Empty);
+                var grid = F<DataGridView>(frm, "dgvFacFor");
+                var listed = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cDgvFacFor_ID"].Value.MyToLong()).ToList();
+                Assert.Equal(ids.OrderBy(x => x), listed.OrderBy(x => x));
+                var shown = Dialogs.During(() => Call(frm, "btnRegenerateSanad_Click", null, EventArgs.Empty));
+                Assert.Contains(shown, s => s.Contains("موفقیت"));
+                frm.Close();
+            }
+            sanad = Val("SELECT [SanadID] FROM [Factor] WHERE [ID]=@id", ("@id", ids[0])).MyToLong();
+            Assert.Equal(1100000m, Val("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=@id", ("@id", sanad)).MyToDecimal());
+        }
+
+        // The maintenance window's "Go Reset Factor JameMablagh" sets each invoice's total from its rows again.
+        [Fact]
+        public void MaintenanceSetsInvoiceTotalsFromTheirRows()
+        {
+            var ids = TwoInvoices("117003", "1403/08/03", "1403/08/04");
+            MyDataAccess.ExecuteQuery_NonQuery("UPDATE [Factor] SET [JameMablagh]=5 WHERE [ID]=" + ids[1], ThrowExceptionOnErr: true);
+            using (var frm = new MaintenanceForm())
+                Dialogs.During(() => Call(frm, "button4_Click", null, EventArgs.Empty));
+            Assert.Equal(2000000m, Val("SELECT [JameMablagh] FROM [Factor] WHERE [ID]=@id", ("@id", ids[1])).MyToDecimal());
+        }
+
+        // The SQL commander (menu msiTnzSQLCommander) runs a statement of the kind chosen and shows a query's rows.
+        [Fact]
+        public void SqlCommanderRunsAQueryAndShowsItsRows()
+        {
+            using (var frm = new SqlCommander())
+            {
+                frm.Show();
+                Pump();
+                var txt = F<Control>(frm, "htbQry");
+                var btn = txt.Parent.Controls.OfType<hButton>().First();
+                var type = txt.Parent.Controls.OfType<hComboBox>().First();
+                var grid = txt.Parent.Parent.Controls.OfType<hDataGridView>().First();
+                type.SelectedIndex = 1;
+                txt.Text = "INSERT INTO [Hesab] ([ID],[Name]) VALUES ('117901',N'حساب فرمان یک'),('117902',N'حساب فرمان دو')";
+                Assert.Contains(Dialogs.During(() => Call(frm, "btnQryRun_Click", btn, EventArgs.Empty)), s => s.StartsWith("2"));
+                type.SelectedIndex = 0;
+                txt.Text = "SELECT [ID],[Name] FROM [Hesab] WHERE [ID] LIKE '1179%' ORDER BY [ID]";
+                Call(frm, "btnQryRun_Click", btn, EventArgs.Empty);
+                var rows = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["ID"].Value + "|" + r.Cells["Name"].Value).ToList();
+                Assert.Equal(new[] { "117901|حساب فرمان یک", "117902|حساب فرمان دو" }, rows);
+                frm.Close();
+            }
+        }
+
+        // Transfer from an older version (menu miSysRestoreMdf: frmTransferFromOldVersions(Bak)) restores a backup
+        // of the older database and copies the checked tables' rows into the current company (copy by query).
+        [Fact]
+        public void TransferCopiesTheRowsOfAnOlderDatabase()
+        {
+            var ids = TwoInvoices("117004", "1403/07/03", "1403/07/04");
+            string dir = Path.Combine(Path.GetTempPath(), "fenvonex-transfer-" + Guid.NewGuid().ToString("N"));
+            Dialogs.During(() => new BackUpRestore().DoBackUp(dir, null, false, null, false, false));
+            string bak = Directory.GetFiles(dir, "*.bak", SearchOption.AllDirectories).Single();
+
+            const string sherkat2 = "117";
+            string db2 = frmSherkat.GetDatabaseName(sherkat2, Company.SaleMali);
+            foreach (var f in Directory.Exists(Globals.LocalPath_Dir_FenvonexData) ? Directory.GetFiles(Globals.LocalPath_Dir_FenvonexData, db2 + "*") : new string[0])
+                File.Delete(f);
+            Assert.Empty(Dialogs.During(() => Assert.True(frmSherkat.CreateFenvonexDatabase(Globals.SQLServerAddress, sherkat2, "شرکت مقصد", Company.SaleMali, null))));
+            try
+            {
+                Assert.True(Company.LogIn(db2, MyDataAccess.Users.SuperUserID, ""));
+                Assert.Equal(0L, Val("SELECT COUNT(*) FROM [Factor]").MyToLong());
+                using (var frm = new frmTransferFromOldVersions(frmTransferFromOldVersions.enFormMode.Bak))
+                {
+                    frm.FillTablesList();
+                    var grid = F<DataGridView>(frm, "hDataGridView1");
+                    foreach (DataGridViewRow r in grid.Rows)
+                        r.Cells["cEntekhab"].Value = new[] { "Factor", "FactorKala", "Moshtari" }.Contains(r.Cells["cTableName"].Value as string);
+                    F<Control>(frm, "hftbFilePath").Text = bak;
+                    F<hComboBoxHesab>(frm, "cbRestoreFrom").SelectedIndex = 0;
+                    F<DevComponents.DotNetBar.Controls.SwitchButton>(frm, "swCopyMode").Value = true;
+                    var shown = Dialogs.During(() => Call(frm, "btnDo_Click", null, EventArgs.Empty));
+                    Assert.Empty(shown);
+                }
+                Assert.Equal(ids.OrderBy(x => x), MyDataAccess.ExecuteQuery_GetDataTable("SELECT [ID] FROM [Factor] WHERE [CID]='117004'").AsEnumerable().Select(r => r[0].MyToLong()).OrderBy(x => x));
+                Assert.Equal(2L, Val("SELECT COUNT(*) FROM [FactorKala] WHERE [FactorID] IN (" + string.Join(",", ids) + ")").MyToLong());
+                Assert.Equal("شرکت ابزار", Val("SELECT [Name] FROM [Moshtari] WHERE [ID]='117004'").MyToString());
+            }
+            finally
+            {
+                Company.Open();
+                try { Directory.Delete(dir, true); } catch { }
+            }
+        }
+    }
+}

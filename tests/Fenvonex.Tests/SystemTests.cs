@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Fenvonex.Tests
+{
+    /// <summary>The System menu's screens (financial years, users, phone book, log, quick-access menu) and the input box, driven through their own fields and buttons.</summary>
+    [Collection("db")]
+    public class SystemTests
+    {
+        public SystemTests() => Company.Open();
+
+        static T Field<T>(Form f, string name) => (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
+        static void Set(Form f, string name, string text) => Field<Control>(f, name).Text = text;
+        static void Click(Form f, string name) => Field<Button>(f, name).PerformClick();
+        static DataTable Listed(Form f, string grid) => (DataTable)Field<DataGridView>(f, grid).DataSource;
+
+        // frmSaleMali makes the next year's database from the current one (users and settings come along); frmViewSaleMali lists it.
+        [Fact]
+        public void FinancialYearIsMadeFromTheCurrentYearAndListed()
+        {
+            using (var frm = new frmSaleMali())
+            {
+                frm.Show();
+                Set(frm, "hftbSaleMali", "14x4");
+                Assert.Contains(Dialogs.During(() => Click(frm, "btnCreate")), s => s.Contains("چهار رقمی"));
+                Set(frm, "hftbSaleMali", "1404");
+                Dialogs.During(() => Click(frm, "btnCreate"), yes: true);
+            }
+            var db = frmSherkat.GetDatabaseName(Company.SherkatID, "1404");
+            try
+            {
+                using (var frm = new frmViewSaleMali())
+                {
+                    frm.Show();
+                    Assert.Contains(Listed(frm, "dgvSaleMali").AsEnumerable(), r => r["DBName"].MyToString() == db && r["SaleMali"].MyToString() == "1404");
+                }
+                // the years the program offers (e.g. frmFactorSarResidShode) are read from each database's Settings
+                Assert.Contains(MyDataAccess.SaleMaliVaSherkat.AllSaleMaliListFull, x => x.Item1 == db && x.Item2 == "1404");
+                Assert.True(Company.LogIn(db, MyDataAccess.Users.SuperUserID, ""), "log-in to the new year");
+                Assert.Equal("1404", Settings.GetSetting("SaleMali", ""));
+            }
+            finally
+            {
+                Assert.True(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, ""));
+                Dialogs.During(() => frmSherkat.DropFenvonexDatabase(Globals.SQLServerAddress, db));
+            }
+        }
+
+        // frmUsers adds a user whose password then opens the log-in; a mistyped repeat is refused; the log lists the new user.
+        [Fact]
+        public void UserIsAddedLogsInAndIsLogged()
+        {
+            long id;
+            using (var frm = new frmUsers())
+            {
+                frm.Show();
+                Click(frm, "btnNew");
+                id = Field<Control>(frm, "hftbID").Text.MyToLong();
+                Set(frm, "hftbName", "حسابدار آزمون");
+                Set(frm, "hftbPass", "رمز۱");
+                Set(frm, "hftbPass2", "رمز۲");
+                Assert.Contains(Dialogs.During(() => Click(frm, "btnSave")), s => s.Contains("یکسان نیستند"));
+                Set(frm, "hftbPass2", "رمز۱");
+                Dialogs.During(() => Click(frm, "btnSave"));
+                Assert.Contains(Listed(frm, "dgvUsers").AsEnumerable(), r => r["ID"].MyToLong() == id);
+            }
+            Assert.False(Company.LogIn(Company.DBName, id, "رمز۲"));
+            Assert.True(Company.LogIn(Company.DBName, id, "رمز۱"));
+            Assert.True(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, ""));
+            using (var frm = new frmViewLog())
+            {
+                frm.Show();
+                Assert.Contains(Listed(frm, "dgvLog").AsEnumerable(), r => r["Detail"].MyToString().Contains("حسابدار آزمون") || r["ActionName"].MyToString().Contains("حسابدار آزمون"));
+            }
+        }
+
+        // frmPhone keeps a number and its search finds it by the number; a name with no number is refused.
+        [Fact]
+        public void PhoneBookKeepsANumber()
+        {
+            using (var frm = new frmPhone())
+            {
+                frm.Show();
+                Set(frm, "hftbName", "تامین کننده تلفن");
+                Assert.Contains(Dialogs.During(() => Click(frm, "btnSave")), s => s.Contains("حداقل یک شماره"));
+                Set(frm, "hftbTel", "021-88776655");
+                Dialogs.During(() => Click(frm, "btnSave"));
+                Set(frm, "hftbSearch", "88776655");
+                Assert.Equal(new[] { "تامین کننده تلفن" }, Listed(frm, "dgvPhone").DefaultView.Cast<DataRowView>().Select(r => r["Name"].MyToString()).ToArray());
+            }
+        }
+
+        // frmMenuCustomize's saved list is what the main window reads for its quick-access menu.
+        [Fact]
+        public void QuickAccessMenuIsCustomised()
+        {
+            Assert.True(frmMenuCustomize.AddItemToSelectedItems("miSysBackUpSaleMali", AtTopOfList: true));
+            Assert.Equal("miSysBackUpSaleMali", frmMenuCustomize.SelectedItems.First());
+            Assert.True(frmMenuCustomize.AddItemToSelectedItems("miSysBackUpSaleMali"));
+            Assert.Equal("miSysBackUpSaleMali", frmMenuCustomize.SelectedItems.Last());
+            Assert.Single(frmMenuCustomize.SelectedItems, "miSysBackUpSaleMali");
+        }
+
+        // frmInputBox.GetUserInput gives back what was typed and whether OK was pressed.
+        [Fact]
+        public void InputBoxReturnsWhatWasTyped()
+        {
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<frmInputBox>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                f.hFieldTextBox1.Text = "پاسخ";
+                f.btnOk.PerformClick();
+            };
+            t.Start();
+            var (ok, val) = frmInputBox.GetUserInput("نام", "ورود", null, hTextBox.htbDataType.String, "", null);
+            t.Dispose();
+            Assert.True(ok);
+            Assert.Equal("پاسخ", val);
+        }
+    }
+}
