@@ -398,7 +398,7 @@ GO
 INSERT INTO [KalaFeeGroups]([ID],[Name],[Perma]) VALUES(N'1',N'قیمت پایه',1)
 GO
 CREATE TABLE [KalaFeeDefaultTypes] (
-    [ID] nvarchar(50) NOT NULL PRIMARY KEY,
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Name] nvarchar(250) NULL,
     [FeeGroupingID] nvarchar(50) NULL,
     [FeeGroupingName] nvarchar(250) NULL,
@@ -987,7 +987,12 @@ CREATE TABLE [PishFactor] (
     [MablagheMaliat] money NULL,
     [Payam] nvarchar(max) NULL,
     [TakhfifeKala] money NULL,
-    [VazneVahed] nvarchar(250) NULL
+    [VazneVahed] nvarchar(250) NULL,
+    [T_Ayar] money NULL,
+    [T_FeeTala] money NULL,
+    [T_OjratGeram] money NULL,
+    [T_Sood] money NULL,
+    [TakhfifeKalaDarsad] money NULL
 )
 GO
 CREATE TABLE [PishFactoreKharid] (
@@ -1037,7 +1042,12 @@ CREATE TABLE [PishFactoreKharid] (
     [AvarezeKhas] money NULL,
     [Mablagh] money NULL,
     [SanadAnbarID] bigint NULL,
-    [TozihateRadif] nvarchar(250) NULL
+    [TozihateRadif] nvarchar(250) NULL,
+    [T_Ayar] money NULL,
+    [T_FeeTala] money NULL,
+    [T_OftDarsad] money NULL,
+    [T_OftMablagh] money NULL,
+    [T_OjratGeram] money NULL
 )
 GO
 CREATE TABLE [Sefaresh] (
@@ -1091,7 +1101,12 @@ CREATE TABLE [Sefaresh] (
     [TahvileDarkhasti] nvarchar(250) NULL,
     [TarikheTahvil] nvarchar(10) NULL,
     [JameRadif] money NULL,
-    [RelatedDocTarikh] nvarchar(10) NULL
+    [RelatedDocTarikh] nvarchar(10) NULL,
+    [T_Ayar] money NULL,
+    [T_FeeTala] money NULL,
+    [T_OjratGeram] money NULL,
+    [T_Sood] money NULL,
+    [Sef_DstRelatedDoc] nvarchar(250) NULL
 )
 GO
 CREATE TABLE [FactoreMoaveze] (
@@ -1837,7 +1852,8 @@ CREATE TABLE [TolidTolidRadif] (
     [TedadKol2] money NULL,
     [NerkhBazar] money NULL,
     [TedadMasrafi] money NULL,
-    [RadifTypeName] nvarchar(250) NULL
+    [RadifTypeName] nvarchar(250) NULL,
+    [FormulID] bigint NULL
 )
 GO
 CREATE TABLE [TolidTolidAshkhas] (
@@ -3521,7 +3537,12 @@ SELECT h.[ID] AS [ID],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
-       h.[TozihateRadif] AS [TozihateRadif]
+       h.[TozihateRadif] AS [TozihateRadif],
+       h.[T_Ayar] AS [T_Ayar],
+       h.[T_FeeTala] AS [T_FeeTala],
+       h.[T_OjratGeram] AS [T_OjratGeram],
+       h.[T_Sood] AS [T_Sood],
+       h.[TakhfifeKalaDarsad] AS [TakhfifeKalaDarsad]
 FROM [PishFactor] AS h LEFT OUTER JOIN [Kala] AS k ON k.ID=h.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=h.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
 GO
 CREATE VIEW [ViewFullPishFactoreKharid] AS
@@ -3601,7 +3622,12 @@ SELECT h.[ID] AS [ID],
        h.[SaleMali] AS [SaleMali],
        h.[AccessKey] AS [AccessKey],
        h.[UserID] AS [UserID],
-       h.[UserName] AS [UserName]
+       h.[UserName] AS [UserName],
+       h.[T_Ayar] AS [T_Ayar],
+       h.[T_FeeTala] AS [T_FeeTala],
+       h.[T_OftDarsad] AS [T_OftDarsad],
+       h.[T_OftMablagh] AS [T_OftMablagh],
+       h.[T_OjratGeram] AS [T_OjratGeram]
 FROM [PishFactoreKharid] AS h LEFT OUTER JOIN [Kala] AS k ON k.ID=h.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=h.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
 GO
 CREATE VIEW [ViewFullSefaresh] AS
@@ -3685,7 +3711,11 @@ SELECT h.[ID] AS [ID],
        h.[UserID] AS [UserID],
        h.[UserName] AS [UserName],
        h.[TozihateRadif] AS [TozihateRadif],
-       h.[RelatedDocTarikh] AS [RelatedDocTarikh]
+       h.[RelatedDocTarikh] AS [RelatedDocTarikh],
+       h.[T_Ayar] AS [T_Ayar],
+       h.[T_FeeTala] AS [T_FeeTala],
+       h.[T_OjratGeram] AS [T_OjratGeram],
+       h.[T_Sood] AS [T_Sood]
 FROM [Sefaresh] AS h LEFT OUTER JOIN [Kala] AS k ON k.ID=h.IDKala LEFT OUTER JOIN [Kala] AS kp ON kp.ID=k.ParentID LEFT OUTER JOIN [AnbarHa] AS a ON a.ID=h.AnbarID LEFT OUTER JOIN [Moshtari] AS m ON m.ID=h.CID
 GO
 CREATE VIEW [viewFullFactoreMoaveze] AS
@@ -4888,44 +4918,44 @@ FROM [P_Personnel] AS p LEFT OUTER JOIN [P_PersonnelGroup] AS g ON g.ID=p.Parent
 GO
 CREATE VIEW [viewFullHoghogh] AS
 SELECT h.[ID] AS [ID],
-       h.[Radif] AS [Radif],
+       r.[Radif] AS [Radif],
        h.[Tarikh] AS [Tarikh],
        h.[Borj] AS [Borj],
-       h.[PID] AS [PID],
-       ISNULL(p.Name,h.PName) AS [PName],
-       p.HID AS [HID],
+       r.[PID] AS [PID],
+       ISNULL(p.Name,r.PName) AS [PName],
+       ISNULL(r.HID,p.HID) AS [HID],
        h.[Tozihat] AS [Tozihat],
-       h.[Az] AS [Az],
-       h.[Ta] AS [Ta],
-       h.[ModdatKarkard] AS [ModdatKarkard],
-       h.[Dastmozd] AS [Dastmozd],
-       h.[MorakhasiMahaneh] AS [MorakhasiMahaneh],
-       h.[NerkhMorakhasiMahaneh] AS [NerkhMorakhasiMahaneh],
-       h.[TatilKari] AS [TatilKari],
-       h.[NerkhTatilKari] AS [NerkhTatilKari],
-       h.[ShabKari] AS [ShabKari],
-       h.[NerkhShabKari] AS [NerkhShabKari],
-       p.[EzafKar] AS [EzafKar],
-       h.[NerkhEzafKar] AS [NerkhEzafKar],
-       p.[KasrKar] AS [KasrKar],
-       h.[NerkhKasrKar] AS [NerkhKasrKar],
-       h.[Mablagh] AS [Mablagh],
+       r.[AzTarikh] AS [Az],
+       r.[TaTarikh] AS [Ta],
+       r.[Moddat] AS [ModdatKarkard],
+       r.[Dastmozd] AS [Dastmozd],
+       r.[Morakhasi] AS [MorakhasiMahaneh],
+       r.[NerkhMorakhasi] AS [NerkhMorakhasiMahaneh],
+       r.[TatilKari] AS [TatilKari],
+       r.[NerkhTatilKari] AS [NerkhTatilKari],
+       r.[ShabKari] AS [ShabKari],
+       r.[NerkhShabKari] AS [NerkhShabKari],
+       r.[EzafKar] AS [EzafKar],
+       r.[NerkhEzafKar] AS [NerkhEzafKar],
+       r.[KasrKar] AS [KasrKar],
+       r.[NerkhKasrKar] AS [NerkhKasrKar],
+       r.[Mablagh] AS [Mablagh],
        h.[JameHazineh] AS [JameHazineh],
-       h.[Bimeh23Darsad] AS [Bimeh23Darsad],
-       p.[Bimeh] AS [Bimeh],
-       h.[Ezafat] AS [Ezafat],
-       h.[Kosorat] AS [Kosorat],
-       p.[MaliatMoaf] AS [MaliatMoaf],
-       h.[Maliat] AS [Maliat],
+       r.[Bimeh23] AS [Bimeh23Darsad],
+       r.[Bimeh] AS [Bimeh],
+       r.[Ezafat] AS [Ezafat],
+       r.[Kosorat] AS [Kosorat],
+       r.[MaliatMoaf] AS [MaliatMoaf],
+       r.[Maliat] AS [Maliat],
        h.[JameMazayaWithBimeh] AS [JameMazayaWithBimeh],
        h.[JameMazayaWithMaliat] AS [JameMazayaWithMaliat],
        h.[JameMazayaWithAvarez] AS [JameMazayaWithAvarez],
        h.[Kasr_SepordehMab1] AS [Kasr_SepordehMab1],
-       h.[JameMablagh] AS [JameMablagh],
-       h.[Mosaedeh1] AS [Mosaedeh1],
-       h.[Mosaedeh2] AS [Mosaedeh2],
-       h.[Mosaedeh3] AS [Mosaedeh3],
-       h.[GhabelePardakht] AS [GhabelePardakht],
+       r.[JameMablagh] AS [JameMablagh],
+       r.[Mosaedeh1] AS [Mosaedeh1],
+       r.[Mosaedeh2] AS [Mosaedeh2],
+       r.[Mosaedeh3] AS [Mosaedeh3],
+       r.[GhabelePardakht] AS [GhabelePardakht],
        p.[HesabeBankiBank] AS [HesabeBankiBank],
        p.[HesabeBankiID] AS [HesabeBankiID],
        p.[DeviceID] AS [DeviceID],
@@ -4938,16 +4968,16 @@ SELECT h.[ID] AS [ID],
        p.[Tel] AS [Tel],
        p.[Mobile] AS [Mobile],
        p.[Ax] AS [Ax],
-       h.[DestHesab] AS [DestHesab],
-       p.[HasBimeh] AS [HasBimeh],
+       h.[HesabHazinehID] AS [DestHesab],
+       r.[HasBimeh] AS [HasBimeh],
        h.[Kasr_SepordehDar1] AS [Kasr_SepordehDar1],
-       h.[MarkazeHazinehID] AS [MarkazeHazinehID],
-       p.[PayehHoghogh] AS [PayehHoghogh],
-       h.[ToolDore] AS [ToolDore],
-       h.[ListTypeID] AS [ListTypeID],
+       h.[MarkazHazinehID] AS [MarkazeHazinehID],
+       r.[PayehHoghogh] AS [PayehHoghogh],
+       r.[ToolDore] AS [ToolDore],
+       h.[ListType] AS [ListTypeID],
        h.[ListTypeName] AS [ListTypeName],
-       h.[DestHesabName] AS [DestHesabName],
-       h.[MarkazeHazinehName] AS [MarkazeHazinehName],
+       h.[HesabHazinehName] AS [DestHesabName],
+       h.[MarkazHazinehName] AS [MarkazeHazinehName],
        h.[SanadID] AS [SanadID],
        h.[ListType] AS [ListType],
        h.[HesabHazinehID] AS [HesabHazinehID],
@@ -4955,7 +4985,7 @@ SELECT h.[ID] AS [ID],
        h.[MarkazHazinehID] AS [MarkazHazinehID],
        h.[MarkazHazinehName] AS [MarkazHazinehName],
        h.[JameHoghogh] AS [JameHoghogh]
-FROM [P_Hoghogh] AS h LEFT OUTER JOIN [P_Personnel] AS p ON p.ID=h.PID
+FROM [P_Hoghogh] AS h INNER JOIN [P_HoghoghRadif] AS r ON r.ID=h.ID LEFT OUTER JOIN [P_Personnel] AS p ON p.ID=r.PID
 GO
 CREATE VIEW [viewFullAmval] AS
 SELECT a.HID AS [ID],
@@ -5495,7 +5525,7 @@ SELECT ISNULL(g.[VarFacKhr_Cnt],0) AS [VarFacKhr_Cnt],
        k.[Vazn] AS [Kal_Vazn],
        k.[DarsadeAvarez] AS [Kal_DarsadeAvarez],
        k.[DarsadeMaliat] AS [Kal_DarsadeMaliat],
-       k.[AvarezeKhas] AS [Kal_AvarezeKhas],
+       CAST(NULLIF(k.[AvarezeKhas],'') AS money) AS [Kal_AvarezeKhas],
        k.[Eshantion] AS [Kal_Eshantion],
        k.[KalaLocation] AS [Kal_KalaLocation],
        k.[Ax] AS [Kal_Ax],

@@ -219,11 +219,16 @@ namespace Fenvonex
             base.OnFormClosed(e);
         }
 
-        // A dialog that hides instead of closing (frmFactorDaryaft, frmFactorPardakht) ends its ShowDialog;
-        // Mono then leaves the owner disabled, Windows enables it again.
+        // A dialog that hides instead of closing (frmFactorDaryaft, frmFactorPardakht) ends its ShowDialog. Mono's
+        // ShowDialog disables the other open forms and enables them again only when the dialog closes; Windows
+        // leaves them usable, so they are enabled here as Mono's close does.
         protected override void OnVisibleChanged(EventArgs e)
         {
-            if (!Visible && Modal && Owner != null) Owner.Enabled = true;
+            if (!Visible && Modal && typeof(Form).GetField("disabled_by_showdialog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(this) is System.Collections.IList disabled)
+            {
+                foreach (Form f in disabled) if (!f.IsDisposed) f.Enabled = true;
+                disabled.Clear();
+            }
             base.OnVisibleChanged(e);
         }
 

@@ -83,6 +83,20 @@ namespace Fenvonex
                 => PostDocSanad(Tbl, RelName, this is FactoreKharid ? enmSanadTajmieiType.factore_kharid : enmSanadTajmieiType.Factor, ref SanadID, ID, Tarikh, RelatedDoc, Rows);
 
             protected static string DefHesab(enumDefaultHesabs h) => Hesab.DefaultHesabs[h];
+
+            /// <summary>Marks the document the invoice ID was made from (a pro-forma, an order, an issue slip) with the invoice.</summary>
+            protected void SetSourceRelation(long ID, string Tarikh, string RelatedDocTable, long RelatedDocID)
+            {
+                if (string.IsNullOrEmpty(RelatedDocTable) || RelatedDocID <= 0) return;
+                string rel = Rel(ID), name = RelName + " " + ID;
+                switch (RelatedDocTable)
+                {
+                    case "pishfactor-": new PishFactor().SetRelatedDoc(RelatedDocID, rel, name); break;
+                    case "pishfactorekharid-": SetFieldValue("PishFactoreKharid", "ID", RelatedDocID, ("RelatedDoc", (object)rel, true), ("RelatedDocName", (object)name, true)); break;
+                    case "sefaresh-": new Sefaresh().SetRelatedDoc(RelatedDocID, Tarikh, rel, name); break;
+                    case "residanbarsadereh-": new ResidAnbar().SetRelatedDoc(RelatedDocID, ResidAnbar.ResidAnbarType.Havaleh, rel, name); break;
+                }
+            }
         }
 
         public partial class Factor
@@ -198,7 +212,9 @@ namespace Fenvonex
                 decimal Takhfif, decimal Ezafat, decimal Kosorat, decimal Bts, string RelatedDoc, string RelatedDocTable, long RelatedDocID)
             {
                 long s = 0;
-                return MakeFactorSanad(ref s, ID, Tarikh, Type, CID, JameKala, JameKhadamat, Maliat, Avarez, AvarezeKhas, Takhfif, Ezafat, Kosorat, Bts, RelatedDoc, false) ? s : 0;
+                if (!MakeFactorSanad(ref s, ID, Tarikh, Type, CID, JameKala, JameKhadamat, Maliat, Avarez, AvarezeKhas, Takhfif, Ezafat, Kosorat, Bts, RelatedDoc, false)) return 0;
+                SetSourceRelation(ID, Tarikh, RelatedDocTable, RelatedDocID);
+                return s;
             }
         }
 
@@ -281,6 +297,7 @@ namespace Fenvonex
                 decimal AvarezeKhas, decimal Takhfif, decimal Ezafat, decimal Kosorat, string RelatedDoc, string RelatedDocTable, long RelatedDocID, bool b17)
             {
                 var jam = JameKala + JameKhadamat + Maliat + Avarez + AvarezeKhas - Takhfif + Ezafat - Kosorat;
+                SetSourceRelation(ID, Tarikh, RelatedDocTable, RelatedDocID);
                 return PostSanad(ref SanadID, ID, Tarikh, RelatedDoc,
                     (DefHesab(enumDefaultHesabs.MojodiKala), JameKala + Ezafat, Kosorat),
                     (DefHesab(enumDefaultHesabs.KharidKhadamatDakheli), JameKhadamat, 0),

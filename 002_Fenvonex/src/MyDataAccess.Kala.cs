@@ -186,8 +186,8 @@ namespace Fenvonex
                 decimal Eshantion, decimal DarsadeTakhfif, string s11, string Tozihat)
             {
                 DBChangeTracker.Kala = DateTime.Now;
-                return ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Kala] WHERE [ID]=@ID) UPDATE [Kala] SET [ParentID]=@g,[Name]=@n,[Vahed]=@v,[FeeForosh]=@fee,[DarsadeAvarez]=@da,[DarsadeMaliat]=@dm,[AvarezeKhas]=@ak,[Eshantion]=@e,[DarsadeTakhfif]=@dt,[Tozihat]=@t WHERE [ID]=@ID " +
-                    "ELSE INSERT INTO [Kala]([ID],[ParentID],[Name],[Vahed],[FeeForosh],[DarsadeAvarez],[DarsadeMaliat],[AvarezeKhas],[Eshantion],[DarsadeTakhfif],[Tozihat],[IsGroup],[IsKala]) VALUES(@ID,@g,@n,@v,@fee,@da,@dm,@ak,@e,@dt,@t,0,0)",
+                return ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Kala] WHERE [ID]=@ID) UPDATE [Kala] SET [ParentID]=@g,[Name]=@n,[Vahed]=@v,[FeeForosh]=@fee,[Fee]=@fee,[DarsadeAvarez]=@da,[DarsadeMaliat]=@dm,[AvarezeKhas]=@ak,[Eshantion]=@e,[DarsadeTakhfif]=@dt,[Tozihat]=@t WHERE [ID]=@ID " +
+                    "ELSE INSERT INTO [Kala]([ID],[ParentID],[Name],[Vahed],[FeeForosh],[Fee],[DarsadeAvarez],[DarsadeMaliat],[AvarezeKhas],[Eshantion],[DarsadeTakhfif],[Tozihat],[IsGroup],[IsKala]) VALUES(@ID,@g,@n,@v,@fee,@fee,@da,@dm,@ak,@e,@dt,@t,0,0)",
                     SqlParams: new[] { P("@ID", ID), P("@g", GroupID), P("@n", Name), P("@v", Vahed), P("@fee", Fee), P("@da", DarsadeAvarez), P("@dm", DarsadeMaliat), P("@ak", AvarezeKhas),
                         P("@e", Eshantion), P("@dt", DarsadeTakhfif), P("@t", Tozihat) }) > 0;
             }
@@ -207,9 +207,9 @@ namespace Fenvonex
             {
                 var id = NewKalaID(GroupID);
                 DBChangeTracker.Kala = DateTime.Now;
-                return ExecuteQuery_NonQuery("INSERT INTO [Kala]([ID],[ParentID],[Name],[IsGroup],[IsKala],[Vahed],[Vahed2],[Mahal],[Packing],[TedadDarPack],[FeeForosh],[Ayar],[OjrateGeram],[Vazn],[DarsadeAvarez],[DarsadeMaliat],[AvarezeKhas],[BarCode],[HaddeSefaresh],[Tozihat]) " +
-                    "VALUES(@ID,@g,@n,@ig,@ik,@v,@v2,@m,@p,@tp,@fee,@ay,@oj,@vz,@da,@dm,@ak,@b,@hs,@t)",
-                    SqlParams: new[] { P("@ID", id), P("@g", GroupID), P("@n", Name), P("@ig", IsGroup), P("@ik", IsKala), P("@v", Vahed), P("@v2", HasVahed2 ? Vahed2 : ""), P("@m", Mahal), P("@p", Packing),
+                return ExecuteQuery_NonQuery("INSERT INTO [Kala]([ID],[ParentID],[Name],[IsGroup],[IsKala],[Vahed],[Vahed2],[Mahal],[KalaLocation],[IsPacked],[Packing],[TedadDarPack],[FeeForosh],[Fee],[Ayar],[OjrateGeram],[Vazn],[DarsadeAvarez],[DarsadeMaliat],[AvarezeKhas],[BarCode],[HaddeSefaresh],[Tozihat]) " +
+                    "VALUES(@ID,@g,@n,@ig,@ik,@v,@v2,@m,@m,@pk,@p,@tp,@fee,@fee,@ay,@oj,@vz,@da,@dm,@ak,@b,@hs,@t)",   // Fee, KalaLocation and IsPacked as frmKala's edit writes and reads them
+                    SqlParams: new[] { P("@ID", id), P("@g", GroupID), P("@n", Name), P("@ig", IsGroup), P("@ik", IsKala), P("@v", Vahed), P("@v2", HasVahed2 ? Vahed2 : ""), P("@m", Mahal), P("@pk", HasVahed2), P("@p", Packing),
                         P("@tp", TedadDarPack), P("@fee", Fee), P("@ay", Ayar), P("@oj", OjrateGeram), P("@vz", Vazn), P("@da", DarsadeAvarez), P("@dm", DarsadeMaliat), P("@ak", AvarezeKhas),
                         P("@b", BarCode), P("@hs", HaddeSefaresh), P("@t", Tozihat) }) > 0 ? id : "";
             }

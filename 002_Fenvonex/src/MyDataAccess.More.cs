@@ -56,7 +56,7 @@ namespace Fenvonex
         public partial class Sefaresh
         {
             public bool SetRelatedDoc(long ID, string Tarikh, string RelatedDoc, string RelatedDocName)
-                => SetFieldValue("Sefaresh", "ID", ID, ("RelatedDoc", (object)RelatedDoc, true), ("RelatedDocName", (object)RelatedDocName, true), ("RelatedDocTarikh", (object)Tarikh, true));
+                => SetFieldValue("Sefaresh", "ID", ID, ("RelatedDoc", (object)RelatedDoc, true), ("RelatedDocName", (object)RelatedDocName, true), ("RelatedDocTarikh", (object)Tarikh, true), ("Sef_DstRelatedDoc", (object)RelatedDoc, true));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Fenvonex
                 { enumResetDatabseType.Pardakhti, new[] { "PardakhtSavabegh", "Pardakht" } },
                 { enumResetDatabseType.Hazinehkard, new[] { "HazinehFactorList", "HazinehFactor" } },
                 { enumResetDatabseType.Sanadsazi, new[] { "Sanad_Preview" } },
-                { enumResetDatabseType.TolidShop, new[] { "TolidTolidRadif", "TolidAshkhas", "TolidTolid", "TolidFormul" } },
+                { enumResetDatabseType.TolidShop, new[] { "TolidTolidRadif", "TolidTolidAshkhas", "TolidTolid", "TolidFormul" } },
                 { enumResetDatabseType.MarakezBahayeTamamShode, new[] { "MarkazHazineh" } },
                 { enumResetDatabseType.Tanzimat, new[] { "Settings" } },
                 { enumResetDatabseType.SpecialSections, new string[0] },

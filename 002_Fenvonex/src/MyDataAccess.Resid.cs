@@ -61,7 +61,8 @@ namespace Fenvonex
                 var prv = ToType(dr[1]);
                 ExecuteQuery_NonQuery("DELETE FROM [" + Tbl + "Savabegh] WHERE [ID]=@ID AND [Radif]=@r", SqlParams: new[] { P("@ID", ID), P("@r", dr[0]) });
                 return ExecuteQuery_NonQuery("UPDATE [" + Tbl + "] SET [Vaziat]=@v,[VaziatName]=@vn WHERE [ID]=@ID",
-                    SqlParams: new[] { P("@v", prv.ToString()), P("@vn", TranslateDaryaftPardakhtType(prv)), P("@ID", ID) }) > 0;
+                    SqlParams: new[] { P("@v", prv.ToString()), P("@vn", TranslateDaryaftPardakhtType(prv)), P("@ID", ID) }) > 0
+                    && (!(this is Daryaft d) || d.SetMoveSanad(ID, "", null));   // the move undone takes its voucher with it
             }
 
             /// <summary>Deletes the document, its history and the voucher rows that belong to it.</summary>
@@ -177,8 +178,8 @@ namespace Fenvonex
                     "[ShobehTel]=@ShobehTel,[ShomarehHesab]=@ShHesab,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[HesabID]=@HesabID,[HesabName]=@HesabName,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
                 var ok = ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Daryaft] WHERE [ID]=@ID) UPDATE [Daryaft] SET " + cols + " WHERE [ID]=@ID ELSE " +
                     "INSERT INTO [Daryaft]([ID],[Type],[TypeName],[Tarikh],[ItemGroupingID],[ItemGroupingName],[CID],[CName],[IsCheqKhodash],[PoshtNomreh],[ShomarehCheq],[TarikhSarResid],[ShomarehSanad],[TarikheSarResid],[Mablagh],[Takhfif],[Hazineh]," +
-                    "[Bank],[Shobeh],[ShobehAddress],[ShobehTel],[ShomarehHesab],[DarVajh],[Tozihat],[HesabID],[HesabName],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName],[WhereIs],[WhereIsName]) " +
-                    "VALUES(@ID,@Type,@TypeName,@Tarikh,@g,@gn,@CID,@CName,@khodash,@posht,@shcheq,@sarresid,@shcheq,@sarresid,@Mablagh,@Takhfif,@Hazineh,@Bank,@Shobeh,@ShobehAddress,@ShobehTel,@ShHesab,@DarVajh,@Tozihat,@HesabID,@HesabName,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName,@WhereIs,@WhereIsName)",
+                    "[Bank],[Shobeh],[ShobehAddress],[ShobehTel],[ShomarehHesab],[DarVajh],[Tozihat],[HesabID],[HesabName],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName],[WhereIs],[WhereIsName],[DestinationHesab],[DestinationHesabName],[FactorID]) " +
+                    "VALUES(@ID,@Type,@TypeName,@Tarikh,@g,@gn,@CID,@CName,@khodash,@posht,@shcheq,@sarresid,@shcheq,@sarresid,@Mablagh,@Takhfif,@Hazineh,@Bank,@Shobeh,@ShobehAddress,@ShobehTel,@ShHesab,@DarVajh,@Tozihat,@HesabID,@HesabName,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName,@WhereIs,@WhereIsName,@HesabID,@HesabName,'0')",   // the account as frmDaryaft.LoadResid reads it
                     SqlParams: prms) > 0;
                 DBChangeTracker.Daryaft = DateTime.Now;
                 return ok;
@@ -216,15 +217,16 @@ namespace Fenvonex
                     P("@Vaziat", PardakhtVaziat(Type).ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(PardakhtVaziat(Type))),
                     P("@WhereIs", Type == enumDaryaftPardakhtType.Cheque ? (object)enumDaryaftPardakhtType.Khorooj.ToString() : DBNull.Value),
                     P("@WhereIsName", Type == enumDaryaftPardakhtType.Cheque ? (object)TranslateDaryaftPardakhtType(enumDaryaftPardakhtType.Khorooj) : DBNull.Value),
-                    P("@DaryaftID", n15 > 0 ? (object)n15.ToString() : DBNull.Value),
+                    P("@DaryaftID", n15 > 0 ? (object)n15.ToString() : DBNull.Value), P("@DastehCheqID", s19 ?? ""),
                 };
                 const string cols = "[CID]=@CID,[CName]=@CName,[HIDList]=@HIDList,[HIDListCount]=@HIDListCount,[Tarikh]=@Tarikh,[Type]=@Type,[TypeName]=@TypeName,[ItemGroupingID]=@g," +
                     "[ItemGroupingName]=@gn,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[HesabID]=@HesabID,[HesabName]=@HesabName,[ShomarehCheq]=@shcheq,[ShomarehHesab]=@ShHesab," +
-                    "[TarikhSarResid]=@sarresid,[ShomarehSanad]=@shcheq,[TarikheSarResid]=@sarresid,[Bank]=@Bank,[Shobeh]=@Shobeh,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish";
+                    "[TarikhSarResid]=@sarresid,[ShomarehSanad]=@shcheq,[TarikheSarResid]=@sarresid,[Bank]=@Bank,[Shobeh]=@Shobeh,[DarVajh]=@DarVajh,[Tozihat]=@Tozihat,[ProjectID]=@ProjectID,[ProjectName]=@ProjectName,[IsPishDarPar]=@Pish," +
+                    "[SourceHesab]=@HesabID,[SourceHesabName]=@HesabName,[DastehCheqID]=@DastehCheqID";   // the names frmPardakht.LoadResid reads
                 var ok = ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [Pardakht] WHERE [ID]=@ID) UPDATE [Pardakht] SET " + cols + " WHERE [ID]=@ID ELSE " +
                     "INSERT INTO [Pardakht]([ID],[CID],[CName],[HIDList],[HIDListCount],[Tarikh],[Type],[TypeName],[ItemGroupingID],[ItemGroupingName],[Mablagh],[Takhfif],[Hazineh],[HesabID],[HesabName]," +
-                    "[ShomarehCheq],[ShomarehHesab],[TarikhSarResid],[ShomarehSanad],[TarikheSarResid],[Bank],[Shobeh],[DarVajh],[Tozihat],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName],[WhereIs],[WhereIsName],[DaryaftID]) " +
-                    "VALUES(@ID,@CID,@CName,@HIDList,@HIDListCount,@Tarikh,@Type,@TypeName,@g,@gn,@Mablagh,@Takhfif,@Hazineh,@HesabID,@HesabName,@shcheq,@ShHesab,@sarresid,@shcheq,@sarresid,@Bank,@Shobeh,@DarVajh,@Tozihat,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName,@WhereIs,@WhereIsName,@DaryaftID)",
+                    "[ShomarehCheq],[ShomarehHesab],[TarikhSarResid],[ShomarehSanad],[TarikheSarResid],[Bank],[Shobeh],[DarVajh],[Tozihat],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName],[WhereIs],[WhereIsName],[DaryaftID],[SourceHesab],[SourceHesabName],[DastehCheqID],[FactorID]) " +
+                    "VALUES(@ID,@CID,@CName,@HIDList,@HIDListCount,@Tarikh,@Type,@TypeName,@g,@gn,@Mablagh,@Takhfif,@Hazineh,@HesabID,@HesabName,@shcheq,@ShHesab,@sarresid,@shcheq,@sarresid,@Bank,@Shobeh,@DarVajh,@Tozihat,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName,@WhereIs,@WhereIsName,@DaryaftID,@HesabID,@HesabName,@DastehCheqID,'0')",
                     SqlParams: prms) > 0;
                 // A received cheque passed on by this payment (n15: its receipt) leaves the cash box as spent.
                 if (ok && n15 > 0) ok = new Daryaft().UpdateVaziatWhereIs((long)n15, enumDaryaftPardakhtType.Kharj_Shode, enumDaryaftPardakhtType.Khorooj, Tarikh);

@@ -77,9 +77,11 @@ namespace Fenvonex
             public decimal GetLastNerkhZayeat(string IDKala)
                 => ExecuteQuery_Scalar("SELECT TOP(1) [Fee] FROM [TolidTolidRadif] WHERE [IDKala]=@k AND [RadifType]=@t ORDER BY [ID] DESC",
                     SqlParams: new[] { P("@k", IDKala ?? ""), P("@t", ((int)enTolidRadifTypes.Zayeat).ToString()) }).MyToDecimal();
-            /// <summary>Removes the rows, people and voucher rows of the production before it is saved again.</summary>
+            /// <summary>Removes the store rows, rows, people and voucher rows of the production before it is saved again.</summary>
             public bool DeleteTolidForUpdate(long ID)
-                => DeleteIn("TolidTolidRadif", "ID", ID) & DeleteIn("TolidAshkhas", "ID", ID)
+                => ExecuteQuery_NonQuery("DELETE FROM [SanadAnbar] WHERE [ID] IN (SELECT [SanadAnbarID] FROM [TolidTolidRadif] WHERE [ID]=@ID UNION SELECT [SanadAnbarID] FROM [TolidTolid] WHERE [ID]=@ID)",
+                       SqlParams: new[] { P("@ID", ID) }) >= 0
+                   & DeleteIn("TolidTolidRadif", "ID", ID) & DeleteIn("TolidTolidAshkhas", "ID", ID)
                    & ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [RelatedDoc]=@r", SqlParams: new[] { P("@r", "tolid-" + ID) }) >= 0;
             public bool DeleteTolid(long ID) => DeleteTolidForUpdate(ID) & ExecuteQuery_NonQuery("DELETE FROM [TolidTolid] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) > 0;
 
@@ -165,18 +167,18 @@ namespace Fenvonex
                 return SaveTolid(id, Tarikh, FormulID, IDKalaToTolid, NameKalaToTolid, DarsadeSood, TedadTolid, TedadTolid2, AnbarID, AnbarName, n11, n12, NerkhForosh, Tozihat) ? id : 0;
             }
 
-            /// <summary>Saves a row of the production sheet (materials "0", elements "1", ... waste "3").</summary>
+            /// <summary>Saves a row of the production sheet (materials "0", elements "1", ... waste "3"; the batch production's products with their formula).</summary>
             public bool SaveTolidRadif(long ID, string RadifType, string IDKala, string NameKala, long AnbarID, string AnbarName, bool b7, decimal Tedad1, decimal Tedad2, decimal Fee,
-                string Vahed, string FeeTypeName, decimal BahayeTamamShode, string Tozihat, decimal TedadKol1, decimal TedadKol2 = 0, decimal NerkhBazar = 0, long SanadAnbarID = 0)
-                => ExecuteQuery_NonQuery("INSERT INTO [TolidTolidRadif]([ID],[Radif],[RadifType],[IDKala],[NameKala],[AnbarID],[AnbarName],[Tedad1],[Tedad2],[Fee],[Vahed],[FeeTypeName],[BahayeTamamShode],[Tozihat],[TedadKol1],[TedadKol2],[NerkhBazar],[SanadAnbarID]) " +
-                    "VALUES(@ID,(SELECT ISNULL(MAX([Radif]),0)+1 FROM [TolidTolidRadif] WHERE [ID]=@ID),@t,@k,@kn,@a,@an,@t1,@t2,@fee,@v,@ftn,@bts,@d,@k1,@k2,@nb,@sa)",
+                string Vahed, string FeeTypeName, decimal BahayeTamamShode, string Tozihat, decimal TedadKol1, decimal TedadKol2 = 0, decimal NerkhBazar = 0, long SanadAnbarID = 0, long FormulID = 0)
+                => ExecuteQuery_NonQuery("INSERT INTO [TolidTolidRadif]([ID],[Radif],[RadifType],[IDKala],[NameKala],[AnbarID],[AnbarName],[Tedad1],[Tedad2],[Fee],[Vahed],[FeeTypeName],[BahayeTamamShode],[Tozihat],[TedadKol1],[TedadKol2],[NerkhBazar],[SanadAnbarID],[FormulID]) " +
+                    "VALUES(@ID,(SELECT ISNULL(MAX([Radif]),0)+1 FROM [TolidTolidRadif] WHERE [ID]=@ID),@t,@k,@kn,@a,@an,@t1,@t2,@fee,@v,@ftn,@bts,@d,@k1,@k2,@nb,@sa,@f)",
                     SqlParams: new[] { P("@ID", ID), P("@t", RadifType), P("@k", IDKala), P("@kn", NameKala), P("@a", AnbarID), P("@an", AnbarName), P("@t1", Tedad1), P("@t2", Tedad2), P("@fee", Fee),
-                        P("@v", Vahed), P("@ftn", FeeTypeName), P("@bts", BahayeTamamShode), P("@d", Tozihat), P("@k1", TedadKol1), P("@k2", TedadKol2), P("@nb", NerkhBazar), P("@sa", SanadAnbarID) }) > 0;
+                        P("@v", Vahed), P("@ftn", FeeTypeName), P("@bts", BahayeTamamShode), P("@d", Tozihat), P("@k1", TedadKol1), P("@k2", TedadKol2), P("@nb", NerkhBazar), P("@sa", SanadAnbarID), P("@f", FormulID) }) > 0;
 
-            /// <summary>Saves a person (contractor, ...) of the production sheet.</summary>
+            /// <summary>Saves a person (contractor, ...) of the production sheet, in the table the sheet reads them back from (TolidTolidAshkhas has no column for the kind).</summary>
             public bool SaveTolidAshkhas(long ID, string TypeID, string TypeName, string ShakhsID, string ShakhsName, decimal DastmozdBarayeHarVahed, decimal JameDastmozd)
-                => ExecuteQuery_NonQuery("INSERT INTO [TolidAshkhas]([ID],[TypeID],[TypeName],[ShakhsID],[ShakhsName],[DastmozdBarayeHarVahed],[JameDastmozd]) VALUES(@ID,@t,@tn,@s,@sn,@d,@j)",
-                    SqlParams: new[] { P("@ID", ID), P("@t", TypeID), P("@tn", TypeName), P("@s", ShakhsID), P("@sn", ShakhsName), P("@d", DastmozdBarayeHarVahed), P("@j", JameDastmozd) }) > 0;
+                => ExecuteQuery_NonQuery("INSERT INTO [TolidTolidAshkhas]([ID],[ShakhsID],[ShakhsName],[DastmozdHarVahed],[JameDastmozd]) VALUES(@ID,@s,@sn,@d,@j)",
+                    SqlParams: new[] { P("@ID", ID), P("@s", ShakhsID), P("@sn", ShakhsName), P("@d", DastmozdBarayeHarVahed), P("@j", JameDastmozd) }) > 0;
 
             /// <summary>Writes the cost of the production to its voucher: debit the produced goods' cost account, credit work in progress.</summary>
             public bool SaveTolidSanadMarkazeHazineh(long ID, string Tarikh, string IDKala, string NameKala, decimal Mablagh, object Unused = null)

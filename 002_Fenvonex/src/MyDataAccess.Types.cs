@@ -240,10 +240,12 @@ namespace Fenvonex
         public partial class Tolid
         {
             public enum enTolidTypes { Tolid, TolidKala, NimehSakht, AshrafTolid }
+            // The batch production reads a formula's RadifType by these values: its product rows are kept as 9 and its
+            // material rows as 0 (FormulRadifTypeNo, frmFormolTolid.LoadFormul); the header row is -1 (frmFormolTolid.2.cs).
             public enum enTolidRadifTypes
             {
-                None = 0, Mahsool = 1, Masrafi = 2, Avamel = 3, Hesab = 4, Zayeat = 5, Sayer = 6, MahsooleBadiParkhashForFormul = 7, MahsooleFormuleKeKhatTolidKhahadShod = 8,
-                MavadAvaliyehBadhiForFormulPackaging = 9, VaroodMasrafiMa_TalaeForSaleKolAnbar = 10, SefareshMahsol = 11, MawadeMasrafi = 12, Elam = 13, Motafariqe = 14,
+                None = -1, Mahsool = 1, Masrafi = 2, Avamel = 3, Hesab = 4, Zayeat = 5, Sayer = 6, MahsooleBadiParkhashForFormul = 9, MahsooleFormuleKeKhatTolidKhahadShod = 8,
+                MavadAvaliyehBadhiForFormulPackaging = 0, VaroodMasrafiMa_TalaeForSaleKolAnbar = 10, SefareshMahsol = 11, MawadeMasrafi = 12, Elam = 13, Motafariqe = 14,
                 UnknownType = 99
             }
             public enum enTolidRadifFeeTypes { Sabet, Motaghayer }

@@ -469,10 +469,10 @@ namespace Fenvonex
             // depend on the same order.
             switch (MyDataAccess.TranslateDaryaftPardakhtType(Row["Type"].MyToString()))
             {
-                case MyDataAccess.enumDaryaftPardakhtType.Naghd:
+                case MyDataAccess.enumDaryaftPardakhtType.Naqd:
                     cbDaryaftType.SelectedIndex = 0;
                     break;
-                case MyDataAccess.enumDaryaftPardakhtType.Cheq:
+                case MyDataAccess.enumDaryaftPardakhtType.Cheque:
                     cbDaryaftType.SelectedIndex = 1;
                     break;
                 case MyDataAccess.enumDaryaftPardakhtType.Havaleh:

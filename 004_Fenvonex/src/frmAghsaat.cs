@@ -128,6 +128,14 @@ namespace Fenvonex
             this.ResumeLayout(false);
         }
 
+        /// <summary>The next book number: after the last book, past the numbers the loans (their account codes) hold in the same table.</summary>
+        private static long NewBookID()
+        {
+            long id = Math.Max(MyDataAccess.ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [Tashilat] WHERE [TypeID]=@t", SqlParams: new[] { new SqlParameter("@t", TypeAghsaat) }).MyToLong(), 1);
+            while (IsSaved(id)) id++;
+            return id;
+        }
+
         private static bool IsSaved(long ID)
             => MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM [Tashilat] WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@ID", ID) }).MyToLong() > 0;
 
@@ -183,7 +191,7 @@ namespace Fenvonex
             if (dtRows.Rows.Count == 0) return;
             _HaveAghsaat = true;
             if (_HaveAghsaat_ID <= 0)
-                _HaveAghsaat_ID = Math.Max(MyDataAccess.ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [Tashilat] WHERE [TypeID]=@t", SqlParams: new[] { new SqlParameter("@t", TypeAghsaat) }).MyToLong(), 1);
+                _HaveAghsaat_ID = NewBookID();
             if (_ForFactor && !IsSaved(_HaveAghsaat_ID))
             {
                 // the invoice saves the book with itself (SaveAghsaatForFactor)
@@ -226,7 +234,7 @@ namespace Fenvonex
         {
             if (!_HaveAghsaat || dtRows.Rows.Count == 0) return false;
             if (_HaveAghsaat_ID <= 0)
-                _HaveAghsaat_ID = Math.Max(MyDataAccess.ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [Tashilat] WHERE [TypeID]=@t", SqlParams: new[] { new SqlParameter("@t", TypeAghsaat) }).MyToLong(), 1);
+                _HaveAghsaat_ID = NewBookID();
             return SaveBook(FactorID) && MyDataAccess.SetFieldValue("Factor", "ID", FactorID, ("AghsaatID", (object)_HaveAghsaat_ID, true));
         }
     }

@@ -330,7 +330,7 @@ namespace Fenvonex
                         // cash box keeps its follow-up vouchers, and their amounts are rewritten
                         // to the new amount. A receipt that becomes a cheque is placed in the box.
                         // A cheque that becomes another type has its follow-up operations removed.
-                        if (((this.cbDaryaftType.SelectedIndex == 1) && (daryaftType == MyDataAccess.enumDaryaftPardakhtType.Cheque)) && (whereIs != MyDataAccess.enumDaryaftPardakhtType.cheque_beh_sanadogh))
+                        if (((this.cbDaryaftType.SelectedIndex == 1) && (daryaftType == MyDataAccess.enumDaryaftPardakhtType.Cheque)) && (whereIs != MyDataAccess.enumDaryaftPardakhtType.DarSandoogh))
                         {
                             MyMessageBox.Shw("این چک در صندوق موجود نیست و تغییر وضعیت داده است . عملیات با اصلاح اسناد مبالغ مربوط به تغییر وضعیت ادامه می یابد.");
                             if (sanadID2 != 0L)
@@ -347,7 +347,7 @@ namespace Fenvonex
                             // A receipt that was not a cheque before has no box status. Both its
                             // location and its status are set to "in the cash box" so that later
                             // cheque operations can find it.
-                            Globals.mdad.UpdateVaziatWhereIs(id, MyDataAccess.enumDaryaftPardakhtType.cheque_beh_sanadogh, MyDataAccess.enumDaryaftPardakhtType.cheque_beh_sanadogh);
+                            Globals.mdad.UpdateVaziatWhereIs(id, MyDataAccess.enumDaryaftPardakhtType.cheque_beh_sanadogh, MyDataAccess.enumDaryaftPardakhtType.DarSandoogh);
                         }
                         else if ((this.cbDaryaftType.SelectedIndex != 1) && (daryaftType == MyDataAccess.enumDaryaftPardakhtType.Cheque))
                         {

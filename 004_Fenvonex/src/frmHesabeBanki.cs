@@ -276,6 +276,7 @@ namespace Fenvonex
             bool ok = isEdit ? Globals.mdah.UpdateInfo(sID, "Name=N'" + hftbName.Text.Replace("'", "''") + "'")
                              : Globals.mdah.SaveHesab(sID, hftbName.Text, false);
             ok = ok && hesabeBankiTableAdapter.Update(tbl) >= 0;
+            MyDataAccess.ResetTbl4DispCache();   // the bank lists of the other screens read the new account
             if (ok)
             {
                 Globals.mdah.SetHesabMandehAvvalDore(sID, hFieldTextBoxMBed.NumericValue, hFieldTextBoxMBes.NumericValue);

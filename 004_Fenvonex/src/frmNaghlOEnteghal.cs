@@ -173,7 +173,7 @@ namespace Fenvonex
         internal static bool DeleteItem(long ID)
         {
             long sanadID = MyDataAccess.ExecuteQuery_Scalar("SELECT [SanadID] FROM [" + Tbl + "] WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@ID", ID) }).MyToLong();
-            if (sanadID > 0) new MyDataAccess.Sanad().DeleteSanadRadifWithRelatedDoc(sanadID, Tbl.ToLowerInvariant() + "-" + ID);
+            if (sanadID > 0) new MyDataAccess.Sanad().DeleteSanadRadifWithRelatedDoc(sanadID, "nagloenteghalbankbandoogh-" + ID);   // the key the voucher rows carry (as the program reads them)
             return MyDataAccess.ExecuteQuery_NonQuery("DELETE FROM [" + Tbl + "] WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@ID", ID) }) > 0;
         }
     }

@@ -553,7 +553,7 @@ namespace Fenvonex
 
                 //اصلاح سند مرتبط در صورت تغییر مبلغ چک و وضعیت آن
                 if (cbPardakhtType.SelectedIndex == 1 && oldType == MyDataAccess.enumDaryaftPardakhtType.Cheque
-                    && oldVaziat != MyDataAccess.enumDaryaftPardakhtType.PardakhtShodeh_TirAsnadPardakhtani)
+                    && oldVaziat != MyDataAccess.enumDaryaftPardakhtType.Kharj_Shode)
                 {
                     MyMessageBox.Shw("این چک اعلام وصول/برگشت شده و تغییر وضعیت داده است . عملیات با اصلاح اسناد مبالغ مربوط به تغییر وضعیت ادامه می یابد.");
                     if (oldAsnadChequeLastSanadID != 0)
@@ -563,7 +563,7 @@ namespace Fenvonex
                 }
                 else if (cbPardakhtType.SelectedIndex == 1 && oldType != MyDataAccess.enumDaryaftPardakhtType.Cheque)
                 {
-                    Globals.mdap.UpdateVaziatWhereIs(lastPardakhtID, MyDataAccess.enumDaryaftPardakhtType.PardakhtShodeh_TirAsnadPardakhtani, MyDataAccess.enumDaryaftPardakhtType.PardakhtShodeh_TirAsnadPardakhtani);
+                    Globals.mdap.UpdateVaziatWhereIs(lastPardakhtID, MyDataAccess.enumDaryaftPardakhtType.Kharj_Shode, MyDataAccess.enumDaryaftPardakhtType.Khorooj);
                 }
                 else if (cbPardakhtType.SelectedIndex != 1 && oldType == MyDataAccess.enumDaryaftPardakhtType.Cheque)
                 {

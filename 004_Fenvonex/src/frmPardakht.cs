@@ -534,7 +534,7 @@ namespace Fenvonex
             SetFactorInfo(N, true);
 
             MyDataAccess.enumDaryaftPardakhtType T = MyDataAccess.TranslateDaryaftPardakhtType(r.Type);
-            if (T == MyDataAccess.enumDaryaftPardakhtType.Naghd)
+            if (T == MyDataAccess.enumDaryaftPardakhtType.Naghdi)
             {
                 this.cbPardakhtType.SelectedIndex = 0;
                 this.tbNgdHftbMablagh.NumericValue = r.Mablagh;
@@ -543,7 +543,7 @@ namespace Fenvonex
                 tbNgdCbSandoogh.SelectedValue = r.SourceHesab;
                 this.tb1cbSandoogh_SelectedIndexChanged(null, null);
             }
-            else if (T == MyDataAccess.enumDaryaftPardakhtType.SodoorGheireSayadi)
+            else if (T == MyDataAccess.enumDaryaftPardakhtType.Cheque)
             {
                 this.cbPardakhtType.SelectedIndex = 1;
                 this.tbChqHftbMablagh.NumericValue = r.Mablagh;
@@ -565,7 +565,7 @@ namespace Fenvonex
                     btnSave.Enabled = false;
                 }
             }
-            else if (T == MyDataAccess.enumDaryaftPardakhtType.Asnad)
+            else if (T == MyDataAccess.enumDaryaftPardakhtType.AsnadDaryaftani)
             {
                 // The number fields are made read-only around the call to the Leave handler, then
                 // editable again once the values are loaded.
@@ -584,7 +584,7 @@ namespace Fenvonex
                 this.hftbTozihat.Text = r.Tozihat;
                 this.tbAsnHftbShCheq.ReadOnly = this.tbAsnHftbShHesab.ReadOnly = false;
             }
-            else if (T == MyDataAccess.enumDaryaftPardakhtType.Enteghal)
+            else if (T == MyDataAccess.enumDaryaftPardakhtType.Fish)
             {
                 this.cbPardakhtType.SelectedIndex = 3;
                 this.tbEntHftbMablagh.NumericValue = r.Mablagh;
@@ -595,7 +595,7 @@ namespace Fenvonex
                 tbEntHftbBank.Text = r.Bank;
                 this.hftbTozihat.Text = r.Tozihat;
             }
-            else if (T == MyDataAccess.enumDaryaftPardakhtType.Eldaie)
+            else if (T == MyDataAccess.enumDaryaftPardakhtType.Ehlali)
             {
                 this.cbPardakhtType.SelectedIndex = 4;
                 this.tbEhlHftbMablagh.NumericValue = r.Mablagh;

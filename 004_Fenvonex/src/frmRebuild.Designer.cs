@@ -792,7 +792,7 @@ namespace Fenvonex
             this.tableLayoutPanel1.Controls.Add(this.lblPnlRgtHdrSar, 0, 3);
             this.lblPnlRgtHdrSar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblPnlRgtHdrSar.Name = "lblPnlRgtHdrSar";
-            this.lblPnlRgtHdrSar.Text = "شماره سریال";
+            this.lblPnlRgtHdrSar.Text = "سررسید";
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tableLayoutPanel1.Controls.Add(this.cndHftbSarAz, 0, 4);
             this.cndHftbSarAz.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -843,12 +843,16 @@ namespace Fenvonex
             this.cndCbAnbarHa.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cndCbAnbarHa.Name = "cndCbAnbarHa";
             this.cndCbAnbarHa.Caption = "انبار";
+            this.cndCbAnbarHa.CheckBoxVisible = true;
+            this.cndCbAnbarHa.Checked = false;
             this.cndCbAnbarHa.Size = new System.Drawing.Size(240, 28);
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tableLayoutPanel1.Controls.Add(this.cndCbKalaGrp, 0, 13);
             this.cndCbKalaGrp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cndCbKalaGrp.Name = "cndCbKalaGrp";
             this.cndCbKalaGrp.Caption = "گروه کالا";
+            this.cndCbKalaGrp.CheckBoxVisible = true;
+            this.cndCbKalaGrp.Checked = false;
             this.cndCbKalaGrp.Size = new System.Drawing.Size(240, 28);
             this.cndHftbTrkAz.TextDataType = hTextBox.htbDataType.Tarikh;
             this.cndHftbTrkTa.TextDataType = hTextBox.htbDataType.Tarikh;

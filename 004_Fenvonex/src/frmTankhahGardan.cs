@@ -73,6 +73,7 @@ namespace Fenvonex
                     return;
                 string sParentID = MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.تنخواه_گردان];
                 this.hFieldTextBox1.Text = THG.SaveTankhahGardan(sParentID, this.hFieldTextBox2.Text, this.hFieldTextBox3.Text, this.hFieldTextBox5.Text);
+                MyDataAccess.ResetTbl4DispCache();   // the petty-cash lists of the payment screen read the new one
                 // An empty code means the insert failed, so no opening balance is stored.
                 if (this.hFieldTextBox1.Text != "")
                 {

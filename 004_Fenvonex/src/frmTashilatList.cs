@@ -12,6 +12,7 @@ namespace Fenvonex
                 ("Pardakhti", "پرداخت شده"), ("TarikhShoro", "شروع"), ("Tozihat", "توضیحات") })
         {
             btnNew.Visible = true;
+            hftbAz.Text = Globals.CurrentSaleMali + "/01/01";   // loans run for months: every loan of the financial year, unless the user narrows it
         }
 
         protected override string Query => "SELECT t.*,(SELECT ISNULL(SUM(r.[Mablagh]),0) FROM [TashilatRadif] AS r WHERE r.[ID]=t.[ID] AND ISNULL(r.[Pardakht],0)=1) AS [Pardakhti] " +

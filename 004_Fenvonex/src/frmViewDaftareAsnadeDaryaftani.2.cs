@@ -120,7 +120,7 @@ namespace Fenvonex
             strSql += " LEFT OUTER JOIN [Pardakht] ON [viewFullDaryaft].[ID]=[Pardakht].[DaryaftID] ";
             strSql += " WHERE ";
             // Only rows whose Type is the cheque member of enumDaryaftPardakhtType are listed.
-            strSql += " " + string.Format("    ([viewFullDaryaft].[Type]         LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.چک);
+            strSql += " " + string.Format("    ([viewFullDaryaft].[Type]         LIKE '{0}')", MyDataAccess.enumDaryaftPardakhtType.Cheque);
             strSql += " AND (" + tarikh + " >= '" + tarikhInclude1.Replace("'", "''") + "')";
             strSql += " AND (" + tarikh + " <= '" + tarikhInclude2.Replace("'", "''") + "')";
             if (itemGrouping != null)
@@ -144,13 +144,13 @@ namespace Fenvonex
             else if (tabControl1.SelectedTab == tbSandoogh)
             {
                 vaziat  = "%";
-                whereIs = MyDataAccess.enumDaryaftPardakhtType.صندوق.MyToString();
+                whereIs = MyDataAccess.enumDaryaftPardakhtType.DarSandoogh.MyToString();
                 strSql += "  AND ([viewFullDaryaft].[Vaziat]  LIKE '" + vaziat + "')";
                 strSql += "  AND ([viewFullDaryaft].[WhereIs] LIKE '" + whereIs + "')";
             }
             else if (tabControl1.SelectedTab == tbKharjShode)
             {
-                vaziat = MyDataAccess.enumDaryaftPardakhtType.خرج_شده.MyToString();
+                vaziat = MyDataAccess.enumDaryaftPardakhtType.Kharj_Shode.MyToString();
                 // On the spent tab, WhereIs is matched against the chosen payee id. It falls back
                 // to "%" when no payee is chosen, so any holder matches.
                 whereIs = hidMoshtariPr.Replace("'", "''");
@@ -173,21 +173,21 @@ namespace Fenvonex
             }
             else if (tabControl1.SelectedTab == tbDarJaryan)
             {
-                vaziat = MyDataAccess.enumDaryaftPardakhtType.در_جريان_وصول.MyToString();
+                vaziat = MyDataAccess.enumDaryaftPardakhtType.JarayaneVosool.MyToString();
                 whereIs = "%";
                 strSql += "  AND ([viewFullDaryaft].[Vaziat]  LIKE '" + vaziat + "')";
                 strSql += "  AND ([viewFullDaryaft].[WhereIs] LIKE '" + whereIs + "')";
             }
             else if (tabControl1.SelectedTab == tbVosol)
             {
-                vaziat = MyDataAccess.enumDaryaftPardakhtType.وصول_شده.MyToString();
+                vaziat = MyDataAccess.enumDaryaftPardakhtType.VosoolShodeh.MyToString();
                 whereIs = "%";
                 strSql += "  AND ([viewFullDaryaft].[Vaziat]  LIKE '" + vaziat + "')";
                 strSql += "  AND ([viewFullDaryaft].[WhereIs] LIKE '" + whereIs + "')";
             }
             else if (tabControl1.SelectedTab == tbBargasht)
             {
-                vaziat = MyDataAccess.enumDaryaftPardakhtType.برگشت_خورده.MyToString();
+                vaziat = MyDataAccess.enumDaryaftPardakhtType.BargashtiDaryaft.MyToString();
                 whereIs = "%";
                 strSql += "  AND ([viewFullDaryaft].[Vaziat]  LIKE '" + vaziat + "')";
                 strSql += "  AND ([viewFullDaryaft].[WhereIs] LIKE '" + whereIs + "')";

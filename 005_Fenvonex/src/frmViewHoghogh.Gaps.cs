@@ -22,6 +22,9 @@ namespace Fenvonex
             SetFormFooterButtonPosAndEventHandler(btnMoeinWithRiz, OpenfrmViewGardeshWithRiz, cbBankDiskSourceHesab);
             hesabeBankiTableAdapter.Fill(fenvonexDataSetHesab.HesabeBanki);
             pnlBankDisk.Visible = false;
+            // The sheets of the financial year, as the other list screens open.
+            hftbAz.Text = Globals.Shamsi.FirstDayOfCurrentSaleMali();
+            hftbTa.Text = Globals.Shamsi.LastDayOfCurrentSaleMali();
         }
 
         private void frmViewHoghogh_Shown(object sender, EventArgs e)

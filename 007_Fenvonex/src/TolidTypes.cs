@@ -3,8 +3,8 @@ using System;
 namespace Fenvonex
 {
     // Row kinds and helpers that the production screens name. The formula screen's row kinds are those
-    // that MyDataAccess.Tolid saves; the batch and conversion screens read consumption rows as 0, product
-    // rows as 3 and key rows as 9, as their own code compares them.
+    // that MyDataAccess.Tolid saves; the batch and conversion screens read a formula's RadifType as it is kept
+    // (FormulRadifTypeNo): product rows 9, consumption rows 0, waste rows 3.
 
     /// <summary>Row kinds of a saved formula (frmFormolTolid), as MyDataAccess.Tolid.enTolidRadifTypes.</summary>
     public enum Radif5
@@ -33,14 +33,14 @@ namespace Fenvonex
     }
 
     /// <summary>Formula row kinds of the conversion (frmTolidTabdili).</summary>
-    public enum EnumTolidRadifType : byte { Masraf = 0, Mahsool = 3 }
+    public enum EnumTolidRadifType : byte { Masraf = 0, Mahsool = 9 }
 
     public static class _VarConsts
     {
         /// <summary>Formula row kinds of the conversion (frmTolidTabdili): Kala, consumption; TolidKala, product.</summary>
         public static class Tbl_ItemTypeInTolidFormul
         {
-            public const int Kala = 0, TolidKala = 3;
+            public const int Kala = 0, TolidKala = 9;
         }
     }
 
@@ -56,10 +56,10 @@ namespace TelsaRio
     public static class MyStaticClass
     {
         /// <summary>Formula row kinds of the conversion (frmTolidTabdili): Entity, product; ResultNone,
-        /// consumption; ResultKala, key row; ResultFormulInputs, the rows the formula list hides.</summary>
+        /// consumption; ResultKala, waste; ResultFormulInputs, the rows the formula list hides.</summary>
         public enum FormulTypeRadif
         {
-            ResultNone = 0, Entity = 3, ResultKala = 9,
+            ResultNone = 0, Entity = 9, ResultKala = 3,
             ResultFormulInputs = (int)Fenvonex.MyDataAccess.Tolid.enTolidRadifTypes.VaroodMasrafiMa_TalaeForSaleKolAnbar
         }
     }

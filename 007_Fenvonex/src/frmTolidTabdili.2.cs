@@ -205,10 +205,9 @@ namespace Fenvonex
                 .Sum(x => x.curTolRowTedadMasrafOnFml1 * x.curTolRowRelDgvMasRowBts / MyConvert.GetFirstGTZeroValue(x.curTolRowRelDgvMasRowRelFmlRows?.Sum(z => z["TedadMasraf1"].MyToDecimal()), 1));
 
                 sumCurTolRowGroupBts += curBTS;
-                // The computed material cost goes into the curFMah1 position of the tuple, and
-                // CurBTS stays 0. SetBTSFormul4DgvTolidRow therefore receives 0 as each row's
-                // cost.
-                Retval.Add((curTolRow, fRow, SumFrml1, curBTS, 0m));
+                // The computed material cost is the row's CurBTS, which SetBTSFormul4DgvTolidRow
+                // receives as the row's cost.
+                Retval.Add((curTolRow, fRow, SumFrml1, curBTS, curBTS));
             }
 
             Retval = Retval.Select(x =>

@@ -350,6 +350,63 @@ namespace Fenvonex
             ReCalcAllValues(true, true);
         }
 
+        /// <summary>
+        /// Saves the conversion as frmTolidMontagi saves a production sheet: the materials leave their stores at
+        /// their cost, the products enter theirs at the cost CalcBTS4DgvTolid shares out to them, and the cost goes to
+        /// the production's voucher. Saving an opened serial again replaces its rows and store rows.
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            btnSave.Focus();
+            if (!MyFormFunctions.ValidateAllReqFieldTextBoxes(this))
+                return;
+            RefineDGV_Tol();
+            RefineDGV_Mas();
+            if (dgvTol.Rows.Count == 0 || dgvMas.Rows.Count == 0)
+            {
+                MyMessageBox.Shw("هیچ کالای تولیدی یا مصرفی در لیست تولید ثبت نشده است. لطفا فرمول تولید را انتخاب نموده و دوباره تلاش نمایید.");
+                return;
+            }
+
+            long serial = (long)hftbSerial.NumericValue;
+            Globals.LastUsedDate = hftbTarikh.Text;
+            // The serial's earlier store rows go first, so the costs are taken from the stock without them.
+            mdatol.DeleteTolidForUpdate(serial);
+            CalcBTS4DgvMasraf();
+            CalcBTS4DgvTolid();
+
+            var dgrFirst = dgvTol.Rows[0];
+            mdatol.SaveTolid(serial, hftbTarikh.Text, dgrFirst.Cells[cTol_FormulID.Name].Value.MyToLong(), dgrFirst.Cells[cTol_KalaID.Name].Value.MyToString(),
+                dgrFirst.Cells[cTol_KalaName.Name].Value.MyToString(), 0, dgrFirst.Cells[cTol_Tedad1.Name].Value.MyToDecimal(), dgrFirst.Cells[cTol_Tedad2.Name].Value.MyToDecimal(),
+                dgrFirst.Cells[cTol_Anbar.Name].Tag.MyToLong(), dgrFirst.Cells[cTol_Anbar.Name].Value.MyToString(), 0, 0, 0, hftbTozihat.Text);
+
+            decimal totalBTS = 0, radifBTS = 0;
+            foreach (DataGridViewRow r in dgvMas.Rows)
+            {
+                decimal tedad1 = r.Cells[cMas_Tedad1.Name].Value.MyToDecimal(), tedad2 = r.Cells[cMas_Tedad2.Name].Value.MyToDecimal();
+                decimal bts = r.Cells[cMas_BTS.Name].Value.MyToDecimal(), fee = tedad1 > 0 ? bts / tedad1 : 0;
+                long sanadAnbarID = Globals.mdaa.SaveSanadAnbar(hftbTarikh.Text, r.Cells[cMas_KalaID.Name].Value.MyToString(), r.Cells[cMas_KalaName.Name].Value.MyToString(),
+                    r.Cells[cMas_Anbar.Name].Tag.MyToLong(), r.Cells[cMas_Anbar.Name].Value.MyToString(), 0, tedad1, 0, tedad2, "ارسال به تولید طی برگ تولید ش." + serial, fee, ref radifBTS, MyDataAccess.enumActions.Save);
+                totalBTS += bts;
+                mdatol.SaveTolidRadif(serial, _VarConsts.Tbl_ItemTypeInTolidFormul.Kala.ToString(), r.Cells[cMas_KalaID.Name].Value.MyToString(), r.Cells[cMas_KalaName.Name].Value.MyToString(),
+                    r.Cells[cMas_Anbar.Name].Tag.MyToLong(), r.Cells[cMas_Anbar.Name].Value.MyToString(), false, tedad1, tedad2, fee, "", "قیمت تمام شده", bts, "", tedad1, tedad2, 0, sanadAnbarID);
+            }
+            foreach (DataGridViewRow r in dgvTol.Rows)
+            {
+                decimal tedad1 = r.Cells[cTol_Tedad1.Name].Value.MyToDecimal(), tedad2 = r.Cells[cTol_Tedad2.Name].Value.MyToDecimal();
+                decimal bts = r.Cells[cTol_BTS.Name].Value.MyToDecimal(), fee = r.Cells[cTol_Fee1.Name].Value.MyToDecimal();
+                long sanadAnbarID = Globals.mdaa.SaveSanadAnbar(hftbTarikh.Text, r.Cells[cTol_KalaID.Name].Value.MyToString(), r.Cells[cTol_KalaName.Name].Value.MyToString(),
+                    r.Cells[cTol_Anbar.Name].Tag.MyToLong(), r.Cells[cTol_Anbar.Name].Value.MyToString(), tedad1, 0, tedad2, 0, "تولید طی برگ تولید ش." + serial, fee, ref radifBTS, MyDataAccess.enumActions.Save);
+                mdatol.SaveTolidRadif(serial, _VarConsts.Tbl_ItemTypeInTolidFormul.TolidKala.ToString(), r.Cells[cTol_KalaID.Name].Value.MyToString(), r.Cells[cTol_KalaName.Name].Value.MyToString(),
+                    r.Cells[cTol_Anbar.Name].Tag.MyToLong(), r.Cells[cTol_Anbar.Name].Value.MyToString(), false, tedad1, tedad2, fee, "", "قیمت تمام شده", bts, "", tedad1, tedad2, 0, sanadAnbarID,
+                    r.Cells[cTol_FormulID.Name].Value.MyToLong());
+            }
+            mdatol.SaveTolidSanadMarkazeHazineh(serial, hftbTarikh.Text, dgrFirst.Cells[cTol_KalaID.Name].Value.MyToString(), dgrFirst.Cells[cTol_KalaName.Name].Value.MyToString(), totalBTS, null);
+
+            MyMessageBox.ShowActionResultMessage(true, btnSave.Text);
+            btnSave.EditModeIsPerforming = true;
+        }
+
         #endregion
         #region _dgvTolid
 

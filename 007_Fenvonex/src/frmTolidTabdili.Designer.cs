@@ -1341,6 +1341,7 @@ namespace Fenvonex
             this.btnSave.Text = "ثبـــت\r\nتـــولید";
             this.btnSave.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Right;
             this.btnSave.UserPermissions = MyDataAccess.enumUserProfilePermisionTypes.Write;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnNew
             // 

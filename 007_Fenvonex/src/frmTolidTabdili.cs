@@ -239,9 +239,63 @@ namespace Fenvonex
                 setCurRowHighlight(curRowIsRel, dgvTol[curRowIdx, NullIfNotExist: true], HighlightSetsForeColor: false, "__cDeleteCurRow", cTol_Radif.Name);
             }
         }
+        /// <summary>
+        /// Opens a saved conversion: each formula of its products is added again as the formula field adds it,
+        /// then the saved stores, quantities and costs are set on the rows.
+        /// </summary>
         private bool LoadItem(long ID)
         {
-            return false;
+            var dt = MyDataAccess.ExecuteQuery_GetDataTable("SELECT r.*,t.[Tarikh] AS [TolidTarikh],t.[Tozihat] AS [TolidTozihat] FROM [TolidTolid] AS t LEFT OUTER JOIN [TolidTolidRadif] AS r ON r.[ID]=t.[ID] WHERE t.[ID]=@ID ORDER BY r.[Radif]",
+                SqlParams: new[] { new SqlParameter("@ID", ID) });
+            if (dt == null || dt.Rows.Count == 0)
+                return false;
+            var rowsTol = dt.AsEnumerable().Where(x => x["RadifType"].MyToInt() == _VarConsts.Tbl_ItemTypeInTolidFormul.TolidKala).ToList();
+            var rowsMas = dt.AsEnumerable().Where(x => x["RadifType"].MyToInt() == _VarConsts.Tbl_ItemTypeInTolidFormul.Kala && x["RadifType"].MyToString() != "").ToList();
+
+            NewItem();
+            hftbSerial.NumericValue = ID;
+            hftbTarikh.Text = dt.Rows[0]["TolidTarikh"].MyToString();
+            hftbTozihat.Text = dt.Rows[0]["TolidTozihat"].MyToString();
+            foreach (var curFID in rowsTol.Select(x => x["FormulID"].MyToLong()).Distinct())
+                AddFormuleTolidKalaToDgvTolMasEtc(curFID);
+            foreach (var r in rowsTol)
+            {
+                var dgr = dgvTol.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cTol_FormulID.Name].Value.MyToLong() == r["FormulID"].MyToLong() && x.Cells[cTol_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
+                if (dgr == null) continue;
+                dgr.Cells[cTol_Anbar.Name].Tag = r["AnbarID"].MyToLong();
+                dgr.Cells[cTol_Anbar.Name].Value = r["AnbarName"].MyToString();
+                dgr.Cells[cTol_Tedad1.Name].Value = r["Tedad1"].MyToDecimal();
+            }
+            foreach (var r in rowsMas)
+            {
+                var dgr = dgvMas.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cMas_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
+                if (dgr == null) continue;
+                dgr.Cells[cMas_Anbar.Name].Tag = r["AnbarID"].MyToLong();
+                dgr.Cells[cMas_Anbar.Name].Value = r["AnbarName"].MyToString();
+                if (dgr.Cells[cMas_Tedad1.Name].Value.MyToDecimal() != r["Tedad1"].MyToDecimal())
+                    dgr.Cells[cMas_Tedad1.Name].Value = r["Tedad1"].MyToDecimal();
+            }
+
+            // The costs shown are those saved with the conversion.
+            _Loading = true;
+            foreach (var r in rowsTol)
+            {
+                var dgr = dgvTol.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cTol_FormulID.Name].Value.MyToLong() == r["FormulID"].MyToLong() && x.Cells[cTol_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
+                if (dgr == null) continue;
+                dgr.Cells[cTol_Fee1.Name].Value = r["Fee"].MyToDecimal();
+                dgr.Cells[cTol_BTS.Name].Value = r["BahayeTamamShode"].MyToDecimal();
+            }
+            foreach (var r in rowsMas)
+            {
+                var dgr = dgvMas.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cMas_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
+                if (dgr == null) continue;
+                dgr.Cells[cMas_Fee1.Name].Value = r["Fee"].MyToDecimal();
+                dgr.Cells[cMas_BTS.Name].Value = r["BahayeTamamShode"].MyToDecimal();
+            }
+            _Loading = false;
+
+            btnSave.EditModeIsPerforming = true;
+            return true;
         }
 
 

@@ -47,11 +47,12 @@ namespace Fenvonex
             var fmt = MyGetFormat(Format);
             if (fmt != null)
                 col.DefaultCellStyle.Format = fmt;
-            col.AutoSizeMode = Fill == eMyFill.Fill ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.DisplayedCells;
             col.Visible = Show == eMyShow.Show;
             // Mono measures the header cells with the header style's own font (no fall back to the grid's).
             if (this.ColumnHeadersDefaultCellStyle.Font == null) this.ColumnHeadersDefaultCellStyle.Font = this.Font;
             this.Columns.Add(col);
+            // Sized once it is in the grid: Mono sizes a column on adding it before the rows have its cells.
+            col.AutoSizeMode = Fill == eMyFill.Fill ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.DisplayedCells;
 
             if (Filter != eMyFilter.NoFilter && !this.arRowFilterCols.Any(x => x.CName == ColName))
                 this.arRowFilterCols.Add((ColName, Filter));
@@ -83,7 +84,7 @@ namespace Fenvonex
             if (ColumnIndex >= 0)
                 this.ColumnNo = ColumnIndex;
             this.AutoGenerateColumns = false;
-            // Windows Forms gives a cell style without a font the grid's font; Mono measures the headers with the style's own.
+            // Windows Forms gives a cell style without a font the grid's font; Mono measures and draws the cells with the style's own.
             if (this.DefaultCellStyle.Font == null) this.DefaultCellStyle.Font = this.Font;
 
             if (this.IsFirstFill || this.Columns.Count == 0)

@@ -15,6 +15,9 @@ namespace Fenvonex
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
+            // Windows Forms gives a style without a font or text colour the grid's; Mono passes the style's own (none).
+            if (e.CellStyle != null && e.CellStyle.Font == null) e.CellStyle.Font = this.Font;
+            if (e.CellStyle != null && e.CellStyle.ForeColor.IsEmpty) e.CellStyle.ForeColor = this.ForeColor;
             // The custom handlers get this copy, so a handler setting Handled on it never changes
             // e. The base painter and the checks below still see the original e.
             var e1 = new DataGridViewCellPaintingEventArgs(this, e.Graphics, e.ClipBounds, 

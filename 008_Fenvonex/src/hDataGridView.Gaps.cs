@@ -56,6 +56,23 @@ namespace Fenvonex
             base.OnReadOnlyChanged(e);
         }
         private bool? _AddRowsBeforeReadOnly;
+
+        /// <summary>
+        /// Mono's grid takes the focus (from outside or from its editing control) when its current cell moves from
+        /// code (as Rows.Clear does), which Windows' does not: no Enter is raised then, or a form's Enter handler
+        /// (AllowUserToAddRows = true) adds a row in the middle of the clearing.
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            _CellMovedFromCode = !throughMouseClick;
+            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+            finally { _CellMovedFromCode = false; }
+        }
+        protected override void OnEnter(EventArgs e)
+        {
+            if (!_CellMovedFromCode) base.OnEnter(e);
+        }
+        private bool _CellMovedFromCode;
         #endregion
 
         #region Menu symbols

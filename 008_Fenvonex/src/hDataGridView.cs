@@ -519,6 +519,7 @@ namespace Fenvonex
 			CellDoubleClick += hDataGridView_CellDoubleClick;
 			CellMouseUp += HDataGridView_CellMouseUp;
 			DataError += __MyDataErrorEventHandler;
+			CurrentCellChanged += hDataGridView_CurrentCellChanged;
 
 			// On focus the main form's footer shows this grid's help text. Leaving calls the
 			// footer overload with true instead of the grid's text.

@@ -120,11 +120,12 @@ namespace Fenvonex
         #region preview, print, export
         /// <summary>
         /// Shows the program's print-prepare window when asked for (found by name, as this library
-        /// cannot reference the program), then the print preview (the pages alone when no printer is installed).
+        /// cannot reference the program), then the print preview. With no printer installed the window,
+        /// which reads the printer's paper, is left out and the pages alone are shown.
         /// </summary>
         public void PrintPreviewDataGridView(DataGridView dgv)
         {
-            if (_showPrintPrepareWindow && ShowPrintPrepareWindow(dgv) != DialogResult.OK) return;
+            if (_showPrintPrepareWindow && PrintSettings.IsValid && ShowPrintPrepareWindow(dgv) != DialogResult.OK) return;
             if (!PrintSettings.IsValid) { ShowPagesWithoutPrinter(); return; }
             using (var dlg = new PrintPreviewDialog { Document = printDocument, UseAntiAlias = true })
             {

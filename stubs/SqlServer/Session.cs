@@ -38,6 +38,7 @@ namespace SqlServerStandIn
                         case 1: SqlBatch(data, tw); break;
                         case 3: Rpc(data, tw); break;
                         case 14: TransMgr(data, tw); break;
+                        case 7: BulkLoad(data, tw); break;
                         case 6: tw.Done(0xFD, 0x20, 0, 0); break;
                         default: Error(tw, 50000, "Unsupported TDS message type " + type); tw.Done(0xFD, 2, 0, 0); break;
                     }
@@ -115,6 +116,7 @@ namespace SqlServerStandIn
             int h = SkipHeaders(d);
             var sql = Encoding.Unicode.GetString(d, h, d.Length - h);
             if (Debug) Console.Error.WriteLine("[" + Spid + "] batch: " + sql);
+            if (BulkCommand(sql, tw)) return;
             RunBatch(sql, tw, null, false);
         }
 

@@ -212,6 +212,9 @@ namespace SqlServerStandIn
                 case "sp_detach_db": if (string.Equals(S(0), Db, StringComparison.OrdinalIgnoreCase)) throw new SqlError(3703, "Cannot detach the database '" + S(0) + "' because it is currently in use."); Server.Need(S(0)); Server.Kick(S(0), this); Server.Unregister(S(0)); return 0;
                 case "sp_renamedb": { var f = Server.Need(S(0)); Server.Unregister(S(0)); Server.Register(S(1), f); return 0; }
                 case "sp_rename": { var parts = S(0).Split('.'); if (args.Count > 2 && S(2).Equals("COLUMN", StringComparison.OrdinalIgnoreCase)) RunSql("ALTER TABLE " + Lexer.Q(parts[parts.Length - 2]) + " RENAME COLUMN " + Lexer.Q(parts.Last()) + " TO " + Lexer.Q(S(1)), new string[0], out _); else RunSql("ALTER TABLE " + Lexer.Q(parts.Last()) + " RENAME TO " + Lexer.Q(S(1)), new string[0], out _); return 0; }
+                case "sp_tablecollations_100": case "sp_tablecollations_90":   // SqlBulkCopy: the collation of each column of the table
+                    RunInner("SELECT column_id AS colid, name, CAST(NULL AS varbinary(5)) AS tds_collation, CASE WHEN type_name LIKE '%char' OR type_name LIKE '%text' THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name"
+                        + " FROM sys.columns WHERE object_id = OBJECT_ID(@t) ORDER BY column_id", new Dictionary<string, object> { ["@t"] = Lexer.Lex(S(0)).Where(x => x.IsName).Last().S }); return 0;
                 case "sp_configure": case "sp_dboption": case "sp_addlogin": case "sp_adduser": case "sp_grantdbaccess": case "sp_changedbowner": case "sp_addrolemember": case "sp_defaultdb": case "sp_password": case "sp_reset_connection": return 0;
             }
             var rows = RunSql("SELECT params, body FROM __routines WHERE name=@n COLLATE NOCASE AND type='P'", new string[0].Concat(new[] { "@n" }).ToList().Select(x => x), out _, ("@n", name));

@@ -23,7 +23,7 @@ namespace Fenvonex.Tests
             int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
             var pos = new MyPcPOS();
             Assert.True(pos.SavePosConnectionSettings(new List<(string, object)> { ("Melat", (true, 2, true, 5000, "127.0.0.1", port, "COM2", 115200, Parity.None, StopBits.None)) }));
-            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/PosTerminal/bin/Debug/PosTerminal.exe"));
+            string exe = Environment.GetEnvironmentVariable("PosTerminalExe") ?? Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/PosTerminal/bin/Debug/PosTerminal.exe"));
             using (var t = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {port} --answer {answer} --count 1") { UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 var output = t.StandardOutput.ReadToEndAsync();

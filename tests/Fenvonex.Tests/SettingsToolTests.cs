@@ -174,7 +174,7 @@ namespace Fenvonex.Tests
         }
 
         // Transfer from an older version (menu miSysRestoreMdf: frmTransferFromOldVersions(Bak)) restores a backup
-        // of the older database and copies the checked tables' rows into the current company (copy by query).
+        // of the older database and copies the checked tables' rows into the current company (its default BULK copy).
         [Fact]
         public void TransferCopiesTheRowsOfAnOlderDatabase()
         {
@@ -200,7 +200,6 @@ namespace Fenvonex.Tests
                         r.Cells["cEntekhab"].Value = new[] { "Factor", "FactorKala", "Moshtari" }.Contains(r.Cells["cTableName"].Value as string);
                     F<Control>(frm, "hftbFilePath").Text = bak;
                     F<hComboBoxHesab>(frm, "cbRestoreFrom").SelectedIndex = 0;
-                    F<DevComponents.DotNetBar.Controls.SwitchButton>(frm, "swCopyMode").Value = true;
                     var shown = Dialogs.During(() => Call(frm, "btnDo_Click", null, EventArgs.Empty));
                     Assert.Empty(shown);
                 }

@@ -21,6 +21,16 @@ namespace Fenvonex.Tests
         public static string DBName => frmSherkat.GetDatabaseName(SherkatID, SaleMali);
         static bool made;
 
+        // Here there is no sound card: Mono's SoundPlayer (the message boxes' SystemSounds) then plays on its silent device,
+        // whose loop never ends, keeping one pool thread busy per message box until the pool starves (the card terminal
+        // test's call never ran). ALSA's null device takes the sound instead.
+        static Company()
+        {
+            var conf = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "alsa-null.conf");
+            System.IO.File.WriteAllText(conf, "pcm.!default { type null }\n");
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", conf);
+        }
+
         /// <summary>Makes the test company once on the fixture's server and logs in as its first user.</summary>
         public static void Open()
         {

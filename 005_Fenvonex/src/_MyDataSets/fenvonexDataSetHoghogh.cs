@@ -227,7 +227,7 @@ namespace NordaTec._MyDataSets
 
         public partial class viewFullHoghoghDataTable : hDataTableBase<viewFullHoghoghRow>
         {
-            public viewFullHoghoghDataTable() : base("viewFullHoghogh", "Ax CodeMelli DeviceID GhabelePardakht:decimal HesabeBankiBank HesabeBankiID JameMazayaWithAvarez:decimal JameMazayaWithBimeh:decimal JameMazayaWithMaliat:decimal Jensiat Mobile NamePedar Semat ShomarehShenasnameh TarikhTavallod Tel ID:long Az Bimeh:bool Bimeh23Darsad:decimal Borj Dastmozd DestHesab EzafKar:bool Ezafat:decimal HID HasBimeh:bool JameHazineh:decimal JameMablagh:decimal KasrKar:bool Kasr_SepordehDar1 Kasr_SepordehMab1 Kosorat:decimal Mablagh:decimal Maliat:decimal MaliatMoaf:bool MarkazeHazinehID ModdatKarkard MorakhasiMahaneh Mosaedeh1 Mosaedeh2 Mosaedeh3 NerkhEzafKar:decimal NerkhKasrKar:decimal NerkhMorakhasiMahaneh:decimal NerkhShabKari:decimal NerkhTatilKari:decimal PID PName PayehHoghogh:decimal Radif:int ShabKari Ta Tarikh TatilKari ToolDore Tozihat")
+            public viewFullHoghoghDataTable() : base("viewFullHoghogh", "Ax:bytes CodeMelli DeviceID GhabelePardakht:decimal HesabeBankiBank HesabeBankiID JameMazayaWithAvarez:decimal JameMazayaWithBimeh:decimal JameMazayaWithMaliat:decimal Jensiat Mobile NamePedar Semat ShomarehShenasnameh TarikhTavallod Tel ID:long Az Bimeh:decimal Bimeh23Darsad:decimal Borj Dastmozd DestHesab EzafKar:decimal Ezafat:decimal HID HasBimeh:bool JameHazineh:decimal JameMablagh:decimal KasrKar:decimal Kasr_SepordehDar1 Kasr_SepordehMab1 Kosorat:decimal Mablagh:decimal Maliat:decimal MaliatMoaf:bool MarkazeHazinehID ModdatKarkard MorakhasiMahaneh Mosaedeh1 Mosaedeh2 Mosaedeh3 NerkhEzafKar:decimal NerkhKasrKar:decimal NerkhMorakhasiMahaneh:decimal NerkhShabKari:decimal NerkhTatilKari:decimal PID PName PayehHoghogh:decimal Radif:int ShabKari Ta Tarikh TatilKari ToolDore Tozihat")
             {
             }
 
@@ -241,7 +241,7 @@ namespace NordaTec._MyDataSets
             {
             }
 
-            public string Ax { get => Get<string>("Ax"); set => Set("Ax", value); }
+            public byte[] Ax { get => Get<byte[]>("Ax"); set => Set("Ax", value); }
             public string CodeMelli { get => Get<string>("CodeMelli"); set => Set("CodeMelli", value); }
             public string DeviceID { get => Get<string>("DeviceID"); set => Set("DeviceID", value); }
             public decimal GhabelePardakht { get => Get<decimal>("GhabelePardakht"); set => Set("GhabelePardakht", value); }
@@ -259,18 +259,18 @@ namespace NordaTec._MyDataSets
             public string Tel { get => Get<string>("Tel"); set => Set("Tel", value); }
             public long ID { get => Get<long>("ID"); set => Set("ID", value); }
             public string Az { get => Get<string>("Az"); set => Set("Az", value); }
-            public bool Bimeh { get => Get<bool>("Bimeh"); set => Set("Bimeh", value); }
+            public decimal Bimeh { get => Get<decimal>("Bimeh"); set => Set("Bimeh", value); }
             public decimal Bimeh23Darsad { get => Get<decimal>("Bimeh23Darsad"); set => Set("Bimeh23Darsad", value); }
             public string Borj { get => Get<string>("Borj"); set => Set("Borj", value); }
             public string Dastmozd { get => Get<string>("Dastmozd"); set => Set("Dastmozd", value); }
             public string DestHesab { get => Get<string>("DestHesab"); set => Set("DestHesab", value); }
-            public bool EzafKar { get => Get<bool>("EzafKar"); set => Set("EzafKar", value); }
+            public decimal EzafKar { get => Get<decimal>("EzafKar"); set => Set("EzafKar", value); }
             public decimal Ezafat { get => Get<decimal>("Ezafat"); set => Set("Ezafat", value); }
             public string HID { get => Get<string>("HID"); set => Set("HID", value); }
             public bool HasBimeh { get => Get<bool>("HasBimeh"); set => Set("HasBimeh", value); }
             public decimal JameHazineh { get => Get<decimal>("JameHazineh"); set => Set("JameHazineh", value); }
             public decimal JameMablagh { get => Get<decimal>("JameMablagh"); set => Set("JameMablagh", value); }
-            public bool KasrKar { get => Get<bool>("KasrKar"); set => Set("KasrKar", value); }
+            public decimal KasrKar { get => Get<decimal>("KasrKar"); set => Set("KasrKar", value); }
             public string Kasr_SepordehDar1 { get => Get<string>("Kasr_SepordehDar1"); set => Set("Kasr_SepordehDar1", value); }
             public string Kasr_SepordehMab1 { get => Get<string>("Kasr_SepordehMab1"); set => Set("Kasr_SepordehMab1", value); }
             public decimal Kosorat { get => Get<decimal>("Kosorat"); set => Set("Kosorat", value); }

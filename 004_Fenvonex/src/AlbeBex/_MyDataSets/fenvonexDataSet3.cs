@@ -581,7 +581,10 @@ namespace AlbeBex._MyDataSets
 
         public partial class viewFullPardakhtDataTable : hDataTableBase<viewFullPardakhtRow>
         {
-            public viewFullPardakhtDataTable() : base("viewFullPardakht", "CID ID:long Tarikh TarikheSarResid")
+            public viewFullPardakhtDataTable() : base("viewFullPardakht", "CID ID:long Tarikh TarikheSarResid Radif ItemGroupingName IsPishPardakht:bool JameResid:decimal Type TypeName Mablagh:decimal CName DaryaftID DaryaftRadif " +
+                "SourceHesab ShomarehSanad SourceHesabName ShomarehHesab Bank Shobeh DarVajh PoshtNomreh VaziatName Vaziat WhereIs Tozihat FactorID Hsb_ParentID Hsb_ParentName Hsb_ShomarehEghtesadi " +
+                "Hsb_ShomarehMelli Hsb_Ostan Hsb_Shahrestan Hsb_CodePosti Hsb_Shahr Hsb_Address Hsb_Address2 Hsb_Address3 Hsb_Tel Hsb_Tel2 Hsb_Tel3 Hsb_Fax Hsb_Mobile Hsb_Mobile2 Hsb_Mobile3 Hsb_EMail " +
+                "Hsb_HesabBanki1 Hsb_HesabBanki2 Hsb_HesabBanki3 Hsb_HesabBanki4 Hsb_HesabBanki5")
             {
             }
 

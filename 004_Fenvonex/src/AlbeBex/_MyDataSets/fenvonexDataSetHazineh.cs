@@ -285,7 +285,9 @@ namespace AlbeBex._MyDataSets
 
         public partial class ViewGozareshTajmieiMarkazeHazinehRialiDataTable : hDataTableBase<ViewGozareshTajmieiMarkazeHazinehRialiRow>
         {
-            public ViewGozareshTajmieiMarkazeHazinehRialiDataTable() : base("ViewGozareshTajmieiMarkazeHazinehRiali", "HID HName JameMablagh:decimal MName TedadSanad:decimal MID Tarikh")
+            // In the column order of the screen's breakdown query, whose table takes this one's place in the same
+            // binding (Mono's grid keeps reading the columns at the places of the first table).
+            public ViewGozareshTajmieiMarkazeHazinehRialiDataTable() : base("ViewGozareshTajmieiMarkazeHazinehRiali", "HID HName MID MName JameMablagh:decimal TedadSanad:decimal Tarikh")
             {
             }
 
@@ -321,7 +323,8 @@ namespace AlbeBex._MyDataSets.fenvonexDataSetHazinehTableAdapters
     public partial class KalayeMasrafiTableAdapter : hTableAdapterBase<fenvonexDataSetHazineh.KalayeMasrafiDataTable>
     {
         protected override string Source => "KalayeMasrafi";
-        public virtual int FillByTarikhMIDIDKala(fenvonexDataSetHazineh.KalayeMasrafiDataTable dataTable, string azTarikh, string taTarikh, string mID, string idKala) => FillWhere(dataTable, "Tarikh >= @p0 AND Tarikh <= @p1 AND MID LIKE @p2 AND IDKala LIKE @p3", azTarikh, taTarikh, mID, idKala);
+        // The goods of an issue are its rows (KalayeMasrafiKala): an issue is listed when one of its rows has the goods.
+        public virtual int FillByTarikhMIDIDKala(fenvonexDataSetHazineh.KalayeMasrafiDataTable dataTable, string azTarikh, string taTarikh, string mID, string idKala) => FillWhere(dataTable, "Tarikh >= @p0 AND Tarikh <= @p1 AND MID LIKE @p2 AND ID IN (SELECT [ID] FROM [KalayeMasrafiKala] WHERE [IDKala] LIKE @p3)", azTarikh, taTarikh, mID, idKala);
     }
 
     public partial class KalayeMasrafiKalaTableAdapter : hTableAdapterBase<fenvonexDataSetHazineh.KalayeMasrafiKalaDataTable>
