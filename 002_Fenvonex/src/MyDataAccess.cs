@@ -153,8 +153,12 @@ namespace Fenvonex
             {
                 if (ClearBeforeFill)
                     dt.Clear();
+                // The rows reach dt once the reader is closed: the handlers of a grid bound to dt
+                // (its CurrentRowChanged) may send their own queries on the same connection.
+                var rows = dt.Clone();
                 using (var da = new SqlDataAdapter(cmd))
-                    da.Fill(dt);
+                    da.Fill(rows);
+                dt.Merge(rows);
                 return true;
             }, false);
         }
