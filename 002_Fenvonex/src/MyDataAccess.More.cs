@@ -100,8 +100,8 @@ namespace Fenvonex
             /// <summary>Count and sum of the received cheques of the account not yet cleared and due by the date.</summary>
             public void GetTedadCheqPasNashodeForHesab(string HID, string TaTarikh, out decimal Count, out decimal Sum)
             {
-                var dr = ExecuteQuery_GetDataTableFirstRow("SELECT COUNT(*),ISNULL(SUM([Mablagh]),0) FROM [Daryaft] WHERE [CID]=@h AND [Type]=@t AND [TarikhSarResid]<=@d AND ISNULL([Vaziat],'') NOT IN (@v1,@v2)",
-                    SqlParams: new[] { P("@h", HID ?? ""), P("@t", enumDaryaftPardakhtType.Cheque.ToString()), P("@d", TaTarikh ?? ""), P("@v1", enumDaryaftPardakhtType.VosoolShodeh.ToString()), P("@v2", enumDaryaftPardakhtType.PassShodeh.ToString()) });
+                var dr = ExecuteQuery_GetDataTableFirstRow("SELECT COUNT(*),ISNULL(SUM([Mablagh]),0) FROM [Daryaft] WHERE [CID]=@h AND [Type]=@t AND [TarikhSarResid]<=@d AND ISNULL([Vaziat],'') NOT IN (@v1,@v2,@v3,@v4)",
+                    SqlParams: new[] { P("@h", HID ?? ""), P("@t", enumDaryaftPardakhtType.Cheque.ToString()), P("@d", TaTarikh ?? ""), P("@v1", enumDaryaftPardakhtType.VosoolShodeh.ToString()), P("@v2", enumDaryaftPardakhtType.PassShodeh.ToString()), P("@v3", enumDaryaftPardakhtType.نقد.ToString()), P("@v4", enumDaryaftPardakhtType.واریز_به_حساب.ToString()) });
                 Count = dr?[0].MyToDecimal() ?? 0;
                 Sum = dr?[1].MyToDecimal() ?? 0;
             }

@@ -301,10 +301,10 @@ namespace Fenvonex
                 => (Move(ID, enumDaryaftPardakhtType.JarayaneVosool, enumDaryaftPardakhtType.DarHesab, Tarikh, SanadHID: "")) ? ID.ToString() : "";
             /// <summary>The cheque in the cash box is cashed into the cash box SandooghID.</summary>
             public string FromSandooghToNaghd(long ID, object SandooghID, string Tarikh, decimal Hazineh)
-                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.Sandoogh, Tarikh, Hazineh, Convert.ToString(SandooghID)) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(SandooghID), true))) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.نقد, enumDaryaftPardakhtType.Sandoogh, Tarikh, Hazineh, Convert.ToString(SandooghID)) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(SandooghID), true))) ? ID.ToString() : "";
             /// <summary>The cheque in the cash box is cashed into the bank account BankID.</summary>
             public string FromSandooghToNaghdVariz(long ID, object BankID, string Tarikh, decimal Hazineh)
-                => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh, Convert.ToString(BankID)) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(BankID), true))) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.واریز_به_حساب, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh, Convert.ToString(BankID)) & SetFieldValue("Daryaft", "ID", ID, ("VosolHesabID", (object)Convert.ToString(BankID), true))) ? ID.ToString() : "";
             public string FromDarHesabToVosol(long ID, string Tarikh, decimal Hazineh)
                 => (Move(ID, enumDaryaftPardakhtType.VosoolShodeh, enumDaryaftPardakhtType.DarHesab, Tarikh, Hazineh, FieldOf("Daryaft", "DestinationHesab", "ID", ID).MyToString())) ? ID.ToString() : "";
             public string FromDarHesabToBargasht(long ID, string Tarikh)

@@ -4,7 +4,7 @@ namespace Fenvonex
     public class frmChqNaghdToSandoogh : frmChqAction
     {
         public frmChqNaghdToSandoogh()
-            : base(true, "عودت چک های نقد شده به صندوق", "عودت به صندوق", "d.[Vaziat]=@p0 AND d.[WhereIs]=@p1", MyDataAccess.enumDaryaftPardakhtType.VosoolShodeh, MyDataAccess.enumDaryaftPardakhtType.Sandoogh)
+            : base(true, "عودت چک های نقد شده به صندوق", "عودت به صندوق", "d.[Vaziat]=@p0 AND d.[WhereIs]=@p1", MyDataAccess.enumDaryaftPardakhtType.نقد, MyDataAccess.enumDaryaftPardakhtType.Sandoogh)
         {
         }
 

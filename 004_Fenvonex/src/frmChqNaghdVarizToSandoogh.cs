@@ -72,8 +72,8 @@ namespace Fenvonex
             #region " SELECT "
  @" SELECT * FROM   [Daryaft] " +
  " WHERE " +
- string.Format("     ([Type]    LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.CheqOrRecieveMoneyByNaghd) +
- string.Format(" AND ([Vaziat]  LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.NaghdVaVariz) +
+ string.Format("     ([Type]    LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.Cheque) +
+ string.Format(" AND ([Vaziat]  LIKE '{0}') ", MyDataAccess.enumDaryaftPardakhtType.واریز_به_حساب) +
  @" ORDER BY   [ID]",
             #endregion
               fenvonexDataSet.Daryaft, true, true, true);

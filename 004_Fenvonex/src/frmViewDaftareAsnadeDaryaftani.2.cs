@@ -195,7 +195,7 @@ namespace Fenvonex
             }
             else if (tabControl1.SelectedTab == tbOvdat)
             {
-                vaziat = MyDataAccess.enumDaryaftPardakhtType.عودت_به_مشتری.MyToString();
+                vaziat = MyDataAccess.enumDaryaftPardakhtType.OvdatBeTaraf.MyToString();
                 whereIs = "%";
                 strSql += "  AND ([viewFullDaryaft].[Vaziat]  LIKE '" + vaziat + "')";
                 strSql += "  AND ([viewFullDaryaft].[WhereIs] LIKE '" + whereIs + "')";

@@ -71,8 +71,20 @@ namespace Fenvonex
         protected override void OnEnter(EventArgs e)
         {
             if (!_CellMovedFromCode) base.OnEnter(e);
+            if (!_CellMovedFromCode && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && !IsCurrentCellInEditMode) BeginEdit(true);
         }
         private bool _CellMovedFromCode;
+
+        /// <summary>
+        /// Windows' grid begins editing a cell it moves to (EditOnEnter) only while it has the focus, and begins it
+        /// when it is entered; Mono's begins it anyway, and the empty editing control is later committed over the
+        /// value the code put in the cell.
+        /// </summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            if (_CellMovedFromCode && !ContainsFocus) { e.Cancel = true; return; }
+            base.OnCellBeginEdit(e);
+        }
         #endregion
 
         #region Menu symbols

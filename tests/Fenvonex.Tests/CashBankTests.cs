@@ -162,6 +162,47 @@ namespace Fenvonex.Tests
             Assert.Equal(MyDataAccess.enumDaryaftPardakhtType.DarSandoogh, Globals.mdad.GetVaziat(id));
         }
 
+        // Received cheques moved by the cheque-state screens (to collection and collected, cashed, cashed and deposited, returned to the party)
+        // each show in the received-cheque ledger (frmViewDaftareAsnadeDaryaftani) on the tab of their state, and the deposited one on
+        // frmChqNaghdVarizToSandoogh's list.
+        [Fact]
+        public void MovedChequesShowInTheLedgerTabOfTheirState()
+        {
+            Assert.True(Globals.mdah.SaveHesab("961", "اسناد دریافتنی دفتر آزمون", false));
+            Assert.True(Globals.mdah.SaveHesab("962", "صندوق دفتر آزمون", false));
+            Bank("963", "بانک دفتر آزمون");
+            var ids = Enumerable.Range(1, 4).Select(i => Globals.mdad.SaveDaryaft(MyDataAccess.enumDaryaftPardakhtType.Cheque, "1403/07/05", "", "", "931", "طرف چک", false, "", "96000" + i, "1403/08/01",
+                1000000 * i, 0, 0, "", "", "ملت", "مرکزی", "", "", "7003", "", "", "", "چک دفتر آزمون", "", "961", "اسناد دریافتنی دفتر آزمون", 0, "", "", "", false, false, false, "", "", "", "")).ToArray();
+            Assert.All(ids, id => Assert.True(id > 0));
+            // frmChqToDarJaryaneVosol.DoAction, then frmChqDarJaryanToVosol's
+            Assert.True(Globals.mdad.UpdateVaziatWhereIs(ids[0], MyDataAccess.enumDaryaftPardakhtType.JarayaneVosool, MyDataAccess.enumDaryaftPardakhtType.DarHesab, "1403/07/10")
+                && MyDataAccess.SetFieldValue("Daryaft", "ID", ids[0], ("DestinationHesab", (object)"963", true)));
+            Assert.Equal(ids[0].ToString(), Globals.mdad.FromDarHesabToVosol(ids[0], "1403/07/12", 0));
+            Assert.Equal(ids[1].ToString(), Globals.mdad.FromSandooghToNaghd(ids[1], "962", "1403/07/10", 0));
+            Assert.Equal(ids[2].ToString(), Globals.mdad.FromSandooghToNaghdVariz(ids[2], "963", "1403/07/10", 0));
+            // frmChqToOvdatBeTaraf.DoAction
+            Assert.True(Globals.mdad.UpdateVaziatWhereIs(ids[3], MyDataAccess.enumDaryaftPardakhtType.OvdatBeTaraf, MyDataAccess.enumDaryaftPardakhtType.OvdatBeTaraf, "1403/07/10")
+                && Globals.mdad.SetMoveSanad(ids[3], "931", "1403/07/10"));
+
+            var tabs = new[] { "tbVosol", "tbNaghd", "tbNaghdVariz", "tbOvdat" };
+            var shown = new Dictionary<string, long[]>();
+            OnScreen(new frmViewDaftareAsnadeDaryaftani(MyDataAccess.enumDaryaftPardakhtType.All, "1300/01/01", "1499/12/29"), f =>
+            {
+                var tc = Get<DevComponents.DotNetBar.TabControl>(f, "tabControl1");
+                foreach (var t in tabs)
+                {
+                    tc.SelectedTabIndex = tc.Tabs.IndexOf(Get<DevComponents.DotNetBar.TabItem>(f, t));   // the tab's SelectedTabChanged shows its list
+                    shown[t] = Get<DataSet>(f, "fenvonexDataSet3").Tables["viewFullDaryaft"].AsEnumerable().Select(r => r["ID"].MyToLong()).Where(ids.Contains).Distinct().ToArray();
+                }
+            });
+            for (int i = 0; i < tabs.Length; i++)
+                Assert.Equal(new[] { ids[i] }, shown[tabs[i]]);
+
+            long[] toBox = null;
+            OnScreen(new frmChqNaghdVarizToSandoogh(), f => toBox = Get<DataSet>(f, "fenvonexDataSet").Tables["Daryaft"].AsEnumerable().Select(r => r["ID"].MyToLong()).Where(ids.Contains).ToArray());
+            Assert.Equal(new[] { ids[2] }, toBox);
+        }
+
         // Money paid from a cash box into a bank account (frmNaghlOEnteghal, Sandoogh_Bank): the voucher debits the bank and credits
         // the cash box, and the transfer list shows it; deleted there, its voucher rows go too.
         [Fact]
