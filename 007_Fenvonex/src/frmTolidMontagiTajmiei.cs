@@ -421,44 +421,52 @@ namespace Fenvonex
                 hftbFmlAdd.Tag = curFID;
                 btnFmlAdd_Click(btnFmlAdd, EventArgs.Empty);
             }
-            foreach (var r in rowsTol)
-            {
-                var dgr = dgvTol.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cTol_FormulID.Name].Value.MyToLong() == r["FormulID"].MyToLong() && x.Cells[cTol_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
-                if (dgr == null) continue;
-                dgr.Cells[cTol_Anbar.Name].Tag = r["AnbarID"].MyToLong();
-                dgr.Cells[cTol_Anbar.Name].Value = r["AnbarName"].MyToString();
-                dgr.Cells[cTol_Tedad1.Name].Value = r["Tedad1"].MyToDecimal();
-            }
-            foreach (var r in rowsMas)
-            {
-                var dgr = dgvMas.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cMas_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
-                if (dgr == null) continue;
-                dgr.Cells[cMas_Anbar.Name].Tag = r["AnbarID"].MyToLong();
-                dgr.Cells[cMas_Anbar.Name].Value = r["AnbarName"].MyToString();
-                if (dgr.Cells[cMas_Tedad1.Name].Value.MyToDecimal() != r["Tedad1"].MyToDecimal())
-                    dgr.Cells[cMas_Tedad1.Name].Value = r["Tedad1"].MyToDecimal();
-            }
+            SetSavedRows(dgvTol, dgvMas, rowsTol, rowsMas, Costs: false);
 
             // The costs shown are those saved with the production.
             _Loading = true;
-            foreach (var r in rowsTol)
-            {
-                var dgr = dgvTol.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cTol_FormulID.Name].Value.MyToLong() == r["FormulID"].MyToLong() && x.Cells[cTol_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
-                if (dgr == null) continue;
-                dgr.Cells[cTol_Fee1.Name].Value = r["Fee"].MyToDecimal();
-                dgr.Cells[cTol_BTS.Name].Value = r["BahayeTamamShode"].MyToDecimal();
-            }
-            foreach (var r in rowsMas)
-            {
-                var dgr = dgvMas.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cMas_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
-                if (dgr == null) continue;
-                dgr.Cells[cMas_Fee1.Name].Value = r["Fee"].MyToDecimal();
-                dgr.Cells[cMas_BTS.Name].Value = r["BahayeTamamShode"].MyToDecimal();
-            }
+            SetSavedRows(dgvTol, dgvMas, rowsTol, rowsMas, Costs: true);
             _Loading = false;
 
             btnSave.EditModeIsPerforming = true;
             return true;
+        }
+
+        /// <summary>
+        /// Sets the saved rows of a production (batch or conversion; the two windows name their grids' columns alike)
+        /// on the rows its formulas added: the stores and quantities, or (Costs) the fees and finished costs.
+        /// </summary>
+        internal static void SetSavedRows(hDataGridView dgvTol, hDataGridView dgvMas, List<DataRow> rowsTol, List<DataRow> rowsMas, bool Costs)
+        {
+            foreach (var r in rowsTol)
+            {
+                var dgr = dgvTol.RowsAsEnumerable.FirstOrDefault(x => x.Cells["cTol_FormulID"].Value.MyToLong() == r["FormulID"].MyToLong() && x.Cells["cTol_KalaID"].Value.MyToString() == r["IDKala"].MyToString());
+                if (dgr == null) continue;
+                if (Costs)
+                {
+                    dgr.Cells["cTol_Fee1"].Value = r["Fee"].MyToDecimal();
+                    dgr.Cells["cTol_BTS"].Value = r["BahayeTamamShode"].MyToDecimal();
+                    continue;
+                }
+                dgr.Cells["cTol_Anbar"].Tag = r["AnbarID"].MyToLong();
+                dgr.Cells["cTol_Anbar"].Value = r["AnbarName"].MyToString();
+                dgr.Cells["cTol_Tedad1"].Value = r["Tedad1"].MyToDecimal();
+            }
+            foreach (var r in rowsMas)
+            {
+                var dgr = dgvMas.RowsAsEnumerable.FirstOrDefault(x => x.Cells["cMas_KalaID"].Value.MyToString() == r["IDKala"].MyToString());
+                if (dgr == null) continue;
+                if (Costs)
+                {
+                    dgr.Cells["cMas_Fee1"].Value = r["Fee"].MyToDecimal();
+                    dgr.Cells["cMas_BTS"].Value = r["BahayeTamamShode"].MyToDecimal();
+                    continue;
+                }
+                dgr.Cells["cMas_Anbar"].Tag = r["AnbarID"].MyToLong();
+                dgr.Cells["cMas_Anbar"].Value = r["AnbarName"].MyToString();
+                if (dgr.Cells["cMas_Tedad1"].Value.MyToDecimal() != r["Tedad1"].MyToDecimal())
+                    dgr.Cells["cMas_Tedad1"].Value = r["Tedad1"].MyToDecimal();
+            }
         }
 
 

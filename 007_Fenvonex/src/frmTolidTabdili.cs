@@ -258,40 +258,11 @@ namespace Fenvonex
             hftbTozihat.Text = dt.Rows[0]["TolidTozihat"].MyToString();
             foreach (var curFID in rowsTol.Select(x => x["FormulID"].MyToLong()).Distinct())
                 AddFormuleTolidKalaToDgvTolMasEtc(curFID);
-            foreach (var r in rowsTol)
-            {
-                var dgr = dgvTol.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cTol_FormulID.Name].Value.MyToLong() == r["FormulID"].MyToLong() && x.Cells[cTol_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
-                if (dgr == null) continue;
-                dgr.Cells[cTol_Anbar.Name].Tag = r["AnbarID"].MyToLong();
-                dgr.Cells[cTol_Anbar.Name].Value = r["AnbarName"].MyToString();
-                dgr.Cells[cTol_Tedad1.Name].Value = r["Tedad1"].MyToDecimal();
-            }
-            foreach (var r in rowsMas)
-            {
-                var dgr = dgvMas.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cMas_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
-                if (dgr == null) continue;
-                dgr.Cells[cMas_Anbar.Name].Tag = r["AnbarID"].MyToLong();
-                dgr.Cells[cMas_Anbar.Name].Value = r["AnbarName"].MyToString();
-                if (dgr.Cells[cMas_Tedad1.Name].Value.MyToDecimal() != r["Tedad1"].MyToDecimal())
-                    dgr.Cells[cMas_Tedad1.Name].Value = r["Tedad1"].MyToDecimal();
-            }
+            frmTolidMontagiTajmiei.SetSavedRows(dgvTol, dgvMas, rowsTol, rowsMas, Costs: false);
 
             // The costs shown are those saved with the conversion.
             _Loading = true;
-            foreach (var r in rowsTol)
-            {
-                var dgr = dgvTol.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cTol_FormulID.Name].Value.MyToLong() == r["FormulID"].MyToLong() && x.Cells[cTol_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
-                if (dgr == null) continue;
-                dgr.Cells[cTol_Fee1.Name].Value = r["Fee"].MyToDecimal();
-                dgr.Cells[cTol_BTS.Name].Value = r["BahayeTamamShode"].MyToDecimal();
-            }
-            foreach (var r in rowsMas)
-            {
-                var dgr = dgvMas.RowsAsEnumerable.FirstOrDefault(x => x.Cells[cMas_KalaID.Name].Value.MyToString() == r["IDKala"].MyToString());
-                if (dgr == null) continue;
-                dgr.Cells[cMas_Fee1.Name].Value = r["Fee"].MyToDecimal();
-                dgr.Cells[cMas_BTS.Name].Value = r["BahayeTamamShode"].MyToDecimal();
-            }
+            frmTolidMontagiTajmiei.SetSavedRows(dgvTol, dgvMas, rowsTol, rowsMas, Costs: true);
             _Loading = false;
 
             btnSave.EditModeIsPerforming = true;
