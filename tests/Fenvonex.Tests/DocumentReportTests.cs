@@ -180,24 +180,17 @@ namespace Fenvonex.Tests
             var kala = Globals.mdak.SaveKala("", "کالای مصرفی آزمون اسناد", false, true, "بسته", "", "", false, "", 0, 0, 0, 0, 0, 0, 0, "", 0, "", 0, "");
             decimal m = 0;
             Assert.True(Globals.mdaa.SaveSanadAnbar("1403/01/10", kala, "کالای مصرفی آزمون اسناد", 74, "انبار آزمون اسناد", 10, 0, 0, 0, "موجودی اول", 74000, ref m, MyDataAccess.enumActions.AvvalDore) > 0);
-            var stock = Settings.GetSetting("DefaultHesab_MojodiKala", "");
-            Settings.SaveSetting("DefaultHesab_MojodiKala", "741001");   // the stock account of the settings
-            MyDataAccess.Hesab.ResetDefaultHesabs();
-            try
+            var shown = On(new frmHavalehKalayeMasrafi(), frm =>
             {
-                var shown = On(new frmHavalehKalayeMasrafi(), frm =>
-                {
-                    Text(frm, "hftbTarikh", "1403/09/07");
-                    ((ComboBox)Fld(frm, "cbMarkaz")).SelectedValue = mid;
-                    ((hFieldTextBoxHesab)Fld(frm, "hftbHazineh")).HID = "874001";
-                    var dt = (DataTable)Fld(frm, "dtKala");
-                    var r = dt.NewRow(); r["IDKala"] = kala; r["TedadKala"] = 3m; dt.Rows.Add(r);
-                    frm.GetType().GetMethod("dgvKala_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { Fld(frm, "dgvKala"), new DataGridViewCellEventArgs(0, dt.Rows.Count - 1) });
-                    frm.GetType().GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
-                });
-                Assert.Contains(shown, s => s.Contains("با موفقیت"));
-            }
-            finally { Settings.SaveSetting("DefaultHesab_MojodiKala", stock); MyDataAccess.Hesab.ResetDefaultHesabs(); }
+                Text(frm, "hftbTarikh", "1403/09/07");
+                ((ComboBox)Fld(frm, "cbMarkaz")).SelectedValue = mid;
+                ((hFieldTextBoxHesab)Fld(frm, "hftbHazineh")).HID = "874001";
+                var dt = (DataTable)Fld(frm, "dtKala");
+                var r = dt.NewRow(); r["IDKala"] = kala; r["TedadKala"] = 3m; dt.Rows.Add(r);
+                frm.GetType().GetMethod("dgvKala_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { Fld(frm, "dgvKala"), new DataGridViewCellEventArgs(0, dt.Rows.Count - 1) });
+                frm.GetType().GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+            });
+            Assert.Contains(shown, s => s.Contains("با موفقیت"));
             void dates(Form frm) { ((hFieldTextBox)Fld(frm, "hftbAz")).Checked = true; Text(frm, "hftbAz", "1403/09/01"); Text(frm, "hftbTa", "1403/09/30"); }
             On(new frmViewListeKalayeMasrafi(), frm =>
             {

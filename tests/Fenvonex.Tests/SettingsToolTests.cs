@@ -89,6 +89,26 @@ namespace Fenvonex.Tests
             }
         }
 
+        // A company made from the log-in window comes with the account of each default-account role (settings DefaultHesab_<role>):
+        // the rebuild's check (as the main window's rebuild runs it) finds none missing, Settings > default accounts (menu
+        // msiTnzSetDefaultHesabs: frmSettings(4)) lists them, and the accounts follow the classes the reports and the closing read.
+        [Fact]
+        public void NewCompanyHasItsDefaultAccounts()
+        {
+            using (var owner = new Form())
+                Assert.Empty(Dialogs.During(() => Assert.True(new MyDataAccess.ResetRebuildDatabase().CheckDefaultHesabs(owner))));
+            var d = MyDataAccess.Hesab.DefaultHesabs;
+            using (var frm = new frmSettings(4))
+            {
+                Dialogs.During(() => { frm.Show(); Application.DoEvents(); });
+                Assert.Equal(d.Values.Distinct().Count(), F<DataGridView>(frm, "tb5hdgvDefaultHesabsList").Rows.Count);
+            }
+            char cls(MyDataAccess.enumDefaultHesabs r) => d[r][0];
+            Assert.All(new[] { MyDataAccess.enumDefaultHesabs.حسابهای_دریافتنی, MyDataAccess.enumDefaultHesabs.تنخواه_گردان, MyDataAccess.enumDefaultHesabs.SarfaslSahamJari, MyDataAccess.enumDefaultHesabs._20 },
+                r => Assert.InRange(cls(r), '1', '3'));   // the headings of persons, petty cash, partners and personnel stay open at closing
+            Assert.Equal(new[] { '4', '6', '8' }, new[] { cls(MyDataAccess.enumDefaultHesabs.ForosheKala), cls(MyDataAccess.enumDefaultHesabs.BahayeTamamShodeForosh), cls(MyDataAccess.enumDefaultHesabs.هزینه_استهلاک_اموال) });
+        }
+
         // Each seasonal tax report window (menu msiDafTTMS95: frmTTMS95, msiDafTTMS96/97: the frmTTMS window) lists
         // the sales invoices of the chosen dates.
         [Fact]
