@@ -165,7 +165,7 @@ namespace Fenvonex
                         + string.Concat(cols.Select((c, i) => ",@c" + i)) + ")", SqlParams: prms.ToArray()) > 0;
                 }
                 DBChangeTracker.Hesab = DateTime.Now;
-                return ok;
+                return ok & UpdateSanadJam(SanadID);
             }
 
             /// <summary>Adds one row to the voucher: account, description, tracking number, debit, credit and the document it belongs to.</summary>
@@ -175,7 +175,7 @@ namespace Fenvonex
                 return ExecuteQuery_NonQuery("INSERT INTO [SanadRadif]([ID],[Radif],[HID],[Sharh],[ShomarehPeigiri],[RelatedDoc],[Bed],[Bes],[RelatedDocID]) " +
                     "VALUES(@ID,(SELECT ISNULL(MAX([Radif]),0)+1 FROM [SanadRadif] WHERE [ID]=@ID),@HID,@Sharh,@Peigiri,@RelatedDoc,@Bed,@Bes,@RelatedDocID)",
                     SqlParams: new[] { P("@ID", SanadID), P("@HID", HID), P("@Sharh", Sharh), P("@Peigiri", ShomarehPeigiri), P("@RelatedDoc", RelatedDoc), P("@Bed", Bedehkar), P("@Bes", Bestankar),
-                        P("@RelatedDocID", RelatedDocID) }) > 0;
+                        P("@RelatedDocID", RelatedDocID) }) > 0 & UpdateSanadJam(SanadID);
             }
         }
     }

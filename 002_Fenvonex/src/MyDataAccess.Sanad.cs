@@ -55,8 +55,13 @@ namespace Fenvonex
             public bool DeleteSanadRadifWithRelatedDoc(long SanadID, object RelatedDoc)
             {
                 DBChangeTracker.Hesab = DateTime.Now;
-                return ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [ID]=@ID AND [RelatedDoc]=@r", SqlParams: new[] { P("@ID", SanadID), P("@r", Convert.ToString(RelatedDoc)) }) >= 0;
+                return ExecuteQuery_NonQuery("DELETE FROM [SanadRadif] WHERE [ID]=@ID AND [RelatedDoc]=@r", SqlParams: new[] { P("@ID", SanadID), P("@r", Convert.ToString(RelatedDoc)) }) >= 0
+                    & UpdateSanadJam(SanadID);
             }
+
+            /// <summary>Sets the voucher's total (sum of its debits) after its rows changed.</summary>
+            public static bool UpdateSanadJam(long SanadID)
+                => ExecuteQuery_NonQuery("UPDATE [Sanad] SET [JameMablagh]=(SELECT ISNULL(SUM(ISNULL([Bed],0)),0) FROM [SanadRadif] WHERE [ID]=@ID) WHERE [ID]=@ID", SqlParams: Id(SanadID)) >= 0;
 
             /// <summary>Removes the rows of the voucher before they are saved again (the header stays).</summary>
             public bool DeleteSanadForUpdate(long ID)
@@ -80,7 +85,7 @@ namespace Fenvonex
             {
                 DBChangeTracker.Hesab = DateTime.Now;
                 return ExecuteQuery_NonQuery("UPDATE [SanadRadif] SET [Bed]=@Bed,[Bes]=@Bes WHERE [ID]=@ID AND [Radif]=@Radif",
-                    SqlParams: new[] { P("@Bed", Bed), P("@Bes", Bes), P("@ID", SanadID), P("@Radif", Radif) }) > 0;
+                    SqlParams: new[] { P("@Bed", Bed), P("@Bes", Bes), P("@ID", SanadID), P("@Radif", Radif) }) > 0 & UpdateSanadJam(SanadID);
             }
 
             /// <summary>Persian name of the kind of a related document ("factor-12" → فاکتور فروش).</summary>

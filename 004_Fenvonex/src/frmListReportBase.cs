@@ -199,8 +199,7 @@ namespace Fenvonex
                     ("@ID", SanadID), ("@HID", HID), ("@Bed", Bed), ("@Bes", Bes), ("@Sharh", Sharh ?? ""), ("@Doc", RelatedDoc ?? ""), ("@DocName", RelatedDocName ?? ""), ("@DocID", RelatedDocID)) > 0;
 
         /// <summary>Sets the voucher's total (sum of its debits) after its rows changed.</summary>
-        protected static void UpdateSanadJam(long SanadID)
-            => Exec("UPDATE [Sanad] SET [JameMablagh]=(SELECT ISNULL(SUM(ISNULL([Bed],0)),0) FROM [SanadRadif] WHERE [ID]=@ID) WHERE [ID]=@ID", ("@ID", SanadID));
+        protected static void UpdateSanadJam(long SanadID) => MyDataAccess.Sanad.UpdateSanadJam(SanadID);
 
         /// <summary>The level (1 kol .. 4 joz) of an account ID of 3-digit levels.</summary>
         protected static int HesabLen(MyDataAccess.enumHesabLevel Level)

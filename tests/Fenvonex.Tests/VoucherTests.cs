@@ -51,6 +51,55 @@ namespace Fenvonex.Tests
                 });
         }
 
+        /// <summary>The amount (مبلغ) that the voucher list (frmViewListeAsnadeHesabdari) shows for the voucher.</summary>
+        static decimal ListedAmount(long id)
+        {
+            decimal amount = -1;
+            Dialogs.During(() =>
+            {
+                using (var f = new frmViewListeAsnadeHesabdari())
+                {
+                    f.Show();
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Get<Control>(f, "hftbTrkAz").Text = Get<Control>(f, "hftbTrkTa").Text = "1403/01/15";
+                    Get<Button>(f, "btnShowList").PerformClick();
+                    var g = Get<DataGridView>(f, "hDataGridViewListeAsnad");
+                    amount = g.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["iDDataGridViewTextBoxColumn"].Value.MyToLong() == id).Cells["jameMablaghDataGridViewTextBoxColumn"].Value.MyToDecimal();
+                    f.Close();
+                }
+            });
+            return amount;
+        }
+
+        // The voucher list shows a voucher's amount (the sum of its debits) as saved, after an edit in the voucher
+        // window and after a row is deleted there (the grid menu's row delete).
+        [Fact]
+        public void VoucherListShowsTheAmountAfterSaveEditAndDelete()
+        {
+            var id = SaveVoucher(("1101", 400000, 0), ("1102", 100000, 0), ("2101", 0, 500000));
+            Assert.Equal(500000m, ListedAmount(id));
+            // the row of the amount given, in the window's column
+            DataGridViewCell cell(frmSanad frm, DataGridView dgv, string col, decimal m)
+                => dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[Get<DataGridViewColumn>(frm, col).Name].Value.MyToDecimal() == m).Cells[Get<DataGridViewColumn>(frm, col).Name];
+            InVoucherWindow(id, (frm, dgv) =>
+            {
+                cell(frm, dgv, "cBed", 400000).Value = 600000m;
+                cell(frm, dgv, "cBes", 500000).Value = 700000m;
+                Get<Button>(frm, "btnSave").PerformClick();
+            });
+            Assert.Equal(700000m, ListedAmount(id));
+            InVoucherWindow(id, (frm, dgv) =>
+            {
+                dgv.CurrentCell = cell(frm, dgv, "cBed", 100000);
+                typeof(hDataGridView).GetMethod("PrepareContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, null);
+                var del = Get<ToolStripItem>(dgv, "miDgvMnuItmRowsDel");
+                typeof(hDataGridView).GetMethod("_ContextMenuStripItems_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { del.Owner, new ToolStripItemClickedEventArgs(del) });
+                cell(frm, dgv, "cBes", 700000).Value = 600000m;
+                Get<Button>(frm, "btnSave").PerformClick();
+            });
+            Assert.Equal(600000m, ListedAmount(id));
+        }
+
         // A saved voucher opens in the voucher window with its rows and balanced totals.
         [Fact]
         public void SavedVoucherOpensWithItsRows()
