@@ -209,11 +209,13 @@ namespace Fenvonex
         private bool IsUserDelatesToUser(string UserName, int UserID)
             => Globals.CurrentUserID == (UserID > 0 ? UserID : MyDataAccess.Users.SuperUserID) || new MyFunctions().AuthenticateCurrentUser(this);
 
-        /// <summary>Opens the closed fiscal year again for entries.</summary>
+        /// <summary>Opens the closed fiscal year again for entries: the closing vouchers go.</summary>
         private void ReOpenSaleMali()
         {
             if (!Globals.IsHesabsClosed) return;
             if (!MyMessageBox.ShowQuestionMessageWithQuestion("آیا مایل به بازگشایی سال مالی بسته شده [" + Globals.CurrentSaleMali + "] هستید؟")) return;
+            frmBastaneHesab.DeleteClosingSanads();
+            MyDataAccess.DBChangeTracker.Hesab = DateTime.Now;
             Settings.InDatabase["IsHesabsClosed"] = false;
             Globals.IsHesabsClosed = false;
             MyDataAccess.DoLog(MyDataAccess.enumLogActions.EDIT, "بازگشایی سال مالی " + Globals.CurrentSaleMali);

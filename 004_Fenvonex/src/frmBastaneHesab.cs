@@ -10,7 +10,7 @@ namespace Fenvonex
     /// the closing vouchers (kind TarazeEkhtetami): the first closes the income and expense
     /// accounts (groups 4 to 9) into the profit-and-loss account, the second brings every account
     /// to zero; earlier closing vouchers are replaced. The fiscal year is then marked closed
-    /// (IsHesabsClosed), which the main window shows and re-opens (ReOpenSaleMali).
+    /// (IsHesabsClosed), which the main window shows and re-opens (ReOpenSaleMali, which removes the closing vouchers).
     /// </summary>
     public class frmBastaneHesab : frmListReportBase
     {
@@ -54,10 +54,8 @@ namespace Fenvonex
             if (bed != bes && !MyMessageBox.ShowQuestionMessageWithQuestion("جمع مانده های بدهکار (" + bed.ToString("N0") + ") و بستانکار (" + bes.ToString("N0") + ") برابر نیست. آیا ادامه می دهید؟")) return;
             if (!MyMessageBox.ShowQuestionMessageWithQuestion("آیا مایل به بستن حساب های سال مالی " + Globals.CurrentSaleMali + " در تاریخ " + Ta + " هستید؟")) return;
 
-            var ekh = MyDataAccess.enmSanadTajmieiType.TarazeEkhtetami.ToString();
-            // Earlier closing vouchers (of a closing that was re-opened) are replaced.
-            Exec("DELETE FROM [SanadRadif] WHERE [ID] IN (SELECT [ID] FROM [Sanad] WHERE [SanadTajmieiType]=@e)", ("@e", ekh));
-            Exec("DELETE FROM [Sanad] WHERE [SanadTajmieiType]=@e", ("@e", ekh));
+            // Earlier closing vouchers are replaced.
+            DeleteClosingSanads();
 
             var ms = new MyDataAccess.Sanad();
             bool ok = true;
@@ -96,6 +94,14 @@ namespace Fenvonex
             MyDataAccess.DoLog(MyDataAccess.enumLogActions.EDIT, "بستن حساب های سال مالی " + Globals.CurrentSaleMali);
             MyMessageBox.ShowActionResultMessage(ok, "بستن حساب ها");
             ShowList();
+        }
+
+        /// <summary>Removes the closing vouchers (kind TarazeEkhtetami) and their rows.</summary>
+        public static void DeleteClosingSanads()
+        {
+            var ekh = MyDataAccess.enmSanadTajmieiType.TarazeEkhtetami.ToString();
+            Exec("DELETE FROM [SanadRadif] WHERE [ID] IN (SELECT [ID] FROM [Sanad] WHERE [SanadTajmieiType]=@e)", ("@e", ekh));
+            Exec("DELETE FROM [Sanad] WHERE [SanadTajmieiType]=@e", ("@e", ekh));
         }
 
         protected override void PrintData(DataTable dt, string Condition)

@@ -50,6 +50,52 @@ namespace Fenvonex.Tests
             }
         }
 
+        // Year-end closing (menu miHsbAmaliatAkharDore: frmBastaneHesab) brings every account of the year's trial balance
+        // to zero; re-opening the year from the main window's menu (miHsbReOpenClosedSaleMali) shows its balances again.
+        [Fact]
+        public void ClosedYearReopenedShowsItsTrialBalanceAgain()
+        {
+            foreach (var (id, name) in new[] { ("391", "سود و زیان آزمون"), ("392", "صندوق آزمون بستن"), ("393", "سرمایه آزمون بستن") })
+                Assert.True(Globals.mdah.SaveHesab(id, name, false));
+            var mdas = new MyDataAccess.Sanad();
+            var sid = mdas.SaveSanad("1403/02/02", "", "سند آزمون بستن", "", false, MyDataAccess.enmSanadTajmieiType.Tajmiei);
+            Assert.True(mdas.SaveSanadRadif(sid, "392", "آورده", "", 800000, 0) && mdas.SaveSanadRadif(sid, "393", "آورده", "", 0, 800000));
+            string balances()   // the trial balance up to the closing date (the year's last day)
+            {
+                using (var f = new frmTaraz(frmTaraz.TarazFormMode.Normal))
+                {
+                    Field<Control>(f, "hftbTa").Text = Globals.Shamsi.LastDayOfCurrentSaleMali();
+                    f.Show();
+                    return string.Join(";", ((DataTable)Field<DataGridView>(f, "dgv").DataSource).AsEnumerable().Select(r => r["ID"] + ":" + r["MandehBed"].MyToDecimal() + ":" + r["MandehBes"].MyToDecimal()));
+                }
+            }
+            var before = balances();
+            Assert.Contains("392:800000:0", before);
+            try
+            {
+                using (var f = new frmBastaneHesab())
+                {
+                    f.Show();
+                    Field<hFieldTextBoxHesab>(f, "hftbSoodZian").HID = "391";
+                    Dialogs.During(() => Field<FlowLayoutPanel>(f, "pnlButtons").Controls.OfType<Button>().First(b => b.Text == "بستن حساب ها").PerformClick(), yes: true);
+                }
+                Assert.True(Globals.IsHesabsClosed);
+                Assert.DoesNotMatch(":[1-9]", balances());
+                using (var main = new frmMain_Simple())
+                {
+                    var item = Field<ToolStripItem>(main, "miHsbReOpenClosedSaleMali");
+                    Dialogs.During(() => main.GetType().GetMethod("toolStripMenuItem1_DropDownItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(main, new object[] { item.OwnerItem, new ToolStripItemClickedEventArgs(item) }), yes: true);
+                }
+                Assert.False(Globals.IsHesabsClosed);
+                Assert.Equal(before, balances());
+            }
+            finally
+            {
+                if (Globals.IsHesabsClosed) { frmBastaneHesab.DeleteClosingSanads(); Settings.InDatabase["IsHesabsClosed"] = Globals.IsHesabsClosed = false; }
+            }
+        }
+
         // frmUsers adds a user whose password then opens the log-in; a mistyped repeat is refused; the log lists the new user.
         [Fact]
         public void UserIsAddedLogsInAndIsLogged()
