@@ -111,8 +111,9 @@ namespace Fenvonex
 
             public class clsSMSSettings
             {
-                public bool SMS_SendEnabled = Settings.GetSetting("SMS_SendEnabled", false);
-                public string SMS_SendMethod = Settings.GetSetting("SMS_SendMethod", "");
+                /// <summary>The settings page keeps no switch of its own: its method "disabled" (or none chosen) is off.</summary>
+                public bool SMS_SendEnabled => SMS_SendMethod.MyIsNotNEWS() && SMS_SendMethod != "disabled";
+                public string SMS_SendMethod = Settings.GetSettingFromRegistery("SMS_SendMethod", "");
                 public string SMS_PanelSendMethod = Settings.GetSetting("SMS_PanelSendMethod", "");
                 public string SMS_PanelAddress = Settings.GetSetting("SMS_PanelAddress", "");
                 public string SMS_PanelNo = Settings.GetSetting("SMS_PanelNo", "");
@@ -120,7 +121,8 @@ namespace Fenvonex
                 public string SMS_PanelPass = Settings.GetSetting("SMS_PanelPass", "");
                 public string SMS_URL = Settings.GetSetting("SMS_URL", "");
                 public string SMS_AndroidIP = Settings.GetSetting("SMS_AndroidIP", "");
-                public string SMS_ModemComPort = Settings.GetSetting("SMS_ModemComPort", "");
+                /// <summary>The settings page keeps the port's place in the machine's port list.</summary>
+                public string SMS_ModemComPort = new lcgsmSMSLib.GSMModem().GetAvailableCOMPorts()?.Where(x => x != null).ElementAtOrDefault(Settings.GetSetting("SMS_ModemComPort", -1)) ?? "";
                 public bool? SMS_LicenseIsOk_Save = Settings.GetSetting("SMS_LicenseIsOk", false);
                 /// <summary>Sending needs the SMS licence stored as valid.</summary>
                 public bool SMS_LicenseIsOk_Send => SMS_LicenseIsOk_Save == true;

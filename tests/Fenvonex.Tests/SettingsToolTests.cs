@@ -89,6 +89,50 @@ namespace Fenvonex.Tests
             }
         }
 
+        // SMS settings (menu msiTnzSetErtebatat: frmSettings(7)) set to the modem on a port are shown so when the page
+        // opens again, and the debtors' SMS (frmSMSBedehkaran) sent to two debtors goes to the modem on that port (the
+        // stand-in: no modem answers, none is sent).
+        [Fact]
+        public void SmsSettingsAreKeptAndSendingReachesTheModem()
+        {
+            var ports = new lcgsmSMSLib.GSMModem().GetAvailableCOMPorts();
+            if (ports.Length == 0) return;   // a machine without serial ports offers no modem port to choose
+            void settings(Action<frmSettings> act)
+            {
+                using (var frm = new frmSettings(7)) { frm.Show(); Pump(); act(frm); frm.Close(); }
+            }
+            settings(frm =>
+            {
+                F<RadioButton>(frm, "tb8rdSMSSendMethodModem").Checked = true;
+                F<hComboBoxHesab>(frm, "tb8cbSMSModemComPorts").SelectedIndex = ports.Length - 1;
+                Assert.Contains("با موفقیت", string.Join(" ", Dialogs.During(() => Call(frm, "tb8BtnSaveErtebatat_Click", null, EventArgs.Empty))));
+            });
+            settings(frm =>
+            {
+                Assert.True(F<RadioButton>(frm, "tb8rdSMSSendMethodModem").Checked);
+                Assert.False(F<RadioButton>(frm, "tb8rdSMSSendMethodDisabled").Checked);
+                Assert.Equal(ports.Last(), F<hComboBoxHesab>(frm, "tb8cbSMSModemComPorts").Text);
+            });
+            foreach (var (id, mobile) in new[] { ("117201", "09120000001"), ("117202", "09120000002") })
+            {
+                MyDataAccess.ExecuteQuery_NonQuery("INSERT INTO [Moshtari]([ID],[Name],[ParentID],[IsGroup],[Mobile]) VALUES(@id,@id,'117',0,@m)", ThrowExceptionOnErr: true,
+                    SqlParams: new[] { new SqlParameter("@id", id), new SqlParameter("@m", mobile) });
+                Assert.True(Globals.mdah.SaveHesab(id, "بدهکار پیامک " + id, false));
+                var mdas = new MyDataAccess.Sanad();
+                var sid = mdas.SaveSanad("1403/05/20", "", "فروش نسیه", "", false, MyDataAccess.enmSanadTajmieiType.Tajmiei);
+                Assert.True(mdas.SaveSanadRadif(sid, id, "فروش", "", 250000, 0) && mdas.SaveSanadRadif(sid, "117", "فروش", "", 0, 250000));
+            }
+            using (var frm = new frmSMSBedehkaran())
+            {
+                frm.Show(); Pump();
+                foreach (DataRow r in ((DataTable)F<DataGridView>(frm, "dgv").DataSource).Rows) r["Entekhab"] = r["ID"].MyToString().StartsWith("11720");
+                var send = F<FlowLayoutPanel>(frm, "pnlButtons").Controls.OfType<Button>().First(b => b.Text == "ارسال پیامک");
+                Assert.Contains(Dialogs.During(() => send.PerformClick(), yes: true), s => s.Contains("2 پیامک در صف ارسال ثبت شد و 0 پیامک ارسال شد"));
+                frm.Close();
+            }
+            Assert.Equal(ports.Last(), MyDataAccess.SMS.objSMS.COMPort);
+        }
+
         // Each seasonal tax report window (menu msiDafTTMS95: frmTTMS95, msiDafTTMS96/97: the frmTTMS window) lists
         // the sales invoices of the chosen dates.
         [Fact]
