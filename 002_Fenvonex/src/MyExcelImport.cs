@@ -323,7 +323,7 @@ namespace Fenvonex
                                 // workbook's shared string table, not the text itself.
                                 newRow[key] =
                                     item?.DataType?.Value == DocumentFormat.OpenXml.Spreadsheet.CellValues.SharedString
-                                    ? doc.WorkbookPart.SharedStringTablePart.SharedStringTable.ChildElements.GetItem(int.Parse(((DocumentFormat.OpenXml.Spreadsheet.CellType)item)?.CellValue?.InnerText)).InnerText
+                                    ? doc.WorkbookPart.SharedStringTablePart.SharedStringTable.ChildElements.ElementAt(int.Parse(((DocumentFormat.OpenXml.Spreadsheet.CellType)item)?.CellValue?.InnerText)).InnerText
                                     : item?.CellValue?.InnerText;
                             }
                             // A row is added for each Row element present. Row numbers skipped in

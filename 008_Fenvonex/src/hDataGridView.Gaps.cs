@@ -45,6 +45,26 @@ namespace Fenvonex
             }
         }
 
+        /// <summary>
+        /// Windows binds the columns again when the grid's BindingSource takes another list; Mono binds them only when
+        /// the grid's DataSource is set (columns bound while the BindingSource was empty show no values), so the grid is
+        /// bound again then.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            if (_BoundBindingSource != null) _BoundBindingSource.DataSourceChanged -= BoundBindingSource_DataSourceChanged;
+            _BoundBindingSource = Type.GetType("Mono.Runtime") != null ? base.DataSource as BindingSource : null;
+            if (_BoundBindingSource != null) _BoundBindingSource.DataSourceChanged += BoundBindingSource_DataSourceChanged;
+            base.OnDataSourceChanged(e);
+        }
+        private BindingSource _BoundBindingSource;
+        private void BoundBindingSource_DataSourceChanged(object sender, EventArgs e)
+        {
+            var bs = base.DataSource;
+            DataSource = null;
+            DataSource = bs;
+        }
+
         /// <summary>A read-only grid shows no row for new records; Mono shows one unless adding is off.</summary>
         protected override void OnReadOnlyChanged(EventArgs e)
         {

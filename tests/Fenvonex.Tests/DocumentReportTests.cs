@@ -169,6 +169,69 @@ namespace Fenvonex.Tests
             });
         }
 
+        /// <summary>Saves a balanced voucher of one debit and one credit row, as the voucher window saves it.</summary>
+        static long Voucher(string date, string bed, string bes, decimal m)
+        {
+            var mdas = new MyDataAccess.Sanad();
+            var id = mdas.SaveSanad(date, "", "سند آزمون روکش", "", false, MyDataAccess.enmSanadTajmieiType.Tajmiei);
+            Assert.True(id > 0 && mdas.SaveSanadRadif(id, bed, "بدهکار", "", m, 0) && mdas.SaveSanadRadif(id, bes, "بستانکار", "", 0, m));
+            return id;
+        }
+
+        // The cover voucher (menu miHsbCoverSanad: frmPrintCoverSanad) shows in its whole-period grid the figures of the
+        // table that its print is given.
+        [Fact]
+        public void CoverVoucherGridShowsWhatItPrints()
+        {
+            Voucher("1403/06/25", "741001", "742001", 9000000);
+            Voucher("1403/06/26", "741002", "742001", 5300000);
+            On(new frmPrintCoverSanad(), frm =>
+            {
+                Text(frm, "hftbTrkAz", "1403/06/25"); Text(frm, "hftbTrkTa", "1403/06/26");
+                Click(frm, "btnShowList");
+                var printed = (DataTable)((BindingSource)Fld(frm, "bsViewFullSanad_Whole")).DataSource;
+                Assert.Equal(14300000m, printed.AsEnumerable().Sum(r => r["Bes"].MyToDecimal()));
+                Assert.Equal(printed.AsEnumerable().Select(r => r["Bed"].MyToDecimal() + "|" + r["Bes"].MyToDecimal()),
+                    Rows(frm, "dgvWhole").Select(r => Cell(r, "Bed").MyToDecimal() + "|" + Cell(r, "Bes").MyToDecimal()));
+            });
+        }
+
+        // The grid menu's "XLSX type 2" (miDgvMnuItmExport_Dgv_XLSX) saves the trial balance's rows in the file chosen.
+        [Fact]
+        public void TrialBalanceIsSavedAsXlsxTypeTwo()
+        {
+            Voucher("1403/03/10", "741001", "742001", 3300000);
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fenvonex-taraz-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            decimal shown = 0;
+            On(new frmTaraz(frmTaraz.TarazFormMode.Normal), frm =>
+            {
+                var g = (hDataGridView)Fld(frm, "dgv");
+                shown = Cell(Rows(frm, "dgv").Single(r => Cell(r, "ID").MyToString() == "741"), "MandehBed").MyToDecimal();
+                typeof(hDataGridView).GetMethod("PrepareContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, null);
+                var item = ((ToolStripMenuItem)Fld(g, "miDgvMnuItmExport")).DropDownItems["miDgvMnuItmExport_Dgv_XLSX"];
+                var t = new System.Windows.Forms.Timer { Interval = 300 };
+                t.Tick += (s, e) =>   // the save dialog: the file's name typed, then Save
+                {
+                    foreach (var w in Application.OpenForms.Cast<Form>().Where(x => x != frm && x.Modal && x.GetType().Name != "clsMsgBox").ToList())
+                    {
+                        Flat(w).OfType<ComboBox>().First(c => c.Text.EndsWith(".xlsx") && c.Text.StartsWith("[")).Text = file;
+                        Flat(w).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    }
+                };
+                t.Start();
+                try { item.PerformClick(); } finally { t.Stop(); t.Dispose(); }
+            });
+            Assert.True(shown > 0);
+            using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                var row = wb.Worksheets.Single().RowsUsed().Single(r => r.Cells().Any(c => c.GetString() == "741"));
+                Assert.Contains(row.Cells(), c => c.GetString() == shown.ToString("N0") || c.GetString() == shown.ToString());
+            }
+            System.IO.File.Delete(file);
+        }
+
+        static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
+
         // An issue of consumable goods to a cost centre shows in the consumables list (found by its goods, which
         // are in its rows) and in the report of consumables by cost centre (the sums of the period).
         [Fact]
