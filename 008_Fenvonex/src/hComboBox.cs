@@ -751,6 +751,16 @@ namespace Fenvonex
             base.OnFontChanged(e);
         }
 
+        // Windows Forms connects a bound list to its data source when it joins a parent that has a binding context.
+        // Mono raises BindingContextChanged there only for a control already created, and on creation not below a
+        // container whose own context was read before (a SplitContainer): such a list, bound in the designer before it
+        // was placed, stayed empty although its binding source held rows. It is connected here once created.
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (DataSource != null && DataManager == null && BindingContext != null) OnBindingContextChanged(EventArgs.Empty);
+        }
+
         private void hComboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
             // Only selections the user commits while the control has focus are saved, not

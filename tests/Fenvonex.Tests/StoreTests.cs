@@ -52,5 +52,40 @@ namespace Fenvonex.Tests
             Assert.Equal(6m, Stock(k, "71"));
             Assert.Equal(4m, Stock(k, "72"));
         }
+
+        static object Fld(object o, string n) => o.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        // A sale price typed on the goods screen (frmKala, as the main window opens it) is saved with the new goods
+        // and its price level, and the price list (frmListeGheimat) shows it.
+        [Fact]
+        public void GoodsScreenKeepsTheSalePriceInThePriceList()
+        {
+            MyDataAccess.ExecuteQuery_NonQuery("IF NOT EXISTS(SELECT 1 FROM [AnbarHa] WHERE [ID]=@ID) INSERT INTO [AnbarHa]([ID],[Name],[Tozihat]) VALUES(@ID,@n,'')", ThrowExceptionOnErr: true,
+                SqlParams: new[] { new SqlParameter("@ID", "73"), new SqlParameter("@n", "انبار قیمت") });
+            Assert.NotEqual("", Globals.mdak.SaveGroup("", "گروه قیمت آزمون"));
+            string k = null;
+            using (var frm = new frmKala())
+                Assert.DoesNotContain(Dialogs.During(() =>
+                {
+                    frm.Show();
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    k = ((Control)Fld(frm, "htbID")).Text;
+                    ((Control)Fld(frm, "htbName")).Text = "کالای قیمت دار آزمون";
+                    ((Control)Fld(frm, "htbFee")).Text = "45000";
+                    ((Button)Fld(frm, "btnSave")).PerformClick();
+                    frm.Close();
+                }), m => !m.Contains("موفقیت"));
+            DataTable prices = null;
+            using (var frm = new frmListeGheimat())
+            {
+                frm.Show();
+                frm.ShowList();
+                prices = (DataTable)typeof(frmListReportBase).GetProperty("Data", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(frm);
+                frm.Close();
+            }
+            var row = prices.AsEnumerable().Single(r => r["ID"].MyToString() == k);
+            Assert.Equal(45000m, row["Fee"].MyToDecimal());
+            Assert.Equal(45000m, row["FeeGroup"].MyToDecimal());
+        }
     }
 }
