@@ -280,8 +280,8 @@ namespace Fenvonex
                 var sa = SaveAnbarRow(FID, Tarikh, IsKala, IDKala, NameKala, AnbarID, AnbarName, TedadKala, 0, TedadKala2, 0, TedadKala == 0 ? 0 : MablaghKol / TedadKala, enumActions.Save);
                 return InsertRadif(("FactorID", FID), ("RadifeFactor", Radif), ("IDKala", IDKala), ("NameKala", NameKala), ("AnbarID", AnbarID.ToString()),
                     ("TedadKala", TedadKala), ("Vahed", Vahed), ("TedadKala2", TedadKala2), ("Vahed2", Vahed2), ("T_Ayar", T_Ayar), ("T_FeeTala", T_FeeTala),
-                    ("T_OjratGeramDarsad", T_OjratDarsad), ("T_OjratGeram", T_OjratGeram), ("FeeKala", FeeKala), ("T_OftDarsad", T_OftDarsad), ("T_OftMablagh", T_OftMablagh),
-                    ("T_Sood", Soud), ("Maliat", DarsadMaliat), ("Avarez", DarsadAvarez), ("MablagheAvarezeKhas", MablaghAvarez), ("Mablagh", MablaghKol), ("JameMablagh", MablaghKol),
+                    ("T_OjratGeramDarsad", T_OjratDarsad), ("T_OjratGeram", T_OjratGeram), ("T_Ojrat", FeeKala), ("T_OftDarsad", T_OftDarsad), ("T_OftMablagh", T_OftMablagh),
+                    ("FeeKala", Soud), ("Maliat", DarsadMaliat), ("Avarez", DarsadAvarez), ("MablagheAvarezeKhas", MablaghAvarez), ("Mablagh", MablaghKol), ("JameMablagh", MablaghKol),
                     ("TozihateRadif", TozihateRadif), ("SanadAnbarID", sa));
             }
 
