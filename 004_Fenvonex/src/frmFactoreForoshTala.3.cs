@@ -149,6 +149,7 @@ namespace Fenvonex
                 hDataGridView1.Rows[i].Cells[cNerkh.Name].Value = dtMain.Rows[c]["T_FeeTala"];
                 hDataGridView1.Rows[i].Cells[cOjrat.Name].Value = dtMain.Rows[c]["T_OjratGeram"];
                 hDataGridView1.Rows[i].Cells[cMablagheSood.Name].Value = dtMain.Rows[c]["T_Sood"];
+                hDataGridView1.Rows[i].Cells[cFee.Name].Value = dtMain.Rows[c]["FeeKala"];
                 hDataGridView1.Rows[i].Cells[cAnbar.Name].Tag = dtMain.Rows[c]["AnbarID"];
                 hDataGridView1.Rows[i].Cells[cAnbar.Name].Value = dtMain.Rows[c]["AnbarName"];
                 // The discount percent is looked up per row from that row's CID, not taken from
