@@ -15,5 +15,5 @@ if ! (echo > /dev/tcp/127.0.0.1/$SqlServerPort) 2>/dev/null; then
   for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$SqlServerPort) 2>/dev/null && break; sleep 0.2; done
 fi
 exe=build/bin/Debug/FenvonexSplash.exe
-if [ "$1" = "priletor" ]; then shift; exe=003_PrileTor/bin/Debug/PrileTor.exe; fi
+if [ "$1" = "priletor" ]; then shift; exe=build/bin/Debug/PrileTor.exe; fi
 if [ -n "$DISPLAY" ]; then mono "$exe" "$@"; else xvfb-run -a -s "-screen 0 1366x768x24" mono "$exe" "$@"; fi

@@ -80,7 +80,7 @@ namespace Fenvonex.Tests
             Globals.BackUpFilePassword = "pt-1403";
             try
             {
-                var exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../003_PrileTor/bin/Debug/PrileTor.exe"));
+                var exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../build/bin/Debug/PrileTor.exe"));
                 var psi = new ProcessStartInfo("mono", $"\"{exe}\" backup {Company.DBName} \"{dir}\"") { UseShellExecute = false };
                 psi.EnvironmentVariables["HOME"] = Directory.CreateDirectory(Path.Combine(dir, "home")).FullName;
                 using (var p = Process.Start(psi)) Assert.True(p.WaitForExit(180000), "PrileTor did not end");
