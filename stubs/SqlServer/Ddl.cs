@@ -267,6 +267,26 @@ namespace SqlServerStandIn
             return MoveOutput(r);
         }
 
+        // UPDATE … SET @v = a, a = b, b = @v: the variable takes its value row by row, so the items after it read
+        // that expression in its place (a = b, b = (a): SQLite reads every item from the row as it was)
+        static List<Tok> SetVars(List<Tok> t)
+        {
+            int set = Tr.FirstTop(t, "SET"); if (set < 0) return t;
+            int end = new[] { "FROM", "WHERE", "OUTPUT" }.Select(w => Tr.FirstTop(t, w, set)).Where(x => x > 0).DefaultIfEmpty(t.Count).Min();
+            var items = Tr.SplitTop(t.Skip(set + 1).Take(end - set - 1).ToList(), ",");
+            if (!items.Any(x => x.Count > 2 && x[0].Kind == K.Var && x[1].Is("="))) return t;
+            var vals = new Dictionary<string, List<Tok>>(StringComparer.OrdinalIgnoreCase); var kept = new List<Tok>();
+            foreach (var it in items)
+            {
+                bool isVar = it.Count > 2 && it[0].Kind == K.Var && it[1].Is("=");
+                var e = it.Skip(isVar ? 2 : 0).SelectMany(k => k.Kind == K.Var && vals.TryGetValue(k.S, out var v) ? v : new List<Tok> { k }).ToList();
+                if (isVar) { vals[it[0].S] = new[] { new Tok(K.Op, "(") }.Concat(e).Concat(new[] { new Tok(K.Op, ")") }).ToList(); continue; }
+                if (kept.Count > 0) kept.Add(new Tok(K.Op, ","));
+                kept.AddRange(e);
+            }
+            return t.Take(set + 1).Concat(kept).Concat(t.Skip(end)).ToList();
+        }
+
         // UPDATE … FROM, DELETE … FROM with joins, and UPDATE/DELETE through a CTE or a derived table:
         // the rows and new values are worked out first, then the base table is changed by rowid.
         bool ComplexDml(List<Tok> t, bool force = false)
@@ -298,7 +318,7 @@ namespace SqlServerStandIn
             var sets = upd ? Tr.SplitTop(t.Skip(setAt + 1).Take(setEnd - setAt - 1).ToList(), ",") : new List<List<Tok>>();
 
             // find what the target names: a table, a CTE, or a derived table in FROM
-            List<Tok> body = null; string baseTable = target; string rowidRef = Lexer.Q(target) + ".rowid";
+            List<Tok> body = null; string baseTable = target, baseRef = null; string rowidRef = Lexer.Q(target) + ".rowid";
             int bodyStart = -1, bodyEnd = -1; bool inFrom = false; string aliasOfTable = null;
             if (viaCte) { (bodyStart, bodyEnd) = cteBodies[target]; body = t.Skip(bodyStart).Take(bodyEnd - bodyStart).ToList(); }
             else
@@ -321,9 +341,14 @@ namespace SqlServerStandIn
                 }
             }
             var setCols = sets.Select(x => { int eq = x.FindIndex(y => y.Is("=")); return x[eq - 1].S; }).ToList();
-            if (body != null)
+            if (body == null && !viaCte)
             {
-                // map the set columns to the base table of the CTE / derived table
+                // plain table in FROM: its alias there, or its name
+                rowidRef = Lexer.Q(aliasOfTable ?? target) + ".rowid";
+            }
+            while (body != null)
+            {
+                // map the set columns to the base table of the CTE / derived table (a CTE over another CTE: level by level)
                 int sel = 0; int bf = Tr.FirstTop(body, "FROM");
                 var items = Tr.SplitTop(body.Skip(1).Take(bf - 1).ToList(), ",");
                 var bfrom = body.Skip(bf + 1).ToList();
@@ -340,12 +365,14 @@ namespace SqlServerStandIn
                 for (int i = 0; i < bfrom.Count; i++)
                     if (bfrom[i].IsName && (i == 0 || bfrom[i - 1].Is(",") || bfrom[i - 1].Is("JOIN")))
                     {
-                        int a = NameAt(bfrom, i, out var tn); if (a < bfrom.Count && bfrom[a].Is("AS")) a++;
+                        int a = NameAt(bfrom, i, out var tn); string tref = Lexer.Render(bfrom, i, a); if (a < bfrom.Count && bfrom[a].Is("AS")) a++;
                         string alias = a < bfrom.Count && bfrom[a].IsName && !Tr.IsKeyword(bfrom[a]) ? bfrom[a].S : tn;
-                        if (bt == null || (q != null && alias.Equals(q, StringComparison.OrdinalIgnoreCase))) { bt = tn; bref = alias; }
+                        if (bt == null || (q != null && alias.Equals(q, StringComparison.OrdinalIgnoreCase))) { bt = tn; bref = alias; baseRef = tref; }
                     }
                 baseTable = bt;
-                var inj = new List<Tok> { new Tok(K.QId, bref), new Tok(K.Op, "."), new Tok(K.Word, "rowid"), new Tok(K.Word, "AS"), new Tok(K.Word, "__rid"), new Tok(K.Op, ",") };
+                // the base table's rowid, or the __rid that a CTE below hands on
+                bool inner = cteBodies.TryGetValue(bt, out var innerAt) && !inFrom;
+                var inj = new List<Tok> { new Tok(K.QId, bref), new Tok(K.Op, "."), new Tok(K.Word, inner ? "__rid" : "rowid"), new Tok(K.Word, "AS"), new Tok(K.Word, "__rid"), new Tok(K.Op, ",") };
                 int at = 1; if (body[at].Is("DISTINCT")) at++;
                 if (body[at].Is("TOP")) { at++; at = body[at].Is("(") ? Lexer.Close(body, at) + 1 : at + 1; }
                 var newBody = body.Take(at).Concat(inj).Concat(body.Skip(at)).ToList();
@@ -354,11 +381,8 @@ namespace SqlServerStandIn
                 if (!inFrom) { s += inj.Count; }
                 rowidRef = Lexer.Q(target) + ".__rid";
                 for (int n = 0; n < setCols.Count; n++) setCols[n] = baseCols[n];
-            }
-            else if (!viaCte)
-            {
-                // plain table in FROM: its alias there, or its name
-                rowidRef = Lexer.Q(aliasOfTable ?? target) + ".rowid";
+                body = null;
+                if (inner) { (bodyStart, bodyEnd) = innerAt; body = t.Skip(bodyStart).Take(bodyEnd - bodyStart).ToList(); }   // defined before, so still in place
             }
             // materialise
             var m = new List<Tok>();
@@ -372,7 +396,7 @@ namespace SqlServerStandIn
             int affected;
             try
             {
-                string bq = Lexer.Q(baseTable);
+                string bq = baseRef ?? Lexer.Q(baseTable);
                 string final = "UPDATE " + bq + " SET " + string.Join(", ", setCols.Select((c, n) => Lexer.Q(c) + " = (SELECT __v" + n + " FROM temp.__m WHERE __m.__rid = " + bq + ".rowid LIMIT 1)"))
                         + " WHERE rowid IN (SELECT __rid FROM temp.__m)";
                 if (upd)

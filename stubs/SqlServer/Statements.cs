@@ -81,6 +81,7 @@ namespace SqlServerStandIn
                     }
                     break;
                 case "WITH": case "UPDATE": case "DELETE":
+                    t = SetVars(t);
                     if (ComplexDml(t)) return;
                     break;
                 case "INSERT": t = InsertFix(t); break;

@@ -213,5 +213,27 @@ namespace Fenvonex.Tests
                 try { Directory.Delete(dir, true); } catch { }
             }
         }
+
+        // Restoring tables from another company's data file (menu miSysRestoreBak: frmTransferFromOldVersions, MDF mode):
+        // the source's clean-up before the copy and the current database's updates after it leave no SQL error in the log.
+        [Fact]
+        public void TransferFromADataFileLogsNoSqlError()
+        {
+            string mdf = Path.Combine(Globals.LocalPath_Dir_FenvonexData, Company.MakeDetached("118", "شرکت منبع") + ".mdf");
+            string logs = Path.Combine(Globals.StartupPath, "SysErrLogs");
+            Dictionary<string, string> Log() => (Directory.Exists(logs) ? Directory.GetFiles(logs, "*", SearchOption.AllDirectories) : new string[0]).ToDictionary(f => f, File.ReadAllText);
+            var before = Log();
+            using (var frm = new frmTransferFromOldVersions(frmTransferFromOldVersions.enFormMode.FromMdf))
+            {
+                frm.FillTablesList();
+                foreach (DataGridViewRow r in F<DataGridView>(frm, "hDataGridView1").Rows)
+                    r.Cells["cEntekhab"].Value = new[] { "Factor", "FactorKala", "Moshtari", "Hesab" }.Contains(r.Cells["cTableName"].Value as string);
+                F<Control>(frm, "hftbFilePath").Text = mdf;
+                F<hComboBoxHesab>(frm, "cbRestoreFrom").SelectedIndex = 1;
+                Assert.Empty(Dialogs.During(() => Call(frm, "btnDo_Click", null, EventArgs.Empty)));
+            }
+            var added = string.Concat(Log().Select(x => x.Value.Substring(before.TryGetValue(x.Key, out var b) ? b.Length : 0)));
+            Assert.DoesNotContain("SqlException", added);
+        }
     }
 }

@@ -46,6 +46,19 @@ namespace Fenvonex.Tests
             Assert.True(LogIn(DBName, MyDataAccess.Users.SuperUserID, ""));
         }
 
+        /// <summary>Another company's database made as the company window makes it, then detached: its data file stays in the Data folder.</summary>
+        public static string MakeDetached(string sherkatID, string name)
+        {
+            string db = frmSherkat.GetDatabaseName(sherkatID, SaleMali);
+            foreach (var f in System.IO.Directory.Exists(Globals.LocalPath_Dir_FenvonexData) ? System.IO.Directory.GetFiles(Globals.LocalPath_Dir_FenvonexData, db + "*") : new string[0])
+                System.IO.File.Delete(f);
+            Assert.Empty(Dialogs.During(() => Assert.True(frmSherkat.CreateFenvonexDatabase(Globals.SQLServerAddress, sherkatID, name, SaleMali, null))));
+            SqlConnection.ClearAllPools();
+            using (var con = new MySQLServerClass().GetNewSQLServerCon(Globals.SQLServerAddress, "master"))
+                MyDataAccess.ExecuteQuery_NonQuery("EXEC sp_detach_db @n", false, true, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", db) });
+            return db;
+        }
+
         /// <summary>As btnLogin_Click: opens the database, checks the password, sets the user and company.</summary>
         public static bool LogIn(string db, long userID, string pass)
         {
