@@ -138,10 +138,10 @@ namespace Fenvonex
         }
 
         /// <summary>
-        /// Reads the database info file (company and fiscal year of each database); a database on
-        /// the server that the file does not know yet is read from its own Settings and added (the
-        /// file is kept for the local server only). Fills the company list. Item1: read without
-        /// error; Item2: the number of the server's databases listed.
+        /// Reads the database info file (company and fiscal year of each database); each database on
+        /// the server is read from its own Settings, as frmSherkat reads it (a restore brings back its
+        /// name there), and its entry replaced (the file is kept for the local server only). Fills the
+        /// company list. Item1: read without error; Item2: the number of the server's databases listed.
         /// </summary>
         private (bool, int) ReadDatabaseInfoFromFile()
         {
@@ -156,9 +156,11 @@ namespace Fenvonex
                 if (File.Exists(path)) dt.ReadXml(path);
 
                 bool changed = false;
-                foreach (var db in _DatabasesOnServer.Where(x => !dt.AsEnumerable().Any(r => r.Field<string>("DBName").Equals(x, StringComparison.InvariantCultureIgnoreCase))))
+                foreach (var db in _DatabasesOnServer)
                 {
                     var info = ReadDatabaseInfoFromServer(db);
+                    foreach (var r in dt.AsEnumerable().Where(x => x.Field<string>("DBName").Equals(db, StringComparison.InvariantCultureIgnoreCase)).ToList())
+                        dt.Rows.Remove(r);
                     dt.Rows.Add(db, info.SherkatID, info.SherkatName, info.SaleMali);
                     changed = true;
                 }

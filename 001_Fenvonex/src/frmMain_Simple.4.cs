@@ -469,7 +469,10 @@ namespace Fenvonex
                 return false;
             }
 
-            ToolStripItem[] tsis = menuStrip1.Items.Find(strItemName, true);
+            // Mono's Find looks at the given items only (its searchAllChildren is unused), so the menus
+            // below them are searched one by one as well.
+            ToolStripItem[] Find(ToolStripItemCollection items) => items.Find(strItemName, true).Concat(items.OfType<ToolStripDropDownItem>().Where(x => x.HasDropDownItems).SelectMany(x => Find(x.DropDownItems))).ToArray();
+            ToolStripItem[] tsis = Find(menuStrip1.Items);
             if (tsis.Length == 0)
             {
                 return false;

@@ -39,7 +39,7 @@ namespace Fenvonex
             this.ClientSize = new Size(420, 160);
 
             lblCaption = new Label { Dock = DockStyle.Top, Height = 34, TextAlign = ContentAlignment.MiddleCenter, Font = new Font("Tahoma", 9.75F, FontStyle.Bold) };
-            lblInfo = new Label { Dock = DockStyle.Top, Height = 40, TextAlign = ContentAlignment.MiddleCenter };
+            lblInfo = new Label { Name = "lblInfo", Dock = DockStyle.Top, Height = 40, TextAlign = ContentAlignment.MiddleCenter };
             progressBar1 = new ProgressBar { Dock = DockStyle.Top, Height = 18, Visible = false };
             lblFooter = new Label { Dock = DockStyle.Top, Height = 30, TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.DimGray };
             var pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30, FlowDirection = FlowDirection.RightToLeft };

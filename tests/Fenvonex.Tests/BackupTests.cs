@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,6 +57,40 @@ namespace Fenvonex.Tests
             Assert.Equal(Company.DBName, Restore(file)["DatabaseName"].MyToString());
             Assert.True(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, ""), "log-in after restore");
             Assert.Equal(2, Rows(id));
+        }
+
+        /// <summary>frmSherkat's "save the chosen company's name" for the test company.</summary>
+        static void Rename(string name)
+        {
+            using (var frm = new frmSherkat())
+            {
+                frm.Show();
+                T Field<T>(string n) => (T)typeof(frmSherkat).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                Field<Control>("hftbSherkatID").Text = Company.SherkatID;
+                Field<Control>("hftbSherkatName").Text = name;
+                Dialogs.During(() => Field<Button>("btnSave").PerformClick());
+            }
+        }
+
+        // After a backup, a rename and a restore, the log-in window lists the name that the restored database holds,
+        // which its log-in gives the main window's title (Globals.CurrentSherkatName).
+        [Fact]
+        public void RestoredNameIsListedAtLogIn()
+        {
+            var name = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [Settings] WHERE [Name]='info_titr'", ThrowExceptionOnErr: true).MyToString();
+            string file = null;
+            Assert.Empty(Dialogs.During(() => file = new BackUpRestore().DoBackUpDataBaseToDisk(Company.SherkatID, Company.SaleMali, dir, SendFileToAutoBackUpEmail: false)));
+            Rename("نام پس از پشتیبان");
+            try
+            {
+                Restore(file);
+                using (var frm = LogInWindow.Open())
+                {
+                    var info = (DataTable)typeof(frmLogin).GetField("_dtDatabaseInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                    Assert.Equal(name, info.AsEnumerable().Single(r => r.Field<string>("DBName") == Company.DBName).Field<string>("SherkatName"));
+                }
+            }
+            finally { Company.Open(); Rename(name); }
         }
 
         // A backup file that is not there is refused before the database is touched.

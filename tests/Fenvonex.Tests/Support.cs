@@ -78,6 +78,19 @@ namespace Fenvonex.Tests
         }
     }
 
+    /// <summary>The log-in window as FenvonexSplash's Main opens it: after the main window, whose lock window it uses.</summary>
+    static class LogInWindow
+    {
+        public static frmLogin Open()
+        {
+            var main = typeof(frmLogin).Assembly.GetType("FenvonexSplash.Program").GetProperty("frmMain");
+            if (main.GetValue(null) == null) main.SetValue(null, new frmMain_Simple());
+            var frm = new frmLogin();
+            Assert.Empty(Dialogs.During(() => frm.Show()));
+            return frm;
+        }
+    }
+
     /// <summary>Answers the program's message boxes (closes them) and gives their texts.</summary>
     static class Dialogs
     {

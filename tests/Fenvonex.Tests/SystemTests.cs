@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -103,6 +104,43 @@ namespace Fenvonex.Tests
             Assert.True(frmMenuCustomize.AddItemToSelectedItems("miSysBackUpSaleMali"));
             Assert.Equal("miSysBackUpSaleMali", frmMenuCustomize.SelectedItems.Last());
             Assert.Single(frmMenuCustomize.SelectedItems, "miSysBackUpSaleMali");
+        }
+
+        // An item added in menu customising (frmMenuCustomize, opened from the main window's quick-access box) and saved
+        // shows in the main window's quick-access group.
+        [Fact]
+        public void ItemAddedInMenuCustomisingShowsInQuickAccess()
+        {
+            var main = new frmMain_Simple();
+            try
+            {
+                Assert.Empty(Dialogs.During(() => main.Show()));
+                using (var frm = new frmMenuCustomize())
+                {
+                    frm.Show();
+                    var all = Field<ListBox>(frm, "lbAll");
+                    all.SelectedItem = all.Items.Cast<object>().First(x => (string)x.GetType().GetField("Name").GetValue(x) == "miSysUsers");
+                    Click(frm, "btnAdd");
+                    Dialogs.During(() => Click(frm, "btnSave"));
+                }
+                Assert.Contains(Field<DevComponents.DotNetBar.ExplorerBarGroupItem>(main, "itmGrpQA").SubItems.Cast<ToolStripItem>(), x => x.Name == "npItm_miSysUsers");
+            }
+            finally { main.Hide(); Globals.MainForm = null; }
+        }
+
+        // The log-in window's Tools > attach local databases (hmiAttachLocalDb) runs through its progress windows and
+        // attaches the data files of the Data folder that the server does not hold.
+        [Fact]
+        public void LogInToolsAttachTheLocalDatabases()
+        {
+            string db = Company.MakeDetached("134", "شرکت اتچ");
+            using (var frm = LogInWindow.Open())
+            {
+                var item = Field<ToolStripItem>(frm, "hmiAttachLocalDb");
+                Assert.Empty(Dialogs.During(() => frm.GetType().GetMethod("contextMenuStrip1_ItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, new ToolStripItemClickedEventArgs(item) })));
+            }
+            using (var con = new MySQLServerClass().GetNewSQLServerCon(Globals.SQLServerAddress, "master"))
+                Assert.Equal(1, MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM sys.databases WHERE [name]=@n", false, true, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", db) }).MyToInt());
         }
 
         // frmInputBox.GetUserInput gives back what was typed and whether OK was pressed.
