@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -58,6 +59,40 @@ namespace Fenvonex.Tests
             Assert.Equal(2, Rows(id));
         }
 
+        /// <summary>frmSherkat's "save the chosen company's name" for the test company.</summary>
+        static void Rename(string name)
+        {
+            using (var frm = new frmSherkat())
+            {
+                frm.Show();
+                T Field<T>(string n) => (T)typeof(frmSherkat).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                Field<Control>("hftbSherkatID").Text = Company.SherkatID;
+                Field<Control>("hftbSherkatName").Text = name;
+                Dialogs.During(() => Field<Button>("btnSave").PerformClick());
+            }
+        }
+
+        // After a backup, a rename and a restore, the log-in window lists the name that the restored database holds,
+        // which its log-in gives the main window's title (Globals.CurrentSherkatName).
+        [Fact]
+        public void RestoredNameIsListedAtLogIn()
+        {
+            var name = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [Settings] WHERE [Name]='info_titr'", ThrowExceptionOnErr: true).MyToString();
+            string file = null;
+            Assert.Empty(Dialogs.During(() => file = new BackUpRestore().DoBackUpDataBaseToDisk(Company.SherkatID, Company.SaleMali, dir, SendFileToAutoBackUpEmail: false)));
+            Rename("نام پس از پشتیبان");
+            try
+            {
+                Restore(file);
+                using (var frm = LogInWindow.Open())
+                {
+                    var info = (DataTable)typeof(frmLogin).GetField("_dtDatabaseInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                    Assert.Equal(name, info.AsEnumerable().Single(r => r.Field<string>("DBName") == Company.DBName).Field<string>("SherkatName"));
+                }
+            }
+            finally { Company.Open(); Rename(name); }
+        }
+
         // A backup file that is not there is refused before the database is touched.
         [Fact]
         public void RestoreFromMissingFileFails()
@@ -80,7 +115,7 @@ namespace Fenvonex.Tests
             Globals.BackUpFilePassword = "pt-1403";
             try
             {
-                var exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../003_PrileTor/bin/Debug/PrileTor.exe"));
+                var exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../build/bin/Debug/PrileTor.exe"));
                 var psi = new ProcessStartInfo("mono", $"\"{exe}\" backup {Company.DBName} \"{dir}\"") { UseShellExecute = false };
                 psi.EnvironmentVariables["HOME"] = Directory.CreateDirectory(Path.Combine(dir, "home")).FullName;
                 using (var p = Process.Start(psi)) Assert.True(p.WaitForExit(180000), "PrileTor did not end");
