@@ -289,8 +289,10 @@ namespace Fenvonex
                 return sanadID > 0 && s.SaveSanadRadif(sanadID, ToHID, sharh, "", dr[1].MyToDecimal(), 0, rel, ID) && s.SaveSanadRadif(sanadID, fromHID, sharh, "", 0, dr[1].MyToDecimal(), rel, ID)
                     && SetFieldValue("Daryaft", "ID", ID, ("SanadID2", (object)sanadID, true));
             }
+            /// <summary>The cheque comes back from the bank to the cash box: it leaves the bank (DestinationHesab) for the account that holds it.</summary>
             public string FromDarHesabToOvdatBeSandoogh(long ID, string Tarikh, bool b1 = true, bool b2 = true, bool b3 = true, bool b4 = true, object x = null)
-                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh, SanadHID: "")) ? ID.ToString() : "";
+                => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh, SanadHID: "")
+                    && ExecuteQuery_NonQuery("UPDATE [Daryaft] SET [DestinationHesab]=[HesabID],[DestinationHesabName]=[HesabName] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) > 0) ? ID.ToString() : "";
             public string FromNaghdVarizToSandoogh(long ID, string Tarikh)
                 => (Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh, SanadHID: "")) ? ID.ToString() : "";
             public string FromNaghdToSandoogh(long ID, string Tarikh)

@@ -63,7 +63,7 @@ namespace Fenvonex
                 decimal Sood, decimal GhabelePardakht, string s22, string TarikhShoro, string Tozihat, bool HazinehSood)
             {
                 var id = NewVaamID(TypeID);
-                return SaveTashilat(id, Tarikh, Zaman, TypeID, TypeName, CID, CName, Name, Bank, Shobeh, ShomarehHesab, AvvalDore, MablaghKhales, n14, n15, TedadAghsat, MablaghGhest,
+                return new Hesab().SaveHesab(id, Name, false) && SaveTashilat(id, Tarikh, Zaman, TypeID, TypeName, CID, CName, Name, Bank, Shobeh, ShomarehHesab, AvvalDore, MablaghKhales, n14, n15, TedadAghsat, MablaghGhest,
                     FaseleyeAghsat, n19, Sood, GhabelePardakht, s22, TarikhShoro, Tozihat, HazinehSood) ? id : "";
             }
         }

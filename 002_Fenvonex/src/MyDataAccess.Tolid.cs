@@ -126,7 +126,11 @@ namespace Fenvonex
             public bool DeleteVaam(string ID) => DeleteVaamForUpdate(ID) & ExecuteQuery_NonQuery("DELETE FROM [Tashilat] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID ?? "") }) > 0;
             /// <summary>Amount of the first unpaid instalment of the loan.</summary>
             public decimal GetMablagheGhest(string ID)
-                => ExecuteQuery_Scalar("SELECT TOP(1) [Mablagh] FROM [TashilatRadif] WHERE [ID]=@ID AND ISNULL([Pardakht],0)=0 ORDER BY [Radif]", SqlParams: new[] { P("@ID", ID ?? "") }).MyToDecimal();
+                => ExecuteQuery_Scalar("SELECT TOP(1) [RdfMablaghGhabelePardakht] FROM [TashilatRadif] WHERE [ID]=@ID AND ISNULL([RdfTarikhTasfiye],'')='' ORDER BY [Radif]", SqlParams: new[] { P("@ID", ID ?? "") }).MyToDecimal();
+            /// <summary>Settles that instalment (the first unpaid one) on the date, as frmAghsateSarResidShode settles one.</summary>
+            public bool SetGhestPardakhtShode(string ID, string Tarikh)
+                => ExecuteQuery_NonQuery("UPDATE [TashilatRadif] SET [RdfTarikhTasfiye]=@t,[Pardakht]=1 WHERE [ID]=@ID AND [Radif]=(SELECT MIN([Radif]) FROM [TashilatRadif] WHERE [ID]=@ID AND ISNULL([RdfTarikhTasfiye],'')='')",
+                    SqlParams: new[] { P("@t", Tarikh ?? ""), P("@ID", ID ?? "") }) > 0;
 
             /// <summary>Saves the instalments of the loan: each row of the table (columns named as TashilatRadif's) with the loan's ID.</summary>
             public bool SaveTashilatRadif(string ID, DataTable Rows)

@@ -26,6 +26,12 @@ namespace Fenvonex
             { enumDaryaftPardakhtType.Daryaft, "دریافت" }, { enumDaryaftPardakhtType.Pardakht, "پرداخت" }, { enumDaryaftPardakhtType.All, "همه" },
             { enumDaryaftPardakhtType.WhereIs_All, "همه" }, { enumDaryaftPardakhtType.Ehaleh, "حواله" }, { enumDaryaftPardakhtType.Barat, "برات" },
             { enumDaryaftPardakhtType.Sanad, "سند" }, { enumDaryaftPardakhtType.SarResidShode, "سررسید شده" }, { enumDaryaftPardakhtType.Khodkar, "خودکار" },
+            { enumDaryaftPardakhtType.Ehlali, "احاله" }, { enumDaryaftPardakhtType.PardakhtBeBaNKBySanad, "چک" },   // the payment screen's tab and its issued-cheque rows
+            // the rows of the cheque reports' summary (frmReportAsnad)
+            { enumDaryaftPardakhtType.DaryaftCheqMoshtari, "دریافت چک مشتری" }, { enumDaryaftPardakhtType.PishDaryaftPardakht, "پیش دریافت / پرداخت" },
+            { enumDaryaftPardakhtType.DaryaftSayer, "سایر دریافت ها" }, { enumDaryaftPardakhtType.PardakhtSayer, "سایر پرداخت ها" }, { enumDaryaftPardakhtType.ChargeSim, "شارژ سیم کارت" },
+            { enumDaryaftPardakhtType.ChargePayment, "شارژ پرداخت" }, { enumDaryaftPardakhtType.ChargeCard, "شارژ کارت" }, { enumDaryaftPardakhtType.KarmozdChargeCardPos, "کارمزد شارژ کارت / کارتخوان" },
+            { enumDaryaftPardakhtType.KarmozdChargeSim, "کارمزد شارژ سیم کارت" }, { enumDaryaftPardakhtType.WithCharge, "جمع با شارژ" },
         };
 
         /// <summary>Persian name of a receipt/payment type, state or place.</summary>

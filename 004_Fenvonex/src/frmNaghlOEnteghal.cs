@@ -144,11 +144,11 @@ namespace Fenvonex
             if (!CheckUserProfilePermission(isEdit ? MyDataAccess.enumUserProfilePermisionTypes.ویرایش : MyDataAccess.enumUserProfilePermisionTypes.درج)) return;
             long id = isEdit ? _ID : MyDataAccess.ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [" + Tbl + "]").MyToLong();
             var prms = new[] { new SqlParameter("@ID", id), new SqlParameter("@t", hftbTarikh.Text), new SqlParameter("@s", cbSrc.SelectedValue.MyToString()), new SqlParameter("@sn", cbSrc.Text),
-                new SqlParameter("@d", cbDst.SelectedValue.MyToString()), new SqlParameter("@m", hftbMablagh.NumericValue), new SqlParameter("@z", hftbTozihat.Text),
+                new SqlParameter("@d", cbDst.SelectedValue.MyToString()), new SqlParameter("@dn", cbDst.Text), new SqlParameter("@m", hftbMablagh.NumericValue), new SqlParameter("@z", hftbTozihat.Text),
                 new SqlParameter("@u", Globals.CurrentUserID.ToString()) };
             bool ok = MyDataAccess.ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [" + Tbl + "] WHERE [ID]=@ID) " +
-                "UPDATE [" + Tbl + "] SET [Tarikh]=@t,[SrcHesab]=@s,[SrcHesabName]=@sn,[DstHesab]=@d,[Mablagh]=@m,[Tozihat]=@z,[UserID]=@u WHERE [ID]=@ID " +
-                "ELSE INSERT INTO [" + Tbl + "]([ID],[Tarikh],[SrcHesab],[SrcHesabName],[DstHesab],[Mablagh],[Tozihat],[UserID]) VALUES(@ID,@t,@s,@sn,@d,@m,@z,@u)", SqlParams: prms) > 0;
+                "UPDATE [" + Tbl + "] SET [Tarikh]=@t,[SrcHesab]=@s,[SrcHesabName]=@sn,[DstHesab]=@d,[DstHesabName]=@dn,[Mablagh]=@m,[Tozihat]=@z,[UserID]=@u WHERE [ID]=@ID " +
+                "ELSE INSERT INTO [" + Tbl + "]([ID],[Tarikh],[SrcHesab],[SrcHesabName],[DstHesab],[DstHesabName],[Mablagh],[Tozihat],[UserID]) VALUES(@ID,@t,@s,@sn,@d,@dn,@m,@z,@u)", SqlParams: prms) > 0;
             // the voucher: debit the destination, credit the source
             ok = ok && new MyDataAccess.ResetRebuildDatabase().ReGenerateSanadeHesabdari_NaghlOEnteghalBankSandoogh(null, new[] { id }).RsltTamam;
             long sanadID = MyDataAccess.ExecuteQuery_Scalar("SELECT [SanadID] FROM [" + Tbl + "] WHERE [ID]=@ID", SqlParams: new[] { new SqlParameter("@ID", id) }).MyToLong();

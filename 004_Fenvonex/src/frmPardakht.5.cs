@@ -1063,6 +1063,9 @@ namespace Fenvonex
                 // The voucher is built after the account list and invoice link are saved, so it
                 // can use them.
                 Globals.mdap.MakePardakhtSanad(lastPardakhtID);
+                // A loan's payment settles the instalment whose amount the loan mode offered.
+                if (_FormMode == enumFormMode.Tashilat)
+                    success &= new MyDataAccess.Tashilat().SetGhestPardakhtShode(cbAshkhas.SelectedValue.MyToString(), hftbTarikh.Text);
 
                 hHesabInfo1.ReloadInfo();
                 // The voucher number in the result message is read back from the stored payment,

@@ -15,7 +15,7 @@ namespace Fenvonex
             hftbAz.Text = Globals.CurrentSaleMali + "/01/01";   // loans run for months: every loan of the financial year, unless the user narrows it
         }
 
-        protected override string Query => "SELECT t.*,(SELECT ISNULL(SUM(r.[Mablagh]),0) FROM [TashilatRadif] AS r WHERE r.[ID]=t.[ID] AND ISNULL(r.[Pardakht],0)=1) AS [Pardakhti] " +
+        protected override string Query => "SELECT t.*,(SELECT ISNULL(SUM(r.[RdfMablaghGhabelePardakht]),0) FROM [TashilatRadif] AS r WHERE r.[ID]=t.[ID] AND ISNULL(r.[RdfTarikhTasfiye],'')<>'') AS [Pardakhti] " +
             "FROM [Tashilat] AS t WHERE ISNULL(t.[TypeID],'')<>'Aghsaat' AND t.[Tarikh] BETWEEN @Az AND @Ta ORDER BY t.[Tarikh],t.[ID]";
 
         protected override bool DoNew()

@@ -204,7 +204,7 @@ namespace Fenvonex.Tests
         }
 
         // Money paid from a cash box into a bank account (frmNaghlOEnteghal, Sandoogh_Bank): the voucher debits the bank and credits
-        // the cash box, and the transfer list shows it; deleted there, its voucher rows go too.
+        // the cash box, and the transfer list shows it with its source and destination; deleted there, its voucher rows go too.
         [Fact]
         public void TransferFromCashBoxToBankIsListed()
         {
@@ -231,6 +231,7 @@ namespace Fenvonex.Tests
             Assert.Contains(rows, r => r[0].MyToString() == "951" && r[2].MyToDecimal() == 640000);
 
             var listed = Listed(new frmViewListeNaghlOEnteghalBankSandoogh(), "1403/07/20", "1403/07/20").AsEnumerable().Single(r => r["ID"].MyToLong() == r0[0].MyToLong());
+            Assert.Equal(("صندوق انتقال آزمون", "بانک انتقال آزمون"), (listed["SrcHesabName"].MyToString(), listed["DstHesabName"].MyToString()));   // from and to
 
             // deleted from the list, it takes its voucher rows with it
             using (var list = new frmViewListeNaghlOEnteghalBankSandoogh())

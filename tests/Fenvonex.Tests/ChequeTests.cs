@@ -10,7 +10,7 @@ namespace Fenvonex.Tests
 {
     /// <summary>
     /// A received cheque moved through its states with the MyDataAccess calls of the cheque screens
-    /// (frmChqToDarJaryaneVosol, frmChqDarJaryanToVosol), read back by the lists of those screens.
+    /// (frmChqToDarJaryaneVosol, frmChqDarJaryanToVosol, frmChqDarJaryanToSandoogh), read back by the lists of those screens.
     /// </summary>
     [Collection("db")]
     public class ChequeTests
@@ -58,6 +58,24 @@ namespace Fenvonex.Tests
             Assert.Equal(id.ToString(), Globals.mdad.FromDarHesabToVosol(id, "1403/06/01", 15000));
             Assert.DoesNotContain(id, Listed<frmChqDarJaryanToVosol>());
             Assert.Contains(id, Listed<frmChqVosolToDarJaryan>());
+        }
+
+        // A cheque given to the bank for collection comes back to the cash box (frmChqDarJaryanToSandoogh.DoAction): it leaves the bank
+        // for the account that holds it, and is offered for the bank again.
+        [Fact]
+        public void ChequeBackFromTheBankLeavesTheBank()
+        {
+            var id = Globals.mdad.SaveDaryaft(MyDataAccess.enumDaryaftPardakhtType.Cheque, "1403/05/02", "", "", "103002", "مشتری چک", false, "", "445577", "1403/06/02",
+                2000000, 0, 0, "", "", "ملت", "مرکزی", "", "", "7001", "", "", "", "چک آزمون عودت", "", "103099", "اسناد دریافتنی آزمون", 0, "", "", "", false, false, false, "", "", "", "");
+            // frmChqToDarJaryaneVosol.DoAction, to the bank account chosen
+            Assert.True(Globals.mdad.UpdateVaziatWhereIs(id, MyDataAccess.enumDaryaftPardakhtType.JarayaneVosool, MyDataAccess.enumDaryaftPardakhtType.DarHesab, "1403/05/10")
+                && MyDataAccess.SetFieldValue("Daryaft", "ID", id, ("DestinationHesab", (object)"102001", true), ("DestinationHesabName", (object)"بانک ملت", true)));
+            Assert.Contains(id, Listed<frmChqDarJaryanToSandoogh>());
+
+            Assert.Equal(id.ToString(), Globals.mdad.FromDarHesabToOvdatBeSandoogh(id, "1403/05/20"));
+            var r = MyDataAccess.ExecuteQuery_GetDataTableFirstRow("SELECT [DestinationHesab],[DestinationHesabName] FROM [Daryaft] WHERE [ID]=" + id);
+            Assert.Equal(("103099", "اسناد دریافتنی آزمون"), (r[0].MyToString(), r[1].MyToString()));
+            Assert.Contains(id, Listed<frmChqToDarJaryaneVosol>());
         }
     }
 }

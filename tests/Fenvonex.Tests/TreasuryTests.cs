@@ -21,9 +21,9 @@ namespace Fenvonex.Tests
     {
         public TreasuryTests() => Company.Open();
 
-        const string Bank = "771", Cash = "772", Group = "773", Person = "773001";
+        internal const string Bank = "771", Cash = "772", Group = "773", Person = "773001";
 
-        static object Fld(object o, string name)
+        internal static object Fld(object o, string name)
         {
             for (var t = o.GetType(); t != null; t = t.BaseType)
             {
@@ -32,10 +32,10 @@ namespace Fenvonex.Tests
             }
             throw new MissingFieldException(o.GetType().Name, name);
         }
-        static void Set(object o, string name, string prop, object value) { var c = Fld(o, name); c.GetType().GetProperty(prop).SetValue(c, value); Pump(); }
-        static void Text(object o, string name, string text) => ((Control)Fld(o, name)).Text = text;
-        static void Click(object o, string name) { var c = Fld(o, name); c.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(c, null); Pump(); }
-        static void Pump(int n = 10) { for (int i = 0; i < n; i++) { Application.DoEvents(); Thread.Sleep(20); } }
+        internal static void Set(object o, string name, string prop, object value) { var c = Fld(o, name); c.GetType().GetProperty(prop).SetValue(c, value); Pump(); }
+        internal static void Text(object o, string name, string text) => ((Control)Fld(o, name)).Text = text;
+        internal static void Click(object o, string name) { var c = Fld(o, name); c.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(c, null); Pump(); }
+        internal static void Pump(int n = 10) { for (int i = 0; i < n; i++) { Application.DoEvents(); Thread.Sleep(20); } }
         static DataTable Q(string sql, params (string, object)[] p) => MyDataAccess.ExecuteQuery_GetDataTable(sql, SqlParams: p.Select(x => new SqlParameter(x.Item1, x.Item2)).ToArray());
         static string Vaziat(string table, long id) => Q("SELECT [Vaziat] FROM [" + table + "] WHERE [ID]=@ID", ("@ID", id)).Rows[0][0].MyToString();
         static List<long> Ids(DataGridView g) => g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "ID").Value.MyToLong()).ToList();
@@ -72,10 +72,10 @@ namespace Fenvonex.Tests
         }
         static string Texts(Control c) => c.Text + " " + string.Join(" ", c.Controls.Cast<Control>().Select(Texts));
 
-        static T Open<T>(T frm) where T : Form { frm.Show(); Pump(40); return frm; }
+        internal static T Open<T>(T frm) where T : Form { frm.Show(); Pump(40); return frm; }
 
         /// <summary>A bank account, a cash box and a person, as frmHesabeBanki, frmSandoogh and frmAshkhas save them.</summary>
-        static void Accounts()
+        internal static void Accounts()
         {
             foreach (var (id, name) in new[] { (Bank, "جاری آزمون خزانه"), (Cash, "صندوق آزمون خزانه"), (Group, "گروه آزمون خزانه"), (Person, "شخص آزمون خزانه") })
                 Assert.True(Globals.mdah.SaveHesab(id, name, false));
@@ -90,12 +90,12 @@ namespace Fenvonex.Tests
         }
 
         /// <summary>Saves a payment on frmPardakht opened for the type as the menu opens it; gives its number.</summary>
-        static long Pay(MyDataAccess.enumDaryaftPardakhtType type, Action<frmPardakht> fill)
+        static long Pay(MyDataAccess.enumDaryaftPardakhtType type, Action<frmPardakht> fill, Action<frmPardakht> saved = null)
         {
             long before = Q("SELECT ISNULL(MAX([ID]),0) FROM [Pardakht]").Rows[0][0].MyToLong();
             List<string> shown;
             using (var f = new frmPardakht(type, frmPardakht.enumFormMode.Pardakht))
-                shown = Answering(() => { Open(f); Set(f, "hFieldTextBoxMoshtari1", "HID", Person); fill(f); Click(f, "btnSave"); f.Close(); });
+                shown = Answering(() => { Open(f); Set(f, "hFieldTextBoxMoshtari1", "HID", Person); fill(f); Click(f, "btnSave"); saved?.Invoke(f); f.Close(); });
             long id = Q("SELECT ISNULL(MAX([ID]),0) FROM [Pardakht]").Rows[0][0].MyToLong();
             Assert.True(id > before, "the payment " + type + " is not saved: " + string.Join(" / ", shown));
             return id;
@@ -113,11 +113,11 @@ namespace Fenvonex.Tests
             return id;
         }
 
-        static long IssueCheque(string no, string amount) => Pay(MyDataAccess.enumDaryaftPardakhtType.Cheque, f =>
+        static long IssueCheque(string no, string amount, Action<frmPardakht> saved = null) => Pay(MyDataAccess.enumDaryaftPardakhtType.Cheque, f =>
         {
             Text(f, "tbChqHftbMablagh", amount); Text(f, "tbChqHftbShCheq", no); Text(f, "tbChqHftbSarResid", "1403/09/01");
             Text(f, "tbChqHftbBank", "ملت"); Text(f, "tbChqHftbShobeh", "مرکزی"); Text(f, "tbChqHftbShHesab", "7710");
-        });
+        }, saved);
 
         static long ReceiveCheque(string no) => Receive(frmDaryaft.enumFormMode.SodorCheq, f =>
         {
@@ -311,6 +311,39 @@ namespace Fenvonex.Tests
             Assert.Equal("DarSandoogh", Vaziat("Daryaft", d));
         }
 
+        // The row of a cheque just issued on the payment screen enables its print-cheque button (behind the lock window's InitLock, which the
+        // log-in window runs: no lock, the program's trial version; what the print shows stays as the licence check leaves it).
+        [Fact]
+        public void IssuedChequeRowEnablesChequePrint()
+        {
+            new frmLock().InitLock();
+            Accounts();
+            bool enabled = false;
+            IssueCheque("771501", "500000", f => enabled = ((Control)Fld(f, "btnPrintCheque")).Enabled);
+            Assert.True(enabled);
+        }
+
+        // A payment assigned to another party (tab "واگذار به دیگری / احاله") is saved under its Persian type name, which the payment lists
+        // show, and the summary grid of the cheque reports (frmReportAsnad, paid and received tabs) names its rows in Persian.
+        [Fact]
+        public void PaymentTypesAndChequeSummaryReadInPersian()
+        {
+            Accounts();
+            long id = Pay(MyDataAccess.enumDaryaftPardakhtType.Havalejat, f => { Set(f, "tbEhlHftbMoshtari", "HID", Bank); Text(f, "tbEhlHftbMablagh", "300000"); });
+            Assert.Equal("احاله", Q("SELECT [TypeName] FROM [Pardakht] WHERE [ID]=@ID", ("@ID", id)).Rows[0][0].MyToString());
+            var names = new List<string>();
+            foreach (var tab in new[] { 0, 1 })
+                using (var f = new frmReportAsnad(tab, "", "", ""))
+                    Answering(() =>
+                    {
+                        Open(f); Click(f, "btnShow");
+                        names.AddRange(((DataGridView)Fld(f, "dgvAmaar")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cResidType"].Value.MyToString()));
+                        f.Close();
+                    });
+            Assert.Equal(14, names.Count);
+            Assert.All(names, n => Assert.DoesNotMatch("[A-Za-z]", n));
+        }
+
         // The cheque print screen (open in the program's trial mode, as frmLock leaves it without a lock) shows the payment's cheque on its template and exports it.
         [Fact]
         public void ChequePrints()
@@ -344,9 +377,11 @@ namespace Fenvonex.Tests
             }
         }
 
-        // A loan of 90,000,000 with 9,000,000 interest in three instalments of 33,000,000: the schedule is made, the loan is saved with its rows and voucher, and listed.
+        // A loan of 90,000,000 with 9,000,000 interest in three instalments of 33,000,000, the first due today: the schedule is made, the loan is saved
+        // with its account, rows and voucher; its first instalment is paid on frmPardakht's loan mode (menu "pay loan instalments"), which offers its
+        // amount; the loan list shows it paid and the main window's due loans no longer count it.
         [Fact]
-        public void LoanWithInstalmentsIsRecorded()
+        public void LoanIsRecordedAndItsFirstInstalmentPaid()
         {
             Accounts();
             // a loan type under the loans heading (207) that the screen lists, as frmHesab adds accounts
@@ -359,7 +394,7 @@ namespace Fenvonex.Tests
                     Set(f, "hFieldTextBoxMoshtariVert1", "HID", Bank);
                     Text(f, "hftbName", "وام تجهیزات آزمون"); Text(f, "hftbBank", "ملت"); Text(f, "hftbTarikh", "1403/02/01");
                     Text(f, "hftbMablaghKhales", "90000000"); Text(f, "hftbSood", "9000000"); Text(f, "hftbGhabelePardakht", "99000000");
-                    Text(f, "hftbTedadAghsat", "3"); Text(f, "hftbMablaghGhest", "33000000"); Text(f, "hftbFaseleyeAghsat", "30"); Text(f, "hftbTarikhShoro", "1403/03/01");
+                    Text(f, "hftbTedadAghsat", "3"); Text(f, "hftbMablaghGhest", "33000000"); Text(f, "hftbFaseleyeAghsat", "30"); Text(f, "hftbTarikhShoro", Globals.Shamsi.AddDay(ShamsiDate.Emrooz, -30));
                     Click(f, "btnCalcSarResid");
                     Assert.Equal(3, ((DataGridView)Fld(f, "hDataGridView1")).Rows.Count);
                     Click(f, "btnSave");
@@ -368,15 +403,44 @@ namespace Fenvonex.Tests
             var loan = Q("SELECT [ID],[GhabelePardakht] FROM [Tashilat] WHERE [Name]=@n", ("@n", "وام تجهیزات آزمون")).Rows[0];
             var id = loan[0].MyToString();
             Assert.Equal(99000000m, loan[1].MyToDecimal());
+            Assert.Equal("وام تجهیزات آزمون", Globals.mdah.GetHesabName(id));   // the loan's own account
             Assert.Equal(3, Q("SELECT * FROM [TashilatRadif] WHERE [ID]=@ID", ("@ID", id)).Rows.Count);
             Assert.True(Q("SELECT COUNT(*) FROM [SanadRadif] WHERE [RelatedDoc]=@r", ("@r", "tashilat-" + id)).Rows[0][0].MyToLong() > 0);
+
+            string Due()   // the main window's due figures (its recalc button), the loans' line
+            {
+                using (var m = new frmMain_Simple())
+                {
+                    typeof(frmMain_Simple).GetMethod("btnRecalcElanHa_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m, new object[] { null, EventArgs.Empty });
+                    return ((Control)Fld(m, "lblTashilat")).Text;
+                }
+            }
+            Assert.Equal(string.Format("{0}ردیف/{1:N0} ریال", 1, 33000000m), Due());
+
+            long before = Q("SELECT ISNULL(MAX([ID]),0) FROM [Pardakht]").Rows[0][0].MyToLong();
+            List<string> shown;
+            using (var f = new frmPardakht(MyDataAccess.enumDaryaftPardakhtType.Naghd, frmPardakht.enumFormMode.Tashilat, string.Empty))
+                shown = Answering(() =>
+                {
+                    Open(f);
+                    Set(f, "cbAshkhas", "SelectedValue", loan[0]);
+                    Assert.Equal(33000000m, ((hFieldTextBox)Fld(f, "tbNgdHftbMablagh")).NumericValue);   // the instalment's amount is offered
+                    Set(f, "tbNgdCbSandoogh", "SelectedValue", Cash);
+                    Click(f, "btnSave");
+                    f.Close();
+                });
+            Assert.DoesNotContain(shown, s => s.Contains("هیچ حسابی"));
+            var paid = Q("SELECT [CID],[Mablagh] FROM [Pardakht] WHERE [ID]>@b", ("@b", before)).Rows[0];
+            Assert.Equal((id, 33000000m), (paid[0].MyToString(), paid[1].MyToDecimal()));
+            Assert.Equal(string.Format("{0}ردیف/{1:N0} ریال", 0, 0m), Due());
 
             using (var f = new frmTashilatList())
                 Answering(() =>
                 {
                     Open(f); Text(f, "hftbAz", "1403/01/01"); Text(f, "hftbTa", "1403/12/29"); Click(f, "btnShow");
                     var g = (DataGridView)Fld(f, "hDataGridView1");
-                    Assert.Contains(g.Rows.Cast<DataGridViewRow>(), x => x.Cells.Cast<DataGridViewCell>().Any(c => c.OwningColumn.DataPropertyName == "ID" && c.Value.MyToString() == id));
+                    var row = g.Rows.Cast<DataGridViewRow>().Single(x => x.Cells.Cast<DataGridViewCell>().Any(c => c.OwningColumn.DataPropertyName == "ID" && c.Value.MyToString() == id));
+                    Assert.Equal(33000000m, row.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Pardakhti").Value.MyToDecimal());
                     f.Close();
                 });
         }
