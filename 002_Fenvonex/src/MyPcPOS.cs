@@ -205,10 +205,10 @@ namespace Fenvonex
             // sleep.
             frPr.Update();
             // Each ID is padded with zeros to at least 1, 3 and 6 characters. For example, a payer
-            // of "7" becomes "007" and a null target becomes "000000". Longer values are left as
-            // they are.
+            // of "7" becomes "007"; no payer stays blank, as the terminal takes it. Longer values
+            // are left as they are.
             FactorID = (FactorID ?? "").PadLeft(1, '0');
-            HID4Payer = (HID4Payer ?? "").PadLeft(3, '0');
+            HID4Payer = HID4Payer.MyIsNEWS() ? "" : HID4Payer.PadLeft(3, '0');
             HID4Target = (HID4Target ?? "").PadLeft(6, '0');
 
             try

@@ -371,7 +371,7 @@ namespace Fenvonex
                         // receipt and its voucher are stored.
                         if ((this.cbDaryaftType.SelectedIndex == 3) && (this.cbTargetPOS.SelectedIndex > 0))
                         {
-                            MyPcPOS.CheckAndSetSelectedTargetPOS(this, this.cbTargetPOS.InnerComboBox.SelectedItem, mablagh, hID, hesabID, null, true);
+                            MyPcPOS.CheckAndSetSelectedTargetPOS(this, this.cbTargetPOS.InnerComboBox.SelectedItem, mablagh, null, hID, hesabID, true);
                         }
                         // The receipt date is remembered so that the next form can start from it.
                         Globals.LastUsedDate = this.hftbTarikh.Text;
@@ -726,7 +726,7 @@ namespace Fenvonex
                         this.hHesabInfo1.ReloadInfo();
                         if ((this.cbDaryaftType.SelectedIndex == 3) && (this.cbTargetPOS.SelectedIndex > 0))
                         {
-                            MyPcPOS.CheckAndSetSelectedTargetPOS(this, this.cbTargetPOS.InnerComboBox.SelectedItem, mablagh, hID, hesabID, null, true);
+                            MyPcPOS.CheckAndSetSelectedTargetPOS(this, this.cbTargetPOS.InnerComboBox.SelectedItem, mablagh, null, hID, hesabID, true);
                         }
                         Globals.LastUsedDate = this.hftbTarikh.Text;
                         // The voucher id is read back from storage because new mode keeps no local

@@ -285,7 +285,7 @@ namespace Fenvonex
                     {
                         MyPcPOS.CheckAndSetSelectedTargetPOS(
                             this, this.cbTargetPOS.InnerComboBox.SelectedItem,
-                            Mablagh, DestHesab, null, null);
+                            Mablagh, null, _HID, DestHesab);
                     }
                     //*****
                     _row.Cells[this.cChanged.Name].Value = true;
@@ -434,7 +434,7 @@ namespace Fenvonex
                     {
                         MyPcPOS.CheckAndSetSelectedTargetPOS(
                             this, this.cbTargetPOS.InnerComboBox.SelectedItem,
-                            Mablagh, DestHesab, null, null);
+                            Mablagh, null, _HID, DestHesab);
                     }
                      
                     //*****

@@ -66,6 +66,7 @@ namespace Fenvonex
             this.tb8POSConnectionType.Name = "tb8POSConnectionType";
             this.tb8POSConnectionType.Size = new System.Drawing.Size(700, 28);
             this.tb8POSConnectionType.Caption = "نوع اتصال";
+            this.tb8POSConnectionType.Items = new string[] { "ندارد", "سریال / COM", "شبکه / LAN" };
             this.tb8POSConnectionType.SelectedIndexChanged += new System.EventHandler(this.tb8POSConnectionType_SelectedIndexChanged);
             this.tb8POSConnPrmLan.Controls.Add(this.tb8POSConnPrmLanHftbIpPort);
             this.tb8POSConnPrmLan.Controls.Add(this.tb8POSConnPrmLanHftbIpAddr);
@@ -96,14 +97,17 @@ namespace Fenvonex
             this.tb8POSConnPrmComCbBaud.Name = "tb8POSConnPrmComCbBaud";
             this.tb8POSConnPrmComCbBaud.Size = new System.Drawing.Size(150, 28);
             this.tb8POSConnPrmComCbBaud.Caption = "سرعت";
+            this.tb8POSConnPrmComCbBaud.Items = new string[] { "110", "300", "600", "1200", "2400", "4800", "9600", "14400", "19200", "38400", "57600", "115200", "128000", "256000" };
             this.tb8POSConnPrmComCbParity.Dock = System.Windows.Forms.DockStyle.Right;
             this.tb8POSConnPrmComCbParity.Name = "tb8POSConnPrmComCbParity";
             this.tb8POSConnPrmComCbParity.Size = new System.Drawing.Size(150, 28);
             this.tb8POSConnPrmComCbParity.Caption = "توازن";
+            this.tb8POSConnPrmComCbParity.Items = new string[] { "Even", "Odd", "Mark", "Space", "None" };
             this.tb8POSConnPrmComCbStopBits.Dock = System.Windows.Forms.DockStyle.Right;
             this.tb8POSConnPrmComCbStopBits.Name = "tb8POSConnPrmComCbStopBits";
             this.tb8POSConnPrmComCbStopBits.Size = new System.Drawing.Size(150, 28);
             this.tb8POSConnPrmComCbStopBits.Caption = "بیت توقف";
+            this.tb8POSConnPrmComCbStopBits.Items = new string[] { "None", "One", "OnePointFive", "Two" };
             this.tb8PosBtnSaveCurSettingTemporary.Dock = System.Windows.Forms.DockStyle.Left;
             this.tb8PosBtnSaveCurSettingTemporary.Name = "tb8PosBtnSaveCurSettingTemporary";
             this.tb8PosBtnSaveCurSettingTemporary.Size = new System.Drawing.Size(90, 28);
