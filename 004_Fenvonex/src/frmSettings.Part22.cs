@@ -263,6 +263,7 @@ namespace Fenvonex
             this.tb4PnlPrinterSefaresh.ResumeLayout(false);
             this.tb8GrpBaskool.ResumeLayout(false);
             this.tb8GrpMagento.ResumeLayout(false);
+            this.tb8GrpPOS.ResumeLayout(false);
             this.tb8GrpSMS.ResumeLayout(false);
             this.tb8GrpSMSAutoSendItems.ResumeLayout(false);
             this.tb8GrpWinSvc.ResumeLayout(false);

@@ -6,6 +6,7 @@ using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Fenvonex.Tests
@@ -74,6 +75,7 @@ namespace Fenvonex.Tests
                     TreasuryTests.Open(f);
                     TreasuryTests.Set(f, "tb8POSCbList", "SelectedValue", "Melat");
                     TreasuryTests.Set(f, "tb8POSConnectionType", "SelectedIndex", 2);
+                    Assert.False(((Control)TreasuryTests.Fld(f, "tb8POSConnectionType")).Bounds.IntersectsWith(((Control)TreasuryTests.Fld(f, "tb8POSConnPrmLan")).Bounds));   // laid out, not under the network row
                     TreasuryTests.Text(f, "tb8POSConnPrmLanHftbIpAddr", "127.0.0.1"); TreasuryTests.Text(f, "tb8POSConnPrmLanHftbIpPort", port.ToString());
                     TreasuryTests.Click(f, "tb8PosBtnSaveCurSettingTemporary");
                     TreasuryTests.Click(f, "tb8BtnSaveErtebatat");
