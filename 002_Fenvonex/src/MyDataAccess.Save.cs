@@ -53,9 +53,9 @@ namespace Fenvonex
             public bool SaveTashilat(string ID, string Tarikh, string Zaman, string TypeID, string TypeName, string CID, string CName, string Name, string Bank, string Shobeh,
                 string ShomarehHesab, bool AvvalDore, decimal MablaghKhales, decimal n14, decimal n15, long TedadAghsat, decimal MablaghGhest, long FaseleyeAghsat, decimal n19,
                 decimal Sood, decimal GhabelePardakht, string s22, string TarikhShoro, string Tozihat, bool HazinehSood)
-                => Upsert("Tashilat", "ID", ID, ("Tarikh", Tarikh), ("Zaman", Zaman), ("TypeID", TypeID), ("TypeName", TypeName), ("CID", CID), ("CName", CName), ("Name", Name),
-                    ("Bank", Bank), ("Shobeh", Shobeh), ("ShomarehHesab", ShomarehHesab), ("AvvalDore", AvvalDore), ("MablaghKhales", MablaghKhales), ("TedadAghsat", TedadAghsat),
-                    ("MablaghGhest", MablaghGhest), ("FaseleyeAghsat", FaseleyeAghsat), ("Sood", Sood), ("GhabelePardakht", GhabelePardakht), ("TarikhShoro", TarikhShoro),
+                => Upsert("Tashilat", "ID", ID, ("Tarikh", Tarikh), ("Zaman", Zaman), ("TypeID", TypeID), ("TypeName", TypeName), ("TargetHID", CID), ("CName", CName), ("Name", Name),
+                    ("Bank", Bank), ("Shobeh", Shobeh), ("ShomarehHesab", ShomarehHesab), ("IsAvvalDore", AvvalDore), ("Mablagh", MablaghKhales), ("TedadGhest", TedadAghsat),
+                    ("MablagheGhest", MablaghGhest), ("FaseleyeAghsat", FaseleyeAghsat), ("Sood", Sood), ("GhabelePardakht", GhabelePardakht), ("TarikhShoro", TarikhShoro),
                     ("Tozihat", Tozihat), ("IsSingleStep", HazinehSood));
 
             public string SaveTashilat(string Tarikh, string Zaman, string TypeID, string TypeName, string CID, string CName, string Name, string Bank, string Shobeh,

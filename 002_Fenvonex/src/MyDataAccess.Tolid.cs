@@ -132,7 +132,7 @@ namespace Fenvonex
                 => ExecuteQuery_NonQuery("UPDATE [TashilatRadif] SET [RdfTarikhTasfiye]=@t,[Pardakht]=1 WHERE [ID]=@ID AND [Radif]=(SELECT MIN([Radif]) FROM [TashilatRadif] WHERE [ID]=@ID AND ISNULL([RdfTarikhTasfiye],'')='')",
                     SqlParams: new[] { P("@t", Tarikh ?? ""), P("@ID", ID ?? "") }) > 0;
 
-            /// <summary>Saves the instalments of the loan: each row of the table (columns named as TashilatRadif's) with the loan's ID.</summary>
+            /// <summary>Saves the instalments of the loan: each row of the table (columns named as TashilatRadif's) with the loan's ID; an empty cell takes its column's default.</summary>
             public bool SaveTashilatRadif(string ID, DataTable Rows)
             {
                 if (Rows == null) return false;
@@ -142,7 +142,7 @@ namespace Fenvonex
                 {
                     if (dr.RowState == DataRowState.Deleted) continue;
                     var prms = new List<SqlParameter> { P("@ID", ID) };
-                    for (int i = 0; i < cols.Count; i++) prms.Add(P("@c" + i, dr[cols[i]]));
+                    for (int i = 0; i < cols.Count; i++) prms.Add(P("@c" + i, dr.IsNull(cols[i]) ? Rows.Columns[cols[i]].DefaultValue : dr[cols[i]]));
                     ok &= ExecuteQuery_NonQuery("INSERT INTO [TashilatRadif]([ID]" + string.Concat(cols.Select(c => ",[" + c + "]")) + ") VALUES(@ID" + string.Concat(cols.Select((c, i) => ",@c" + i)) + ")", SqlParams: prms.ToArray()) > 0;
                 }
                 return ok;

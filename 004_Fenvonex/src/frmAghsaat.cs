@@ -158,10 +158,10 @@ namespace Fenvonex
             _HaveAghsaat_ID = ID;
             hftbID.Text = ID.ToString();
             hftbTarikh.Text = dr["Tarikh"].MyToString();
-            hftbMoshtari.HID = dr["CID"].MyToString();
+            hftbMoshtari.HID = dr["TargetHID"].MyToString();
             hftbMablagh.NumericValue = dr["Mablagh"].MyToDecimal();
             hftbSood.NumericValue = dr["Sood"].MyToDecimal();
-            hftbTedad.NumericValue = dr["TedadAghsat"].MyToDecimal();
+            hftbTedad.NumericValue = dr["TedadGhest"].MyToDecimal();
             hftbFasele.NumericValue = dr["FaseleyeAghsat"].MyToDecimal();
             hftbTarikhShoro.Text = dr["TarikhShoro"].MyToString();
             hftbTozihat.Text = dr["Tozihat"].MyToString();

@@ -8,7 +8,7 @@ namespace Fenvonex
     {
         public frmTashilatList()
             : base("لیست تسهیلات و وام ها", new[] { ("ID", "کد"), ("Tarikh", "تاریخ"), ("TypeName", "نوع"), ("Name", "عنوان"), ("CName", "طرف حساب"), ("Bank", "بانک"),
-                ("MablaghKhales", "مبلغ خالص"), ("Sood", "سود"), ("GhabelePardakht", "قابل پرداخت"), ("TedadAghsat", "تعداد اقساط"), ("MablaghGhest", "مبلغ قسط"),
+                ("Mablagh", "مبلغ خالص"), ("Sood", "سود"), ("GhabelePardakht", "قابل پرداخت"), ("TedadGhest", "تعداد اقساط"), ("MablagheGhest", "مبلغ قسط"),
                 ("Pardakhti", "پرداخت شده"), ("TarikhShoro", "شروع"), ("Tozihat", "توضیحات") })
         {
             btnNew.Visible = true;

@@ -270,7 +270,7 @@ namespace Fenvonex.Tests
         public void InstalmentBookSkipsTheNumberOfALoan()
         {
             var next = MyDataAccess.ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [Tashilat] WHERE [TypeID]='Aghsaat'").MyToLong();
-            MyDataAccess.ExecuteQuery_NonQuery("INSERT INTO [Tashilat]([ID],[Tarikh],[CID],[Name],[TypeID],[TedadAghsat]) VALUES(@ID,'1403/06/01','931',N'وام آزمون','',12)", ThrowExceptionOnErr: true,
+            MyDataAccess.ExecuteQuery_NonQuery("INSERT INTO [Tashilat]([ID],[Tarikh],[TargetHID],[Name],[TypeID],[TedadGhest]) VALUES(@ID,'1403/06/01','931',N'وام آزمون','',12)", ThrowExceptionOnErr: true,
                 SqlParams: new[] { new SqlParameter("@ID", next) });
             const long factorID = 9602;
             MyDataAccess.ExecuteQuery_NonQuery("IF NOT EXISTS(SELECT 1 FROM [Factor] WHERE [ID]=@ID) INSERT INTO [Factor]([ID],[Tarikh],[CID]) VALUES(@ID,'1403/08/02','931')", ThrowExceptionOnErr: true,
@@ -284,8 +284,8 @@ namespace Fenvonex.Tests
                 Assert.True(frm.SaveAghsaatForFactor(factorID));
             });
             Assert.True(frm._HaveAghsaat_ID > next);
-            var loan = Rows("SELECT [Name],[TypeID],[TedadAghsat] FROM [Tashilat] WHERE [ID]=@ID", ("@ID", next)).Rows[0];
-            Assert.Equal(("وام آزمون", "", 12L), (loan[0].MyToString(), loan[1].MyToString(), loan[2].MyToLong()));
+            var loan = Rows("SELECT [Name],[TypeID],[TedadGhest] FROM [Tashilat] WHERE [ID]=@ID", ("@ID", next)).Rows[0];
+            Assert.Equal(("وام آزمون", "", 12m), (loan[0].MyToString(), loan[1].MyToString(), loan[2].MyToDecimal()));
         }
     }
 }

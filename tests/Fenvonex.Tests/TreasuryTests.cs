@@ -439,10 +439,30 @@ namespace Fenvonex.Tests
                 {
                     Open(f); Text(f, "hftbAz", "1403/01/01"); Text(f, "hftbTa", "1403/12/29"); Click(f, "btnShow");
                     var g = (DataGridView)Fld(f, "hDataGridView1");
-                    var row = g.Rows.Cast<DataGridViewRow>().Single(x => x.Cells.Cast<DataGridViewCell>().Any(c => c.OwningColumn.DataPropertyName == "ID" && c.Value.MyToString() == id));
-                    Assert.Equal(33000000m, row.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Pardakhti").Value.MyToDecimal());
+                    DataGridViewRow Row() => g.Rows.Cast<DataGridViewRow>().Single(x => x.Cells.Cast<DataGridViewCell>().Any(c => c.OwningColumn.DataPropertyName == "ID" && c.Value.MyToString() == id));
+                    decimal Paid() => Row().Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Pardakhti").Value.MyToDecimal();
+                    Assert.Equal(33000000m, Paid());
+                    // edit (اصلاح): the loan opens with its values and instalments, and is saved again
+                    var seen = "";
+                    var t = new System.Windows.Forms.Timer { Interval = 300 };
+                    t.Tick += (s, e) =>
+                    {
+                        foreach (var w in Application.OpenForms.OfType<frmTashilat>().Where(x => x.Visible).ToList())
+                        {
+                            t.Stop();
+                            seen = string.Join("|", ((hFieldTextBox)Fld(w, "hftbMablaghKhales")).NumericValue, ((hFieldTextBox)Fld(w, "hftbTedadAghsat")).NumericValue, ((hFieldTextBox)Fld(w, "hftbMablaghGhest")).NumericValue,
+                                ((hFieldTextBoxMoshtariVert)Fld(w, "hFieldTextBoxMoshtariVert1")).HID, ((DataGridView)Fld(w, "hDataGridView1")).Rows.Count);
+                            Click(w, "btnSave");
+                            w.Close();
+                        }
+                    };
+                    g.CurrentCell = Row().Cells[0];
+                    t.Start(); Click(f, "btnEdit"); t.Dispose();
+                    Assert.Equal(string.Join("|", 90000000m, 3m, 33000000m, Bank, 3), seen);
+                    Assert.Equal(33000000m, Paid());
                     f.Close();
                 });
+            Assert.Equal(3, Q("SELECT * FROM [TashilatRadif] WHERE [ID]=@ID", ("@ID", id)).Rows.Count);
         }
     }
 }
