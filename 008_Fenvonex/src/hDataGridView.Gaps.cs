@@ -46,18 +46,24 @@ namespace Fenvonex
         }
 
         /// <summary>
-        /// Windows binds the columns again when the grid's BindingSource takes another list; Mono binds them only when
-        /// the grid's DataSource is set (columns bound while the BindingSource was empty show no values), so the grid is
-        /// bound again then.
+        /// Windows binds the columns again when the grid's BindingSource takes another list or its list gains a column
+        /// (a table filled after it was bound); Mono binds them only when the grid's DataSource is set (columns bound
+        /// while the BindingSource was empty show no values), so the grid is bound again then.
         /// </summary>
         protected override void OnDataSourceChanged(EventArgs e)
         {
             if (_BoundBindingSource != null) _BoundBindingSource.DataSourceChanged -= BoundBindingSource_DataSourceChanged;
+            if (_BoundBindingSource != null) _BoundBindingSource.ListChanged -= BoundBindingSource_ListChanged;
             _BoundBindingSource = Type.GetType("Mono.Runtime") != null ? base.DataSource as BindingSource : null;
             if (_BoundBindingSource != null) _BoundBindingSource.DataSourceChanged += BoundBindingSource_DataSourceChanged;
+            if (_BoundBindingSource != null) _BoundBindingSource.ListChanged += BoundBindingSource_ListChanged;
             base.OnDataSourceChanged(e);
         }
         private BindingSource _BoundBindingSource;
+        private void BoundBindingSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded) BoundBindingSource_DataSourceChanged(sender, e);
+        }
         private void BoundBindingSource_DataSourceChanged(object sender, EventArgs e)
         {
             var bs = base.DataSource;
