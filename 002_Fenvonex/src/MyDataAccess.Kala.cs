@@ -23,8 +23,8 @@ namespace Fenvonex
             public decimal GetKalaVazn(string IDKala, bool UseCache = false) => Dec("Vazn", IDKala);
             public string GetAvarezaKhas(string IDKala, bool UseCache = false) => Str("AvarezeKhas", IDKala);
             public string GetPacking(string IDKala, bool UseCache = false) => Str("Packing", IDKala);
-            public decimal GetKalaAyar(string IDKala, bool UseCache = false) => Dec("Ayar", IDKala);
-            public decimal GetKalaOjrateGeram(string IDKala, bool UseCache = false) => Dec("OjrateGeram", IDKala);
+            public decimal GetKalaAyar(string IDKala, bool UseCache = false) => Dec("T_Ayar", IDKala);
+            public decimal GetKalaOjrateGeram(string IDKala, bool UseCache = false) => Dec("T_OjratGeram", IDKala);
             public decimal GetKalaLastNerkheBazar(string IDKala) => Dec("LastNerkheBazar", IDKala);
             public decimal GetKalaLastFeeKharid(string IDKala, bool UseCache = false) => Dec("LastFeeKharid", IDKala);
 
@@ -207,7 +207,7 @@ namespace Fenvonex
             {
                 var id = NewKalaID(GroupID);
                 DBChangeTracker.Kala = DateTime.Now;
-                return ExecuteQuery_NonQuery("INSERT INTO [Kala]([ID],[ParentID],[Name],[IsGroup],[IsKala],[Vahed],[Vahed2],[Mahal],[KalaLocation],[IsPacked],[Packing],[TedadDarPack],[FeeForosh],[Fee],[Ayar],[OjrateGeram],[Vazn],[DarsadeAvarez],[DarsadeMaliat],[AvarezeKhas],[BarCode],[HaddeSefaresh],[Tozihat]) " +
+                return ExecuteQuery_NonQuery("INSERT INTO [Kala]([ID],[ParentID],[Name],[IsGroup],[IsKala],[Vahed],[Vahed2],[Mahal],[KalaLocation],[IsPacked],[Packing],[TedadDarPack],[FeeForosh],[Fee],[T_Ayar],[T_OjratGeram],[Vazn],[DarsadeAvarez],[DarsadeMaliat],[AvarezeKhas],[BarCode],[HaddeSefaresh],[Tozihat]) " +
                     "VALUES(@ID,@g,@n,@ig,@ik,@v,@v2,@m,@m,@pk,@p,@tp,@fee,@fee,@ay,@oj,@vz,@da,@dm,@ak,@b,@hs,@t)",   // Fee, KalaLocation and IsPacked as frmKala's edit writes and reads them
                     SqlParams: new[] { P("@ID", id), P("@g", GroupID), P("@n", Name), P("@ig", IsGroup), P("@ik", IsKala), P("@v", Vahed), P("@v2", HasVahed2 ? Vahed2 : ""), P("@m", Mahal), P("@pk", HasVahed2), P("@p", Packing),
                         P("@tp", TedadDarPack), P("@fee", Fee), P("@ay", Ayar), P("@oj", OjrateGeram), P("@vz", Vazn), P("@da", DarsadeAvarez), P("@dm", DarsadeMaliat), P("@ak", AvarezeKhas),
