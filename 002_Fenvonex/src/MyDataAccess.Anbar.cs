@@ -42,10 +42,10 @@ namespace Fenvonex
             public string GetKalaMojodi1And2ComposeString(decimal Mojodi1, string Vahed1, decimal Mojodi2, string Vahed2, string Separator)
                 => (Mojodi1.ToString("0.###") + " " + Vahed1).Trim() + (string.IsNullOrWhiteSpace(Vahed2) ? "" : " " + Separator + " " + (Mojodi2.ToString("0.###") + " " + Vahed2).Trim());
 
-            // The opening stock of a store is its SanadAnbar rows of kind AvvalDore.
+            // The opening stock of a store is its SanadAnbar rows of the action the goods screen (frmKala) writes them with.
             private static DataRow AvvaliyeRow(string IDKala, string AnbarID)
                 => ExecuteQuery_GetDataTableFirstRow("SELECT ISNULL(SUM([Varedeh]),0),ISNULL(SUM([Varedeh2]),0),ISNULL(SUM([Mablagh]),0) FROM [SanadAnbar] WHERE [IDKala]=@k AND [AnbarID]=@a AND [Action]=@ac",
-                    SqlParams: new[] { P("@k", IDKala ?? ""), P("@a", AnbarID ?? ""), P("@ac", enumActions.AvvalDore.ToString()) });
+                    SqlParams: new[] { P("@k", IDKala ?? ""), P("@a", AnbarID ?? ""), P("@ac", enumActions.enumAct_ChangeInVaziiat.ToString()) });
             public decimal GetKalaMojodiAvvaliye(string IDKala, string AnbarID) => AvvaliyeRow(IDKala, AnbarID)?[0].MyToDecimal() ?? 0;
             public decimal GetKalaMojodiAvvaliye2(string IDKala, string AnbarID) => AvvaliyeRow(IDKala, AnbarID)?[1].MyToDecimal() ?? 0;
             public decimal GetMojodiAvvaliye2(string IDKala, string AnbarID) => GetKalaMojodiAvvaliye2(IDKala, AnbarID);
@@ -56,11 +56,11 @@ namespace Fenvonex
             }
             public bool DeleteKalaMojodiAvvaliye(string IDKala, string AnbarID, bool Unused = false)
                 => ExecuteQuery_NonQuery("DELETE FROM [SanadAnbar] WHERE [IDKala]=@k AND [AnbarID]=@a AND [Action]=@ac",
-                    SqlParams: new[] { P("@k", IDKala ?? ""), P("@a", AnbarID ?? ""), P("@ac", enumActions.AvvalDore.ToString()) }) >= 0;
+                    SqlParams: new[] { P("@k", IDKala ?? ""), P("@a", AnbarID ?? ""), P("@ac", enumActions.enumAct_ChangeInVaziiat.ToString()) }) >= 0;
 
             /// <summary>Sets the date of the opening-stock rows; gives the rows changed.</summary>
             public int SetSanadAnbarMojodiAvvaliyeTarikh(string Tarikh)
-                => ExecuteQuery_NonQuery("UPDATE [SanadAnbar] SET [Tarikh]=@t WHERE [Action]=@ac", SqlParams: new[] { P("@t", Tarikh ?? ""), P("@ac", enumActions.AvvalDore.ToString()) });
+                => ExecuteQuery_NonQuery("UPDATE [SanadAnbar] SET [Tarikh]=@t WHERE [Action]=@ac", SqlParams: new[] { P("@t", Tarikh ?? ""), P("@ac", enumActions.enumAct_ChangeInVaziiat.ToString()) });
 
             public decimal GetSanadAnbarMablagh(long SanadAnbarID) => FieldOf("SanadAnbar", "Mablagh", "ID", SanadAnbarID).MyToDecimal();
             public bool SetSanadAnbarMablagh(long SanadAnbarID, decimal Mablagh, decimal Fee)

@@ -87,5 +87,39 @@ namespace Fenvonex.Tests
             Assert.Equal(45000m, row["Fee"].MyToDecimal());
             Assert.Equal(45000m, row["FeeGroup"].MyToDecimal());
         }
+
+        // Goods saved on the goods screen with an opening stock of 10 in a store, opened again from its list (edit):
+        // the screen shows the 10, and saved again the store still holds one opening row of 10.
+        [Fact]
+        public void GoodsOpeningStockShowsAgainAndIsKeptOnce()
+        {
+            MyDataAccess.ExecuteQuery_NonQuery("IF NOT EXISTS(SELECT 1 FROM [AnbarHa] WHERE [ID]=@ID) INSERT INTO [AnbarHa]([ID],[Name],[Tozihat]) VALUES(@ID,@n,'')", ThrowExceptionOnErr: true,
+                SqlParams: new[] { new SqlParameter("@ID", "73"), new SqlParameter("@n", "انبار قیمت") });
+            Assert.NotEqual("", Globals.mdak.SaveGroup("", "گروه موجودی اول آزمون"));
+            string k = null, anbar = null;
+            decimal shown = 0;
+            using (var frm = new frmKala())
+                Assert.DoesNotContain(Dialogs.During(() =>
+                {
+                    void Pump() { for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
+                    void Click(string b) { ((Button)Fld(frm, b)).PerformClick(); Pump(); }
+                    frm.Show(); Pump();
+                    ((Control)Fld(frm, "htbName")).Text = "کالای موجودی اول آزمون";
+                    ((hCheckBox)Fld(frm, "chMojodiAvvaliye")).Checked = true;
+                    anbar = ((hComboBoxHesab)Fld(frm, "cbAnbar")).SelectedValue.MyToString();
+                    ((Control)Fld(frm, "htbMojodi1")).Text = "10";
+                    ((Control)Fld(frm, "htbFeeMojodi")).Text = "5000";
+                    typeof(frmKala).GetMethod("htbMojodi_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, System.EventArgs.Empty });
+                    Click("btnSave");
+                    Click("btnEdit");   // the saved goods, selected in the list
+                    k = ((Control)Fld(frm, "htbID")).Text;
+                    shown = ((hTextBox)Fld(frm, "htbMojodi1")).NumericValue;
+                    Click("btnSave");
+                    frm.Close();
+                }), m => !m.Contains("موفقیت"));
+            Assert.Equal(10m, shown);
+            var rows = MyDataAccess.ExecuteQuery_GetDataTable("SELECT [Varedeh] FROM [SanadAnbar] WHERE [IDKala]=@k AND [AnbarID]=@a", SqlParams: new[] { new SqlParameter("@k", k), new SqlParameter("@a", anbar) });
+            Assert.Equal(new[] { 10m }, rows.AsEnumerable().Select(r => r[0].MyToDecimal()).ToArray());
+        }
     }
 }
