@@ -524,6 +524,7 @@ namespace Fenvonex
             this.hftbID.Caption = "کد";
             this.hftbFirstName.Caption = "نام";
             this.hftbLastName.Caption = "نام خانوادگی";
+            this.hftbLastName.RequiredField = true;
             this.hftbNamePedar.Caption = "نام پدر";
             this.hftbTarikhTavallod.Caption = "تاریخ تولد";
             this.hftbMahalleTavallod.Caption = "محل تولد";
@@ -554,6 +555,7 @@ namespace Fenvonex
             this.cbGroup.Caption = "گروه";
             this.cbForGroup.Caption = "گروه";
             this.hftbMName.Caption = "نام";
+            this.hftbMName.RequiredField = true;
             this.hftbMDarsad.Caption = "درصد";
             this.hftbMMablagh.Caption = "مبلغ";
             this.chMotaahel.Text = "متاهل";
