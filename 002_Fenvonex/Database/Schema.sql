@@ -4995,11 +4995,12 @@ SELECT a.HID AS [ID],
        a.[Value] AS [Value],
        a.[Tozihat] AS [Tozihat],
        a.[AvvalDore] AS [AvvalDore],
-       h.[Bedehkar] AS [Bedehkar],
-       h.[Bestankar] AS [Bestankar],
-       h.[Tash] AS [Tash],
-       h.[Mandeh] AS [Mandeh]
+       ISNULL(g.SBed,0) AS [Bedehkar],
+       ISNULL(g.SBes,0) AS [Bestankar],
+       CASE WHEN ISNULL(g.SBed,0)>ISNULL(g.SBes,0) THEN N'بد' WHEN ISNULL(g.SBed,0)<ISNULL(g.SBes,0) THEN N'بس' ELSE N'-' END AS [Tash],
+       ABS(ISNULL(g.SBed,0)-ISNULL(g.SBes,0)) AS [Mandeh]
 FROM [AmvalAmaliat] AS a LEFT OUTER JOIN [Hesab] AS h ON h.ID=a.HID LEFT OUTER JOIN [Hesab] AS hp ON hp.ID=h.ParentID
+     LEFT OUTER JOIN (SELECT [HID] AS GHID, SUM(ISNULL([Bed],0)) AS SBed, SUM(ISNULL([Bes],0)) AS SBes FROM [SanadRadif] GROUP BY [HID]) AS g ON g.GHID=a.HID
 GO
 CREATE VIEW [viewFullMSG_SendList] AS
 SELECT s.[ID] AS [ID],
