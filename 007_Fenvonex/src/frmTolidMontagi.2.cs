@@ -33,7 +33,7 @@ namespace Fenvonex
             // loop's total-usage cells come from the cleared value, and CalcMasraf on line 155
             // recomputes them afterwards.
             hftbTedadTolid1.Text = lblNerkhForosh.Text = "";
-            lblNameFormul.Text = dtFormul[0].NameKalaToTolid;
+            lblNameFormul.Text = Globals.mdak.GetKalaInfo(ref drKala, KalaToTolid_ID, "Name").MyToString();
             lblNameFormul.Tag = dtFormul[0].IDKalaToTolid;
             hftbNameKala.Text = Globals.mdak.GetKalaInfo(ref drKala, KalaToTolid_ID, "Name").MyToString();
             hftbTedadTolid1.CaptionAfter = Globals.mdak.GetKalaVahed1(ref drKala, KalaToTolid_ID).MyToString();

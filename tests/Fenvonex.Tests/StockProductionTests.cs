@@ -123,6 +123,8 @@ namespace Fenvonex.Tests
         {
             var p = ProduceShelves("آزمون تولید");
             Assert.Contains(p.shown, s => s.Contains("ثبت تولید"));
+            // The production records the product's name, not the formula's ("قفسه").
+            Assert.Equal(Globals.mdak.GetKalaName(p.shelf), MyDataAccess.ExecuteQuery_Scalar("SELECT [NameKalaToTolid] FROM [TolidTolid] WHERE [ID]=" + p.serial).MyToString());
             Assert.Equal(38m, Globals.mdaa.GetKalaMojodi(p.sheet, "81"));
             Assert.Equal(452m, Globals.mdaa.GetKalaMojodi(p.screw, "81"));
             Assert.Equal(2m, Globals.mdaa.GetKalaMojodi(p.chip, "81"));
