@@ -151,9 +151,9 @@ namespace Fenvonex
             else if (tabControl1.SelectedTab == tbKharjShode)
             {
                 vaziat = MyDataAccess.enumDaryaftPardakhtType.Kharj_Shode.MyToString();
-                // On the spent tab, WhereIs is matched against the chosen payee id. It falls back
-                // to "%" when no payee is chosen, so any holder matches.
-                whereIs = hidMoshtariPr.Replace("'", "''");
+                // A spent cheque is out of the house (Khorooj); the chosen payee is matched on
+                // Pardakht.CID above.
+                whereIs = MyDataAccess.enumDaryaftPardakhtType.Khorooj.MyToString();
                 strSql += "  AND ([viewFullDaryaft].[Vaziat]  LIKE '" + vaziat + "')";
                 strSql += "  AND ([viewFullDaryaft].[WhereIs] LIKE '" + whereIs + "')";
             }
@@ -278,7 +278,7 @@ namespace Fenvonex
                 // ok
 
             }
-            else if (vaziat == MyDataAccess.enumDaryaftPardakhtType.خرج_شده)
+            else if (vaziat == MyDataAccess.enumDaryaftPardakhtType.Kharj_Shode)
             {
                 // A spent cheque can only be deleted together with its payment receipt. If no
                 // receipt id greater than 0 is found, nothing is changed and the method stops.
@@ -297,7 +297,7 @@ namespace Fenvonex
                 }
 
             }
-            else if (vaziat == MyDataAccess.enumDaryaftPardakhtType.در_جريان_وصول)
+            else if (vaziat == MyDataAccess.enumDaryaftPardakhtType.JarayaneVosool)
             {
                 MyMessageBox.Shw("این چک در جریان وصول است. عملیات با عودت این چک به صندوق ادامه خواهد یافت");
                 Globals.mdad.FromDarHesabToOvdatBeSandoogh(ID, ShamsiDate.Emrooz, true, true, true, true, null);
@@ -312,7 +312,7 @@ namespace Fenvonex
                 MyMessageBox.Shw("این چک نقد و واریز به حساب شده است. عملیات با عودت این چک به صندوق ادامه خواهد یافت");
                 Globals.mdad.FromNaghdVarizToSandoogh(ID, ShamsiDate.Emrooz);
             }
-            else if (vaziat == MyDataAccess.enumDaryaftPardakhtType.وصول_شده)
+            else if (vaziat == MyDataAccess.enumDaryaftPardakhtType.VosoolShodeh)
             {
                 MyMessageBox.Shw("این چک وصول شده است. عملیات با عودت این چک به صندوق ادامه خواهد یافت");
                 // A cleared cheque takes two steps: first back to in-collection, then from the
@@ -322,7 +322,7 @@ namespace Fenvonex
                 Globals.mdad.FromDarHesabToOvdatBeSandoogh(ID, ShamsiDate.Emrooz, true, true, true, true, null);
 
             }
-            else if (vaziat == MyDataAccess.enumDaryaftPardakhtType.عودت_به_مشتری)
+            else if (vaziat == MyDataAccess.enumDaryaftPardakhtType.OvdatBeTaraf)
             {
                 MyMessageBox.Shw("این چک ابطال شده است. عملیات با عودت از ابطال این چک ادامه خواهد یافت.");
                 Globals.mdad.FromOvdatBeTarafToSandoogh(ID);

@@ -1489,7 +1489,6 @@ namespace Fenvonex
             this.btnMoeinWithRiz.Text = "گردش حسابها";
             this.btnDelete._SettingNameForSave = "frmViewDaftareAsnadeDaryaftani/btnDelete/_Value";
             this.btnDelete.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnDelete.Enabled = false;
             this.btnDelete.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
             this.btnDelete.ImageTextSpacing = -1;
             this.btnDelete.Location = new System.Drawing.Point(0, 0);
