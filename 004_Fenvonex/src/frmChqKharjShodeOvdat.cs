@@ -178,7 +178,8 @@ namespace Fenvonex
                 MyDataAccess.ExecuteQuery_FillDataTable(" SELECT * FROM   [Pardakht]" +
                     $" WHERE " +
                     $"     ([Type]    LIKE '{MyDataAccess.enumDaryaftPardakhtType.AsnadDaryaftani.ToString()}') " +
-                    $" ORDER BY   [ID]", this.fenvonexDataSet.Pardakht);
+                    " AND ([Vaziat] <> @v) " +   // a cheque brought back is in the cash box (FromAsnadKharjShodeToSandoogh)
+                    $" ORDER BY   [ID]", this.fenvonexDataSet.Pardakht, SqlParams: new[] { new System.Data.SqlClient.SqlParameter("@v", MyDataAccess.enumDaryaftPardakhtType.DarSandoogh.ToString()) });
             }
 
 

@@ -145,6 +145,24 @@ namespace Fenvonex.Tests
             return (before, after);
         }
 
+        /// <summary>The cheques the received-cheque ledger's spent tab lists over all years with the payee chosen.</summary>
+        static List<long> LedgerSpentTab(string payee)
+        {
+            var f = new frmViewDaftareAsnadeDaryaftani(0);
+            List<long> ids = null;
+            Answering(() =>
+            {
+                Open(f); Text(f, "hftbAz", "1300/01/01"); Text(f, "hftbTa", "1499/12/29");
+                Set(f, "hFieldTextBoxMoshtari2", "Checked", true); Set(f, "hFieldTextBoxMoshtari2", "HID", payee);
+                var tc = (DevComponents.DotNetBar.TabControl)Fld(f, "tabControl1");
+                tc.SelectedTabIndex = tc.Tabs.IndexOf((DevComponents.DotNetBar.TabItem)Fld(f, "tbKharjShode")); Pump();
+                ids = Ids((DataGridView)Fld(f, "hDataGridView1"));
+                f.Close();
+            });
+            f.Dispose();
+            return ids;
+        }
+
         /// <summary>The cheques a register (frmViewDaftareAsnadeDaryaftani/Pardakhtani, all-cheques tab) lists by due date over all years.</summary>
         static List<long> Register(Form f)
         {
@@ -305,10 +323,39 @@ namespace Fenvonex.Tests
             });
             Assert.Equal(d, Q("SELECT [DaryaftID] FROM [Pardakht] WHERE [ID]=@ID", ("@ID", p)).Rows[0][0].MyToLong());
             Assert.Equal("Kharj_Shode", Vaziat("Daryaft", d));
+            Assert.Contains(d, LedgerSpentTab(Person));
 
             var r = Act(new frmChqKharjShodeOvdat(), p);
             Assert.Contains(p, r.Before);
             Assert.Equal("DarSandoogh", Vaziat("Daryaft", d));
+            Assert.DoesNotContain(p, r.After);
+        }
+
+        // The ledger's delete of a collected cheque first brings it back to the cash box (its move voucher goes), then deletes it.
+        [Fact]
+        public void LedgerDeleteBringsCollectedChequeBack()
+        {
+            Accounts();
+            long d = ReceiveCheque("771403");
+            // frmChqToDarJaryaneVosol.DoAction, then frmChqDarJaryanToVosol's
+            Assert.True(Globals.mdad.UpdateVaziatWhereIs(d, MyDataAccess.enumDaryaftPardakhtType.JarayaneVosool, MyDataAccess.enumDaryaftPardakhtType.DarHesab, "1403/08/02")
+                && MyDataAccess.SetFieldValue("Daryaft", "ID", d, ("DestinationHesab", (object)Bank, true)));
+            Assert.Equal(d.ToString(), Globals.mdad.FromDarHesabToVosol(d, "1403/08/03", 0));
+            long s2 = Globals.mdad.GetSanadID2(d);
+            Assert.True(s2 > 0);
+            var f = new frmViewDaftareAsnadeDaryaftani(0);
+            var shown = Answering(() =>
+            {
+                Open(f); Text(f, "hftbAz", "1300/01/01"); Text(f, "hftbTa", "1499/12/29"); Click(f, "btnShowList");
+                var g = (DataGridView)Fld(f, "hDataGridView1");
+                g.CurrentCell = g.Rows[Ids(g).IndexOf(d)].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Click(f, "btnDelete");
+                f.Close();
+            });
+            f.Dispose();
+            Assert.Contains(shown, m => m.Contains("این چک وصول شده است"));
+            Assert.Equal(0, Q("SELECT COUNT(*) FROM [Sanad] WHERE [ID]=@ID", ("@ID", s2)).Rows[0][0].MyToLong());
+            Assert.Equal(0, Q("SELECT COUNT(*) FROM [Daryaft] WHERE [ID]=@ID", ("@ID", d)).Rows[0][0].MyToLong());
         }
 
         // The row of a cheque just issued on the payment screen enables its print-cheque button (behind the lock window's InitLock, which the
