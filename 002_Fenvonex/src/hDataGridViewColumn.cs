@@ -21,7 +21,7 @@ namespace Fenvonex
         /// As hDataGridViewMoshtariColumnCell: a row-numbering column (AutoRadifColumn) gives rowIndex + 1 as its value,
         /// and an empty cell of a number column gives 0.
         /// </summary>
-        public class hDataGridViewColumnCell : DataGridViewTextBoxCell
+        public class hDataGridViewColumnCell : hFieldTextBoxCell
         {
             protected override object GetValue(int rowIndex)
             {

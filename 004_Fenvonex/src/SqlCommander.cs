@@ -422,7 +422,7 @@ namespace Fenvonex
                     // The previous result's columns are removed before the new table is bound, so
                     // columns from an earlier query do not linger.
                     dataGrid.Columns.Clear();
-                    dataGrid.DataSource = MyDataAccess.ExecuteQuery_GetDataTable(strQry);
+                    dataGrid.DataSource = MyDataAccess.ExecuteQuery_GetDataTable(strQry, false, true);
                     // A table result shows the query in the sub hint. Count and scalar results
                     // show it in the top hint instead.
                     dataGrid.TopHintText = "";
@@ -430,13 +430,13 @@ namespace Fenvonex
                 }
                 else if (cbQryType.SelectedIndex == 1)
                 {
-                    MyMessageBox.Shw(MyDataAccess.ExecuteQuery_NonQuery(strQry));
+                    MyMessageBox.Shw(MyDataAccess.ExecuteQuery_NonQuery(strQry, false, true));
                     dataGrid.TopHintText = strQry ?? "";
                     dataGrid.SubHintText = "";
                 }
                 else if (cbQryType.SelectedIndex == 2)
                 {
-                    MyMessageBox.Shw(MyDataAccess.ExecuteQuery_Scalar(strQry));
+                    MyMessageBox.Shw(MyDataAccess.ExecuteQuery_Scalar(strQry, false, true));
                     dataGrid.TopHintText = strQry ?? "";
                     dataGrid.SubHintText = "";
                 }

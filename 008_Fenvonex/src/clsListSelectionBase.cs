@@ -152,6 +152,10 @@ namespace Fenvonex
             var curTgtHftb = this.TargetControl as hFieldTextBox;
             var curEdtCtl = this.TargetControl as IDataGridViewEditingControl;
             var curTgtCell = curEdtCtl?.EditingControlDataGridView?.CurrentCell;
+            // Windows' list keeps its first row current whenever it has rows; Mono's can lose the current row when a
+            // filter empties the list and fills it again.
+            if (this.CurrentRow == null && this.Rows.Count > 0)
+                this.MoveCursor(true, 0);
 
             if (this.CurrentRow != null && this.CurrentRow.Index >= 0 && this.Columns.Count > 0)
             {

@@ -75,13 +75,17 @@ namespace Fenvonex
             ctl.rowIndex = RowIndex;
             ctl.colIndex = ColumnIndex;
 
-            base.InitializeEditingControl(rowIndex, initialFormattedValue,
-                dataGridViewCellStyle);
+            // Mono's text box cell puts a text box of its own in the grid in place of this editor (and disposes it);
+            // Windows' touches an editing control only when it is a TextBox.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue,
+                    dataGridViewCellStyle);
 
             HelpTextUnderForm = ((hDataGridViewComboBoxColumn)OwningColumn).HelpTextUnderForm;
 
-            // Falls back to the inherited font when the column sets none of its own.
-            Font colfnt = (col.DefaultCellStyle.Font) == null ? col.InheritedStyle.Font : col.DefaultCellStyle.Font;
+            // Falls back to the inherited font when the column sets none of its own (Mono's inherited style has none
+            // where the grid's default style sets none; Windows' gives the grid's font).
+            Font colfnt = (col.DefaultCellStyle.Font) == null ? col.InheritedStyle.Font ?? DataGridView.Font : col.DefaultCellStyle.Font;
 
             // The editor font is one unit smaller than the column font, e.g. a 9pt column gives an
             // 8pt editor, so the text fits inside the cell height.

@@ -65,11 +65,23 @@ namespace Fenvonex
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             _CellMovedFromCode = !throughMouseClick;
-            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+            try
+            {
+                var moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                // Windows' grid begins an edit (EditOnEnter) in the clicked row for new records, which becomes a real row once
+                // the edit marks it changed (the text cells' editor does so on entering); Mono's begins none there and keeps
+                // the row for new records, whose cells read empty, until the edit ends. So the row is made a real one first.
+                if (moved && throughMouseClick && Type.GetType("Mono.Runtime") != null && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && base.DataSource == null)
+                    base.CurrentCell = Rows[Rows.Add()].Cells[CurrentCell.ColumnIndex];
+                return moved;
+            }
             finally { _CellMovedFromCode = false; }
         }
         protected override void OnEnter(EventArgs e)
         {
+            // Mono's grid raises Enter when the focus falls back on it from its editing control as an edit ends (the
+            // control is taken away); Windows' raises none, the grid having the focus already.
+            if (EditingControl != null && !IsCurrentCellInEditMode) return;
             if (!_CellMovedFromCode) base.OnEnter(e);
             if (!_CellMovedFromCode && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && !IsCurrentCellInEditMode) BeginEdit(true);
         }
@@ -84,6 +96,29 @@ namespace Fenvonex
         {
             if (_CellMovedFromCode && !ContainsFocus) { e.Cancel = true; return; }
             base.OnCellBeginEdit(e);
+        }
+
+        /// <summary>
+        /// Windows' grid gives the editing control the focus when an edit begins while the grid has it; Mono's keeps the
+        /// focus and hands the keys on to the control's window, where a control made of others (hFieldTextBox) loses
+        /// them, and the control hears no Enter (its list does not open).
+        /// </summary>
+        public override bool BeginEdit(bool selectAll)
+        {
+            var begun = base.BeginEdit(selectAll);
+            if (begun && Type.GetType("Mono.Runtime") != null && ContainsFocus && EditingControl != null && !EditingControl.ContainsFocus)
+                EditingControl.Focus();
+            return begun;
+        }
+
+        /// <summary>
+        /// Mono's grid raises CellLeave for its current cell after Columns.Clear or Rows.Clear has removed it (its
+        /// indexes then lie past the columns or rows left); Windows' raises none for a removed cell.
+        /// </summary>
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex >= Columns.Count || e.RowIndex >= Rows.Count) return;
+            base.OnCellLeave(e);
         }
         #endregion
 

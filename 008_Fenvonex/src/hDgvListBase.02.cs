@@ -330,6 +330,7 @@ namespace Fenvonex
         if (this._ParentForm.RightToLeftLayout)
             _pSdest.X -= ListPSize.Width;
 
+        this.Width = ListPSize.Width;
         this.Location = _pSdest;
         this.BringToFront();
         this.Show();

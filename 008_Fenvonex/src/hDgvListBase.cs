@@ -312,6 +312,8 @@ namespace Fenvonex
         /// </summary>
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
+            // Windows Forms gives a style without a text colour the grid's; Mono passes the style's own (none).
+            if (e.CellStyle != null && e.CellStyle.ForeColor.IsEmpty) e.CellStyle.ForeColor = this.ForeColor;
             if (e.ColumnIndex < 0)
             {
                 base.OnCellPainting(e);

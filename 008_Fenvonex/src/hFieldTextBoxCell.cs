@@ -19,7 +19,10 @@ namespace Fenvonex
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's text box cell puts a text box of its own in the grid in place of the control that EditType names
+            // (and disposes that one); Windows' touches an editing control only when it is a TextBox.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             var c = this.DataGridView?.EditingControl as hFieldTextBoxCellEditingControl;
             if (c == null) return;
             if (this.OwningColumn is hDataGridViewColumn col)
@@ -30,6 +33,7 @@ namespace Fenvonex
                 c.HelpTextUnderForm = col.HelpTextUnderForm;
                 c.ListControl = col.ListControl;
                 c.ListControlColumn = col.ListControlColumn;
+                c.AutoShowListOnEnter = col.AutoShowListOnEnter;
             }
             c.Text = initialFormattedValue?.ToString() ?? "";
             c.Tag = this.Tag;

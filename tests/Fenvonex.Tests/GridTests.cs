@@ -12,7 +12,8 @@ namespace Fenvonex.Tests
 {
     /// <summary>
     /// The shared list grid (hDataGridView): a screen's detail list follows the row chosen in its list
-    /// (the grid's CurrentRowChanged), and a list printed from the grid shows its pages.
+    /// (the grid's CurrentRowChanged), a list printed from the grid shows its pages, and the grid's cells are
+    /// entered with their columns' editors and lists as the screens use them.
     /// </summary>
     [Collection("db")]
     public class GridTests
@@ -105,6 +106,102 @@ namespace Fenvonex.Tests
             Assert.Empty(shown);
             Assert.Equal(new[] { "Form:" + pages }, windows);
             Assert.True(pages >= 1);
+        }
+
+        /// <summary>A mouse press on a cell: the grid takes the focus and moves its current cell (as Mono's grid does on a press).</summary>
+        static void ClickCell(DataGridView g, int col, int row)
+        {
+            g.Focus();
+            typeof(DataGridView).GetMethod("SetCurrentCellAddressCore", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { col, row, true, false, true });
+            Pump();
+        }
+        /// <summary>A key the grid's editing control hands to the grid (its ProcessDialogKey), as Enter does.</summary>
+        static void Key(DataGridView g, Keys k) { g.GetType().GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { k }); Pump(); }
+
+        // The SQL commander (menu msiTnzSQLCommander): with a cell of the result chosen, a second query shows its own
+        // columns and rows, and a wrong one shows its SQL error.
+        [Fact]
+        public void SqlCommanderRunsQueriesOneAfterAnotherAndShowsTheErrorOfAWrongOne()
+        {
+            using (var frm = new SqlCommander())
+            {
+                var shown = Dialogs.During(() =>
+                {
+                    frm.Show(); Pump();
+                    var txt = Get<Control>(frm, "htbQry");
+                    var btn = txt.Parent.Controls.OfType<hButton>().First();
+                    var g = txt.Parent.Parent.Controls.OfType<hDataGridView>().First();
+                    void Run(string q) { txt.Text = q; frm.GetType().GetMethod("btnQryRun_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { btn, EventArgs.Empty }); Pump(); }
+                    Run("SELECT [Name],[Value] FROM [Settings]");
+                    g.Focus(); g.CurrentCell = g[1, 0]; Pump();
+                    Run("SELECT [Name] FROM [Settings] WHERE [Name]='SaleMali'");
+                    Assert.Equal(new[] { "Name" }, g.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
+                    Assert.Equal("SaleMali", g[0, 0].Value);
+                    Run("SELECT * FROM [NoSuchTable]");
+                    frm.Close();
+                });
+                Assert.Single(shown);
+                Assert.Contains("Invalid object name 'NoSuchTable'", shown[0]);
+            }
+        }
+
+        /// <summary>A sales invoice screen (frmFactoreForoshTala, as the main window opens it) with its grid focused.</summary>
+        static void OnInvoiceGrid(Action<frmFactoreForoshTala, hDataGridView> act)
+        {
+            using (var f = new frmFactoreForoshTala())
+            {
+                f.Show(); Pump();
+                var g = Get<hDataGridView>(f, "hDataGridView1");
+                g.Focus(); Pump();
+                act(f, g);
+                f.Close();
+            }
+        }
+
+        // A click on the item code cell of the invoice grid's empty last row opens the item list (the column's ListControl,
+        // AutoShowListOnEnter); a code typed there and Enter take the item into the row, which keeps it.
+        [Fact]
+        public void InvoiceItemCodeCellOpensTheItemListAndKeepsTheTypedItem()
+        {
+            var k = Globals.mdak.SaveKala("", "انگشتر جدول", false, true, "عدد", "", "", false, "", 0, 0, 0, 0, 0, 0, 0, "", 0, "", 0, "");
+            Dialogs.During(() => OnInvoiceGrid((f, g) =>
+            {
+                var code = Get<DataGridViewColumn>(f, "cIDKala").Index;
+                ClickCell(g, code, g.NewRowIndex);
+                var list = Get<clsListSelectionBase>(f, "selectionKala1");
+                Assert.True(list.Visible);
+                ((hFieldTextBox)g.EditingControl).InnerhTextBox.Text = k; Pump(30);   // the list follows the text after a pause
+                Assert.Equal(new[] { k }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.MyToString()));
+                Key(g, Keys.Return);
+                Assert.Equal(k, g[code, 0].Value);
+                Assert.Equal("انگشتر جدول", g["cNameKala", 0].Value);
+                Assert.NotEqual("خدمات", g["cAnbar", 0].Value);
+                Assert.Equal(0, g.CurrentCell.RowIndex);
+            }));
+        }
+
+        // A price cell showing thousands separators is entered again, changed and left; New then clears the invoice.
+        [Fact]
+        public void InvoicePriceCellWithSeparatorsIsReEditedAndNewClearsTheInvoice()
+        {
+            Dialogs.During(() => OnInvoiceGrid((f, g) =>
+            {
+                var price = Get<DataGridViewColumn>(f, "cNerkh").Index;
+                g.Rows.Add(); Pump();
+                g[price, 0].Value = 1400000m;
+                Assert.Equal("1,400,000", g[price, 0].FormattedValue);
+                ClickCell(g, price, 0);
+                Assert.True(g.IsCurrentCellInEditMode);
+                Assert.True(g.EndEdit());
+                Assert.Equal(1400000m, g[price, 0].Value.MyToDecimal());
+                ClickCell(g, price, 0);
+                g.EditingControl.Text = "1500000";
+                Assert.True(g.EndEdit());
+                Assert.Equal(1500000m, g[price, 0].Value.MyToDecimal());
+                ClickCell(g, price, 0);
+                Get<Button>(f, "btnNew").PerformClick(); Pump();
+                Assert.Equal(0, g.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }));
         }
 
         static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
