@@ -112,6 +112,16 @@ namespace Fenvonex
         }
 
         /// <summary>
+        /// Windows' grid formats an empty value (DBNull) of a picture cell as the style's NullValue; Mono's converts it to an
+        /// Image and throws (as the columns are sized for printing).
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value is DBNull && e.DesiredType == typeof(Image)) { e.Value = e.CellStyle?.NullValue as Image; e.FormattingApplied = true; }
+            base.OnCellFormatting(e);
+        }
+
+        /// <summary>
         /// Mono's grid raises CellLeave for its current cell after Columns.Clear or Rows.Clear has removed it (its
         /// indexes then lie past the columns or rows left); Windows' raises none for a removed cell.
         /// </summary>

@@ -204,6 +204,45 @@ namespace Fenvonex.Tests
             }));
         }
 
+        /// <summary>Runs the action while a timer closes each preview window it opens; gives the pictures (pages) of each.</summary>
+        static List<int> Previews(Form owner, Action print)
+        {
+            var pages = new List<int>();
+            var t = new System.Windows.Forms.Timer { Interval = 300 };
+            t.Tick += (s, e) =>
+            {
+                foreach (var w in Application.OpenForms.Cast<Form>().Where(x => x != owner && x.Modal && x.GetType().Name != "clsMsgBox").ToList())
+                {
+                    pages.Add(Flat(w).OfType<PictureBox>().Count(p => p.Image != null));
+                    w.Close();
+                }
+            };
+            t.Start();
+            try { print(); } finally { t.Stop(); t.Dispose(); }
+            return pages;
+        }
+
+        // The persons list (frmAshkhas, as the main window opens it) prints to a preview: its picture column, empty for a
+        // person without one, is sized with the other columns first.
+        [Fact]
+        public void PersonsListPrintsToAPreview()
+        {
+            MyDataAccess.ExecuteQuery_NonQuery("INSERT INTO [Moshtari]([ID],[Name],[ParentID],[IsGroup]) VALUES('119001',N'شخص چاپ جدول','',0)", ThrowExceptionOnErr: true);
+            var pages = new List<int>();
+            var shown = Dialogs.During(() =>
+            {
+                using (var f = new frmAshkhas())
+                {
+                    f.Show(); Pump(30);
+                    pages = Previews(f, () => Get<Button>(f, "btnPrint").PerformClick());
+                    f.Close();
+                }
+            });
+            Assert.Empty(shown);
+            Assert.Single(pages);
+            Assert.True(pages[0] >= 1);
+        }
+
         static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
     }
 }
