@@ -120,6 +120,8 @@ namespace Fenvonex
 					// A null sender marks a call made from code rather than from the text box, and
 					// that flag is passed to the filter builder.
 					this.ListControl.RowFilter = this.ListControl.GetRowFilterForText(InnerhTextBox.Text, SenderNull);
+					// The filter leaves no current row; the first matching row becomes current (as Home moves).
+					this.ListControl.MoveCursor(false, -1);
 
 					// Text and Tag can disagree with the row the filter leaves selected. This
 					// re-selects the row whose first cell equals Tag, but only when more than one
@@ -167,6 +169,9 @@ namespace Fenvonex
 				// every keystroke.
 				if (newFilterText != ss) {
 					ListControl.RowFilter = ss;
+					// The filter leaves no current row; the first matching row becomes current (as Home
+					// moves), so Enter or leaving the box with its text picks it.
+					ListControl.MoveCursor(false, -1);
 				}
 			} else if (__HasAnyAttachedListSuggestion && !InnerhTextBox._SuspendKeyBoardOrReadOnly && ContainsFocus) {
 				bool ShowListSuggestionControlWasNeed = false;

@@ -59,5 +59,29 @@ namespace Fenvonex.Tests
             // An unknown code is reported to the user.
             Assert.Contains(Dialogs.During(() => field.HID = "999888"), s => s.Contains("999888"));
         }
+
+        // A code typed into the closing screen's profit-and-loss field is kept when focus moves on: its list filters to
+        // the code's account, which becomes the list's current row, and leaving the box picks it.
+        [Fact]
+        public void AccountFieldKeepsTypedCode()
+        {
+            var frm = new frmBastaneHesab();
+            var field = (hFieldTextBoxHesab)typeof(frmBastaneHesab).GetField("hftbSoodZian", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+            Assert.Empty(Dialogs.During(() =>
+            {
+                frm.Show();
+                Pump(20);
+                field.KOL.Focus();
+                field.KOL.InnerhTextBox.Text = "303";
+                Pump(50);
+                field.JOZ.Focus();
+                Pump(20);
+                frm.Close();
+            }));
+            Assert.Equal("303", field.HID);
+            Assert.Equal("303", field.KOL.Tag);
+        }
+
+        static void Pump(int n) { for (int i = 0; i < n; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
     }
 }
