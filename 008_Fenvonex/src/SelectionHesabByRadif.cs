@@ -52,7 +52,8 @@ namespace Fenvonex
             /// </summary>
             AllHesabFromMoein,
             /// <summary>
-            /// حسابهای غیر نهایی (غیر قابل استفاده در سند) مربوط به کد حساب کل ارسالی
+            /// حسابهای نهایی مربوط به کد حساب کل ارسالی، مانند UsableHesabFromKol: فهرست کادر معین وقتی همه حسابها
+            /// (نهایی و غیر نهایی) نمایش داده نمی شوند
             /// </summary>
             UnusableHesabFromKol,
             /// <summary>
@@ -64,7 +65,7 @@ namespace Fenvonex
             /// </summary>
             Goroh,
             /// <summary>
-            /// فهرست خالی: هیچ حسابی نمایش داده نمی شود
+            /// فهرست پنهان: فهرستی نمایش داده نمی شود و کادر کد تایپ شده را همان گونه می پذیرد
             /// </summary>
             Invisibled,
             /// <summary>
@@ -232,6 +233,7 @@ namespace Fenvonex
                     ListBindingSource.ResumeBinding();
                     break;
                 case SelectionHesabByRadifType.UsableHesabFromKol:
+                case SelectionHesabByRadifType.UnusableHesabFromKol:
                     ListBindingSource.SuspendBinding();
                     dtData = Globals.MemoryDataTables.HesabUsableFromKol.Copy();
                     ListBindingSource.ResumeBinding();
@@ -249,19 +251,6 @@ namespace Fenvonex
                 case SelectionHesabByRadifType.AllHesabFromMoein:
                     ListBindingSource.SuspendBinding();
                     dtData = Globals.MemoryDataTables.HesabAllFromMoein.Copy();
-                    ListBindingSource.ResumeBinding();
-                    break;
-                case SelectionHesabByRadifType.UnusableHesabFromKol:
-                    ListBindingSource.SuspendBinding();
-                    {
-                        // The accounts under a Kol that are not usable in a document: all of them
-                        // less the usable ones.
-                        var usableIDs = new System.Collections.Generic.HashSet<string>(Globals.MemoryDataTables.HesabUsableFromKol.Rows.Cast<System.Data.DataRow>().Select(r => r["ID"].MyToString()));
-                        var dtUnusable = Globals.MemoryDataTables.HesabAllFromKol.Copy();
-                        dtUnusable.Rows.Cast<System.Data.DataRow>().Where(r => usableIDs.Contains(r["ID"].MyToString())).ToList().ForEach(r => r.Delete());
-                        dtUnusable.AcceptChanges();
-                        dtData = dtUnusable;
-                    }
                     ListBindingSource.ResumeBinding();
                     break;
                 case SelectionHesabByRadifType.AllHesabs:
@@ -334,6 +323,14 @@ namespace Fenvonex
                          HintText;
         }
 
+        /// <summary>
+        /// An Invisibled list is not shown: its box takes the typed code as it is.
+        /// </summary>
+        protected override void SetLocation()
+        {
+            if (HesabListType != SelectionHesabByRadifType.Invisibled)
+                base.SetLocation();
+        }
         #endregion Overrided Methods 
     }
 }

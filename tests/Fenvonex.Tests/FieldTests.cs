@@ -60,8 +60,9 @@ namespace Fenvonex.Tests
             Assert.Contains(Dialogs.During(() => field.HID = "999888"), s => s.Contains("999888"));
         }
 
-        // A code typed into the closing screen's profit-and-loss field is kept when focus moves on: its list filters to
-        // the code's account, which becomes the list's current row, and leaving the box picks it.
+        // A code typed into the closing screen's profit-and-loss field is kept when focus moves on: the general ledger
+        // box's list filters to the code's account, which becomes the list's current row, and leaving the box picks it;
+        // the subsidiary box (whose list this field hides) keeps its code.
         [Fact]
         public void AccountFieldKeepsTypedCode()
         {
@@ -72,14 +73,17 @@ namespace Fenvonex.Tests
                 frm.Show();
                 Pump(20);
                 field.KOL.Focus();
-                field.KOL.InnerhTextBox.Text = "303";
+                field.KOL.InnerhTextBox.Text = "202";
                 Pump(50);
                 field.JOZ.Focus();
+                field.JOZ.InnerhTextBox.Text = "004";
+                Pump(50);
+                field.KOL.Focus();
                 Pump(20);
                 frm.Close();
             }));
-            Assert.Equal("303", field.HID);
-            Assert.Equal("303", field.KOL.Tag);
+            Assert.Equal("202004", field.HID);
+            Assert.Equal("202", field.KOL.Tag);
         }
 
         static void Pump(int n) { for (int i = 0; i < n; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
