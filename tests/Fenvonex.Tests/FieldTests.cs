@@ -86,6 +86,26 @@ namespace Fenvonex.Tests
             Assert.Equal("202", field.KOL.Tag);
         }
 
+        // On the pay sheet, choosing the expense list's own-account item opens the account field for typing a code.
+        [Fact]
+        public void PaySheetOpensExpenseAccountForTyping()
+        {
+            var frm = new frmHoghogh();
+            var f = BindingFlags.Instance | BindingFlags.NonPublic;
+            var cb = typeof(frmHoghogh).GetField("cbHesabHazineh", f).GetValue(frm);
+            var field = (hFieldTextBoxHesabVert)typeof(frmHoghogh).GetField("hftbHesabHazinehID", f).GetValue(frm);
+            bool readOnly = true;
+            Dialogs.During(() =>
+            {
+                frm.Show();
+                Pump(20);
+                cb.GetType().GetProperty("SelectedValue").SetValue(cb, "");
+                readOnly = field.ReadOnly;
+                frm.Close();
+            });
+            Assert.False(readOnly);
+        }
+
         static void Pump(int n) { for (int i = 0; i < n; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
     }
 }
