@@ -59,5 +59,53 @@ namespace Fenvonex.Tests
             // An unknown code is reported to the user.
             Assert.Contains(Dialogs.During(() => field.HID = "999888"), s => s.Contains("999888"));
         }
+
+        // A code typed into the closing screen's profit-and-loss field is kept when focus moves on: the general ledger
+        // box's list filters to the code's account, which becomes the list's current row, and leaving the box picks it;
+        // the subsidiary box (whose list this field hides) keeps its code.
+        [Fact]
+        public void AccountFieldKeepsTypedCode()
+        {
+            var frm = new frmBastaneHesab();
+            var field = (hFieldTextBoxHesab)typeof(frmBastaneHesab).GetField("hftbSoodZian", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+            Assert.Empty(Dialogs.During(() =>
+            {
+                frm.Show();
+                Pump(20);
+                field.KOL.Focus();
+                field.KOL.InnerhTextBox.Text = "202";
+                Pump(50);
+                field.JOZ.Focus();
+                field.JOZ.InnerhTextBox.Text = "004";
+                Pump(50);
+                field.KOL.Focus();
+                Pump(20);
+                frm.Close();
+            }));
+            Assert.Equal("202004", field.HID);
+            Assert.Equal("202", field.KOL.Tag);
+        }
+
+        // On the pay sheet, choosing the expense list's own-account item opens the account field for typing a code.
+        [Fact]
+        public void PaySheetOpensExpenseAccountForTyping()
+        {
+            var frm = new frmHoghogh();
+            var f = BindingFlags.Instance | BindingFlags.NonPublic;
+            var cb = typeof(frmHoghogh).GetField("cbHesabHazineh", f).GetValue(frm);
+            var field = (hFieldTextBoxHesabVert)typeof(frmHoghogh).GetField("hftbHesabHazinehID", f).GetValue(frm);
+            bool readOnly = true;
+            Dialogs.During(() =>
+            {
+                frm.Show();
+                Pump(20);
+                cb.GetType().GetProperty("SelectedValue").SetValue(cb, "");
+                readOnly = field.ReadOnly;
+                frm.Close();
+            });
+            Assert.False(readOnly);
+        }
+
+        static void Pump(int n) { for (int i = 0; i < n; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
     }
 }
