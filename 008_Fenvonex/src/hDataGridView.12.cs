@@ -13,6 +13,13 @@ namespace Fenvonex
     {
         #region OnCellPainting
 
+        protected override void OnDefaultCellStyleChanged(EventArgs e)
+        {
+            // Windows Forms gives a default style without a font the grid's; Mono keeps none, and a cell's click measures its text with it.
+            if (DefaultCellStyle.Font == null) DefaultCellStyle.Font = this.Font;
+            base.OnDefaultCellStyleChanged(e);
+        }
+
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             // Windows Forms gives a style without a font or text colour the grid's; Mono passes the style's own (none).

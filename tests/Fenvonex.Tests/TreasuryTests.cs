@@ -358,6 +358,31 @@ namespace Fenvonex.Tests
             Assert.Equal(0, Q("SELECT COUNT(*) FROM [Daryaft] WHERE [ID]=@ID", ("@ID", d)).Rows[0][0].MyToLong());
         }
 
+        // A click on a ledger cell measures its content (Mono's GetContentBounds) with the grid's font; the ledger's delete takes out
+        // the deleted cheque's row of the list as sorted.
+        [Fact]
+        public void LedgerCellClickAndDeleteKeepTheOtherRows()
+        {
+            Accounts();
+            long a = ReceiveCheque("771404"), b = ReceiveCheque("771405");
+            var f = new frmViewDaftareAsnadeDaryaftani(0);
+            List<long> after = null;
+            Answering(() =>
+            {
+                Open(f); Text(f, "hftbAz", "1300/01/01"); Text(f, "hftbTa", "1499/12/29"); Click(f, "btnShowList");
+                var g = (DataGridView)Fld(f, "hDataGridView1");
+                g.Sort(g.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "ID"), System.ComponentModel.ListSortDirection.Descending); Pump();
+                var cell = g.Rows[Ids(g).IndexOf(a)].Cells.Cast<DataGridViewCell>().First(c => c.Visible && c is DataGridViewTextBoxCell);
+                _ = cell.ContentBounds;   // the click on the cell
+                g.CurrentCell = cell;
+                Click(f, "btnDelete");
+                after = Ids(g);
+                f.Close();
+            });
+            f.Dispose();
+            Assert.DoesNotContain(a, after); Assert.Contains(b, after);
+        }
+
         // The row of a cheque just issued on the payment screen enables its print-cheque button (behind the lock window's InitLock, which the
         // log-in window runs: no lock, the program's trial version; what the print shows stays as the licence check leaves it).
         [Fact]
