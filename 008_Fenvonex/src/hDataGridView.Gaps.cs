@@ -71,6 +71,21 @@ namespace Fenvonex
             DataSource = bs;
         }
 
+        /// <summary>
+        /// Windows takes a bound row that the code removes (Rows.Remove/RemoveAt) out of the list behind the grid, which then drops
+        /// the row; Mono drops the grid's row only, and its rows no longer match the list's items (another row goes from view).
+        /// </summary>
+        protected override DataGridViewRowCollection CreateRowsInstance() => new hRowCollection(this);
+        class hRowCollection : DataGridViewRowCollection
+        {
+            public hRowCollection(DataGridView g) : base(g) { }
+            public override void Remove(DataGridViewRow row)
+            {
+                if (DataGridView.DataSource != null && row.DataBoundItem != null) ((CurrencyManager)DataGridView.BindingContext[DataGridView.DataSource, DataGridView.DataMember]).List.Remove(row.DataBoundItem);
+                else base.Remove(row);
+            }
+        }
+
         /// <summary>A read-only grid shows no row for new records; Mono shows one unless adding is off.</summary>
         protected override void OnReadOnlyChanged(EventArgs e)
         {
