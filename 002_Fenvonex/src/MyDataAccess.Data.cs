@@ -18,26 +18,14 @@ namespace Fenvonex
 
         public partial class Hesab
         {
-            /// <summary>Name of the account; with FullName the names of its levels (3, 6, 9, ... digits) joined with " - ".</summary>
-            public string GetHesabName(string HID, bool FullName = false)
-            {
-                HID = HID ?? "";
-                if (!FullName)
-                    return FieldOf("Hesab", "Name", "ID", HID).MyToString();
-                var parts = new List<string>();
-                for (int len = 3; len <= HID.Length; len += 3)
-                {
-                    var n = FieldOf("Hesab", "Name", "ID", HID.Substring(0, len)).MyToString();
-                    if (!string.IsNullOrEmpty(n)) parts.Add(n);
-                }
-                return string.Join(" - ", parts);
-            }
+            /// <summary>Name of the account (its own, as the person and account lists show it).</summary>
+            public string GetHesabName(string HID, bool UseCache = false) => FieldOf("Hesab", "Name", "ID", HID ?? "").MyToString();
 
             /// <summary>Name of the account; IsOk tells whether the account stands in the chart.</summary>
-            public string GetHesabName(string HID, out bool IsOk, bool FullName = false)
+            public string GetHesabName(string HID, out bool IsOk, bool UseCache = false)
             {
                 IsOk = new Hesab().IsHesabExisting(HID);
-                return IsOk ? GetHesabName(HID, FullName) : "";
+                return IsOk ? GetHesabName(HID, UseCache) : "";
             }
 
             /// <summary>True when an account lies under this one.</summary>

@@ -134,7 +134,8 @@ namespace Fenvonex
                 return !string.IsNullOrEmpty(OtherHID);
             }
 
-            public string GetHesabHierarchy(string HID) => GetHesabName(HID, true);
+            /// <summary>The names of the account's levels (3, 6, 9, ... digits), top first, joined with " - ".</summary>
+            public string GetHesabHierarchy(string HID) => string.Join(" - ", GetHesabHierarchyListIDName(HID).Select(x => x.Item2).Where(x => x != ""));
 
             /// <summary>(ID, Name) of the account and its parents, top first.</summary>
             public IEnumerable<(string, string)> GetHesabHierarchyListIDName(string HID)

@@ -146,7 +146,7 @@ namespace Fenvonex
                 hDataGridView1.Rows[i].Cells[cVahed2.Name].Value = dtMain.Rows[c]["Vahed2"];
                 hDataGridView1.Rows[i].Cells[cTedadKala2.Name].Value = dtMain.Rows[c]["TedadKala2"];
                 hDataGridView1.Rows[i].Cells[cAyar.Name].Value = dtMain.Rows[c]["T_Ayar"];
-                hDataGridView1.Rows[i].Cells[cNerkh.Name].Value = dtMain.Rows[c]["T_FeeTala"];
+                hDataGridView1.Rows[i].Cells[cNerkh.Name].Value = dtMain.Rows[c]["FeeKala"];
                 hDataGridView1.Rows[i].Cells[cOjrat.Name].Value = dtMain.Rows[c]["T_OjratGeram"];
                 hDataGridView1.Rows[i].Cells[cMablagheSood.Name].Value = dtMain.Rows[c]["T_Sood"];
                 hDataGridView1.Rows[i].Cells[cFee.Name].Value = dtMain.Rows[c]["FeeKala"];

@@ -72,6 +72,17 @@ namespace Fenvonex
         }
 
         /// <summary>
+        /// Windows' grid without a data source takes no notice of a new binding context (as the form makes its own the first
+        /// time a list on it is bound, e.g. an item list opened from a cell); Mono's binds again, which ends the cell's edit,
+        /// disposing the editing control that the list is being placed against, and takes the current cell away.
+        /// </summary>
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && base.DataSource == null) return;
+            base.OnBindingContextChanged(e);
+        }
+
+        /// <summary>
         /// Windows takes a bound row that the code removes (Rows.Remove/RemoveAt) out of the list behind the grid, which then drops
         /// the row; Mono drops the grid's row only, and its rows no longer match the list's items (another row goes from view).
         /// </summary>
