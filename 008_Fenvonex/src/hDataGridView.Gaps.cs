@@ -72,13 +72,13 @@ namespace Fenvonex
         }
 
         /// <summary>
-        /// Windows' grid without a data source takes no notice of a new binding context (as the form makes its own the first
-        /// time a list on it is bound, e.g. an item list opened from a cell); Mono's binds again, which ends the cell's edit,
-        /// disposing the editing control that the list is being placed against, and takes the current cell away.
+        /// Windows' grid without a data source keeps the edit of its current cell when it gets a new binding context (as the
+        /// form makes its own the first time a list on it is bound, e.g. the item list opened from a cell); Mono's binds
+        /// again, which ends the edit, disposing the editing control that the list is being placed against.
         /// </summary>
         protected override void OnBindingContextChanged(EventArgs e)
         {
-            if (Type.GetType("Mono.Runtime") != null && base.DataSource == null) return;
+            if (Type.GetType("Mono.Runtime") != null && base.DataSource == null && IsCurrentCellInEditMode) return;
             base.OnBindingContextChanged(e);
         }
 

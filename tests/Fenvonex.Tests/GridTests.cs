@@ -22,7 +22,7 @@ namespace Fenvonex.Tests
         public GridTests() => Company.Open();
 
         static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        static void Pump(int n = 10) { for (int i = 0; i < n; i++) { Application.DoEvents(); Thread.Sleep(20); } }
+        internal static void Pump(int n = 10) { for (int i = 0; i < n; i++) { Application.DoEvents(); Thread.Sleep(20); } }
 
         /// <summary>Saves a two-row voucher the way frmSanad's Save does; gives its number.</summary>
         static long Voucher(string hid1, string hid2, decimal m)
@@ -109,14 +109,14 @@ namespace Fenvonex.Tests
         }
 
         /// <summary>A mouse press on a cell: the grid takes the focus and moves its current cell (as Mono's grid does on a press).</summary>
-        static void ClickCell(DataGridView g, int col, int row)
+        internal static void ClickCell(DataGridView g, int col, int row)
         {
             g.Focus();
             typeof(DataGridView).GetMethod("SetCurrentCellAddressCore", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { col, row, true, false, true });
             Pump();
         }
         /// <summary>A key the grid's editing control hands to the grid (its ProcessDialogKey), as Enter does.</summary>
-        static void Key(DataGridView g, Keys k) { g.GetType().GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { k }); Pump(); }
+        internal static void Key(DataGridView g, Keys k) { g.GetType().GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { k }); Pump(); }
 
         // The SQL commander (menu msiTnzSQLCommander): with a cell of the result chosen, a second query shows its own
         // columns and rows, and a wrong one shows its SQL error.
