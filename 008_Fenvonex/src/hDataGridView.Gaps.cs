@@ -72,6 +72,17 @@ namespace Fenvonex
         }
 
         /// <summary>
+        /// Windows' grid without a data source keeps the edit of its current cell when it gets a new binding context (as the
+        /// form makes its own the first time a list on it is bound, e.g. the item list opened from a cell); Mono's binds
+        /// again, which ends the edit, disposing the editing control that the list is being placed against.
+        /// </summary>
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && base.DataSource == null && IsCurrentCellInEditMode) return;
+            base.OnBindingContextChanged(e);
+        }
+
+        /// <summary>
         /// Windows takes a bound row that the code removes (Rows.Remove/RemoveAt) out of the list behind the grid, which then drops
         /// the row; Mono drops the grid's row only, and its rows no longer match the list's items (another row goes from view).
         /// </summary>
