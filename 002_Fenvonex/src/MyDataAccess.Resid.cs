@@ -42,8 +42,9 @@ namespace Fenvonex
             /// <summary>Sets the state and place of the document (with their Persian names) and keeps the old ones in the history.</summary>
             public bool UpdateVaziatWhereIs(long ID, enumDaryaftPardakhtType Vaziat, enumDaryaftPardakhtType WhereIs, string Tarikh = null)
             {
-                ExecuteQuery_NonQuery("INSERT INTO [" + Tbl + "Savabegh]([ID],[Radif],[Vaziat],[prvVaziat],[WhereIs],[Tarikh]) SELECT [ID],(SELECT ISNULL(MAX([Radif]),0)+1 FROM [" + Tbl + "Savabegh] WHERE [ID]=@ID),@v,[Vaziat],@w,@t FROM [" + Tbl + "] WHERE [ID]=@ID",
-                    SqlParams: new[] { P("@ID", ID), P("@v", Vaziat.ToString()), P("@w", WhereIs.ToString()), P("@t", Tarikh ?? ShamsiDate.Emrooz) });
+                // the history row is printed by the number the moves give (hPrinting.PrintDaryaftSavabegh/PrintPardakhtSavabegh read it as its AccessKey)
+                ExecuteQuery_NonQuery("INSERT INTO [" + Tbl + "Savabegh]([ID],[Radif],[AccessKey],[Vaziat],[VaziatName],[prvVaziat],[WhereIs],[WhereIsName],[Tarikh],[CID],[CName],[Tozihat]) SELECT [ID],(SELECT ISNULL(MAX([Radif]),0)+1 FROM [" + Tbl + "Savabegh] WHERE [ID]=@ID),@k,@v,@vn,[Vaziat],@w,@wn,@t,[CID],[CName],[Tozihat] FROM [" + Tbl + "] WHERE [ID]=@ID",
+                    SqlParams: new[] { P("@ID", ID), P("@k", ID.ToString()), P("@v", Vaziat.ToString()), P("@vn", TranslateDaryaftPardakhtType(Vaziat)), P("@w", WhereIs.ToString()), P("@wn", TranslateDaryaftPardakhtType(WhereIs)), P("@t", Tarikh ?? ShamsiDate.Emrooz) });
                 return ExecuteQuery_NonQuery("UPDATE [" + Tbl + "] SET [Vaziat]=@v,[VaziatName]=@vn,[WhereIs]=@w,[WhereIsName]=@wn WHERE [ID]=@ID",
                     SqlParams: new[] { P("@v", Vaziat.ToString()), P("@vn", TranslateDaryaftPardakhtType(Vaziat)), P("@w", WhereIs.ToString()), P("@wn", TranslateDaryaftPardakhtType(WhereIs)), P("@ID", ID) }) > 0;
             }
@@ -336,14 +337,29 @@ namespace Fenvonex
             /// <summary>The payment's cheque comes back from the payee; gives the payment's number ("" when not done).</summary>
             public string FromKharjShodeToOvdatAzTaraf(long ID, string Tarikh)
                 => Move(ID, enumDaryaftPardakhtType.Ovdat, enumDaryaftPardakhtType.DarSandoogh, Tarikh) ? ID.ToString() : "";
-            /// <summary>A spent received cheque (paid out by this payment) comes back to the cash box; gives the payment's number ("" when not done).</summary>
+            /// <summary>
+            /// A spent received cheque (paid out by this payment; of the year SaleMali, null: this year) comes back from the payee: a receipt
+            /// of type ChequeKharjShode from the payee with the cheque's bank, branch, account, number, due date and amount, into the account
+            /// that the payment credited, with its voucher; this year's payment and cheque go back to the cash box. Gives the receipt's number ("" when not done).
+            /// </summary>
             public string FromAsnadKharjShodeToSandoogh(object Key, string Tarikh, bool b, string SaleMali)
             {
                 var ID = Convert.ToInt64(Key);
-                var ok = Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
-                var daryaftID = FieldOf("Pardakht", "DaryaftID", "ID", ID).MyToLong();
-                if (daryaftID > 0) ok &= new Daryaft().UpdateVaziatWhereIs(daryaftID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
-                return ok ? ID.ToString() : "";
+                var tbl = SaleMali == null ? "[Pardakht]" : "[" + frmSherkat.GetDatabaseName(Globals.CurrentSherkatID, SaleMali) + "].[dbo].[Pardakht]";
+                var p = ExecuteQuery_GetDataTableFirstRow("SELECT [CID],[CName],[ShomarehCheq],[TarikhSarResid],[Mablagh],[Bank],[Shobeh],[ShomarehHesab],[DarVajh],[HesabID],[HesabName],[DaryaftID] FROM " + tbl + " WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) });
+                if (p == null) return "";
+                var d = new Daryaft();
+                var id = d.SaveDaryaft(enumDaryaftPardakhtType.ChequeKharjShode, Tarikh, "", "", p[0].MyToString(), p[1].MyToString(), false, "", p[2].MyToString(), p[3].MyToString(), p[4].MyToDecimal(), 0, 0, "", "",
+                    p[5].MyToString(), p[6].MyToString(), "", "", p[7].MyToString(), "", "", p[8].MyToString(), "عودت چک خرج شده رسید پرداخت " + ID, "", p[9].MyToString(), p[10].MyToString(), 0, "", "", "", false, false, false, "", "", "", "");
+                long sanadID = 0;
+                var ok = id > 0 && d.MakeDaryaftSanad(id, ref sanadID) && d.UpdateVaziatWhereIs(id, enumDaryaftPardakhtType.ChequeKharjShode, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
+                if (ok && SaleMali == null)
+                {
+                    ok = Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
+                    var daryaftID = p[11].MyToLong();
+                    if (daryaftID > 0) ok &= d.UpdateVaziatWhereIs(daryaftID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
+                }
+                return ok ? id.ToString() : "";
             }
         }
     }
@@ -442,9 +458,12 @@ namespace Fenvonex
                 try { return new System.Globalization.PersianCalendar().ToDateTime(y, m, d, 0, 0, 0, 0); } catch { return null; }
             }
 
-            /// <summary>Per kind (every kind present, empty when no row has it): rows whose key columns hold it, their sum and weighted days.</summary>
+            /// <summary>
+            /// Per kind (every kind present, empty when no row has it): rows whose key columns hold it, their sum and weighted days.
+            /// With Kind, each row also counts under the kind it is (an advance, IsPishDarPar: PishDaryaftPardakht; else Kind) and under WithCharge, the list's total.
+            /// </summary>
             private static Dictionary<enumDaryaftPardakhtType, Daryaft.clsCalcAmaarReturnValues> CalcAmaar(System.Windows.Forms.DataGridView dgv, System.Windows.Forms.DataGridViewColumn cTarikh,
-                System.Windows.Forms.DataGridViewColumn cSarResid, System.Windows.Forms.DataGridViewColumn cMablagh, params System.Windows.Forms.DataGridViewColumn[] cKeys)
+                System.Windows.Forms.DataGridViewColumn cSarResid, System.Windows.Forms.DataGridViewColumn cMablagh, enumDaryaftPardakhtType? Kind, params System.Windows.Forms.DataGridViewColumn[] cKeys)
             {
                 var res = new Dictionary<enumDaryaftPardakhtType, Daryaft.clsCalcAmaarReturnValues>();
                 var days = new Dictionary<enumDaryaftPardakhtType, decimal>();
@@ -459,7 +478,15 @@ namespace Fenvonex
                     var mab = r.Cells[cMablagh.Index].Value.MyToDecimal();
                     DateTime? t1 = ShamsiToDate(r.Cells[cTarikh.Index].Value), t2 = ShamsiToDate(r.Cells[cSarResid.Index].Value);
                     var dd = t1 != null && t2 != null ? (decimal)(t2.Value - t1.Value).TotalDays : 0;
-                    foreach (var t in cKeys.Where(c => c != null).Select(c => Convert.ToString(r.Cells[c.Index].Value)).Where(x => !string.IsNullOrEmpty(x)).Distinct())
+                    var keys = cKeys.Where(c => c != null).Select(c => Convert.ToString(r.Cells[c.Index].Value)).Where(x => !string.IsNullOrEmpty(x)).ToList();
+                    if (Kind != null)
+                    {
+                        var row = (r.DataBoundItem as DataRowView)?.Row;
+                        var pish = row != null && row.Table.Columns.Contains("IsPishDarPar") && row["IsPishDarPar"].MyToBoolean();
+                        keys.Add((pish ? enumDaryaftPardakhtType.PishDaryaftPardakht : Kind.Value).ToString());
+                        keys.Add(enumDaryaftPardakhtType.WithCharge.ToString());
+                    }
+                    foreach (var t in keys.Distinct())
                         if (Enum.TryParse(t, true, out enumDaryaftPardakhtType k))
                         {
                             res[k].Tedad++;
@@ -474,11 +501,11 @@ namespace Fenvonex
 
             public Dictionary<enumDaryaftPardakhtType, Daryaft.clsCalcAmaarReturnValues> CalcAmaarAsnadByVaziatWhereIs(System.Windows.Forms.DataGridView dgv, System.Windows.Forms.DataGridViewColumn cTarikh,
                 System.Windows.Forms.DataGridViewColumn cSarResid, System.Windows.Forms.DataGridViewColumn cMablagh, System.Windows.Forms.DataGridViewColumn cVaziat, System.Windows.Forms.DataGridViewColumn cWhereIs)
-                => CalcAmaar(dgv, cTarikh, cSarResid, cMablagh, cVaziat, cWhereIs);
+                => CalcAmaar(dgv, cTarikh, cSarResid, cMablagh, this is Daryaft ? enumDaryaftPardakhtType.DaryaftCheqMoshtari : enumDaryaftPardakhtType.PardakhtSayer, cVaziat, cWhereIs);
 
             public Dictionary<enumDaryaftPardakhtType, Daryaft.clsCalcAmaarReturnValues> CalcAmaarAsnadByType(System.Windows.Forms.DataGridView dgv, System.Windows.Forms.DataGridViewColumn cTarikh,
                 System.Windows.Forms.DataGridViewColumn cSarResid, System.Windows.Forms.DataGridViewColumn cMablagh, System.Windows.Forms.DataGridViewColumn cType, bool Unused = false)
-                => CalcAmaar(dgv, cTarikh, cSarResid, cMablagh, cType);
+                => CalcAmaar(dgv, cTarikh, cSarResid, cMablagh, null, cType);
 
             /// <summary>Makes sure the opening voucher (number 1, kind TarazeEftetahie) stands, for the opening cheques' rows.</summary>
             public bool CheckSanadEftetahiyeForAsnadAvvalDore()

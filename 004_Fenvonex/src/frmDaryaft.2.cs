@@ -169,10 +169,10 @@ namespace Fenvonex
                         else if (this.cbDaryaftType.SelectedIndex == 1)
                         {
                             type = MyDataAccess.enumDaryaftPardakhtType.Cheque;
-                            // A cheque is always posted to the default receivables account,
-                            // whatever is selected on the other tabs. Its display name is looked
-                            // up from that account id.
-                            hesabID = MyDataAccess.Hesab.DefaultHesabs[MyDataAccess.enumDefaultHesabs.حسابهای_دریافتنی];
+                            // A cheque is always posted to the default account of received documents
+                            // (the one its spending credits), whatever is selected on the other tabs.
+                            // Its display name is looked up from that account id.
+                            hesabID = MyDataAccess.Hesab.DefaultHesabs[MyDataAccess.enumDefaultHesabs.AsnadDaryaftani_Sharh];
                             hesabName = Globals.mdah.GetHesabName(hesabID, true);
                             mablagh = this.tb2hftbMablagh.NumericValue;
                             shSanad = this.tb2hftbShCheq.Text;
@@ -471,7 +471,7 @@ namespace Fenvonex
                                 return;
                             }
                             type = MyDataAccess.enumDaryaftPardakhtType.Cheque;
-                            hesabID = MyDataAccess.Hesab.DefaultHesabs[MyDataAccess.enumDefaultHesabs.حسابهای_دریافتنی];
+                            hesabID = MyDataAccess.Hesab.DefaultHesabs[MyDataAccess.enumDefaultHesabs.AsnadDaryaftani_Sharh];
                             hesabName = Globals.mdah.GetHesabName(hesabID, true);
                             mablagh = this.tb2hftbMablagh.NumericValue;
                             shSanad = this.tb2hftbShCheq.Text;

@@ -10,7 +10,8 @@ namespace Fenvonex.Tests
 {
     /// <summary>
     /// A received cheque moved through its states with the MyDataAccess calls of the cheque screens
-    /// (frmChqToDarJaryaneVosol, frmChqDarJaryanToVosol, frmChqDarJaryanToSandoogh), read back by the lists of those screens.
+    /// (frmChqToDarJaryaneVosol, frmChqDarJaryanToVosol, frmChqDarJaryanToSandoogh), read back by the lists of those screens;
+    /// a received cheque spent and brought back (frmChqKharjShodeOvdat); the summaries of today's cheque reports (frmReportAsnad).
     /// </summary>
     [Collection("db")]
     public class ChequeTests
@@ -76,6 +77,80 @@ namespace Fenvonex.Tests
             var r = MyDataAccess.ExecuteQuery_GetDataTableFirstRow("SELECT [DestinationHesab],[DestinationHesabName] FROM [Daryaft] WHERE [ID]=" + id);
             Assert.Equal(("103099", "اسناد دریافتنی آزمون"), (r[0].MyToString(), r[1].MyToString()));
             Assert.Contains(id, Listed<frmChqToDarJaryaneVosol>());
+        }
+
+        /// <summary>The received cheque d spent on frmPardakht's received-documents tab (picked from its cheque list) to the person; gives the payment's number.</summary>
+        static long Spend(long d, string no) => TreasuryTests.Pay(MyDataAccess.enumDaryaftPardakhtType.Asnad, f =>
+        {
+            var tb = (Control)TreasuryTests.Fld(f, "tbAsnHftbShCheq");
+            var sel = (DataGridView)TreasuryTests.Fld(f, "selectionCheque1");
+            sel.GetType().GetMethod("Show", new[] { typeof(Control), typeof(Control), typeof(int) }).Invoke(sel, new object[] { tb, tb, 2 });
+            TreasuryTests.Pump();
+            var row = sel.Rows.Cast<DataGridViewRow>().First(x => x.Cells["ID"].Value.MyToLong() == d);   // the cheque list offers the cheque
+            sel.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            tb.Text = no; tb.Tag = d;
+            typeof(frmPardakht).GetMethod("tb3hftbShCheq_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { tb, EventArgs.Empty });
+            Assert.Equal(3000000m, ((hFieldTextBox)TreasuryTests.Fld(f, "tbAsnHftbMablagh")).NumericValue);
+        });
+
+        // A received cheque is held in the account that its spending credits, so spent it leaves none there; brought back on frmChqKharjShodeOvdat it
+        // makes a receipt of type ChequeKharjShode from the payee with its voucher, which the window prints; the payee's balance is as before the
+        // spend, and the cheque is in the cash box and is spent again.
+        [Fact]
+        public void ReceivedChequeIsSpentAndComesBack()
+        {
+            TreasuryTests.Accounts();
+            long d = TreasuryTests.ReceiveCheque("771401");
+            Assert.Contains(d, TreasuryTests.Register(new frmViewDaftareAsnadeDaryaftani(0)));
+            string box = MyDataAccess.Hesab.DefaultHesabs[MyDataAccess.enumDefaultHesabs.AsnadDaryaftani_Sharh];
+            decimal held = Globals.mdah.GetHesabMojodi(box), payee = Globals.mdah.GetHesabMojodi(TreasuryTests.Person);
+            Assert.Equal(3000000m, TreasuryTests.Q("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [RelatedDoc]=@r AND [HID]=@h", ("@r", "daryaft-" + d), ("@h", box)).Rows[0][0].MyToDecimal());
+
+            long p = Spend(d, "771401");
+            Assert.Equal(held - 3000000m, Globals.mdah.GetHesabMojodi(box));
+            Assert.Equal("Kharj_Shode", TreasuryTests.Vaziat("Daryaft", d));
+            Assert.Contains(d, TreasuryTests.LedgerSpentTab(TreasuryTests.Person));
+
+            var f = new frmChqKharjShodeOvdat();
+            var r = TreasuryTests.Act(f, p);
+            Assert.Contains(p, r.Before);
+            Assert.DoesNotContain(p, r.After);
+            var resid = ((List<string>)((Control)TreasuryTests.Fld(f, "btnPrintResid")).Tag).Single();
+            var back = TreasuryTests.Q("SELECT [Type],[CID],[ShomarehSanad],[Mablagh],[SanadID] FROM [Daryaft] WHERE [ID]=@ID", ("@ID", resid.MyToLong())).Rows[0];
+            Assert.Equal(("ChequeKharjShode", TreasuryTests.Person, "771401", 3000000m), (back[0].MyToString(), back[1].MyToString(), back[2].MyToString(), back[3].MyToDecimal()));
+            Assert.True(back[4].MyToLong() > 0);
+            Assert.NotEmpty(TreasuryTests.Q("SELECT * FROM [viewFullDaryaftSavabegh] WHERE [AccessKey]=@k", ("@k", resid)).Rows);   // what its print (PrintDaryaftSavabegh) reads
+            Assert.Equal((held, payee), (Globals.mdah.GetHesabMojodi(box), Globals.mdah.GetHesabMojodi(TreasuryTests.Person)));
+            Assert.Equal("DarSandoogh", TreasuryTests.Vaziat("Daryaft", d));
+
+            Spend(d, "771401");
+            Assert.Equal("Kharj_Shode", TreasuryTests.Vaziat("Daryaft", d));
+        }
+
+        // Today's cheque reports (menu: frmReportAsnad, paid and received tabs): each listed cheque counts under its kind (an advance, or
+        // the tab's other kind) and all under the highlighted last row and the label.
+        [Fact]
+        public void ChequeReportsSumTheListedCheques()
+        {
+            TreasuryTests.Accounts();
+            TreasuryTests.IssueCheque("771601", "900000");
+            Globals.mdad.SaveDaryaft(MyDataAccess.enumDaryaftPardakhtType.Cheque, ShamsiDate.Emrooz, "", "", "103002", "مشتری چک", false, "", "445588", "1403/09/02",
+                1200000, 0, 0, "", "", "ملت", "مرکزی", "", "", "7001", "", "", "", "پیش دریافت آزمون", "", "", "", 0, "", "", "", true, false, false, "", "", "", "");
+            foreach (var (tab, grid, col, other) in new[] { (0, "hDataGridView1", "cPar_Mablagh", "سایر پرداخت ها"), (1, "hDataGridView2", "cDar_Mablagh", "دریافت چک مشتری") })
+                using (var f = new frmReportAsnad(tab, "", "", ""))
+                    TreasuryTests.Answering(() =>
+                    {
+                        TreasuryTests.Open(f); TreasuryTests.Click(f, "btnShow");
+                        var rows = ((DataGridView)TreasuryTests.Fld(f, grid)).Rows.Cast<DataGridViewRow>().ToList();
+                        var sum = rows.Sum(x => x.Cells[col].Value.MyToDecimal());
+                        var amaar = ((DataGridView)TreasuryTests.Fld(f, "dgvAmaar")).Rows.Cast<DataGridViewRow>().ToDictionary(x => x.Cells["cResidType"].Value.MyToString(), x => (x.Cells["cTedad"].Value.MyToLong(), x.Cells["cMablagh"].Value.MyToDecimal()));
+                        Assert.NotEmpty(rows);
+                        Assert.Equal((rows.Count, sum), amaar["جمع با شارژ"]);
+                        Assert.Equal(sum, amaar[other].Item2 + amaar["پیش دریافت / پرداخت"].Item2);
+                        Assert.EndsWith("تعداد کل : " + rows.Count + "      مبلغ کل : " + sum.ToString("N0"), ((Control)TreasuryTests.Fld(f, "lblShowAmaar")).Text);
+                        if (tab == 1) Assert.True(amaar["پیش دریافت / پرداخت"].Item2 >= 1200000m);
+                        f.Close();
+                    });
         }
     }
 }

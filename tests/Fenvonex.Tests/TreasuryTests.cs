@@ -13,8 +13,7 @@ namespace Fenvonex.Tests
     /// <summary>
     /// The treasury screens used as the main window opens them: persons (frmAshkhas), bank accounts (frmHesabeBanki),
     /// receipts (frmDaryaft) and payments (frmPardakht) listed by frmViewDaryaft/frmViewPardakht, the issued-cheque
-    /// state screens (frmChqSadereh…), a received cheque spent and brought back (frmChqKharjShodeOvdat), the cheque
-    /// print (frmChequePrint) and a loan with its instalments (frmTashilat, frmTashilatList).
+    /// state screens (frmChqSadereh…), the cheque print (frmChequePrint) and a loan with its instalments (frmTashilat, frmTashilatList).
     /// </summary>
     [Collection("db")]
     public class TreasuryTests
@@ -36,12 +35,12 @@ namespace Fenvonex.Tests
         internal static void Text(object o, string name, string text) => ((Control)Fld(o, name)).Text = text;
         internal static void Click(object o, string name) { var c = Fld(o, name); c.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(c, null); Pump(); }
         internal static void Pump(int n = 10) { for (int i = 0; i < n; i++) { Application.DoEvents(); Thread.Sleep(20); } }
-        static DataTable Q(string sql, params (string, object)[] p) => MyDataAccess.ExecuteQuery_GetDataTable(sql, SqlParams: p.Select(x => new SqlParameter(x.Item1, x.Item2)).ToArray());
-        static string Vaziat(string table, long id) => Q("SELECT [Vaziat] FROM [" + table + "] WHERE [ID]=@ID", ("@ID", id)).Rows[0][0].MyToString();
+        internal static DataTable Q(string sql, params (string, object)[] p) => MyDataAccess.ExecuteQuery_GetDataTable(sql, SqlParams: p.Select(x => new SqlParameter(x.Item1, x.Item2)).ToArray());
+        internal static string Vaziat(string table, long id) => Q("SELECT [Vaziat] FROM [" + table + "] WHERE [ID]=@ID", ("@ID", id)).Rows[0][0].MyToString();
         static List<long> Ids(DataGridView g) => g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "ID").Value.MyToLong()).ToList();
 
         /// <summary>As Dialogs.During, answering the program's questions with Yes and its input box with Input.</summary>
-        static List<string> Answering(Action action, string Input = null)
+        internal static List<string> Answering(Action action, string Input = null)
         {
             var shown = new List<string>();
             var done = false;
@@ -90,7 +89,7 @@ namespace Fenvonex.Tests
         }
 
         /// <summary>Saves a payment on frmPardakht opened for the type as the menu opens it; gives its number.</summary>
-        static long Pay(MyDataAccess.enumDaryaftPardakhtType type, Action<frmPardakht> fill, Action<frmPardakht> saved = null)
+        internal static long Pay(MyDataAccess.enumDaryaftPardakhtType type, Action<frmPardakht> fill, Action<frmPardakht> saved = null)
         {
             long before = Q("SELECT ISNULL(MAX([ID]),0) FROM [Pardakht]").Rows[0][0].MyToLong();
             List<string> shown;
@@ -113,20 +112,20 @@ namespace Fenvonex.Tests
             return id;
         }
 
-        static long IssueCheque(string no, string amount, Action<frmPardakht> saved = null) => Pay(MyDataAccess.enumDaryaftPardakhtType.Cheque, f =>
+        internal static long IssueCheque(string no, string amount, Action<frmPardakht> saved = null) => Pay(MyDataAccess.enumDaryaftPardakhtType.Cheque, f =>
         {
             Text(f, "tbChqHftbMablagh", amount); Text(f, "tbChqHftbShCheq", no); Text(f, "tbChqHftbSarResid", "1403/09/01");
             Text(f, "tbChqHftbBank", "ملت"); Text(f, "tbChqHftbShobeh", "مرکزی"); Text(f, "tbChqHftbShHesab", "7710");
         }, saved);
 
-        static long ReceiveCheque(string no) => Receive(frmDaryaft.enumFormMode.SodorCheq, f =>
+        internal static long ReceiveCheque(string no) => Receive(frmDaryaft.enumFormMode.SodorCheq, f =>
         {
             Text(f, "tb2hftbMablagh", "3000000"); Text(f, "tb2hftbShCheq", no); Text(f, "tb2hftbSarResid", "1403/08/01");
             Text(f, "tb2hftbBank", "ملی"); Text(f, "tb2hftbShobeh", "بازار"); Text(f, "tb2hftbShHesab", "9001");
         });
 
         /// <summary>The list of a cheque state screen, then its action on the cheque ID alone (the selected row) and the list after it.</summary>
-        static (List<long> Before, List<long> After) Act(Form f, long id)
+        internal static (List<long> Before, List<long> After) Act(Form f, long id)
         {
             List<long> before = null, after = null;
             Answering(() =>
@@ -146,7 +145,7 @@ namespace Fenvonex.Tests
         }
 
         /// <summary>The cheques the received-cheque ledger's spent tab lists over all years with the payee chosen.</summary>
-        static List<long> LedgerSpentTab(string payee)
+        internal static List<long> LedgerSpentTab(string payee)
         {
             var f = new frmViewDaftareAsnadeDaryaftani(0);
             List<long> ids = null;
@@ -164,7 +163,7 @@ namespace Fenvonex.Tests
         }
 
         /// <summary>The cheques a register (frmViewDaftareAsnadeDaryaftani/Pardakhtani, all-cheques tab) lists by due date over all years.</summary>
-        static List<long> Register(Form f)
+        internal static List<long> Register(Form f)
         {
             List<long> ids = null;
             Answering(() =>
@@ -300,35 +299,6 @@ namespace Fenvonex.Tests
             r = Act(new frmChqSaderehOvdatToKharjShode(), a);
             Assert.Contains(a, r.Before);
             Assert.Equal("Kharj_Shode", Vaziat("Pardakht", a));
-        }
-
-        // A received cheque in the cash box is picked on the payment screen's received-documents tab and spent, then comes back to the cash box.
-        [Fact]
-        public void ReceivedChequeIsSpentAndComesBack()
-        {
-            Accounts();
-            long d = ReceiveCheque("771401");
-            Assert.Contains(d, Register(new frmViewDaftareAsnadeDaryaftani(0)));
-            long p = Pay(MyDataAccess.enumDaryaftPardakhtType.Asnad, f =>
-            {
-                var tb = (Control)Fld(f, "tbAsnHftbShCheq");
-                var sel = (DataGridView)Fld(f, "selectionCheque1");
-                sel.GetType().GetMethod("Show", new[] { typeof(Control), typeof(Control), typeof(int) }).Invoke(sel, new object[] { tb, tb, 2 });
-                Pump();
-                var row = sel.Rows.Cast<DataGridViewRow>().First(x => x.Cells["ID"].Value.MyToLong() == d);   // the cheque list offers the cheque
-                sel.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                tb.Text = "771401"; tb.Tag = d;
-                typeof(frmPardakht).GetMethod("tb3hftbShCheq_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { tb, EventArgs.Empty });
-                Assert.Equal(3000000m, ((hFieldTextBox)Fld(f, "tbAsnHftbMablagh")).NumericValue);
-            });
-            Assert.Equal(d, Q("SELECT [DaryaftID] FROM [Pardakht] WHERE [ID]=@ID", ("@ID", p)).Rows[0][0].MyToLong());
-            Assert.Equal("Kharj_Shode", Vaziat("Daryaft", d));
-            Assert.Contains(d, LedgerSpentTab(Person));
-
-            var r = Act(new frmChqKharjShodeOvdat(), p);
-            Assert.Contains(p, r.Before);
-            Assert.Equal("DarSandoogh", Vaziat("Daryaft", d));
-            Assert.DoesNotContain(p, r.After);
         }
 
         // The ledger's delete of a collected cheque first brings it back to the cash box (its move voucher goes), then deletes it.
