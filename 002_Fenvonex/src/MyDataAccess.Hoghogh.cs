@@ -31,7 +31,12 @@ namespace Fenvonex
             /// <summary>A person may go when no pay sheet holds him.</summary>
             public bool IsPersonnelDeletable(long ID) => ExecuteQuery_Scalar("SELECT COUNT(*) FROM [P_HoghoghRadif] WHERE [PID]=@ID", SqlParams: new[] { P("@ID", ID) }).MyToLong() == 0;
             public bool DeletePersonnel(long ID)
-                => ExecuteQuery_NonQuery("DELETE FROM [P_PersonnelMazaya] WHERE [PersonnelID]=@ID; DELETE FROM [P_Personnel] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) > 0;
+            {
+                // The person's account goes with him unless a voucher uses it.
+                var hid = GetPersonnelHID(ID);
+                if (hid != "" && new Hesab().IsDeletable(hid)) new Hesab().DeleteHesab(hid);
+                return ExecuteQuery_NonQuery("DELETE FROM [P_PersonnelMazaya] WHERE [PersonnelID]=@ID; DELETE FROM [P_Personnel] WHERE [ID]=@ID", SqlParams: new[] { P("@ID", ID) }) > 0;
+            }
             /// <summary>Removes the person's benefits before they are saved again.</summary>
             public bool DeletePersonnelForUpdate(long ID) => ExecuteQuery_NonQuery("DELETE FROM [P_PersonnelMazaya] WHERE [PersonnelID]=@ID", SqlParams: new[] { P("@ID", ID) }) >= 0;
 

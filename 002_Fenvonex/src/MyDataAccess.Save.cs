@@ -27,13 +27,21 @@ namespace Fenvonex
                 string MahalleTavallod, string TarikhTavallod, string CodeMelli, string ShomarehShenasnameh, string MahalleSodor, bool PayanKhedmat, bool Motaahel,
                 int TedadFarzand, string Tel, string Mobile, string Email, string Address, string TarikhShoroKar, string TarikhTarkKar, string Tarfi, string HesabBanki,
                 string ShHesabBanki, string Tozihat, decimal PayehHoghogh, decimal PayehHoghoghMahane, bool EzafKar, bool KasrKar)
-                => Upsert("P_Personnel", "ID", ID, ("GroupID", GroupID), ("DeviceID", ShomarehKart), ("LastName", LastName), ("FirstName", FirstName), ("MaliatMoaf", MaliatMoaf),
+            {
+                // The person's account, named after the person: kept while under the group, else the next number within the group
+                // (none when the group's 999 are taken: not saved).
+                var mdah = new Hesab();
+                var hid = GetPersonnelHID(ID);
+                if (!hid.StartsWith(GroupID) || hid.Length != GroupID.Length + 3) hid = mdah.NewHesabID(GroupID);
+                var name = mdah.ComposeHesabFullName(LastName, FirstName);
+                return hid.Length == GroupID.Length + 3 && mdah.SaveHesab(hid, name, false) && Upsert("P_Personnel", "ID", ID, ("GroupID", GroupID), ("ParentID", GroupID), ("Name", name), ("DeviceID", ShomarehKart), ("LastName", LastName), ("FirstName", FirstName), ("MaliatMoaf", MaliatMoaf),
                     ("HasBimeh", HasBimeh), ("BimehPersonelDarMab", DarsadeBimehKarkonan > 0 ? DarsadeBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture) + "%" : MablagheBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture)),
                     ("BimehKarfarmaDarMab", BimehKarfarmaDarMab), ("Semat", Semat), ("Jensiat", Jensiat), ("Melliat", Melliat), ("NamePedar", NamePedar), ("MahalleTavallod", MahalleTavallod),
                     ("TarikhTavallod", TarikhTavallod), ("CodeMelli", CodeMelli), ("ShomarehShenasnameh", ShomarehShenasnameh), ("MahalleSodor", MahalleSodor), ("PayanKhedmat", PayanKhedmat),
                     ("Motaahel", Motaahel), ("TedadFarzand", TedadFarzand), ("Tel", Tel), ("Mobile", Mobile), ("Email", Email), ("Address", Address), ("TarikhShoroKar", TarikhShoroKar),
                     ("TarikhTarkKar", TarikhTarkKar), ("Tarfi", Tarfi), ("HesabBanki", HesabBanki), ("ShHesabBanki", ShHesabBanki), ("Tozihat", Tozihat), ("PayehHoghogh", PayehHoghogh),
-                    ("PayehHoghoghMahane", PayehHoghoghMahane), ("EzafKar", EzafKar), ("KasrKar", KasrKar), ("HID", GroupID + ID.ToString("000")));
+                    ("PayehHoghoghMahane", PayehHoghoghMahane), ("EzafKar", EzafKar), ("KasrKar", KasrKar), ("HID", hid));
+            }
 
             public long SavePersonnel(string GroupID, string ShomarehKart, string LastName, string FirstName, bool MaliatMoaf, bool HasBimeh,
                 decimal DarsadeBimehKarkonan, decimal MablagheBimehKarkonan, string BimehKarfarmaDarMab, string Semat, string Jensiat, string Melliat, string NamePedar,

@@ -64,7 +64,9 @@ namespace Fenvonex
                 ? "INSERT INTO [AmvalAmaliat]([ID],[Radif],[Tarikh],[HID],[AmvalID],[Name],[AmvalName],[Value],[Mablagh],[Tozihat],[AvvalDore],[IsAvvalDore],[SanadID],[AmaliatType]) " +
                   "VALUES(@ID,1,@d,@h,@h,@n,@n,@v,@v,@t,@a,1,@s,@at)"
                 : "UPDATE [AmvalAmaliat] SET [ID]=@ID,[Name]=@n,[AmvalName]=@n,[Value]=@v,[Mablagh]=@v,[Tozihat]=@t,[AvvalDore]=@a,[SanadID]=@s,[AmaliatType]=@at WHERE [HID]=@h";
-            return Globals.mdah.SaveHesab(ID, ItemName, true) && MyDataAccess.ExecuteQuery_NonQuery(sql, SqlParams: prms.ToArray()) > 0;
+            // The value of an asset held from the opening is its opening balance (debit), in voucher 1 as the persons' are.
+            return Globals.mdah.SaveHesab(ID, ItemName, true) && MyDataAccess.ExecuteQuery_NonQuery(sql, SqlParams: prms.ToArray()) > 0
+                && Globals.mdah.SetHesabMandehAvvalDore(ID, avvalDore ? value : 0, 0);
         }
 
         /// <summary>As frmViewAmval deletes: not when the account is used; the asset's own row first, then the asset.</summary>

@@ -317,9 +317,7 @@ namespace Fenvonex
             {
                 decimal hazineh0 = hDataGridView1[cHazineh.Name, i].Value.MyToDecimal();
                 decimal mablagh0 = hDataGridView1[cJameMablagh.Name, i].Value.MyToDecimal();
-                // The employee insurance credit includes the 23-percent column as well, and that
-                // same column is also credited on its own to the employer account below.
-                decimal bimeh0 = hDataGridView1[cBimeh.Name, i].Value.MyToDecimal() + hDataGridView1[cBimeh23.Name, i].Value.MyToDecimal();
+                decimal bimeh0 = hDataGridView1[cBimeh.Name, i].Value.MyToDecimal();
                 decimal bimeh230 = hDataGridView1[cBimeh23.Name, i].Value.MyToDecimal();
                 decimal maliat0 = hDataGridView1[cMaliat.Name, i].Value.MyToDecimal();
                 // The deposit credit is summed from the Kasr_SepordehMab1 column.

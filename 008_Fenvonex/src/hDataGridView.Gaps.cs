@@ -146,6 +146,10 @@ namespace Fenvonex
         /// </summary>
         public override bool BeginEdit(bool selectAll)
         {
+            // An edit begun by a key in the row for new records: Windows' makes it a real row as the edit marks it changed,
+            // Mono's keeps it (its cells read empty, as the values the code fills in then do) until the edit ends.
+            if (Type.GetType("Mono.Runtime") != null && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && base.DataSource == null && !IsCurrentCellInEditMode)
+                base.CurrentCell = Rows[Rows.Add()].Cells[CurrentCell.ColumnIndex];
             var begun = base.BeginEdit(selectAll);
             if (begun && Type.GetType("Mono.Runtime") != null && ContainsFocus && EditingControl != null && !EditingControl.ContainsFocus)
                 EditingControl.Focus();
