@@ -29,12 +29,15 @@ namespace Fenvonex
                 string ShHesabBanki, string Tozihat, decimal PayehHoghogh, decimal PayehHoghoghMahane, bool EzafKar, bool KasrKar)
             {
                 // The person's account, named after the person: kept while under the group, else the next number within the group
-                // (none when the group's 999 are taken: not saved).
+                // (none when the group's 999 are taken: not saved); the account of a former group loses its opening balance and,
+                // unused, goes.
                 var mdah = new Hesab();
-                var hid = GetPersonnelHID(ID);
-                if (!hid.StartsWith(GroupID) || hid.Length != GroupID.Length + 3) hid = mdah.NewHesabID(GroupID);
+                var old = GetPersonnelHID(ID);
+                var hid = old.StartsWith(GroupID) && old.Length == GroupID.Length + 3 ? old : mdah.NewHesabID(GroupID);
+                if (hid.Length != GroupID.Length + 3) return false;
+                if (old != hid && old != "" && mdah.DeleteHesabMandehAvvalDore(old) && mdah.IsDeletable(old)) mdah.DeleteHesab(old);
                 var name = mdah.ComposeHesabFullName(LastName, FirstName);
-                return hid.Length == GroupID.Length + 3 && mdah.SaveHesab(hid, name, false) && Upsert("P_Personnel", "ID", ID, ("GroupID", GroupID), ("ParentID", GroupID), ("Name", name), ("DeviceID", ShomarehKart), ("LastName", LastName), ("FirstName", FirstName), ("MaliatMoaf", MaliatMoaf),
+                return mdah.SaveHesab(hid, name, false) && Upsert("P_Personnel", "ID", ID, ("GroupID", GroupID), ("ParentID", GroupID), ("Name", name), ("DeviceID", ShomarehKart), ("LastName", LastName), ("FirstName", FirstName), ("MaliatMoaf", MaliatMoaf),
                     ("HasBimeh", HasBimeh), ("BimehPersonelDarMab", DarsadeBimehKarkonan > 0 ? DarsadeBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture) + "%" : MablagheBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture)),
                     ("BimehKarfarmaDarMab", BimehKarfarmaDarMab), ("Semat", Semat), ("Jensiat", Jensiat), ("Melliat", Melliat), ("NamePedar", NamePedar), ("MahalleTavallod", MahalleTavallod),
                     ("TarikhTavallod", TarikhTavallod), ("CodeMelli", CodeMelli), ("ShomarehShenasnameh", ShomarehShenasnameh), ("MahalleSodor", MahalleSodor), ("PayanKhedmat", PayanKhedmat),
