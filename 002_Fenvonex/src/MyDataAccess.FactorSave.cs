@@ -281,7 +281,8 @@ namespace Fenvonex
                 return InsertRadif(("FactorID", FID), ("RadifeFactor", Radif), ("IDKala", IDKala), ("NameKala", NameKala), ("AnbarID", AnbarID.ToString()),
                     ("TedadKala", TedadKala), ("Vahed", Vahed), ("TedadKala2", TedadKala2), ("Vahed2", Vahed2), ("T_Ayar", T_Ayar), ("T_FeeTala", T_FeeTala),
                     ("T_OjratGeramDarsad", T_OjratDarsad), ("T_OjratGeram", T_OjratGeram), ("T_Ojrat", FeeKala), ("T_OftDarsad", T_OftDarsad), ("T_OftMablagh", T_OftMablagh),
-                    ("FeeKala", Soud), ("Maliat", DarsadMaliat), ("Avarez", DarsadAvarez), ("MablagheAvarezeKhas", MablaghAvarez), ("Mablagh", MablaghKol), ("JameMablagh", MablaghKol),
+                    ("FeeKala", Soud), ("TedadFee", Math.Truncate(TedadKala * Soud)), ("Maliat", DarsadMaliat), ("Avarez", DarsadAvarez), ("MablagheAvarezeKhas", MablaghAvarez),
+                    ("Mablagh", MablaghKol - DarsadMaliat - DarsadAvarez - MablaghAvarez), ("JameMablagh", MablaghKol),
                     ("TozihateRadif", TozihateRadif), ("SanadAnbarID", sa));
             }
 

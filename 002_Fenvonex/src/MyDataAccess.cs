@@ -154,8 +154,11 @@ namespace Fenvonex
                 if (ClearBeforeFill)
                     dt.Clear();
                 // The rows reach dt once the reader is closed: the handlers of a grid bound to dt
-                // (its CurrentRowChanged) may send their own queries on the same connection.
+                // (its CurrentRowChanged) may send their own queries on the same connection. A table of a
+                // DataSet that keeps no constraints takes rows that its columns' rules refuse; so does its copy.
                 var rows = dt.Clone();
+                if (dt.DataSet?.EnforceConstraints == false)
+                    new DataSet { EnforceConstraints = false }.Tables.Add(rows);
                 using (var da = new SqlDataAdapter(cmd))
                     da.Fill(rows);
                 dt.Merge(rows);

@@ -489,6 +489,8 @@ namespace Fenvonex
                 DGVR.Cells[cMablagh.Name].Value = Factor.Mablagh;
                 DGVR.Cells[cTozihat.Name].Value = Factor.TozihateRadif;
                 DGVR.Cells[cIsKala.Name].Value = Factor.IsKala;
+                // The row's stored amount is before VAT and duties; the grid's amount holds them.
+                CalculateRadifSums(DGVR.Index);
 
                 // The second quantity can only be edited when the item has a second unit.
                 DGVR.Cells[cTedadKala2.Name].ReadOnly = DGVR.Cells[cVahed2.Name].Value.MyToString().MyIsNullEmptyWhiteSpace();

@@ -65,6 +65,16 @@ namespace Fenvonex
             this.hDataGridView2.TabIndex = 1;
             this.hDataGridView2.RowDeletedByUser += new hDataGridView.dlgRowDeletedByUser(this.hDataGridView1_RowDeletedByUser);
             // 
+            // viewFullFactoreMarjoeieForoshBindingSource
+            // 
+            this.viewFullFactoreMarjoeieForoshBindingSource.DataMember = "viewFullFactoreMarjoeieForosh";
+            this.viewFullFactoreMarjoeieForoshBindingSource.DataSource = this.fenvonexDataSetMarjoei;
+            // 
+            // fenvonexDataSetMarjoei
+            // 
+            this.fenvonexDataSetMarjoei.DataSetName = "fenvonexDataSetMarjoei";
+            this.fenvonexDataSetMarjoei.EnforceConstraints = false;
+            // 
             // tbKharid
             // 
             this.tbKharid.AttachedControl = this.tabControlPanel3;

@@ -74,6 +74,7 @@ namespace Fenvonex
         /// <summary>
         /// Windows takes a bound row that the code removes (Rows.Remove/RemoveAt) out of the list behind the grid, which then drops
         /// the row; Mono drops the grid's row only, and its rows no longer match the list's items (another row goes from view).
+        /// Windows keeps the other selected rows selected (the code removes SelectedRows one by one); Mono selects others.
         /// </summary>
         protected override DataGridViewRowCollection CreateRowsInstance() => new hRowCollection(this);
         class hRowCollection : DataGridViewRowCollection
@@ -81,8 +82,11 @@ namespace Fenvonex
             public hRowCollection(DataGridView g) : base(g) { }
             public override void Remove(DataGridViewRow row)
             {
+                var kept = DataGridView.SelectedRows.Cast<DataGridViewRow>().Where(r => r != row).Select(r => r.DataBoundItem ?? r).ToList();
                 if (DataGridView.DataSource != null && row.DataBoundItem != null) ((CurrencyManager)DataGridView.BindingContext[DataGridView.DataSource, DataGridView.DataMember]).List.Remove(row.DataBoundItem);
                 else base.Remove(row);
+                if (kept.Count > 0)
+                    for (int i = 0; i < Count; i++) this[i].Selected = kept.Contains(this[i].DataBoundItem ?? this[i]);
             }
         }
 
