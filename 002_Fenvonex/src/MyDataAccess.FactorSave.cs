@@ -267,7 +267,7 @@ namespace Fenvonex
                 return InsertRadif(("FactorID", FactorID), ("RadifeFactor", Radif), ("IDKala", IDKala), ("NameKala", NameKala), ("AnbarID", AnbarID.ToString()),
                     ("TedadKala", TedadKala), ("Vahed", Vahed), ("TedadKala2", TedadKala2), ("Vahed2", Vahed2), ("FeeKala", FeeKala), ("FeeKala2", FeeKala2),
                     ("MablagheMaliat", Maliat), ("MablagheAvarez", Avarez), ("MablagheAvarezeKhas", AvarezeKhas), ("TakhfifeKalaDarsad", TakhfifDarsad), ("TakhfifeKala", Takhfif),
-                    ("Mablagh", Mablagh), ("MablaghMenhaTakhfif", Mablagh - Takhfif), ("JameMablagh", Mablagh - Takhfif + Maliat + Avarez + AvarezeKhas), ("TozihateRadif", Tozihat),
+                    ("TedadFee", Mablagh), ("Mablagh", Mablagh), ("MablaghMenhaTakhfif", Mablagh - Takhfif), ("JameMablagh", Mablagh - Takhfif + Maliat + Avarez + AvarezeKhas), ("TozihateRadif", Tozihat),
                     ("SanadAnbarID", sa));
             }
 
