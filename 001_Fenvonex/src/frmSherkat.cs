@@ -182,7 +182,10 @@ namespace Fenvonex
                     r["SherkatName"] = name;
             });
             if (Globals.CurrentSherkatID == id)
+            {
                 Globals.CurrentSherkatName = Globals.CoName = name;
+                MyFormFunctions.MainFormLoadOwnerInfo();
+            }
             if (Globals.IsAuthenticated)
                 MyDataAccess.DoLog(MyDataAccess.enumLogActions.EDIT, "تغییر نام شرکت " + id + " به " + name);
             MyMessageBox.ShowActionResultMessage(ok, "ذخیره نام شرکت");

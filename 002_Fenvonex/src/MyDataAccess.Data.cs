@@ -140,6 +140,7 @@ namespace Fenvonex
                     case enmSanadTajmieiType.Factor: return "فاکتور فروش";
                     case enmSanadTajmieiType.factore_kharid: return "فاکتور خرید";
                     case enmSanadTajmieiType.RawData: return "ریز اطلاعات";
+                    case enmSanadTajmieiType.TarazeEftetahie: return "تراز افتتاحیه";
                     default: return t.ToString().Replace('_', ' ');
                 }
             }

@@ -56,7 +56,7 @@ namespace Fenvonex
                     ok = ExecuteQuery_NonQuery("INSERT INTO [SanadRadif]([ID],[Radif],[HID],[Bed],[Bes],[Sharh],[RelatedDoc],[RelatedDocName],[Tarikh]) " +
                         "VALUES(1,(SELECT ISNULL(MAX([Radif]),0)+1 FROM [SanadRadif] WHERE [ID]=1),@ID,@Bed,@Bes,N'مانده اول دوره',@r,N'مانده اول دوره',(SELECT [Tarikh] FROM [Sanad] WHERE [ID]=1))",
                         SqlParams: new[] { P("@ID", HID ?? ""), P("@Bed", Bed), P("@Bes", Bes), P("@r", "mandehavvaldoreh-" + HID) }) > 0;
-                return ok;
+                return ok & Sanad.UpdateSanadJam(1);
             }
 
             public bool DeleteHesabMandehAvvalDore(string HID) => SetHesabMandehAvvalDore(HID, 0, 0);

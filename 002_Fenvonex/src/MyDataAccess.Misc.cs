@@ -188,11 +188,16 @@ namespace Fenvonex
                 return (sent == count, sent == count ? "" : "مودم ارسال پیامک در دسترس نیست", sent);
             }
 
-            /// <summary>Queues a message of a document (RelatedDoc) for the account's mobile number.</summary>
-            public static long SaveMessage(string RelatedDoc, string Title, string Tarikh, params object[] Rest)
-                => ExecuteQuery_Scalar("INSERT INTO [Msg_SendList]([RelatedDoc],[RelatedDocName],[Tarikh],[Matn],[Ersal],[Cancelled]) VALUES(@r,@t,@d,@m,0,0); SELECT CAST(SCOPE_IDENTITY() AS BIGINT)",
-                    SqlParams: new[] { new SqlParameter("@r", RelatedDoc ?? ""), new SqlParameter("@t", Title ?? ""), new SqlParameter("@d", Tarikh ?? ""),
-                        new SqlParameter("@m", string.Join(" ", (Rest ?? new object[0]).Select(x => Convert.ToString(x)))) }).MyToLong();
+            /// <summary>
+            /// Queues a message of a document (RelatedDoc, RelatedDocName) from a source (Src, SrcName) for an account (CID, CName):
+            /// to the Mobile given, or with none to the account's (Moshtari); an account of the exclusion list (Msg_Exclusions) is
+            /// queued as black-listed. Gives the message's ID.
+            /// </summary>
+            public static long SaveMessage(string RelatedDoc, string RelatedDocName, string Tarikh, string TarikhToErsal, string TarikhPeigiri, string Src, string SrcName, string CID, string CName, string Mobile, string Tozihat, string Matn)
+                => ExecuteQuery_Scalar("INSERT INTO [Msg_SendList]([RelatedDoc],[RelatedDocName],[Tarikh],[TarikhToErsal],[TarikhPeigiri],[Src],[SrcName],[CID],[CName],[Mobile],[Tozihat],[Matn],[MatnOneLine],[Ersal],[Cancelled],[IsInBlackList]) " +
+                    "VALUES(@r,@t,@d,@de,@dp,@s,@sn,@c,@cn,ISNULL(@m,(SELECT [Mobile] FROM [Moshtari] WHERE [ID]=@c)),@tz,@matn,@matn1,0,0,CASE WHEN EXISTS(SELECT 1 FROM [Msg_Exclusions] WHERE [CID]=@c) THEN 1 ELSE 0 END); SELECT CAST(SCOPE_IDENTITY() AS BIGINT)",
+                    SqlParams: new[] { P("@r", RelatedDoc), P("@t", RelatedDocName), P("@d", Tarikh), P("@de", TarikhToErsal), P("@dp", TarikhPeigiri), P("@s", Src), P("@sn", SrcName), P("@c", CID),
+                        P("@cn", CName), P("@m", Mobile), P("@tz", Tozihat), P("@matn", Matn), P("@matn1", (Matn ?? "").Replace("\r", " ").Replace("\n", " ")) }).MyToLong();
         }
 
         /// <summary>Remembers when each kind of data changed and when it was last read.</summary>

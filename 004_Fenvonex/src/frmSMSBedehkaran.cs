@@ -51,7 +51,7 @@ namespace Fenvonex
                 var matn = MakeMatn(r);
                 return new MyDataAccess.SMS.clsMsgData
                 {
-                    ID = MyDataAccess.SMS.SaveMessage("bedehkaran-" + r["ID"], "پیامک بدهکاران", ShamsiDate.Emrooz, matn),
+                    ID = MyDataAccess.SMS.SaveMessage("bedehkaran-" + r["ID"], "پیامک بدهکاران", ShamsiDate.Emrooz, ShamsiDate.Emrooz, ShamsiDate.Emrooz, "bedehkaran-", "پیامک بدهکاران", r["ID"].MyToString(), r["Name"].MyToString(), r["Mobile"].MyToString(), null, matn),
                     Mobile = r["Mobile"].MyToString(),
                     Matn = matn,
                     CName = r["Name"].MyToString(),

@@ -637,8 +637,9 @@ namespace Fenvonex
 				}
 				// The new cell is applied only when it belongs to this grid, has a row index and a
 				// column index of zero or more, and is visible. Any other value, null included,
-				// leaves the current cell as it is.
-				if(value?.DataGridView == this && (value?.RowIndex ?? -1) >= 0 && (value?.ColumnIndex ?? -1) >= 0 && (value?.Visible??false))
+				// leaves the current cell as it is. So is the cell that is current already, as Windows'
+				// grid leaves it; Mono's moves to it again and selects its row (a cleared selection comes back).
+				if(value?.DataGridView == this && (value?.RowIndex ?? -1) >= 0 && (value?.ColumnIndex ?? -1) >= 0 && (value?.Visible??false) && new Point(value.ColumnIndex, value.RowIndex) != CurrentCellAddress)
 				{
 					base.CurrentCell = value;
 				}

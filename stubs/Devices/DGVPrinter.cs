@@ -1,7 +1,8 @@
 // Stand-in for the DGVPrinter grid-printing class: a small working printer that lays a
 // DataGridView out on pages (titles, company name and logo, column headers, rows, summary row,
-// footers, page numbers, watermark) and prints, previews or saves the pages as images through
-// System.Drawing.Printing.
+// footers, page and part numbers, watermark) and prints, previews or saves the pages as images through
+// System.Drawing.Printing. Columns wider together than the page go on further pages (parts), each
+// column keeping its width.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -77,7 +78,7 @@ namespace Fenvonex
         public bool PageNumbers { get; set; } = true;
         public bool PageNumberInHeader { get; set; }
         public bool ShowTotalPageNumber { get; set; }
-        /// <summary>Kept only: every page holds all printed columns, so a page is never a part.</summary>
+        /// <summary>The page number tells the part too (the columns that fit a page side by side) when there are several.</summary>
         public bool ShowPartNumber { get; set; }
         public bool ShowTarikhInHeader { get; set; }
         public bool PrintPreviewAutoZoom { get; set; } = true;
@@ -206,7 +207,11 @@ namespace Fenvonex
 
         #region layout
         int _pageToPrint;
-        List<List<int>> _pages;
+        /// <summary>Each page: its part (columns) and its rows.</summary>
+        List<(int Part, List<int> Rows)> _pages;
+        /// <summary>The widths of the printed columns, and the columns (indexes among them) of each part.</summary>
+        List<float> _widths;
+        List<List<int>> _parts;
 
         void PrintDocument_PrintPage(object sender, PrintPageEventArgs e) => e.HasMorePages = PrintPage(e.Graphics, e.MarginBounds);
 
@@ -250,9 +255,15 @@ namespace Fenvonex
         /// <summary>Draws page _pageToPrint inside bounds; true while more pages follow.</summary>
         bool PrintPage(Graphics g, Rectangle bounds)
         {
-            if (_pageToPrint == 0) _pages = Paginate(g, bounds);
-            int page = _pageToPrint, count = _pages.Count;
-            var cols = DgvColsToPrint4Use.ToList();
+            var allCols = DgvColsToPrint4Use.ToList();
+            if (_pageToPrint == 0)
+            {
+                _widths = ColumnWidths(g, allCols, bounds.Width);
+                _parts = Parts(_widths, bounds.Width);
+                _pages = Paginate(g, bounds);
+            }
+            int page = _pageToPrint, count = _pages.Count, part = _pages[page].Part;
+            var cols = _parts[part].Select(i => allCols[i]).ToList();
             bool rtl = _dgv.RightToLeft == RightToLeft.Yes;
             var black = PrintBlackAndWhite;
 
@@ -266,7 +277,7 @@ namespace Fenvonex
             if (CoLogo != null) g.DrawImage(CoLogo, rtl ? bounds.Right - 56 : bounds.Left, y, 56, 56);
             if (!string.IsNullOrEmpty(CoName)) g.DrawString(CoName, SubFont, Brushes.Black, new RectangleF(bounds.Left + (CoLogo != null && !rtl ? 60 : 0), y, bounds.Width - (CoLogo != null ? 60 : 0), SubFont.GetHeight(g)), sfNear);
             var headRight = new List<string>();
-            if (PageNumbers && PageNumberInHeader) headRight.Add(PageText(page, count));
+            if (PageNumbers && PageNumberInHeader) headRight.Add(PageText(page, count, part));
             if (ShowTarikhInHeader) headRight.Add(PersianToday());
             if (headRight.Count > 0) g.DrawString(string.Join("   ", headRight), SubFont, Brushes.Black, new RectangleF(bounds.Left, y, bounds.Width, SubFont.GetHeight(g)), sfFar);
             float ty = y + SubFont.GetHeight(g);
@@ -277,8 +288,8 @@ namespace Fenvonex
                 g.DrawString(SubTitle, SubFont, Brushes.Black, new RectangleF(bounds.Left, ty, bounds.Width, SubFont.GetHeight(g)), sfCenter);
             y += HeaderBlockHeight(g);
 
-            // Table: widths scaled to the page, placed by TableAlignment.
-            var widths = ColumnWidths(g, cols, bounds.Width);
+            // Table: the part's columns, placed by TableAlignment.
+            var widths = _parts[part].Select(i => _widths[i]).ToList();
             float tableWidth = widths.Sum();
             float x0 = TableAlignment == Alignment.Center ? bounds.Left + (bounds.Width - tableWidth) / 2
                      : (TableAlignment == Alignment.Right) ^ rtl ? bounds.Right - tableWidth : bounds.Left;
@@ -303,7 +314,7 @@ namespace Fenvonex
             }
 
             float rh = RowHeight(g, CellFont);
-            foreach (var r in _pages[page])
+            foreach (var r in _pages[page].Rows)
             {
                 var row = _dgv.Rows[r];
                 for (int i = 0; i < cols.Count; i++)
@@ -324,8 +335,9 @@ namespace Fenvonex
                 y += rh;
             }
 
+            // The summary row closes each part's columns.
             bool last = page == count - 1;
-            if (last && ShowSummaryRow)
+            if ((last || _pages[page + 1].Part != part) && ShowSummaryRow)
             {
                 var rows = RowsToPrint();
                 for (int i = 0; i < cols.Count; i++)
@@ -348,7 +360,7 @@ namespace Fenvonex
                 g.DrawString(SubFooter, SubFont, Brushes.Black, new RectangleF(bounds.Left, fy, bounds.Width, SubFont.GetHeight(g)), sfCenter);
             fy += SubFont.GetHeight(g);
             if (PageNumbers && !PageNumberInHeader)
-                g.DrawString(PageText(page, count), SubFont, Brushes.Black, new RectangleF(bounds.Left, fy, bounds.Width, SubFont.GetHeight(g)), sfCenter);
+                g.DrawString(PageText(page, count, part), SubFont, Brushes.Black, new RectangleF(bounds.Left, fy, bounds.Width, SubFont.GetHeight(g)), sfCenter);
 
             // Watermark over the page centre.
             if (WaterMarkImage != null)
@@ -373,8 +385,11 @@ namespace Fenvonex
             return false;
         }
 
-        /// <summary>Rows of each page; every page has at least one list, the last room for the summary row.</summary>
-        List<List<int>> Paginate(Graphics g, Rectangle bounds)
+        /// <summary>
+        /// Rows of each page, part after part (every part's rows from the first); every part has at least one page, its last
+        /// room for the summary row.
+        /// </summary>
+        List<(int Part, List<int> Rows)> Paginate(Graphics g, Rectangle bounds)
         {
             float avail = bounds.Height - HeaderBlockHeight(g) - FooterBlockHeight(g) - (PrintColumnHeaders ? RowHeight(g, HeaderFont) : 0);
             int perPage = Math.Max(1, (int)(avail / RowHeight(g, CellFont)));
@@ -382,7 +397,21 @@ namespace Fenvonex
             var pages = new List<List<int>>();
             for (int i = 0; i < rows.Count; i += perPage) pages.Add(rows.Skip(i).Take(perPage).ToList());
             if (pages.Count == 0 || (ShowSummaryRow && pages[pages.Count - 1].Count == perPage)) pages.Add(new List<int>());
-            return pages;
+            return Enumerable.Range(0, _parts.Count).SelectMany(p => pages.Select(r => (p, r))).ToList();
+        }
+
+        /// <summary>The columns of each part: as many as fit the page side by side, in their order.</summary>
+        static List<List<int>> Parts(List<float> widths, float pageWidth)
+        {
+            var parts = new List<List<int>> { new List<int>() };
+            float used = 0;
+            for (int i = 0; i < widths.Count; i++)
+            {
+                if (parts[parts.Count - 1].Count > 0 && used + widths[i] > pageWidth) { parts.Add(new List<int>()); used = 0; }
+                parts[parts.Count - 1].Add(i);
+                used += widths[i];
+            }
+            return parts;
         }
 
         List<float> ColumnWidths(Graphics g, List<DataGridViewColumn> cols, float pageWidth)
@@ -391,10 +420,11 @@ namespace Fenvonex
                 ? Math.Max(g.MeasureString(c.HeaderText, HeaderFont).Width, _dgv.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => g.MeasureString(Convert.ToString(r.Cells[c.Index].FormattedValue), CellFont).Width).DefaultIfEmpty(0).Max()) + 8
                 : c.Width).Select(x => (float)x * ZoomFactor).ToList();
             float total = w.Sum();
-            // Proportional widths fill the page; any other setting only shrinks to fit.
-            if (total > 0 && (ColumnWidth == ColumnWidthSetting.Porportional || total > pageWidth))
+            // Proportional widths fill the page; any other setting keeps each column's width (a column wider than the
+            // page takes the page's), and the columns that don't fit go to the next part.
+            if (total > 0 && ColumnWidth == ColumnWidthSetting.Porportional)
                 w = w.Select(x => x * pageWidth / total).ToList();
-            return w;
+            return w.Select(x => Math.Min(x, pageWidth)).ToList();
         }
 
         decimal? ColumnSum(DataGridViewColumn col, List<int> rows)
@@ -422,7 +452,7 @@ namespace Fenvonex
             return sf;
         }
 
-        string PageText(int page, int count) => "صفحه " + (page + 1) + (ShowTotalPageNumber ? " از " + count : "");
+        string PageText(int page, int count, int part) => "صفحه " + (page + 1) + (ShowTotalPageNumber ? " از " + count : "") + (ShowPartNumber && _parts.Count > 1 ? " - بخش " + (part + 1) : "");
 
         static string PersianToday()
         {

@@ -1,4 +1,8 @@
+using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Fenvonex.Tests
@@ -52,5 +56,33 @@ namespace Fenvonex.Tests
             Assert.True(Company.LogIn(Company.DBName, MyDataAccess.Users.SuperUserID, ""));
             Assert.Equal("تهران، خیابان 'انقلاب'", Settings.GetSetting("info_address", ""));
         }
+
+        // The log-in window's Tools > new company (hmiNewSherkat) opens the company window on a new company each time: with
+        // companies listed, on the proposed (free) code and an empty name.
+        [Fact]
+        public void NewCompanyFromLogInStartsOnTheProposedCode()
+        {
+            string id = null, name = null;
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<frmSherkat>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                id = Field<Control>(f, "hftbSherkatID").Text; name = Field<Control>(f, "hftbSherkatName").Text;
+                f.Close();
+            };
+            using (var frm = LogInWindow.Open())
+            {
+                t.Start();
+                Dialogs.During(() => frm.GetType().GetMethod("contextMenuStrip1_ItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, new ToolStripItemClickedEventArgs(Field<ToolStripItem>(frm, "hmiNewSherkat")) }));
+            }
+            t.Dispose();
+            Assert.Equal("", name);
+            Assert.Matches(@"^\d{3}$", id);
+            Assert.DoesNotContain(id, frmSherkat.GetFenvonexDatabases(Globals.SQLServerAddress).AsEnumerable().Select(r => r["SherkatID"].MyToString()));
+        }
+
+        static T Field<T>(Form f, string name) => (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
     }
 }

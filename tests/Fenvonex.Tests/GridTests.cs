@@ -223,7 +223,8 @@ namespace Fenvonex.Tests
         }
 
         // The persons list (frmAshkhas, as the main window opens it) prints to a preview: its picture column, empty for a
-        // person without one, is sized with the other columns first.
+        // person without one, is sized with the other columns first; its columns, far wider together than the page, go on
+        // further pages (parts) with their own widths.
         [Fact]
         public void PersonsListPrintsToAPreview()
         {
@@ -240,7 +241,7 @@ namespace Fenvonex.Tests
             });
             Assert.Empty(shown);
             Assert.Single(pages);
-            Assert.True(pages[0] >= 1);
+            Assert.True(pages[0] > 2, pages[0] + " pages");
         }
 
         static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));

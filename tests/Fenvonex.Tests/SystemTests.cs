@@ -174,6 +174,29 @@ namespace Fenvonex.Tests
             finally { main.Hide(); Globals.MainForm = null; }
         }
 
+        // Renaming the logged-in company in the company window (System menu: frmSherkat) shows the new name in the main
+        // window at once, as the settings screens' change of it does.
+        [Fact]
+        public void RenamedCompanyShowsInTheMainWindow()
+        {
+            var main = new frmMain_Simple();
+            try
+            {
+                Assert.Empty(Dialogs.During(() => main.Show()));
+                foreach (var name in new[] { "شرکت نام نو", "شرکت آزمایشی" })
+                    using (var frm = new frmSherkat())
+                    {
+                        frm.Show();
+                        Set(frm, "hftbSherkatID", Company.SherkatID);
+                        Set(frm, "hftbSherkatName", name);
+                        Dialogs.During(() => Click(frm, "btnSave"));
+                        Assert.Equal(name, Field<Control>(main, "lblCoName").Text);
+                        Assert.Contains(name, main.Text);
+                    }
+            }
+            finally { main.Hide(); Globals.MainForm = null; }
+        }
+
         // The log-in window's Tools > attach local databases (hmiAttachLocalDb) runs through its progress windows and
         // attaches the data files of the Data folder that the server does not hold.
         [Fact]
