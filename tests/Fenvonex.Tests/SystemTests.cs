@@ -197,6 +197,43 @@ namespace Fenvonex.Tests
             finally { main.Hide(); Globals.MainForm = null; }
         }
 
+        // The debtors' SMS (frmSMSBedehkaran) queues a message for each debtor chosen under the debtor's account, name and
+        // mobile; the main window's pending-messages list shows them.
+        [Fact]
+        public void DebtorsMessagesShowInTheMainWindowsPendingList()
+        {
+            foreach (var (id, mobile) in new[] { ("117231", "09120000031"), ("117232", "09120000032") })
+            {
+                MyDataAccess.ExecuteQuery_NonQuery("INSERT INTO [Moshtari]([ID],[Name],[ParentID],[IsGroup],[Mobile]) VALUES(@id,@id,'117',0,@m)", ThrowExceptionOnErr: true,
+                    SqlParams: new[] { new SqlParameter("@id", id), new SqlParameter("@m", mobile) });
+                Assert.True(Globals.mdah.SaveHesab(id, "بدهکار صف " + id, false));
+                var mdas = new MyDataAccess.Sanad();
+                var sid = mdas.SaveSanad(ShamsiDate.Emrooz, "", "فروش نسیه", "", false, MyDataAccess.enmSanadTajmieiType.Tajmiei);
+                Assert.True(mdas.SaveSanadRadif(sid, id, "فروش", "", 90000, 0) && mdas.SaveSanadRadif(sid, "117", "فروش", "", 0, 90000));
+            }
+            MyDataAccess.SMS.SMSSettings.SMS_SendMethod = "modem";   // as the SMS settings page saves it
+            try
+            {
+                using (var frm = new frmSMSBedehkaran())
+                {
+                    frm.Show();
+                    foreach (DataRow r in Listed(frm, "dgv").Rows) r["Entekhab"] = r["ID"].MyToString().StartsWith("11723");
+                    Dialogs.During(() => Field<FlowLayoutPanel>(frm, "pnlButtons").Controls.OfType<Button>().First(b => b.Text == "ارسال پیامک").PerformClick(), yes: true);
+                }
+            }
+            finally { MyDataAccess.SMS._SMSSettings = null; }
+            var main = new frmMain_Simple();
+            try
+            {
+                Assert.Empty(Dialogs.During(() => main.Show()));
+                Click(main, "btnMsgShow");
+                var listed = Field<DataGridView>(main, "dgvMsgPendingList").Rows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem).Select(r => r["CName"] + ":" + r["Mobile"]).ToList();
+                Assert.Contains("بدهکار صف 117231:09120000031", listed);
+                Assert.Contains("بدهکار صف 117232:09120000032", listed);
+            }
+            finally { main.Hide(); Globals.MainForm = null; }
+        }
+
         // The log-in window's Tools > attach local databases (hmiAttachLocalDb) runs through its progress windows and
         // attaches the data files of the Data folder that the server does not hold.
         [Fact]
