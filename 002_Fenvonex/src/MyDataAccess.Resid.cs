@@ -485,7 +485,7 @@ namespace Fenvonex
             {
                 var s = new Sanad();
                 if (s.IsSanadExisting(1)) return true;
-                return s.SaveSanad(1, Globals.Shamsi.FirstDayOfYear(), "", "سند افتتاحیه", "", true, enmSanadTajmieiType.TarazeEftetahie);
+                return s.SaveSanad(1, Globals.Shamsi.FirstDayOfCurrentSaleMali(), "", "سند افتتاحیه", "", true, enmSanadTajmieiType.TarazeEftetahie);
             }
         }
     }

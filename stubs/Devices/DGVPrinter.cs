@@ -212,6 +212,8 @@ namespace Fenvonex
         /// <summary>The widths of the printed columns, and the columns (indexes among them) of each part.</summary>
         List<float> _widths;
         List<List<int>> _parts;
+        /// <summary>The column header row: as high as its longest header, wrapped in its column.</summary>
+        float _headerHeight;
 
         void PrintDocument_PrintPage(object sender, PrintPageEventArgs e) => e.HasMorePages = PrintPage(e.Graphics, e.MarginBounds);
 
@@ -260,6 +262,7 @@ namespace Fenvonex
             {
                 _widths = ColumnWidths(g, allCols, bounds.Width);
                 _parts = Parts(_widths, bounds.Width);
+                _headerHeight = Math.Max(RowHeight(g, HeaderFont), allCols.Select((c, i) => g.MeasureString(c.HeaderText, HeaderFont, (int)Math.Max(1, _widths[i])).Height + 6).DefaultIfEmpty(0).Max());
                 _pages = Paginate(g, bounds);
             }
             int page = _pageToPrint, count = _pages.Count, part = _pages[page].Part;
@@ -297,7 +300,7 @@ namespace Fenvonex
 
             if (PrintColumnHeaders)
             {
-                float h = RowHeight(g, HeaderFont);
+                float h = _headerHeight;
                 for (int i = 0; i < cols.Count; i++)
                 {
                     var rc = new RectangleF(colLeft(i), y, widths[i], h);
@@ -391,7 +394,7 @@ namespace Fenvonex
         /// </summary>
         List<(int Part, List<int> Rows)> Paginate(Graphics g, Rectangle bounds)
         {
-            float avail = bounds.Height - HeaderBlockHeight(g) - FooterBlockHeight(g) - (PrintColumnHeaders ? RowHeight(g, HeaderFont) : 0);
+            float avail = bounds.Height - HeaderBlockHeight(g) - FooterBlockHeight(g) - (PrintColumnHeaders ? _headerHeight : 0);
             int perPage = Math.Max(1, (int)(avail / RowHeight(g, CellFont)));
             var rows = RowsToPrint();
             var pages = new List<List<int>>();
