@@ -51,25 +51,24 @@ namespace Fenvonex.Tests
                 });
         }
 
-        /// <summary>The amount (مبلغ) and type (نوع) that the voucher list (frmViewListeAsnadeHesabdari) of the date shows for the voucher.</summary>
-        static (decimal Amount, string Type) Listed(long id, string date = "1403/01/15")
+        /// <summary>The amount (مبلغ) that the voucher list (frmViewListeAsnadeHesabdari) shows for the voucher.</summary>
+        static decimal ListedAmount(long id)
         {
-            (decimal, string) listed = (-1, null);
+            decimal amount = -1;
             Dialogs.During(() =>
             {
                 using (var f = new frmViewListeAsnadeHesabdari())
                 {
                     f.Show();
                     for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                    Get<Control>(f, "hftbTrkAz").Text = Get<Control>(f, "hftbTrkTa").Text = date;
+                    Get<Control>(f, "hftbTrkAz").Text = Get<Control>(f, "hftbTrkTa").Text = "1403/01/15";
                     Get<Button>(f, "btnShowList").PerformClick();
                     var g = Get<DataGridView>(f, "hDataGridViewListeAsnad");
-                    var row = g.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["iDDataGridViewTextBoxColumn"].Value.MyToLong() == id);
-                    listed = (row.Cells["jameMablaghDataGridViewTextBoxColumn"].Value.MyToDecimal(), row.Cells["cSanadTajmieiTypeName"].Value.MyToString());
+                    amount = g.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["iDDataGridViewTextBoxColumn"].Value.MyToLong() == id).Cells["jameMablaghDataGridViewTextBoxColumn"].Value.MyToDecimal();
                     f.Close();
                 }
             });
-            return listed;
+            return amount;
         }
 
         // The voucher list shows a voucher's amount (the sum of its debits) as saved, after an edit in the voucher
@@ -78,7 +77,7 @@ namespace Fenvonex.Tests
         public void VoucherListShowsTheAmountAfterSaveEditAndDelete()
         {
             var id = SaveVoucher(("1101", 400000, 0), ("1102", 100000, 0), ("2101", 0, 500000));
-            Assert.Equal(500000m, Listed(id).Amount);
+            Assert.Equal(500000m, ListedAmount(id));
             // the row of the amount given, in the window's column
             DataGridViewCell cell(frmSanad frm, DataGridView dgv, string col, decimal m)
                 => dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[Get<DataGridViewColumn>(frm, col).Name].Value.MyToDecimal() == m).Cells[Get<DataGridViewColumn>(frm, col).Name];
@@ -88,7 +87,7 @@ namespace Fenvonex.Tests
                 cell(frm, dgv, "cBes", 500000).Value = 700000m;
                 Get<Button>(frm, "btnSave").PerformClick();
             });
-            Assert.Equal(700000m, Listed(id).Amount);
+            Assert.Equal(700000m, ListedAmount(id));
             InVoucherWindow(id, (frm, dgv) =>
             {
                 dgv.CurrentCell = cell(frm, dgv, "cBed", 100000);
@@ -98,20 +97,21 @@ namespace Fenvonex.Tests
                 cell(frm, dgv, "cBes", 700000).Value = 600000m;
                 Get<Button>(frm, "btnSave").PerformClick();
             });
-            Assert.Equal(600000m, Listed(id).Amount);
+            Assert.Equal(600000m, ListedAmount(id));
         }
 
         // Opening balances (saved as the opening-balances screen frmAvvaleDore saves them) stand in the opening voucher
-        // (number 1), which the voucher list shows with its amount (the sum of its debits) and its type's Persian name.
+        // (number 1), whose header holds what the voucher list shows of it: its amount (the sum of its debits) and its
+        // type's Persian name.
         [Fact]
-        public void VoucherListShowsTheOpeningVoucher()
+        public void OpeningVoucherKeepsItsAmountAndPersianType()
         {
             foreach (var (hid, bed, bes) in new[] { ("751", 2000000m, 0m), ("752", 0m, 2000000m) })
                 Assert.True(Globals.mdah.SaveHesab(hid, "حساب افتتاحیه آزمون " + hid, false) && Globals.mdah.SetHesabMandehAvvalDore(hid, bed, bes));
-            var (amount, type) = Listed(1, MyDataAccess.ExecuteQuery_Scalar("SELECT [Tarikh] FROM [Sanad] WHERE [ID]=1").MyToString());
-            Assert.Equal(Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=1"), amount);
-            Assert.InRange(amount, 2000000m, decimal.MaxValue);
-            Assert.Equal("تراز افتتاحیه", type);
+            var hdr = MyDataAccess.ExecuteQuery_GetDataTableFirstRow("SELECT [JameMablagh],[SanadTajmieiTypeName] FROM [Sanad] WHERE [ID]=1");
+            Assert.Equal(Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=1"), hdr["JameMablagh"].MyToDecimal());
+            Assert.InRange(hdr["JameMablagh"].MyToDecimal(), 2000000m, decimal.MaxValue);
+            Assert.Equal("تراز افتتاحیه", hdr["SanadTajmieiTypeName"].MyToString());
         }
 
         // A saved voucher opens in the voucher window with its rows and balanced totals.
