@@ -100,6 +100,20 @@ namespace Fenvonex.Tests
             Assert.Equal(600000m, ListedAmount(id));
         }
 
+        // Opening balances (saved as the opening-balances screen frmAvvaleDore saves them) stand in the opening voucher
+        // (number 1), whose header holds what the voucher list shows of it: its amount (the sum of its debits) and its
+        // type's Persian name.
+        [Fact]
+        public void OpeningVoucherKeepsItsAmountAndPersianType()
+        {
+            foreach (var (hid, bed, bes) in new[] { ("751", 2000000m, 0m), ("752", 0m, 2000000m) })
+                Assert.True(Globals.mdah.SaveHesab(hid, "حساب افتتاحیه آزمون " + hid, false) && Globals.mdah.SetHesabMandehAvvalDore(hid, bed, bes));
+            var hdr = MyDataAccess.ExecuteQuery_GetDataTableFirstRow("SELECT [JameMablagh],[SanadTajmieiTypeName] FROM [Sanad] WHERE [ID]=1");
+            Assert.Equal(Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=1"), hdr["JameMablagh"].MyToDecimal());
+            Assert.InRange(hdr["JameMablagh"].MyToDecimal(), 2000000m, decimal.MaxValue);
+            Assert.Equal("تراز افتتاحیه", hdr["SanadTajmieiTypeName"].MyToString());
+        }
+
         // A saved voucher opens in the voucher window with its rows and balanced totals.
         [Fact]
         public void SavedVoucherOpensWithItsRows()
