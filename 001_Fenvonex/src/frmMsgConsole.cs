@@ -93,8 +93,8 @@ namespace Fenvonex
             if (hftbMobile.Text.Trim().Length < 10) { MyMessageBox.Shw("لطفا شماره همراه را درست وارد نمایید."); return; }
             if (txtMatn.Text.MyIsNEWS()) { MyMessageBox.Shw("لطفا متن پیامک را وارد نمایید."); return; }
             var res = MyDataAccess.ExecuteQuery_NonQuery(
-                "INSERT INTO [Msg_SendList]([AccessKey],[Tarikh],[CName],[Mobile],[Matn],[MatnOneLine],[Src],[SrcName],[TarikhToErsal],[Ersal],[ErsalCount],[Cancelled],[Operator],[UserID],[UserName])"
-                + " VALUES(@ak,@t,@n,@m,@matn,@matn1,'Console',@srcn,@t,0,0,0,@op,@uid,@un)",
+                "INSERT INTO [Msg_SendList]([AccessKey],[Tarikh],[CName],[Mobile],[Matn],[MatnOneLine],[Src],[SrcName],[TarikhToErsal],[Ersal],[ErsalCount],[Cancelled],[IsInBlackList],[Operator],[UserID],[UserName])"
+                + " VALUES(@ak,@t,@n,@m,@matn,@matn1,'Console',@srcn,@t,0,0,0,0,@op,@uid,@un)",
                 SqlParams: new[]
                 {
                     new SqlParameter("@ak", Guid.NewGuid().ToString()), new SqlParameter("@t", ShamsiDate.Emrooz), new SqlParameter("@n", hftbName.Text.Trim()),
