@@ -68,7 +68,7 @@ namespace Fenvonex
             /// <summary>Adds a benefit to the person.</summary>
             public bool SavePersonnelMazaya(long PersonnelID, long MazayaID, string PersonnelName, string MazayaName, bool BeNesbat, bool Bimeh, bool Maliat, bool Avarez, bool Kosorat,
                 int Zarib, decimal Mablagh, decimal Darsad)
-                => ExecuteQuery_NonQuery("INSERT INTO [P_PersonnelMazaya]([PersonnelID],[MazayaID],[PersonnelName],[MazayaName],[BeNesbat],[Bimeh],[Maliat],[Avarez],[Kosorat],[Zarib],[Mablagh],[Darsad]) VALUES(@p,@m,@pn,@mn,@bn,@b,@ml,@a,@k,@z,@mb,@d)",
+                => ExecuteQuery_NonQuery("INSERT INTO [P_PersonnelMazaya]([PersonnelID],[MazayaID],[PersonnelName],[MazayaName],[BeNesbateKarkard],[BimehPzir],[MaliatPazir],[AvarezPazir],[Kosorat],[Zarib],[Mablagh],[Darsad]) VALUES(@p,@m,@pn,@mn,@bn,@b,@ml,@a,@k,@z,@mb,@d)",
                     SqlParams: new[] { P("@p", PersonnelID), P("@m", MazayaID), P("@pn", PersonnelName), P("@mn", MazayaName), P("@bn", BeNesbat), P("@b", Bimeh), P("@ml", Maliat), P("@a", Avarez), P("@k", Kosorat), P("@z", Zarib), P("@mb", Mablagh), P("@d", Darsad) }) > 0;
 
             // groups of personnel are accounts; the group screen lists them from P_PersonnelGroup (ID = the account)

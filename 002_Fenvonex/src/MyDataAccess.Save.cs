@@ -38,11 +38,12 @@ namespace Fenvonex
                 if (old != hid && old != "" && mdah.DeleteHesabMandehAvvalDore(old) && mdah.IsDeletable(old)) mdah.DeleteHesab(old);
                 var name = mdah.ComposeHesabFullName(LastName, FirstName);
                 return mdah.SaveHesab(hid, name, false) && Upsert("P_Personnel", "ID", ID, ("GroupID", GroupID), ("ParentID", GroupID), ("Name", name), ("DeviceID", ShomarehKart), ("LastName", LastName), ("FirstName", FirstName), ("MaliatMoaf", MaliatMoaf),
-                    ("HasBimeh", HasBimeh), ("BimehPersonelDarMab", DarsadeBimehKarkonan > 0 ? DarsadeBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture) + "%" : MablagheBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture)),
+                    ("HasBimeh", HasBimeh), ("Bimeh", HasBimeh), ("BimehDarsad", DarsadeBimehKarkonan), ("BimehMablagh", MablagheBimehKarkonan), ("BimehKarfarma", BimehKarfarmaDarMab),
+                    ("BimehPersonelDarMab", DarsadeBimehKarkonan > 0 ? DarsadeBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture) + "%" : MablagheBimehKarkonan.ToString(System.Globalization.CultureInfo.InvariantCulture)),
                     ("BimehKarfarmaDarMab", BimehKarfarmaDarMab), ("Semat", Semat), ("Jensiat", Jensiat), ("Melliat", Melliat), ("NamePedar", NamePedar), ("MahalleTavallod", MahalleTavallod),
-                    ("TarikhTavallod", TarikhTavallod), ("CodeMelli", CodeMelli), ("ShomarehShenasnameh", ShomarehShenasnameh), ("MahalleSodor", MahalleSodor), ("PayanKhedmat", PayanKhedmat),
-                    ("Motaahel", Motaahel), ("TedadFarzand", TedadFarzand), ("Tel", Tel), ("Mobile", Mobile), ("Email", Email), ("Address", Address), ("TarikhShoroKar", TarikhShoroKar),
-                    ("TarikhTarkKar", TarikhTarkKar), ("Tarfi", Tarfi), ("HesabBanki", HesabBanki), ("ShHesabBanki", ShHesabBanki), ("Tozihat", Tozihat), ("PayehHoghogh", PayehHoghogh),
+                    ("TarikhTavallod", TarikhTavallod), ("CodeMelli", CodeMelli), ("ShomarehShenasnameh", ShomarehShenasnameh), ("MahalleSodorShenasnameh", MahalleSodor), ("PayanKhedmat", PayanKhedmat),
+                    ("Taahol", Motaahel), ("TedadFarzand", TedadFarzand), ("Tel", Tel), ("Mobile", Mobile), ("Email", Email), ("Address", Address), ("TarikhShoroBeKar", TarikhShoroKar),
+                    ("TarikhTarkKar", TarikhTarkKar), ("TarikhTarfi", Tarfi), ("HesabeBankiBank", HesabBanki), ("HesabeBankiID", ShHesabBanki), ("Tozihat", Tozihat), ("PayehHoghogh", PayehHoghogh),
                     ("PayehHoghoghMahane", PayehHoghoghMahane), ("EzafKar", EzafKar), ("KasrKar", KasrKar), ("HID", hid));
             }
 

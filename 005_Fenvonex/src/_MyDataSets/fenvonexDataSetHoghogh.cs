@@ -122,7 +122,7 @@ namespace NordaTec._MyDataSets
 
         public partial class P_PersonnelDataTable : hDataTableBase<P_PersonnelRow>
         {
-            public P_PersonnelDataTable() : base("P_Personnel", "ID:long Address Bimeh:bool BimehDarsad:int BimehKarfarma BimehMablagh:int CodeMelli DeviceID Email EzafKar:bool FirstName HID HesabeBankiBank HesabeBankiID Jensiat KasrKar:bool LastName MahalleSodorShenasnameh MahalleTavallod MaliatMoaf:bool Melliat Mobile Name NamePedar ParentID PayanKhedmat:bool PayehHoghogh:decimal PayehHoghoghMahane:decimal Semat ShomarehShenasnameh Taahol:bool TarikhShoroBeKar TarikhTarfi TarikhTarkKar TarikhTavallod TedadFarzand:decimal Tel Tozihat")
+            public P_PersonnelDataTable() : base("P_Personnel", "ID:long Address Bimeh:bool BimehDarsad:decimal BimehKarfarma BimehMablagh:decimal CodeMelli DeviceID Email EzafKar:bool FirstName HID HesabeBankiBank HesabeBankiID Jensiat KasrKar:bool LastName MahalleSodorShenasnameh MahalleTavallod MaliatMoaf:bool Melliat Mobile Name NamePedar ParentID PayanKhedmat:bool PayehHoghogh:decimal PayehHoghoghMahane:decimal Semat ShomarehShenasnameh Taahol:bool TarikhShoroBeKar TarikhTarfi TarikhTarkKar TarikhTavallod TedadFarzand:decimal Tel Tozihat")
             {
             }
 
@@ -139,9 +139,9 @@ namespace NordaTec._MyDataSets
             public long ID { get => Get<long>("ID"); set => Set("ID", value); }
             public string Address { get => Get<string>("Address"); set => Set("Address", value); }
             public bool Bimeh { get => Get<bool>("Bimeh"); set => Set("Bimeh", value); }
-            public int BimehDarsad { get => Get<int>("BimehDarsad"); set => Set("BimehDarsad", value); }
+            public decimal BimehDarsad { get => Get<decimal>("BimehDarsad"); set => Set("BimehDarsad", value); }
             public string BimehKarfarma { get => Get<string>("BimehKarfarma"); set => Set("BimehKarfarma", value); }
-            public int BimehMablagh { get => Get<int>("BimehMablagh"); set => Set("BimehMablagh", value); }
+            public decimal BimehMablagh { get => Get<decimal>("BimehMablagh"); set => Set("BimehMablagh", value); }
             public string CodeMelli { get => Get<string>("CodeMelli"); set => Set("CodeMelli", value); }
             public string DeviceID { get => Get<string>("DeviceID"); set => Set("DeviceID", value); }
             public string Email { get => Get<string>("Email"); set => Set("Email", value); }
@@ -337,7 +337,7 @@ namespace NordaTec._MyDataSets.fenvonexDataSetHoghoghTableAdapters
     public partial class P_PersonnelMazayaTableAdapter : hTableAdapterBase<fenvonexDataSetHoghogh.P_PersonnelMazayaDataTable>
     {
         protected override string Source => "P_PersonnelMazaya";
-        public virtual int FillByPerID(fenvonexDataSetHoghogh.P_PersonnelMazayaDataTable dataTable, long PerID) => FillWhere(dataTable, "PerID = @p0", PerID);
+        public virtual int FillByPerID(fenvonexDataSetHoghogh.P_PersonnelMazayaDataTable dataTable, long PerID) => FillWhere(dataTable, "PersonnelID = @p0", PerID);
     }
 
     public partial class viewFullHoghoghTableAdapter : hTableAdapterBase<fenvonexDataSetHoghogh.viewFullHoghoghDataTable>
