@@ -54,8 +54,8 @@ namespace Fenvonex
 
             /// <summary>Changes the benefit ID (adds it when missing).</summary>
             public bool SaveMazaya(long ID, string Name, bool BeNesbat, bool Kosorat, bool Bimeh, bool Maliat, bool Avarez, decimal Darsad, decimal Mablagh, string Tozihat, bool IsDefault)
-                => ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [P_Mazaya] WHERE [ID]=@ID) UPDATE [P_Mazaya] SET [Name]=@n,[BeNesbat]=@bn,[Kosorat]=@k,[Bimeh]=@b,[Maliat]=@m,[Avarez]=@a,[Darsad]=@d,[Mablagh]=@mb,[Tozihat]=@t,[IsDefault]=@df WHERE [ID]=@ID " +
-                    "ELSE INSERT INTO [P_Mazaya]([ID],[Name],[BeNesbat],[Kosorat],[Bimeh],[Maliat],[Avarez],[Darsad],[Mablagh],[Tozihat],[IsDefault]) VALUES(@ID,@n,@bn,@k,@b,@m,@a,@d,@mb,@t,@df)",
+                => ExecuteQuery_NonQuery("IF EXISTS(SELECT 1 FROM [P_Mazaya] WHERE [ID]=@ID) UPDATE [P_Mazaya] SET [Name]=@n,[BeNesbateKarkard]=@bn,[Kosorat]=@k,[BimehPzir]=@b,[MaliatPazir]=@m,[AvarezPazir]=@a,[Darsad]=@d,[Mablagh]=@mb,[Tozihat]=@t,[IsDefault]=@df WHERE [ID]=@ID " +
+                    "ELSE INSERT INTO [P_Mazaya]([ID],[Name],[BeNesbateKarkard],[Kosorat],[BimehPzir],[MaliatPazir],[AvarezPazir],[Darsad],[Mablagh],[Tozihat],[IsDefault]) VALUES(@ID,@n,@bn,@k,@b,@m,@a,@d,@mb,@t,@df)",
                     SqlParams: new[] { P("@ID", ID), P("@n", Name), P("@bn", BeNesbat), P("@k", Kosorat), P("@b", Bimeh), P("@m", Maliat), P("@a", Avarez), P("@d", Darsad), P("@mb", Mablagh), P("@t", Tozihat), P("@df", IsDefault) }) > 0;
 
             /// <summary>Adds a benefit under the next number; gives the number (0 when not saved).</summary>

@@ -201,6 +201,8 @@ namespace Fenvonex
             this.line1 = new DevComponents.DotNetBar.Controls.Line();
             this.line2 = new DevComponents.DotNetBar.Controls.Line();
             this.hDataGridView1.Name = "hDataGridView1";
+            this.hDataGridView1.AllowUserToAddRows = false;
+            this.hDataGridView1.ReadOnly = true;
             this.hftbDastmozd.Name = "hftbDastmozd";
             this.hftbTozihat.Name = "hftbTozihat";
             this.hftbShHesabBanki.Name = "hftbShHesabBanki";

@@ -326,7 +326,7 @@ namespace NordaTec._MyDataSets.fenvonexDataSetHoghoghTableAdapters
     {
         protected override string Source => "P_Personnel";
         public virtual int FillByID(fenvonexDataSetHoghogh.P_PersonnelDataTable dataTable, long ID) => FillWhere(dataTable, "ID = @p0", ID);
-        public virtual int FillByParentID(fenvonexDataSetHoghogh.P_PersonnelDataTable dataTable, string ParentID) => FillWhere(dataTable, "ParentID = @p0", ParentID);
+        public virtual int FillByParentID(fenvonexDataSetHoghogh.P_PersonnelDataTable dataTable, string ParentID) => FillWhere(dataTable, "ParentID LIKE @p0", ParentID);
     }
 
     public partial class P_PersonnelGroupTableAdapter : hTableAdapterBase<fenvonexDataSetHoghogh.P_PersonnelGroupDataTable>
