@@ -77,7 +77,7 @@ namespace Fenvonex
 
             // Mono's text box cell puts a text box of its own in the grid in place of this editor (and disposes it);
             // Windows' touches an editing control only when it is a TextBox.
-            if (Type.GetType("Mono.Runtime") == null)
+            if (!hDataGridView.OnMono)
                 base.InitializeEditingControl(rowIndex, initialFormattedValue,
                     dataGridViewCellStyle);
 

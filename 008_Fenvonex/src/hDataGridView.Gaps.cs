@@ -27,6 +27,9 @@ namespace Fenvonex
         #endregion
 
         #region Binding under Mono
+        /// <summary>True under Mono, whose grid the members of these regions bring in line with Windows'.</summary>
+        internal static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
+
         /// <summary>
         /// Under Mono, a grid that sizes its columns by their cells throws while binding adds the
         /// columns (its new row gets their cells only when binding ends), so the sizing waits until
@@ -38,7 +41,7 @@ namespace Fenvonex
             set
             {
                 var mode = AutoSizeColumnsMode;
-                if (Type.GetType("Mono.Runtime") != null && mode != DataGridViewAutoSizeColumnsMode.Fill && mode != DataGridViewAutoSizeColumnsMode.ColumnHeader)
+                if (OnMono && mode != DataGridViewAutoSizeColumnsMode.Fill && mode != DataGridViewAutoSizeColumnsMode.ColumnHeader)
                     AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                 try { base.DataSource = value; }
                 finally { AutoSizeColumnsMode = mode; }
@@ -54,7 +57,7 @@ namespace Fenvonex
         {
             if (_BoundBindingSource != null) _BoundBindingSource.DataSourceChanged -= BoundBindingSource_DataSourceChanged;
             if (_BoundBindingSource != null) _BoundBindingSource.ListChanged -= BoundBindingSource_ListChanged;
-            _BoundBindingSource = Type.GetType("Mono.Runtime") != null ? base.DataSource as BindingSource : null;
+            _BoundBindingSource = OnMono ? base.DataSource as BindingSource : null;
             if (_BoundBindingSource != null) _BoundBindingSource.DataSourceChanged += BoundBindingSource_DataSourceChanged;
             if (_BoundBindingSource != null) _BoundBindingSource.ListChanged += BoundBindingSource_ListChanged;
             base.OnDataSourceChanged(e);
@@ -78,7 +81,7 @@ namespace Fenvonex
         /// </summary>
         protected override void OnBindingContextChanged(EventArgs e)
         {
-            if (Type.GetType("Mono.Runtime") != null && base.DataSource == null && IsCurrentCellInEditMode) return;
+            if (OnMono && base.DataSource == null && IsCurrentCellInEditMode) return;
             base.OnBindingContextChanged(e);
         }
 
@@ -104,7 +107,7 @@ namespace Fenvonex
         /// <summary>A read-only grid shows no row for new records; Mono shows one unless adding is off.</summary>
         protected override void OnReadOnlyChanged(EventArgs e)
         {
-            if (Type.GetType("Mono.Runtime") != null)
+            if (OnMono)
             {
                 if (ReadOnly) { _AddRowsBeforeReadOnly = base.AllowUserToAddRows; base.AllowUserToAddRows = false; }
                 else if (_AddRowsBeforeReadOnly.HasValue) { base.AllowUserToAddRows = _AddRowsBeforeReadOnly.Value; _AddRowsBeforeReadOnly = null; }
@@ -127,7 +130,7 @@ namespace Fenvonex
                 // Windows' grid begins an edit (EditOnEnter) in the clicked row for new records, which becomes a real row once
                 // the edit marks it changed (the text cells' editor does so on entering); Mono's begins none there and keeps
                 // the row for new records, whose cells read empty, until the edit ends. So the row is made a real one first.
-                if (moved && throughMouseClick && Type.GetType("Mono.Runtime") != null && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && base.DataSource == null)
+                if (moved && throughMouseClick && OnMono && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && base.DataSource == null)
                     base.CurrentCell = Rows[Rows.Add()].Cells[CurrentCell.ColumnIndex];
                 return moved;
             }
@@ -163,10 +166,10 @@ namespace Fenvonex
         {
             // An edit begun by a key in the row for new records: Windows' makes it a real row as the edit marks it changed,
             // Mono's keeps it (its cells read empty, as the values the code fills in then do) until the edit ends.
-            if (Type.GetType("Mono.Runtime") != null && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && base.DataSource == null && !IsCurrentCellInEditMode)
+            if (OnMono && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && base.DataSource == null && !IsCurrentCellInEditMode)
                 base.CurrentCell = Rows[Rows.Add()].Cells[CurrentCell.ColumnIndex];
             var begun = base.BeginEdit(selectAll);
-            if (begun && Type.GetType("Mono.Runtime") != null && ContainsFocus && EditingControl != null && !EditingControl.ContainsFocus)
+            if (begun && OnMono && ContainsFocus && EditingControl != null && !EditingControl.ContainsFocus)
                 EditingControl.Focus();
             return begun;
         }

@@ -21,7 +21,7 @@ namespace Fenvonex
         {
             // Mono's text box cell puts a text box of its own in the grid in place of the control that EditType names
             // (and disposes that one); Windows' touches an editing control only when it is a TextBox.
-            if (Type.GetType("Mono.Runtime") == null)
+            if (!hDataGridView.OnMono)
                 base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             var c = this.DataGridView?.EditingControl as hFieldTextBoxCellEditingControl;
             if (c == null) return;
