@@ -26,13 +26,12 @@ namespace Fenvonex
 
         /// <summary>
         /// The source table: ViewFullSanad's columns, plus SourceSanad (the voucher a summary row
-        /// came from) and JameHorofi as text (the total in words).
+        /// came from).
         /// </summary>
         private static fenvonexDataSetHesab.ViewFullSanadDataTable NewSrcTable()
         {
             var dt = new fenvonexDataSetHesab.ViewFullSanadDataTable();
             if (!dt.Columns.Contains("SourceSanad")) dt.Columns.Add("SourceSanad", typeof(long));
-            dt.Columns["JameHorofi"].DataType = typeof(string);
             return dt;
         }
 

@@ -61,6 +61,7 @@ namespace Fenvonex.Tests
         public void VoucherListPreviewFollowsTheChosenVoucher()
         {
             long a = Voucher("9711", "9721", 5000), b = Voucher("9712", "9722", 7000);
+            MyDataAccess.ExecuteQuery_NonQuery("UPDATE [Sanad] SET [JameHorofi]='' WHERE [ID]=" + a);   // as the transfer from an old version leaves the total in words
             var seen = new Dictionary<long, string[]>();
             var shown = OnVoucherList((f, g) =>
             {

@@ -261,7 +261,7 @@ namespace AlbeBex._MyDataSets
 
         public partial class SanadDataTable : hDataTableBase<SanadRow>
         {
-            public SanadDataTable() : base("Sanad", "AccessKey Edghami IsEmpty:bool IsRelated:bool JameHorofi:decimal JameMablagh:decimal Operator Peivast SanadTajmieiTypeName SanadTypeName UserID ID:long Daem:bool Atf Tarikh Tozihat")
+            public SanadDataTable() : base("Sanad", "AccessKey Edghami IsEmpty:bool IsRelated:bool JameHorofi JameMablagh:decimal Operator Peivast SanadTajmieiTypeName SanadTypeName UserID ID:long Daem:bool Atf Tarikh Tozihat")
             {
             }
 
@@ -279,7 +279,7 @@ namespace AlbeBex._MyDataSets
             public string Edghami { get => Get<string>("Edghami"); set => Set("Edghami", value); }
             public bool IsEmpty { get => Get<bool>("IsEmpty"); set => Set("IsEmpty", value); }
             public bool IsRelated { get => Get<bool>("IsRelated"); set => Set("IsRelated", value); }
-            public decimal JameHorofi { get => Get<decimal>("JameHorofi"); set => Set("JameHorofi", value); }
+            public string JameHorofi { get => Get<string>("JameHorofi"); set => Set("JameHorofi", value); }
             public decimal JameMablagh { get => Get<decimal>("JameMablagh"); set => Set("JameMablagh", value); }
             public string Operator { get => Get<string>("Operator"); set => Set("Operator", value); }
             public string Peivast { get => Get<string>("Peivast"); set => Set("Peivast", value); }
@@ -369,7 +369,7 @@ namespace AlbeBex._MyDataSets
 
         public partial class ViewFullSanadDataTable : hDataTableBase<ViewFullSanadRow>
         {
-            public ViewFullSanadDataTable() : base("ViewFullSanad", "Atf Daem:bool HIDMoeinNahayi IsEmpty:bool IsRelated:bool JameHorofi:decimal JameMablagh:decimal Mandeh:decimal MandehBed:decimal MandehBes:decimal Peivast ShomarehPeigiri Tash Tozihat Bed:decimal Bes:decimal HID ID:long MablagheJoz:decimal RelatedDoc Sharh HIDKol Radif:int Tarikh")
+            public ViewFullSanadDataTable() : base("ViewFullSanad", "Atf Daem:bool HIDMoeinNahayi IsEmpty:bool IsRelated:bool JameHorofi JameMablagh:decimal Mandeh:decimal MandehBed:decimal MandehBes:decimal Peivast ShomarehPeigiri Tash Tozihat Bed:decimal Bes:decimal HID ID:long MablagheJoz:decimal RelatedDoc Sharh HIDKol Radif:int Tarikh")
             {
             }
 
@@ -393,7 +393,7 @@ namespace AlbeBex._MyDataSets
             public string HIDMoeinNahayi { get => Get<string>("HIDMoeinNahayi"); set => Set("HIDMoeinNahayi", value); }
             public bool IsEmpty { get => Get<bool>("IsEmpty"); set => Set("IsEmpty", value); }
             public bool IsRelated { get => Get<bool>("IsRelated"); set => Set("IsRelated", value); }
-            public decimal JameHorofi { get => Get<decimal>("JameHorofi"); set => Set("JameHorofi", value); }
+            public string JameHorofi { get => Get<string>("JameHorofi"); set => Set("JameHorofi", value); }
             public decimal JameMablagh { get => Get<decimal>("JameMablagh"); set => Set("JameMablagh", value); }
             public decimal Mandeh { get => Get<decimal>("Mandeh"); set => Set("Mandeh", value); }
             public decimal MandehBed { get => Get<decimal>("MandehBed"); set => Set("MandehBed", value); }
