@@ -2137,12 +2137,6 @@ CREATE TABLE [P_Personnel] (
     [HasBimeh] bit NULL,
     [BimehKarfarmaDarMab] nvarchar(50) NULL,
     [BimehPersonelDarMab] nvarchar(50) NULL,
-    [MahalleSodor] nvarchar(250) NULL,
-    [Motaahel] bit NULL,
-    [TarikhShoroKar] nvarchar(10) NULL,
-    [Tarfi] nvarchar(250) NULL,
-    [HesabBanki] nvarchar(250) NULL,
-    [ShHesabBanki] nvarchar(250) NULL,
     [Ax] varbinary(max) NULL
 )
 GO
@@ -5119,13 +5113,7 @@ SELECT p.[ID] AS [ID],
        p.[KasrKar] AS [KasrKar],
        p.[HasBimeh] AS [HasBimeh],
        p.[BimehKarfarmaDarMab] AS [BimehKarfarmaDarMab],
-       p.[BimehPersonelDarMab] AS [BimehPersonelDarMab],
-       p.[MahalleSodor] AS [MahalleSodor],
-       p.[Motaahel] AS [Motaahel],
-       p.[TarikhShoroKar] AS [TarikhShoroKar],
-       p.[Tarfi] AS [Tarfi],
-       p.[HesabBanki] AS [HesabBanki],
-       p.[ShHesabBanki] AS [ShHesabBanki]
+       p.[BimehPersonelDarMab] AS [BimehPersonelDarMab]
 FROM [P_Personnel] AS p LEFT OUTER JOIN [P_PersonnelGroup] AS g ON g.ID=p.ParentID
 GO
 CREATE VIEW [viewFullHoghogh] AS
