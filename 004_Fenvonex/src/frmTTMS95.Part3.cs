@@ -19,9 +19,12 @@ namespace Fenvonex
             this.tabControlPanel2.Size = new System.Drawing.Size(945, 491);
             this.tabControlPanel2.TabIndex = 2;
             this.tabControlPanel2.TabItem = this.tbMarForosh;
+            this.expandableSplitter2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.expandableSplitter2.ExpandableControl = this.pnlTajmi2;
             // 
             // hDataGridView2
             // 
+            this.hDataGridView2.AutoGenerateColumns = false;
             this.hDataGridView2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hDataGridView2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.cID2,
