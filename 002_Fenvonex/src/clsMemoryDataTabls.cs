@@ -479,6 +479,10 @@ namespace Fenvonex
                     // LEFT OUTER JOIN keeps people that have no Hesab row, with the Hesab columns
                     // null for them.
                     MyDataAccess.ExecuteQuery_FillDataTable("SELECT *,[Hesab].[Name] AS Name FROM [viewAllAshkhas] LEFT OUTER JOIN [Hesab] On [viewAllAshkhas].[ID]=[Hesab].[ID] ORDER BY [viewAllAshkhas].[Name],[viewAllAshkhas].[ID]", _MoshtariAllAshkhas);
+                    // With * first, the view's own Name keeps the name Name and the query's last column, the account's
+                    // name that the query names Name, comes as Name2: the lists read Name.
+                    foreach (DataRow dr in _MoshtariAllAshkhas.Rows) dr["Name"] = dr[_MoshtariAllAshkhas.Columns.Count - 1];
+                    _MoshtariAllAshkhas.AcceptChanges();
                     _MoshtariAllAshkhasLastFillTime = ChangeTrackr.GetServerDateTime();
                 }
                 return _MoshtariAllAshkhas?.Copy();
