@@ -596,6 +596,10 @@ CREATE TABLE [AnbarHa] (
     [Tozihat] nvarchar(max) NULL
 )
 GO
+-- The goods screen starts a new item on the first warehouse: a new company has the main warehouse (ID 1 and the name
+-- that the transfer from an old version gives it).
+INSERT INTO [AnbarHa]([ID],[Name]) VALUES(N'1',N'انبار اصلی')
+GO
 CREATE TABLE [AnbarKala] (
     [AnbarID] nvarchar(50) NULL,
     [IDKala] nvarchar(50) NULL,
