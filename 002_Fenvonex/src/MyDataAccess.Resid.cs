@@ -340,7 +340,9 @@ namespace Fenvonex
             /// <summary>
             /// A spent received cheque (paid out by this payment; of the year SaleMali, null: this year) comes back from the payee: a receipt
             /// of type ChequeKharjShode from the payee with the cheque's bank, branch, account, number, due date and amount, into the account
-            /// that the payment credited, with its voucher; this year's payment and cheque go back to the cash box. Gives the receipt's number ("" when not done).
+            /// that the payment credited, with its voucher; this year's payment goes back to the cash box and lets go of the cheque, whose own receipt
+            /// goes back to the cash box (the one row of it there, which the payment's cheque list offers); the receipt made stands as returned from the payee.
+            /// Gives the receipt's number ("" when not done).
             /// </summary>
             public string FromAsnadKharjShodeToSandoogh(object Key, string Tarikh, bool b, string SaleMali)
             {
@@ -352,10 +354,10 @@ namespace Fenvonex
                 var id = d.SaveDaryaft(enumDaryaftPardakhtType.ChequeKharjShode, Tarikh, "", "", p[0].MyToString(), p[1].MyToString(), false, "", p[2].MyToString(), p[3].MyToString(), p[4].MyToDecimal(), 0, 0, "", "",
                     p[5].MyToString(), p[6].MyToString(), "", "", p[7].MyToString(), "", "", p[8].MyToString(), "عودت چک خرج شده رسید پرداخت " + ID, "", p[9].MyToString(), p[10].MyToString(), 0, "", "", "", false, false, false, "", "", "", "");
                 long sanadID = 0;
-                var ok = id > 0 && d.MakeDaryaftSanad(id, ref sanadID) && d.UpdateVaziatWhereIs(id, enumDaryaftPardakhtType.ChequeKharjShode, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
+                var ok = id > 0 && d.MakeDaryaftSanad(id, ref sanadID) && d.UpdateVaziatWhereIs(id, enumDaryaftPardakhtType.ChequeKharjShode, SaleMali == null ? enumDaryaftPardakhtType.OvdatAzTarafHesab : enumDaryaftPardakhtType.DarSandoogh, Tarikh);
                 if (ok && SaleMali == null)
                 {
-                    ok = Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
+                    ok = Move(ID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh) && SetFieldValue("Pardakht", "ID", ID, ("DaryaftID", (object)null, true));
                     var daryaftID = p[11].MyToLong();
                     if (daryaftID > 0) ok &= d.UpdateVaziatWhereIs(daryaftID, enumDaryaftPardakhtType.DarSandoogh, enumDaryaftPardakhtType.DarSandoogh, Tarikh);
                 }

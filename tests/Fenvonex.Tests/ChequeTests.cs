@@ -29,7 +29,23 @@ namespace Fenvonex.Tests
             }
         }
 
-        // A cheque in the cash box goes to the bank for collection, then is collected; each list shows it only in its state.
+        /// <summary>The received-cheques register (frmViewDaftareAsnadeDaryaftani, every date): each row's cheque, payment and place as shown.</summary>
+        static List<(long ID, long PardakhtID, string WhereIsName)> RegisterRows()
+        {
+            var f = new frmViewDaftareAsnadeDaryaftani(0);
+            List<(long, long, string)> rows = null;
+            TreasuryTests.Answering(() =>
+            {
+                TreasuryTests.Open(f); TreasuryTests.Text(f, "hftbAz", "1300/01/01"); TreasuryTests.Text(f, "hftbTa", "1499/12/29"); TreasuryTests.Click(f, "btnShowList");
+                object Cell(DataGridViewRow r, string name) => r.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == name).Value;
+                rows = ((DataGridView)TreasuryTests.Fld(f, "hDataGridView1")).Rows.Cast<DataGridViewRow>().Select(r => (Cell(r, "ID").MyToLong(), Cell(r, "PardakhtID").MyToLong(), Cell(r, "WhereIsName").MyToString())).ToList();
+                f.Close();
+            });
+            f.Dispose();
+            return rows;
+        }
+
+        // A cheque in the cash box goes to the bank for collection, then is collected; each list shows it only in its state, the register its place in Persian.
         [Fact]
         public void ReceivedChequeGoesToCollectionAndIsCollected()
         {
@@ -54,6 +70,7 @@ namespace Fenvonex.Tests
                 && MyDataAccess.SetFieldValue("Daryaft", "ID", id, ("DestinationHesab", (object)"102001", true), ("DestinationHesabName", (object)"بانک ملت", true)));
             Assert.DoesNotContain(id, Listed<frmChqToDarJaryaneVosol>());
             Assert.Contains(id, Listed<frmChqDarJaryanToVosol>());
+            Assert.Equal("در بانک", RegisterRows().Single(x => x.ID == id).WhereIsName);
 
             // frmChqDarJaryanToVosol.DoAction, with the bank's charge
             Assert.Equal(id.ToString(), Globals.mdad.FromDarHesabToVosol(id, "1403/06/01", 15000));
@@ -95,7 +112,7 @@ namespace Fenvonex.Tests
 
         // A received cheque is held in the account that its spending credits, so spent it leaves none there; brought back on frmChqKharjShodeOvdat it
         // makes a receipt of type ChequeKharjShode from the payee with its voucher, which the window prints; the payee's balance is as before the
-        // spend, and the cheque is in the cash box and is spent again.
+        // spend, and the cheque stands once in the cash box and is spent again; the register lists it once, with its last payment.
         [Fact]
         public void ReceivedChequeIsSpentAndComesBack()
         {
@@ -122,9 +139,11 @@ namespace Fenvonex.Tests
             Assert.NotEmpty(TreasuryTests.Q("SELECT * FROM [viewFullDaryaftSavabegh] WHERE [AccessKey]=@k", ("@k", resid)).Rows);   // what its print (PrintDaryaftSavabegh) reads
             Assert.Equal((held, payee), (Globals.mdah.GetHesabMojodi(box), Globals.mdah.GetHesabMojodi(TreasuryTests.Person)));
             Assert.Equal("DarSandoogh", TreasuryTests.Vaziat("Daryaft", d));
+            Assert.Equal(d, TreasuryTests.Q("SELECT [ID] FROM [Daryaft] WHERE [ShomarehSanad]='771401' AND [WhereIs]='DarSandoogh'").Rows.Cast<DataRow>().Single()[0].MyToLong());
 
-            Spend(d, "771401");
+            long p2 = Spend(d, "771401");
             Assert.Equal("Kharj_Shode", TreasuryTests.Vaziat("Daryaft", d));
+            Assert.Equal((p2, "نزد طرف حساب"), RegisterRows().Where(x => x.ID == d).Select(x => (x.PardakhtID, x.WhereIsName)).Single());
         }
 
         // Today's cheque reports (menu: frmReportAsnad, paid and received tabs): each listed cheque counts under its kind (an advance, or
