@@ -59,6 +59,8 @@ namespace Fenvonex
 
         /// <summary>Header columns of the screen's own (column, value), written on every row.</summary>
         protected virtual IEnumerable<(string Col, object Val)> ExtraHeader() { yield break; }
+        /// <summary>Row columns of the screen's own (column, value) for a goods row of that unit price and amount.</summary>
+        protected virtual IEnumerable<(string Col, object Val)> ExtraRow(string IDKala, decimal Fee, decimal Mablagh) { yield break; }
         /// <summary>Fills the screen's own header fields from the first row of the document.</summary>
         protected virtual void LoadExtraHeader(DataRow r) { }
         /// <summary>After the rows are written: store rows, voucher (false: not all done).</summary>
@@ -126,6 +128,7 @@ namespace Fenvonex
                     ("FeeKala", Num(r, cFee)), ("TedadFee", Num(r, cTedad) * Num(r, cFee)), ("Mablagh", Num(r, cTedad) * Num(r, cFee)),
                 };
                 vals.AddRange(ExtraHeader());
+                vals.AddRange(ExtraRow(idKala, Num(r, cFee), Num(r, cTedad) * Num(r, cFee)));
                 ok &= Exec("INSERT INTO [" + DocTable + "](" + string.Join(",", vals.Select(v => "[" + v.Col + "]")) + ") VALUES(" +
                            string.Join(",", vals.Select((v, i) => "@p" + i)) + ")", vals.Select((v, i) => ("@p" + i, v.Val)).ToArray()) > 0;
             }

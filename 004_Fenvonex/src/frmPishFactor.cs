@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Fenvonex
 {
@@ -16,5 +17,17 @@ namespace Fenvonex
         public frmPishFactor(long ID) : base(ID, "خریدار") { }
 
         protected override void PrintDoc(long ID) => new hPrinting().PrintPishFactor(this, ID);
+
+        /// <summary>
+        /// The unit price and the item's tax and duty, percents and amounts, as the gold sales invoice reckons
+        /// them for a typed row (frmFactoreForoshTala.CalculateRadifValues): its LoadPishFactor takes them as they are.
+        /// </summary>
+        protected override IEnumerable<(string Col, object Val)> ExtraRow(string IDKala, decimal Fee, decimal Mablagh)
+        {
+            decimal m = Globals.mdak.GetDarsadeMaliat(IDKala, true), a = Globals.mdak.GetDarsadeAvarez(IDKala, true);
+            Mablagh = Math.Truncate(Mablagh);
+            return new (string, object)[] { ("T_FeeTala", Fee), ("DarsadeMaliat", m), ("DarsadeAvarez", a),
+                ("MablagheMaliat", Math.Truncate(Mablagh * (m / 100))), ("MablagheAvarez", Math.Truncate(Mablagh * (a / 100))) };
+        }
     }
 }

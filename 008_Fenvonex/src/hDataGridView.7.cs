@@ -795,6 +795,7 @@ namespace Fenvonex
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
 
         {
+            if (ComboCommitsItsText(e)) return;
             if (CellValueIsUnchanged(e)) return;
             bool ShowSuperClassEvent = true;
 

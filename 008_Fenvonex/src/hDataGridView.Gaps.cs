@@ -181,8 +181,44 @@ namespace Fenvonex
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             if (e.Value is DBNull && e.DesiredType == typeof(Image)) { e.Value = e.CellStyle?.NullValue as Image; e.FormattingApplied = true; }
+            var lc = OnMono && e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewComboBoxColumn ? ListCombo(this[e.ColumnIndex, e.RowIndex]) : null;
+            var list = lc?.DataSource is IListSource ls ? ls.GetList() : lc?.DataSource as IList;
+            var item = list?.Cast<object>().FirstOrDefault(i => Equals(Member(i, lc.ValueMember)?.ToString(), e.Value?.ToString()));
+            if (item != null) { e.Value = Member(item, lc.DisplayMember); e.FormattingApplied = true; }
             base.OnCellFormatting(e);
         }
+
+        /// <summary>
+        /// A combo box cell with a list (DataSource, ValueMember, DisplayMember): Windows' shows its item's display text, opens
+        /// its editor on its item and takes the picked item's value; Mono's shows the value, opens the editor on the first item
+        /// and takes the editor's text (the name of a goods in place of its code).
+        /// </summary>
+        static DataGridViewComboBoxCell ListCombo(DataGridViewCell c)
+            => OnMono && c is DataGridViewComboBoxCell cc && cc.DataSource != null && !string.IsNullOrEmpty(cc.ValueMember) && !string.IsNullOrEmpty(cc.DisplayMember) ? cc : null;
+        static object Member(object item, string name) => TypeDescriptor.GetProperties(item)[name]?.GetValue(item);
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            if (ListCombo(CurrentCell) != null && e.Control is ComboBox cb && CurrentCell.Value.MyToString() != "") cb.SelectedValue = CurrentCell.Value;
+            base.OnEditingControlShowing(e);
+        }
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            _ComboPickedCell = ListCombo(CurrentCell) != null && EditingControl is ComboBox cb && cb.SelectedIndex >= 0 ? CurrentCell : null;
+            _ComboPicked = (EditingControl as ComboBox)?.SelectedValue;
+            base.OnCellValidating(e);
+        }
+        /// <summary>As the edit of a list combo cell is committed (its text), the picked item's value is put in instead.</summary>
+        private bool ComboCommitsItsText(DataGridViewCellEventArgs e)
+        {
+            var c = _ComboPickedCell;
+            if (c == null || c.ColumnIndex != e.ColumnIndex || c.RowIndex != e.RowIndex || !IsCurrentCellInEditMode) return false;
+            _ComboPickedCell = null;
+            if (Equals(c.Value, _ComboPicked)) return false;
+            c.Value = _ComboPicked;
+            return true;
+        }
+        private DataGridViewCell _ComboPickedCell;
+        private object _ComboPicked;
 
         /// <summary>
         /// Mono's grid raises CellLeave for its current cell after Columns.Clear or Rows.Clear has removed it (its
