@@ -240,14 +240,13 @@ namespace Fenvonex
         
         // *************************************************************
         /// <summary>
-        /// MyRound مبلغ را بدون تغییر بر می گرداند
+        /// Rounding of amounts to the rial (the fraction dropped, as the monthly pay sheet does) goes through this one place.
         /// </summary>
         /// <param name="dcmValue"></param>
         /// <returns></returns>
 		private decimal MyRound(decimal dcmValue)
 		{
-            // The amount is returned exactly as given, with no rounding at all.
-            return dcmValue;
+            return MyConvert.TruncForRial(dcmValue);
         }
 
         /// <summary>

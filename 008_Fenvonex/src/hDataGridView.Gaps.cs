@@ -139,12 +139,19 @@ namespace Fenvonex
         protected override void OnEnter(EventArgs e)
         {
             // Mono's grid raises Enter when the focus falls back on it from its editing control as an edit ends (the
-            // control is taken away); Windows' raises none, the grid having the focus already.
-            if (EditingControl != null && !IsCurrentCellInEditMode) return;
+            // control is taken away, as EndEdit and the Sort that calls it do), with no Leave before it; Windows' raises
+            // none, the grid having the focus already. So Enter is raised only when the focus comes from outside.
+            if (EditingControl != null && !IsCurrentCellInEditMode || OnMono && _FocusInside) return;
+            _FocusInside = true;
             if (!_CellMovedFromCode) base.OnEnter(e);
             if (!_CellMovedFromCode && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && !IsCurrentCellInEditMode) BeginEdit(true);
         }
-        private bool _CellMovedFromCode;
+        protected override void OnLeave(EventArgs e)
+        {
+            _FocusInside = false;
+            base.OnLeave(e);
+        }
+        private bool _CellMovedFromCode, _FocusInside;
 
         /// <summary>
         /// Windows' grid begins editing a cell it moves to (EditOnEnter) only while it has the focus, and begins it

@@ -129,6 +129,43 @@ namespace Fenvonex.Tests
             Assert.Empty(shown);
         }
 
+        // A new voucher typed in the grid and saved with Save's key F2 while a cell is being edited (the voucher's sort
+        // option on, as a new company has it) keeps just its typed rows: the sort ends the edit, and no row for new
+        // records comes back.
+        [Fact]
+        public void SaveKeyInTheGridSavesOnlyTheTypedRows()
+        {
+            var shown = Dialogs.During(() =>
+            {
+                using (var frm = new frmSanad(frmSanad.FrmSanadMode.New, 0))
+                {
+                    frm.Show(); GridTests.Pump(20);
+                    frm.GetType().GetMethod("btnNew_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });   // its New button's work
+                    Assert.True(Get<hComboBoxHesab>(frm, "cbSortSanad").Checked);
+                    var dgv = Get<hDataGridView>(frm, "hDataGridView1");
+                    int col(string name) => Get<DataGridViewColumn>(frm, name).Index;
+                    TextBox Type(string column, int row, string text)
+                    {
+                        GridTests.ClickCell(dgv, col(column), row);
+                        var box = ((hFieldTextBox)dgv.EditingControl).InnerhTextBox;
+                        box.Text = text; GridTests.Pump(30);
+                        return box;
+                    }
+                    Type("cTgtHsb", 0, "101"); GridTests.Key(dgv, Keys.Return);
+                    Type("cBed", 0, "1000"); GridTests.Key(dgv, Keys.Return);
+                    Type("cTgtHsb", 1, "102"); GridTests.Key(dgv, Keys.Return);
+                    var box2 = Type("cBes", 1, "1000");
+                    var f2 = Message.Create(box2.Handle, 0x100, (IntPtr)Keys.F2, IntPtr.Zero);
+                    box2.PreProcessMessage(ref f2); GridTests.Pump();
+                    frm.Close();
+                }
+            });
+            Assert.Contains(shown, s => s.Contains("ثبت سند با موفقیت انجام شد"));
+            var id = Count("SELECT MAX([ID]) FROM [Sanad]");
+            Assert.Equal(new[] { "101:1000:0", "102:0:1000" }, MyDataAccess.ExecuteQuery_GetDataTable("SELECT [HID],[Bed],[Bes] FROM [SanadRadif] WHERE [ID]=" + id)
+                .Rows.Cast<System.Data.DataRow>().Select(r => r["HID"] + ":" + r["Bed"].MyToDecimal().ToString("0") + ":" + r["Bes"].MyToDecimal().ToString("0")).OrderBy(x => x));
+        }
+
         // Changing a row so that debits and credits differ is refused ("سند تراز نیست"); the stored rows stay.
         [Fact]
         public void UnbalancedVoucherIsRefused()
