@@ -102,6 +102,12 @@ namespace Fenvonex
             this.pnlInfoName.Size = new System.Drawing.Size(311, 56);
             this.pnlInfoName.TabIndex = 1;
             // 
+            // hFieldTextBoxHesab1
+            // 
+            this.hFieldTextBoxHesab1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.hFieldTextBoxHesab1.Name = "hFieldTextBoxHesab1";
+            this.hFieldTextBoxHesab1.TabIndex = 2;
+            // 
             // cbGroups4HID
             // 
             this.cbGroups4HID._SettingNameForSave = "frmAshkhas/cbGroups4HID/_Value";

@@ -16,7 +16,7 @@ namespace Fenvonex
         private void frmAshkhas_Shown(object sender, EventArgs e)
         {
             Update();
-            hFieldTextBoxHesab1.HIDCheckIfExistBeforeSet = false; // a new person's code is no account yet (its designer block is missing)
+            hFieldTextBoxHesab1.HIDCheckIfExistBeforeSet = false; // a new person's code is no account yet
             MyDataAccess.SetSqlActivityFlag(true);
             FillGroups();
             var feeGroups = MyDataAccess.ExecuteQuery_GetDataTable("SELECT '0' AS [ID], N'عادی/تعیین نشده' AS [Name] UNION ALL SELECT [ID],[Name] FROM [KalaFeeGroups]");

@@ -83,6 +83,30 @@ namespace Fenvonex.Tests
             Assert.DoesNotContain(id, frmSherkat.GetFenvonexDatabases(Globals.SQLServerAddress).AsEnumerable().Select(r => r["SherkatID"].MyToString()));
         }
 
+        // The persons window (frmAshkhas) shows its group list in front (the new person's code lies under it, not over it),
+        // and a new person goes in the group picked there, not in the one last made.
+        [Fact]
+        public void NewPersonGoesInThePickedGroup()
+        {
+            using (var f = new frmAshkhas())
+            {
+                TreasuryTests.Answering(() => { f.Show(); Application.DoEvents(); Field<Button>(f, "btnNewGroup").PerformClick(); }, "گروه یکم شرکت");
+                TreasuryTests.Answering(() =>
+                {
+                    Field<Button>(f, "btnNewGroup").PerformClick();
+                    var cb = Field<hComboBoxHesab>(f, "cbGroups4HID");
+                    Assert.Same(cb, cb.Parent.GetChildAtPoint(new System.Drawing.Point(cb.Left + cb.Width / 2, cb.Top + cb.Height / 2)));
+                    cb.SelectedValue = Sql("SELECT [ID] FROM [Moshtari] WHERE [Name]=@n", "گروه یکم شرکت");
+                    Field<Control>(f, "hftbName").Text = "کریمی گروه یکم"; Field<Control>(f, "hftbFirstName").Text = "علی";
+                    Field<Button>(f, "btnSave").PerformClick();
+                    f.Close();
+                }, "گروه دوم شرکت");
+            }
+            Assert.Equal(Sql("SELECT [ID] FROM [Moshtari] WHERE [Name]=@n", "گروه یکم شرکت"), Sql("SELECT [ParentID] FROM [Hesab] WHERE [ID]=(SELECT [ID] FROM [Moshtari] WHERE [Name]=@n)", "کریمی گروه یکم"));
+        }
+
+        static string Sql(string q, string n) => MyDataAccess.ExecuteQuery_Scalar(q, ThrowExceptionOnErr: true, SqlParams: new[] { new SqlParameter("@n", n) }).MyToString();
+
         static T Field<T>(Form f, string name) => (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
     }
 }
