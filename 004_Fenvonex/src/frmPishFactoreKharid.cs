@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Fenvonex
 {
@@ -16,5 +17,8 @@ namespace Fenvonex
         public frmPishFactoreKharid(long ID) : base(ID, "فروشنده") { }
 
         protected override void PrintDoc(long ID) => new hPrinting().PrintPishFactoreKharid(this, ID);
+
+        /// <summary>The unit price, which the gold purchase invoice's LoadPishFactor shows as the row's rate (T_FeeTala).</summary>
+        protected override IEnumerable<(string Col, object Val)> ExtraRow(string IDKala, decimal Fee, decimal Mablagh) { yield return ("T_FeeTala", Fee); }
     }
 }
