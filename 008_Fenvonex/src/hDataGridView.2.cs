@@ -671,9 +671,11 @@ namespace Fenvonex
 							base.EndEdit(DataGridViewDataErrorContexts.CurrentCellChange);
 						}
 						base.CurrentCell = value;
+						// The grid's own BeginEdit, which under Mono makes the row for new records a real one and gives its
+						// editor the focus (Mono's grid moved into that row begins no edit; typed keys went to the grid).
 						if(VCrCell_Was_IsInEditMode)
 						{
-							base.BeginEdit(true);
+							BeginEdit(true);
 						}
 					}
 				}

@@ -41,6 +41,10 @@ namespace Fenvonex {
             get { return base.AllowUserToAddRows; }
             set
             {
+                // Mono's grid, turned off adding while its current cell is in the row for new records being entered, looks
+                // for that row after adding is off and keeps it as being entered: turned on again, it shows none and takes
+                // its last row for it (BeginEdit's mend then added rows without end). Windows' drops it, as CancelEdit does.
+                if (OnMono && !value && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex) CancelEdit();
                 base.AllowUserToAddRows = value;
                 // Moves the current cell to the default focus column of the new row, but only when
                 // the grid does not hold focus, so a user's position is not moved from under them.

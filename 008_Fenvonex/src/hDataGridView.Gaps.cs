@@ -104,6 +104,25 @@ namespace Fenvonex
             }
         }
 
+        /// <summary>
+        /// Windows' column collection gives the first, last, next and previous column (in display order) of the states asked
+        /// for; Mono's gives null (nor do its columns' State hold Visible or ReadOnly), so Return in a row's last cell found no
+        /// first column in the next row and stayed. The grid's own collection gives them under Mono.
+        /// </summary>
+        protected override DataGridViewColumnCollection CreateColumnsInstance() => new hColumnCollection(this);
+        public new hColumnCollection Columns => (hColumnCollection)base.Columns;
+        public class hColumnCollection : DataGridViewColumnCollection
+        {
+            public hColumnCollection(DataGridView g) : base(g) { }
+            IEnumerable<DataGridViewColumn> Of(DataGridViewElementStates inc, DataGridViewElementStates exc) => this.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Where(c =>
+                { var s = c.State & ~(DataGridViewElementStates.Visible | DataGridViewElementStates.ReadOnly) | (c.Visible ? DataGridViewElementStates.Visible : 0) | (c.ReadOnly ? DataGridViewElementStates.ReadOnly : 0); return (s & inc) == inc && (s & exc) == 0; });
+            public new DataGridViewColumn GetFirstColumn(DataGridViewElementStates inc) => OnMono ? Of(inc, 0).FirstOrDefault() : base.GetFirstColumn(inc);
+            public new DataGridViewColumn GetFirstColumn(DataGridViewElementStates inc, DataGridViewElementStates exc) => OnMono ? Of(inc, exc).FirstOrDefault() : base.GetFirstColumn(inc, exc);
+            public new DataGridViewColumn GetLastColumn(DataGridViewElementStates inc, DataGridViewElementStates exc) => OnMono ? Of(inc, exc).LastOrDefault() : base.GetLastColumn(inc, exc);
+            public new DataGridViewColumn GetNextColumn(DataGridViewColumn start, DataGridViewElementStates inc, DataGridViewElementStates exc) => OnMono ? Of(inc, exc).FirstOrDefault(c => c.DisplayIndex > start.DisplayIndex) : base.GetNextColumn(start, inc, exc);
+            public new DataGridViewColumn GetPreviousColumn(DataGridViewColumn start, DataGridViewElementStates inc, DataGridViewElementStates exc) => OnMono ? Of(inc, exc).LastOrDefault(c => c.DisplayIndex < start.DisplayIndex) : base.GetPreviousColumn(start, inc, exc);
+        }
+
         /// <summary>A read-only grid shows no row for new records; Mono shows one unless adding is off.</summary>
         protected override void OnReadOnlyChanged(EventArgs e)
         {
@@ -132,6 +151,9 @@ namespace Fenvonex
                 // the row for new records, whose cells read empty, until the edit ends. So the row is made a real one first.
                 if (moved && throughMouseClick && OnMono && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && base.DataSource == null)
                     base.CurrentCell = Rows[Rows.Add()].Cells[CurrentCell.ColumnIndex];
+                // A click into the cell whose edit began as the grid was entered (Mono's grid then takes the focus itself)
+                // gives the editor the focus, as Windows' does.
+                if (throughMouseClick && OnMono && IsCurrentCellInEditMode && ContainsFocus && EditingControl?.ContainsFocus == false) EditingControl.Focus();
                 return moved;
             }
             finally { _CellMovedFromCode = false; }
@@ -145,6 +167,20 @@ namespace Fenvonex
             _FocusInside = true;
             if (!_CellMovedFromCode) base.OnEnter(e);
             if (!_CellMovedFromCode && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && !IsCurrentCellInEditMode) BeginEdit(true);
+        }
+        /// <summary>
+        /// Windows raises the Enter of a grid selected (Tab) before the grid has the focus, so the adding that a form's Enter
+        /// handler turns on (AllowUserToAddRows) moves its current cell to the default focus column of the row for new
+        /// records ("when focus reaches an empty dgv, this column will be selected"), whose edit then begins. Mono raises it
+        /// with the focus in the grid: no cell became current, and no edit began until a click. Mono also leaves the focus
+        /// on the grid after an edit begun as it was entered; the edit takes it, as on Windows.
+        /// </summary>
+        protected override void Select(bool directed, bool forward)
+        {
+            base.Select(directed, forward);
+            if (!OnMono || !ContainsFocus || EditMode != DataGridViewEditMode.EditOnEnter) return;
+            if (CurrentCell == null) SetCurrentCell(eSetCurrentRowType.LastRow | eSetCurrentRowType.DefltCol);
+            if (EditingControl != null && IsCurrentCellInEditMode) EditingControl.Focus(); else if (CurrentCell != null) BeginEdit(true);
         }
         protected override void OnLeave(EventArgs e)
         {

@@ -179,5 +179,95 @@ namespace Fenvonex.Tests
             Assert.Contains(shown, s => s.Contains("سند تراز نیست"));
             Assert.Equal(1000, Count("SELECT SUM([Bes]) FROM [SanadRadif] WHERE [ID]=" + id));
         }
+
+        /// <summary>A new voucher in the voucher window (its New button's work), for the action on its grid and columns.</summary>
+        static List<string> InNewVoucher(Action<frmSanad, hDataGridView, Func<string, int>> act) => Dialogs.During(() =>
+        {
+            using (var frm = new frmSanad(frmSanad.FrmSanadMode.New, 0))
+            {
+                frm.Show(); GridTests.Pump(20);
+                frm.GetType().GetMethod("btnNew_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
+                act(frm, Get<hDataGridView>(frm, "hDataGridView1"), name => Get<DataGridViewColumn>(frm, name).Index);
+                frm.Close();
+            }
+        });
+        static TextBox Box(DataGridView g) => ((hFieldTextBox)g.EditingControl).InnerhTextBox;
+        static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
+
+        /// <summary>Keys as the keyboard gives them to the focused control: a key's key down, a text's keys and characters.</summary>
+        static void Press(Form frm, Keys key) => Send(frm, 0x100, (int)key);
+        static void Type(Form frm, string text) { foreach (var ch in text) { Send(frm, 0x100, ch); Send(frm, 0x102, ch); } GridTests.Pump(); }
+        static void Send(Form frm, int msg, int key)
+        {
+            var c = Flat(frm).Last(x => x.Focused);
+            var m = Message.Create(c.Handle, msg, (IntPtr)key, IntPtr.Zero);
+            if (!c.PreProcessMessage(ref m)) typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { m });
+            GridTests.Pump(3);
+        }
+
+        // Tab from the header fields into the empty grid begins the edit of the account cell of its first row, which takes
+        // the keys typed.
+        [Fact]
+        public void TabIntoTheGridBeginsTheFirstRowsEdit()
+        {
+            Assert.Empty(InNewVoucher((frm, dgv, col) =>
+            {
+                var style = Get<Control>(frm, "cbStyle");
+                style.Focus(); GridTests.Pump();
+                frm.SelectNextControl(style, true, true, true, true); GridTests.Pump();
+                Type(frm, "101");
+                Assert.Equal(new System.Drawing.Point(col("cTgtHsb"), 0), dgv.CurrentCellAddress);
+                Assert.Equal("101", Box(dgv).Text);
+            }));
+        }
+
+        // Return in a row's last cell (credit) moves on to the account cell of the next row.
+        [Fact]
+        public void ReturnInTheCreditCellMovesToTheNextRow()
+        {
+            Assert.Empty(InNewVoucher((frm, dgv, col) =>
+            {
+                GridTests.ClickCell(dgv, col("cTgtHsb"), 0); Box(dgv).Text = "101"; GridTests.Pump(30); Press(frm, Keys.Return);
+                GridTests.ClickCell(dgv, col("cBes"), 0); Box(dgv).Text = "500";
+                Press(frm, Keys.Return);
+                Assert.Equal(new System.Drawing.Point(col("cTgtHsb"), 1), dgv.CurrentCellAddress);
+            }));
+        }
+
+        // A value typed right after Down into the row for new records stands in its cell.
+        [Fact]
+        public void ValueTypedAfterDownIntoTheNewRowIsKept()
+        {
+            Assert.Empty(InNewVoucher((frm, dgv, col) =>
+            {
+                GridTests.ClickCell(dgv, col("cTgtHsb"), 0); Box(dgv).Text = "101"; GridTests.Pump(30); Press(frm, Keys.Return);
+                GridTests.ClickCell(dgv, col("cBes"), 0); Box(dgv).Text = "500";
+                Press(frm, Keys.Down);
+                Type(frm, "777");
+                Assert.Equal(new System.Drawing.Point(col("cBes"), 1), dgv.CurrentCellAddress);
+                Assert.Equal("777", Box(dgv).Text);
+            }));
+        }
+
+        // The grid left while its current cell is in the row for new records (as after the serial's reload) and clicked
+        // again edits the clicked cell with the keys typed and shows its row and a row for new records (it went round adding
+        // rows until the stack overflowed).
+        [Fact]
+        public void GridLeftFromTheNewRowIsClickedAgain()
+        {
+            Assert.Empty(InNewVoucher((frm, dgv, col) =>
+            {
+                GridTests.ClickCell(dgv, col("cTgtHsb"), 0); Box(dgv).Text = "101"; GridTests.Pump(30); Press(frm, Keys.Return);
+                GridTests.ClickCell(dgv, col("cBed"), 0); Box(dgv).Text = "500";
+                dgv.CurrentCell = dgv[col("cBed"), dgv.NewRowIndex];
+                Get<Control>(frm, "hftbSharh").Focus(); GridTests.Pump();
+                GridTests.ClickCell(dgv, col("cBed"), 0);
+                Type(frm, "7");
+                Assert.Equal("7", Box(dgv).Text);
+                Assert.Equal(2, dgv.Rows.Count);
+                Assert.True(dgv.Rows[1].IsNewRow);
+                Assert.Equal("101", dgv[col("cTgtHsb"), 0].Value);
+            }));
+        }
     }
 }
