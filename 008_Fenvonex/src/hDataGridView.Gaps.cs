@@ -188,6 +188,16 @@ namespace Fenvonex
             base.OnLeave(e);
         }
         private bool _CellMovedFromCode, _FocusInside;
+        /// <summary>
+        /// A click that takes the focus from a control whose Leave shows a modal question: Windows gives the focus back to
+        /// the grid as the question closes, so the edit the click begins takes the keys; Mono focuses nothing (the grid stays
+        /// the active control without the focus).
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (OnMono && !ContainsFocus && (GetContainerControl() as ContainerControl)?.ActiveControl == this) Focus();
+            base.OnMouseDown(e);
+        }
 
         /// <summary>
         /// Windows' grid begins editing a cell it moves to (EditOnEnter) only while it has the focus, and begins it

@@ -269,5 +269,30 @@ namespace Fenvonex.Tests
                 Assert.Equal("101", dgv[col("cTgtHsb"), 0].Value);
             }));
         }
+
+        // A saved voucher's serial typed again and the grid clicked: the serial's question (append to it?) answered No
+        // reloads the voucher, and the clicked cell's edit takes the keys typed next.
+        [Fact]
+        public void ClickThatReloadsTheVoucherEditsTheCellWithTheKeys()
+        {
+            var id = SaveVoucher(("101", 1000, 0), ("102", 0, 1000));
+            using (var no = new Timer { Interval = 10 })
+            {
+                no.Tick += (s, e) => { foreach (var b in Application.OpenForms.Cast<Form>().ToArray().SelectMany(f => f.Controls.Find("btnNo", true))) ((Button)b).PerformClick(); };
+                no.Start();
+                Assert.Empty(InNewVoucher((frm, dgv, col) =>
+                {
+                    var serial = Get<Control>(frm, "hftbSerial");
+                    serial.Text = id.ToString(); serial.Focus(); GridTests.Pump();
+                    var r = dgv.GetCellDisplayRectangle(col("cBed"), 0, false);
+                    foreach (var msg in new[] { 0x201, 0x202 })   // the mouse's left button down and up on the cell
+                        typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { Message.Create(dgv.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((r.Y + 5) << 16 | (r.X + 5))) });
+                    GridTests.Pump();
+                    Assert.Equal(id, Get<long>(frm, "_SanadID"));
+                    Type(frm, "7");
+                    Assert.Equal("7", Box(dgv).Text);
+                }));
+            }
+        }
     }
 }
