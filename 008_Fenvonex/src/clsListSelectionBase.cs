@@ -86,6 +86,9 @@ namespace Fenvonex
             this.AutoGenerateColumns = false;
             // Windows Forms gives a cell style without a font the grid's font; Mono measures and draws the cells with the style's own.
             if (this.DefaultCellStyle.Font == null) this.DefaultCellStyle.Font = this.Font;
+            // Mono's list grid moved into its row for new records (as the filter empties the list) adds rows to the list's data,
+            // which the filter hides, until the stack overflows; Windows' keeps one pending row. A list picks, it adds none.
+            if (hDataGridView.OnMono) this.AllowUserToAddRows = false;
 
             if (this.IsFirstFill || this.Columns.Count == 0)
             {

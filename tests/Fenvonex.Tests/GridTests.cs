@@ -245,6 +245,34 @@ namespace Fenvonex.Tests
             Assert.True(pages[0] > 2, pages[0] + " pages");
         }
 
+        // An account code retyped in the voucher grid's account cell with its list open, through a code that no account
+        // matches: the list follows the text (Mono's list grid went into its row for new records and round adding rows
+        // until the stack overflowed).
+        [Fact]
+        public void VoucherAccountCodeRetypedWithTheListOpen()
+        {
+            Assert.Empty(Dialogs.During(() =>
+            {
+                using (var frm = new frmSanad(frmSanad.FrmSanadMode.New, 0))
+                {
+                    frm.Show(); Pump(20);
+                    frm.GetType().GetMethod("btnNew_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
+                    var g = Get<hDataGridView>(frm, "hDataGridView1");
+                    ClickCell(g, Get<DataGridViewColumn>(frm, "cTgtHsb").Index, 0);
+                    var box = ((hFieldTextBox)g.EditingControl).InnerhTextBox;
+                    var list = Get<clsListSelectionBase>(frm, "SelHsb4TgtHesab");
+                    box.Text = "10"; Pump(30);
+                    var rows = list.Rows.Count;
+                    box.Text = "99999"; Pump(30);
+                    box.Text = "10"; Pump(30);
+                    Assert.True(list.Visible);
+                    Assert.Equal(rows, list.Rows.Count);
+                    Assert.Equal(0, list.CurrentCellAddress.Y);
+                    frm.Close();
+                }
+            }));
+        }
+
         static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
     }
 }
