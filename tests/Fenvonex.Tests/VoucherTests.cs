@@ -205,6 +205,13 @@ namespace Fenvonex.Tests
             GridTests.Pump(3);
         }
 
+        /// <summary>The first row's account typed (101, Return), then its amount cell clicked and 500 typed in it.</summary>
+        static void FirstRow(Form frm, DataGridView dgv, Func<string, int> col, string amount)
+        {
+            GridTests.ClickCell(dgv, col("cTgtHsb"), 0); Box(dgv).Text = "101"; GridTests.Pump(30); Press(frm, Keys.Return);
+            GridTests.ClickCell(dgv, col(amount), 0); Box(dgv).Text = "500";
+        }
+
         // Tab from the header fields into the empty grid begins the edit of the account cell of its first row, which takes
         // the keys typed.
         [Fact]
@@ -227,8 +234,7 @@ namespace Fenvonex.Tests
         {
             Assert.Empty(InNewVoucher((frm, dgv, col) =>
             {
-                GridTests.ClickCell(dgv, col("cTgtHsb"), 0); Box(dgv).Text = "101"; GridTests.Pump(30); Press(frm, Keys.Return);
-                GridTests.ClickCell(dgv, col("cBes"), 0); Box(dgv).Text = "500";
+                FirstRow(frm, dgv, col, "cBes");
                 Press(frm, Keys.Return);
                 Assert.Equal(new System.Drawing.Point(col("cTgtHsb"), 1), dgv.CurrentCellAddress);
             }));
@@ -240,8 +246,7 @@ namespace Fenvonex.Tests
         {
             Assert.Empty(InNewVoucher((frm, dgv, col) =>
             {
-                GridTests.ClickCell(dgv, col("cTgtHsb"), 0); Box(dgv).Text = "101"; GridTests.Pump(30); Press(frm, Keys.Return);
-                GridTests.ClickCell(dgv, col("cBes"), 0); Box(dgv).Text = "500";
+                FirstRow(frm, dgv, col, "cBes");
                 Press(frm, Keys.Down);
                 Type(frm, "777");
                 Assert.Equal(new System.Drawing.Point(col("cBes"), 1), dgv.CurrentCellAddress);
@@ -257,8 +262,7 @@ namespace Fenvonex.Tests
         {
             Assert.Empty(InNewVoucher((frm, dgv, col) =>
             {
-                GridTests.ClickCell(dgv, col("cTgtHsb"), 0); Box(dgv).Text = "101"; GridTests.Pump(30); Press(frm, Keys.Return);
-                GridTests.ClickCell(dgv, col("cBed"), 0); Box(dgv).Text = "500";
+                FirstRow(frm, dgv, col, "cBed");
                 dgv.CurrentCell = dgv[col("cBed"), dgv.NewRowIndex];
                 Get<Control>(frm, "hftbSharh").Focus(); GridTests.Pump();
                 GridTests.ClickCell(dgv, col("cBed"), 0);
