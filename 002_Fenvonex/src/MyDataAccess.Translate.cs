@@ -14,7 +14,7 @@ namespace Fenvonex
             { enumDaryaftPardakhtType.Naghd, "نقد" }, { enumDaryaftPardakhtType.Naqd, "نقد" }, { enumDaryaftPardakhtType.Naghdi, "نقدی" },
             { enumDaryaftPardakhtType.Cheque, "چک" }, { enumDaryaftPardakhtType.Cheq, "چک" }, { enumDaryaftPardakhtType.Check, "چک" },
             { enumDaryaftPardakhtType.Havaleh, "حواله" }, { enumDaryaftPardakhtType.Enteghal, "انتقال" }, { enumDaryaftPardakhtType.Fish, "فیش" },
-            { enumDaryaftPardakhtType.Tankhah, "تنخواه" }, { enumDaryaftPardakhtType.Asnad, "اسناد" }, { enumDaryaftPardakhtType.Takhfif, "تخفیف" },
+            { enumDaryaftPardakhtType.Tankhah, "تنخواه" }, { enumDaryaftPardakhtType.Asnad, "اسناد" }, { enumDaryaftPardakhtType.AsnadDaryaftani, "اسناد دریافتنی / چک مشتری" }, { enumDaryaftPardakhtType.Takhfif, "تخفیف" },
             { enumDaryaftPardakhtType.Pos, "کارتخوان" }, { enumDaryaftPardakhtType.Pose, "کارتخوان" }, { enumDaryaftPardakhtType.Card, "کارت" }, { enumDaryaftPardakhtType.Kart, "کارت" },
             { enumDaryaftPardakhtType.Variz, "واریز" }, { enumDaryaftPardakhtType.Sandoogh, "صندوق" }, { enumDaryaftPardakhtType.DarSandoogh, "در صندوق" },
             { enumDaryaftPardakhtType.DarSandogh, "در صندوق" }, { enumDaryaftPardakhtType.DarJaryan, "در جریان وصول" }, { enumDaryaftPardakhtType.JarayaneVosool, "در جریان وصول" }, { enumDaryaftPardakhtType.DarHesab, "در بانک" },

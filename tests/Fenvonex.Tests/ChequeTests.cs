@@ -127,6 +127,8 @@ namespace Fenvonex.Tests
             Assert.Equal(held - 3000000m, Globals.mdah.GetHesabMojodi(box));
             Assert.Equal("Kharj_Shode", TreasuryTests.Vaziat("Daryaft", d));
             Assert.Contains(d, TreasuryTests.LedgerSpentTab(TreasuryTests.Person));
+            var names = TreasuryTests.Q("SELECT [TypeName],[VaziatName] FROM [Pardakht] WHERE [ID]=@ID", ("@ID", p)).Rows[0];   // what the payment list and frmChqKharjShodeOvdat show
+            Assert.Equal(("اسناد دریافتنی / چک مشتری", "اسناد دریافتنی / چک مشتری"), (names[0].MyToString(), names[1].MyToString()));
 
             var f = new frmChqKharjShodeOvdat();
             var r = TreasuryTests.Act(f, p);
