@@ -189,14 +189,28 @@ namespace Fenvonex
         }
         private bool _CellMovedFromCode, _FocusInside;
         /// <summary>
+        /// Windows' grid becomes its form's active control before an ended edit takes its editing control away; Mono's
+        /// removes the active control, the form selects its first control (a serial field whose Leave asks a question)
+        /// and the grid takes the focus back. So the grid becomes the active control as its editing control goes.
+        /// </summary>
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            if (OnMono && e.Control == EditingControl && GetContainerControl() is ContainerControl cc && (cc.ActiveControl == e.Control || e.Control.Contains(cc.ActiveControl))) cc.ActiveControl = this;
+            base.OnControlRemoved(e);
+        }
+        /// <summary>
         /// A click that takes the focus from a control whose Leave shows a modal question: Windows gives the focus back to
         /// the grid as the question closes, so the edit the click begins takes the keys; Mono focuses nothing (the grid stays
         /// the active control without the focus).
+        /// Mono's grid ends the edit at every click, the one begun as the grid was entered too: a click on its empty area
+        /// (below the rows) left none, and the key typed next began one but was lost (Mono hands its character on to the
+        /// editing control's own window, where a control made of others drops it). The edit begins again there.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (OnMono && !ContainsFocus && (GetContainerControl() as ContainerControl)?.ActiveControl == this) Focus();
             base.OnMouseDown(e);
+            if (OnMono && EditMode == DataGridViewEditMode.EditOnEnter && ContainsFocus && CurrentCell != null && !IsCurrentCellInEditMode && HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) BeginEdit(true);
         }
 
         /// <summary>

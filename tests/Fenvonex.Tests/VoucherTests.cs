@@ -194,12 +194,14 @@ namespace Fenvonex.Tests
         static TextBox Box(DataGridView g) => ((hFieldTextBox)g.EditingControl).InnerhTextBox;
         static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
 
-        /// <summary>Keys as the keyboard gives them to the focused control: a key's key down, a text's keys and characters.</summary>
-        static void Press(Form frm, Keys key) => Send(frm, 0x100, (int)key);
-        static void Type(Form frm, string text) { foreach (var ch in text) { Send(frm, 0x100, ch); Send(frm, 0x102, ch); } GridTests.Pump(); }
-        static void Send(Form frm, int msg, int key)
+        /// <summary>
+        /// Keys as the keyboard gives them to the focused control: a key's key down, a text's keys and characters (a key's
+        /// character goes where its key down went).
+        /// </summary>
+        static void Press(Form frm, Keys key) => Send(Flat(frm).Last(x => x.Focused), 0x100, (int)key);
+        static void Type(Form frm, string text) { foreach (var ch in text) { var c = Flat(frm).Last(x => x.Focused); Send(c, 0x100, ch); Send(c, 0x102, ch); } GridTests.Pump(); }
+        static void Send(Control c, int msg, int key)
         {
-            var c = Flat(frm).Last(x => x.Focused);
             var m = Message.Create(c.Handle, msg, (IntPtr)key, IntPtr.Zero);
             if (!c.PreProcessMessage(ref m)) typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { m });
             GridTests.Pump(3);
@@ -274,6 +276,57 @@ namespace Fenvonex.Tests
             }));
         }
 
+        /// <summary>The mouse's left button down and up on the cell (or at the point), as the window gets them.</summary>
+        static void Click(DataGridView dgv, int col, int row) => ClickAt(dgv, dgv.GetCellDisplayRectangle(col, row, false).Location + new System.Drawing.Size(5, 5));
+        static void ClickAt(DataGridView dgv, System.Drawing.Point p)
+        {
+            foreach (var msg in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { Message.Create(dgv.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(p.Y << 16 | p.X)) });
+            GridTests.Pump();
+        }
+
+        // A saved voucher opened for editing, its serial's question (append to it?) answered No at the first click into
+        // the grid, keeps the amounts typed in two cells through the ends of their edits (a click, Down, Save's key F2),
+        // which asked again and reloaded the voucher: Save saves them.
+        [Fact]
+        public void VoucherOpenedForEditingSavesTheAmountsTyped()
+        {
+            var id = SaveVoucher(("101", 3000, 0), ("102", 5000, 0), ("103", 0, 8000));
+            var shown = new List<string>();
+            using (var no = new Timer { Interval = 10 })
+            {
+                no.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.Controls.Find("btnNo", true).Any())) { shown.Add(string.Join(" ", Flat(f).Select(c => c.Text))); ((Button)f.Controls.Find("btnNo", true)[0]).PerformClick(); } };
+                no.Start();
+                shown.AddRange(InVoucherWindow(id, (frm, dgv) =>
+                {
+                    int col(string name) => Get<DataGridViewColumn>(frm, name).Index;
+                    Get<Control>(frm, "hftbSerial").Focus(); GridTests.Pump();
+                    Click(dgv, col("cBed"), 0); Type(frm, "3500");
+                    Click(dgv, col("cBes"), 2); Type(frm, "8500");
+                    Press(frm, Keys.Down); Press(frm, Keys.F2);
+                }));
+            }
+            Assert.Single(shown, s => s.Contains("الحاق"));
+            Assert.Contains(shown, s => s.Contains("ثبت سند با موفقیت انجام شد"));
+            Assert.Equal(new[] { "101:3500:0", "102:5000:0", "103:0:8500" }, MyDataAccess.ExecuteQuery_GetDataTable("SELECT [HID],[Bed],[Bes] FROM [SanadRadif] WHERE [ID]=" + id)
+                .Rows.Cast<System.Data.DataRow>().Select(r => r["HID"] + ":" + r["Bed"].MyToDecimal().ToString("0") + ":" + r["Bes"].MyToDecimal().ToString("0")).OrderBy(x => x));
+        }
+
+        // A click on the empty grid's area below its rows begins the edit of the first row's account cell, which takes
+        // every key typed next (the first key was dropped).
+        [Fact]
+        public void ClickBelowTheRowsBeginsTheEditThatTakesTheKeys()
+        {
+            Assert.Empty(InNewVoucher((frm, dgv, col) =>
+            {
+                Get<Control>(frm, "hftbSharh").Focus(); GridTests.Pump();
+                ClickAt(dgv, new System.Drawing.Point(dgv.Width / 2, dgv.Height - 20));
+                Type(frm, "101");
+                Assert.Equal(new System.Drawing.Point(col("cTgtHsb"), 0), dgv.CurrentCellAddress);
+                Assert.Equal("101", Box(dgv).Text);
+            }));
+        }
+
         // A saved voucher's serial typed again and the grid clicked: the serial's question (append to it?) answered No
         // reloads the voucher, and the clicked cell's edit takes the keys typed next.
         [Fact]
@@ -288,10 +341,7 @@ namespace Fenvonex.Tests
                 {
                     var serial = Get<Control>(frm, "hftbSerial");
                     serial.Text = id.ToString(); serial.Focus(); GridTests.Pump();
-                    var r = dgv.GetCellDisplayRectangle(col("cBed"), 0, false);
-                    foreach (var msg in new[] { 0x201, 0x202 })   // the mouse's left button down and up on the cell
-                        typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { Message.Create(dgv.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((r.Y + 5) << 16 | (r.X + 5))) });
-                    GridTests.Pump();
+                    Click(dgv, col("cBed"), 0);
                     Assert.Equal(id, Get<long>(frm, "_SanadID"));
                     Type(frm, "7");
                     Assert.Equal("7", Box(dgv).Text);
