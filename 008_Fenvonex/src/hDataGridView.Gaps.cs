@@ -166,7 +166,7 @@ namespace Fenvonex
             if (EditingControl != null && !IsCurrentCellInEditMode || OnMono && _FocusInside) return;
             _FocusInside = true;
             if (!_CellMovedFromCode) base.OnEnter(e);
-            if (!_CellMovedFromCode && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && !IsCurrentCellInEditMode) BeginEdit(true);
+            if (!_CellMovedFromCode && !_Pressed && EditMode == DataGridViewEditMode.EditOnEnter && CurrentCell != null && !IsCurrentCellInEditMode) BeginEdit(true);
         }
         /// <summary>
         /// Windows raises the Enter of a grid selected (Tab) before the grid has the focus, so the adding that a form's Enter
@@ -178,7 +178,7 @@ namespace Fenvonex
         protected override void Select(bool directed, bool forward)
         {
             base.Select(directed, forward);
-            if (!OnMono || !ContainsFocus || EditMode != DataGridViewEditMode.EditOnEnter) return;
+            if (!OnMono || _Pressed || !ContainsFocus || EditMode != DataGridViewEditMode.EditOnEnter) return;
             if (CurrentCell == null) SetCurrentCell(eSetCurrentRowType.LastRow | eSetCurrentRowType.DefltCol);
             if (EditingControl != null && IsCurrentCellInEditMode) EditingControl.Focus(); else if (CurrentCell != null) BeginEdit(true);
         }
@@ -251,7 +251,9 @@ namespace Fenvonex
         static object Member(object item, string name) => TypeDescriptor.GetProperties(item)[name]?.GetValue(item);
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
-            if (ListCombo(CurrentCell) != null && e.Control is ComboBox cb && CurrentCell.Value.MyToString() != "") cb.SelectedValue = CurrentCell.Value;
+            // Mono's editor, reused from the last cell, keeps its item for an empty cell; Windows' opens that on no item. (No
+            // item is set twice: the first moves the list's position off the item to the first, which selects that one.)
+            if (ListCombo(CurrentCell) != null && e.Control is ComboBox cb) { if (CurrentCell.Value.MyToString() != "") cb.SelectedValue = CurrentCell.Value; else cb.SelectedIndex = cb.SelectedIndex = -1; }
             base.OnEditingControlShowing(e);
         }
         protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
@@ -272,6 +274,20 @@ namespace Fenvonex
         }
         private DataGridViewCell _ComboPickedCell;
         private object _ComboPicked;
+
+        /// <summary>
+        /// Mono selects a grid pressed with the mouse (Select, as Tab does) before the press finds its cell; Windows only
+        /// focuses it. Select and Enter then began an edit in the default focus column, whose new row resized the columns,
+        /// and the press went to the cell that came under it (the group cell in place of the item code clicked). A press
+        /// leaves the edit to the cell it finds.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (!OnMono || m.Msg != 0x201) { base.WndProc(ref m); return; }   // WM_LBUTTONDOWN
+            _Pressed = true;
+            try { base.WndProc(ref m); } finally { _Pressed = false; }
+        }
+        private bool _Pressed;
 
         /// <summary>
         /// Mono's grid raises CellLeave for its current cell after Columns.Clear or Rows.Clear has removed it (its

@@ -273,6 +273,78 @@ namespace Fenvonex.Tests
             }));
         }
 
+        // A pre-invoice (frmPishFactor) of three items picked from the item column's list, each row's quantity and price typed
+        // with Return, is saved with exactly those rows (Mono's editor, reused, opened each new row on the last row's item, and
+        // the row Return moved into kept it as a pick: a fourth row of amount 0 refused the save).
+        [Fact]
+        public void PreInvoiceOfThreePickedItemsSavesThoseRows()
+        {
+            var ks = new[] { "برنج ردیف", "روغن ردیف", "قند ردیف" }.Select(n => Globals.mdak.SaveKala("", n, false, true, "کیلو", "", "", false, "", 0, 0, 0, 0, 0, 0, 0, "", 0, "", 0, "")).ToArray();
+            Assert.True(Globals.mdah.SaveHesab("103061", "خریدار ردیف", false));
+            long id = 0;
+            var shown = Dialogs.During(() =>
+            {
+                using (var f = new frmPishFactor())
+                {
+                    f.Show(); Pump(30);
+                    Get<hFieldTextBoxHesab>(f, "hftbCID").HID = "103061";
+                    var g = Get<hDataGridView>(f, "dgv");
+                    for (int i = 0; i < 3; i++)
+                    {
+                        ClickCell(g, 0, i); g.BeginEdit(true);   // the list's arrow clicked
+                        ((ComboBox)g.EditingControl).SelectedValue = ks[i]; Pump();
+                        foreach (var (col, v) in new[] { ("cTedad", "2"), ("cFee", "100") })
+                        {
+                            ClickCell(g, g.Columns[col].Index, i); g.BeginEdit(true);
+                            g.EditingControl.Text = v; Key(g, Keys.Return);
+                        }
+                    }
+                    Get<Button>(f, "btnSave").PerformClick(); Pump();
+                    id = Get<long>(f, "ID");
+                    f.Close();
+                }
+            });
+            Assert.DoesNotContain(shown, m => m.Contains("بیشتر از صفر"));
+            var rows = MyDataAccess.ExecuteQuery_GetDataTable("SELECT [IDKala],[TedadKala] FROM [PishFactor] WHERE [ID]=" + id + " ORDER BY [Radif]");
+            Assert.Equal(ks.Select(k => k + ":2"), rows.Rows.Cast<DataRow>().Select(r => r[0] + ":" + (int)r[1].MyToDecimal()));
+        }
+
+        /// <summary>A click of the mouse's left button at a point of the control, as the window system sends it.</summary>
+        static void Click(Control c, int x, int y)
+        {
+            foreach (var msg in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((y << 16) | x)) });
+            Pump();
+        }
+
+        // The first click on the item code column of a new gold purchase or sales invoice's empty grid edits the code cell of
+        // the row it adds, with the item list open, and a code typed there fills the row (the group cell was edited instead:
+        // Mono's press selected the grid, whose edit begun in the default focus column resized the columns under the press).
+        [Theory]
+        [InlineData(typeof(frmFactorKharidTala))]
+        [InlineData(typeof(frmFactoreForoshTala))]
+        public void GoldInvoiceFirstClickOnTheItemCodeColumnOpensTheItemList(Type screen)
+        {
+            var k = Globals.mdak.SaveKala("", "النگو کلیک", false, true, "عدد", "", "", false, "", 0, 0, 0, 0, 0, 0, 0, "", 0, "", 0, "");
+            Dialogs.During(() =>
+            {
+                using (var f = (Form)Activator.CreateInstance(screen))
+                {
+                    f.Show(); Pump(30);
+                    var g = Get<hDataGridView>(f, "hDataGridView1");
+                    var code = Get<DataGridViewColumn>(f, "cIDKala").Index;
+                    var r = g.GetColumnDisplayRectangle(code, false);
+                    Click(g, r.X + r.Width / 2, g.ColumnHeadersHeight + 8);
+                    Assert.Equal(code, g.CurrentCell.ColumnIndex);
+                    Assert.True(Get<clsListSelectionBase>(f, "selectionKala1").Visible);
+                    ((hFieldTextBox)g.EditingControl).InnerhTextBox.Text = k; Pump(30);
+                    Key(g, Keys.Return);
+                    Assert.Equal("النگو کلیک", g["cNameKala", 0].Value);
+                    f.Close();
+                }
+            });
+        }
+
         static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
     }
 }
