@@ -120,18 +120,18 @@ namespace Fenvonex
             public bool SaveHoghoghRadif(long ID, int Radif, long PID, string PName, string HID, string AzTarikh, string TaTarikh, decimal ToolDore, decimal Moddat,
                 decimal Dastmozd, decimal PayehHoghogh, decimal Morakhasi, decimal NerkhMorakhasi, decimal n14, decimal n15, decimal n16, decimal n17,
                 decimal TatilKari, decimal NerkhTatilKari, decimal ShabKari, decimal NerkhShabKari, decimal EzafKar, decimal NerkhEzafKar, decimal KasrKar, decimal NerkhKasrKar,
-                decimal Mablagh, decimal Bimeh23, decimal n28, bool HasBimeh, decimal Bimeh, decimal Ezafat, decimal Kosorat, bool MaliatMoaf, decimal Maliat,
+                decimal Mablagh, decimal Bimeh23, decimal JameHazineh, bool HasBimeh, decimal Bimeh, decimal Ezafat, decimal Kosorat, bool MaliatMoaf, decimal Maliat,
                 string s35, decimal n36, decimal n37, string s38, decimal n39, decimal n40, string s41, decimal n42, decimal n43,
                 decimal JameMablagh, decimal Mosaedeh1, decimal Mosaedeh2, decimal Mosaedeh3, decimal n48, decimal n49, decimal n50, decimal n51, decimal n52,
                 decimal n53, decimal n54, decimal n55, decimal n56, decimal GhabelePardakht)
                 => ExecuteQuery_NonQuery("INSERT INTO [P_HoghoghRadif]([ID],[Radif],[PID],[PName],[HID],[AzTarikh],[TaTarikh],[ToolDore],[Moddat],[Dastmozd],[PayehHoghogh],[Morakhasi],[NerkhMorakhasi]," +
                     "[TatilKari],[NerkhTatilKari],[ShabKari],[NerkhShabKari],[EzafKar],[NerkhEzafKar],[KasrKar],[NerkhKasrKar],[Mablagh],[Bimeh23],[HasBimeh],[Bimeh],[Ezafat],[Kosorat],[MaliatMoaf],[Maliat]," +
-                    "[JameMablagh],[Mosaedeh1],[Mosaedeh2],[Mosaedeh3],[GhabelePardakht]) VALUES(@ID,@Radif,@PID,@PName,@HID,@Az,@Ta,@Tool,@Moddat,@Dast,@Payeh,@Mor,@NMor,@Tatil,@NTatil,@Shab,@NShab," +
-                    "@Ezaf,@NEzaf,@Kasr,@NKasr,@Mablagh,@B23,@HasBimeh,@Bimeh,@Ezafat,@Kosorat,@Moaf,@Maliat,@Jame,@M1,@M2,@M3,@Ghabel)",
+                    "[JameMablagh],[JameHazineh],[Mosaedeh1],[Mosaedeh2],[Mosaedeh3],[GhabelePardakht]) VALUES(@ID,@Radif,@PID,@PName,@HID,@Az,@Ta,@Tool,@Moddat,@Dast,@Payeh,@Mor,@NMor,@Tatil,@NTatil,@Shab,@NShab," +
+                    "@Ezaf,@NEzaf,@Kasr,@NKasr,@Mablagh,@B23,@HasBimeh,@Bimeh,@Ezafat,@Kosorat,@Moaf,@Maliat,@Jame,@Haz,@M1,@M2,@M3,@Ghabel)",
                     SqlParams: new[] { P("@ID", ID), P("@Radif", Radif), P("@PID", PID), P("@PName", PName), P("@HID", HID), P("@Az", AzTarikh), P("@Ta", TaTarikh), P("@Tool", ToolDore), P("@Moddat", Moddat),
                         P("@Dast", Dastmozd), P("@Payeh", PayehHoghogh), P("@Mor", Morakhasi), P("@NMor", NerkhMorakhasi), P("@Tatil", TatilKari), P("@NTatil", NerkhTatilKari), P("@Shab", ShabKari),
                         P("@NShab", NerkhShabKari), P("@Ezaf", EzafKar), P("@NEzaf", NerkhEzafKar), P("@Kasr", KasrKar), P("@NKasr", NerkhKasrKar), P("@Mablagh", Mablagh), P("@B23", Bimeh23),
-                        P("@HasBimeh", HasBimeh), P("@Bimeh", Bimeh), P("@Ezafat", Ezafat), P("@Kosorat", Kosorat), P("@Moaf", MaliatMoaf), P("@Maliat", Maliat), P("@Jame", JameMablagh),
+                        P("@HasBimeh", HasBimeh), P("@Bimeh", Bimeh), P("@Ezafat", Ezafat), P("@Kosorat", Kosorat), P("@Moaf", MaliatMoaf), P("@Maliat", Maliat), P("@Jame", JameMablagh), P("@Haz", JameHazineh),
                         P("@M1", Mosaedeh1), P("@M2", Mosaedeh2), P("@M3", Mosaedeh3), P("@Ghabel", GhabelePardakht) }) > 0;
 
             /// <summary>Saves one benefit of one person of the pay sheet.</summary>

@@ -390,7 +390,7 @@ namespace Fenvonex
             this.selectionGeneral1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.selectionGeneral1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.selectionGeneral1.Size = new System.Drawing.Size(35, 16);
-            this.selectionGeneral1.TableToShow = SelectionGeneral.enumTableToShow.PeimanKar;
+            this.selectionGeneral1.TableToShow = SelectionGeneral.enumTableToShow.Personnel;
             this.selectionGeneral1.TabIndex = 7;
             this.selectionGeneral1.Visible = false;
             //

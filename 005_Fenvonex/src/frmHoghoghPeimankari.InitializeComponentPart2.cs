@@ -143,6 +143,9 @@ namespace Fenvonex
             this.pnlSideBar.Controls.Add(this.labelX4);
             this.line8.Dock = DockStyle.Top;
             this.pnlSideBar.Controls.Add(this.line8);
+            this.hftbTarikh.Caption = "تاریخ";
+            this.hftbTarikh.RequiredField = true;
+            this.hftbTarikh.TextDataType = hTextBox.htbDataType.Date;
             this.hftbTarikh.Dock = DockStyle.Top;
             this.pnlSideBar.Controls.Add(this.hftbTarikh);
             this.labelX3.Dock = DockStyle.Top;
