@@ -202,15 +202,17 @@ namespace Fenvonex
         /// A click that takes the focus from a control whose Leave shows a modal question: Windows gives the focus back to
         /// the grid as the question closes, so the edit the click begins takes the keys; Mono focuses nothing (the grid stays
         /// the active control without the focus).
-        /// Mono's grid ends the edit at every click, the one begun as the grid was entered too: a click on its empty area
-        /// (below the rows) left none, and the key typed next began one but was lost (Mono hands its character on to the
-        /// editing control's own window, where a control made of others drops it). The edit begins again there.
+        /// A click on the grid's empty area (below the rows) leaves no edit under Mono (the press leaves it to the cell it
+        /// finds, and finds none), and the key typed next began one but was lost (Mono hands its character on to the
+        /// editing control's own window, where a control made of others drops it): the edit begins there, as Select's.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (OnMono && !ContainsFocus && (GetContainerControl() as ContainerControl)?.ActiveControl == this) Focus();
             base.OnMouseDown(e);
-            if (OnMono && EditMode == DataGridViewEditMode.EditOnEnter && ContainsFocus && CurrentCell != null && !IsCurrentCellInEditMode && HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) BeginEdit(true);
+            if (!OnMono || EditMode != DataGridViewEditMode.EditOnEnter || !ContainsFocus || IsCurrentCellInEditMode || HitTest(e.X, e.Y).Type != DataGridViewHitTestType.None) return;
+            if (CurrentCell == null) SetCurrentCell(eSetCurrentRowType.LastRow | eSetCurrentRowType.DefltCol);
+            if (CurrentCell != null) BeginEdit(true);
         }
 
         /// <summary>
