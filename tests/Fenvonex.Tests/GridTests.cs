@@ -310,7 +310,7 @@ namespace Fenvonex.Tests
         }
 
         /// <summary>A click of the mouse's left button at a point of the control, as the window system sends it.</summary>
-        static void Click(Control c, int x, int y)
+        internal static void Click(Control c, int x, int y)
         {
             foreach (var msg in new[] { 0x201, 0x202 })
                 typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((y << 16) | x)) });

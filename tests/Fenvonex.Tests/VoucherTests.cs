@@ -276,14 +276,8 @@ namespace Fenvonex.Tests
             }));
         }
 
-        /// <summary>The mouse's left button down and up on the cell (or at the point), as the window gets them.</summary>
-        static void Click(DataGridView dgv, int col, int row) => ClickAt(dgv, dgv.GetCellDisplayRectangle(col, row, false).Location + new System.Drawing.Size(5, 5));
-        static void ClickAt(DataGridView dgv, System.Drawing.Point p)
-        {
-            foreach (var msg in new[] { 0x201, 0x202 })
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { Message.Create(dgv.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(p.Y << 16 | p.X)) });
-            GridTests.Pump();
-        }
+        /// <summary>The mouse's left button down and up on the cell, as the window gets them.</summary>
+        static void Click(DataGridView dgv, int col, int row) { var r = dgv.GetCellDisplayRectangle(col, row, false); GridTests.Click(dgv, r.X + 5, r.Y + 5); }
 
         // A saved voucher opened for editing, its serial's question (append to it?) answered No at the first click into
         // the grid, keeps the amounts typed in two cells through the ends of their edits (a click, Down, Save's key F2),
@@ -320,7 +314,7 @@ namespace Fenvonex.Tests
             Assert.Empty(InNewVoucher((frm, dgv, col) =>
             {
                 Get<Control>(frm, "hftbSharh").Focus(); GridTests.Pump();
-                ClickAt(dgv, new System.Drawing.Point(dgv.Width / 2, dgv.Height - 20));
+                GridTests.Click(dgv, dgv.Width / 2, dgv.Height - 20);
                 Type(frm, "101");
                 Assert.Equal(new System.Drawing.Point(col("cTgtHsb"), 0), dgv.CurrentCellAddress);
                 Assert.Equal("101", Box(dgv).Text);
