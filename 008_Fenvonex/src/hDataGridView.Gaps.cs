@@ -178,7 +178,11 @@ namespace Fenvonex
         protected override void Select(bool directed, bool forward)
         {
             base.Select(directed, forward);
-            if (!OnMono || _Pressed || !ContainsFocus || EditMode != DataGridViewEditMode.EditOnEnter) return;
+            if (OnMono && !_Pressed && ContainsFocus && EditMode == DataGridViewEditMode.EditOnEnter) EditCurrentOrDefaultCell();
+        }
+        /// <summary>The current cell (the default focus column's of the last row when there is none) is edited, its editor focused.</summary>
+        private void EditCurrentOrDefaultCell()
+        {
             if (CurrentCell == null) SetCurrentCell(eSetCurrentRowType.LastRow | eSetCurrentRowType.DefltCol);
             if (EditingControl != null && IsCurrentCellInEditMode) EditingControl.Focus(); else if (CurrentCell != null) BeginEdit(true);
         }
@@ -210,9 +214,7 @@ namespace Fenvonex
         {
             if (OnMono && !ContainsFocus && (GetContainerControl() as ContainerControl)?.ActiveControl == this) Focus();
             base.OnMouseDown(e);
-            if (!OnMono || EditMode != DataGridViewEditMode.EditOnEnter || !ContainsFocus || IsCurrentCellInEditMode || HitTest(e.X, e.Y).Type != DataGridViewHitTestType.None) return;
-            if (CurrentCell == null) SetCurrentCell(eSetCurrentRowType.LastRow | eSetCurrentRowType.DefltCol);
-            if (CurrentCell != null) BeginEdit(true);
+            if (OnMono && EditMode == DataGridViewEditMode.EditOnEnter && ContainsFocus && !IsCurrentCellInEditMode && HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) EditCurrentOrDefaultCell();
         }
 
         /// <summary>
