@@ -226,6 +226,7 @@ namespace Fenvonex
 
             else if (e.ClickedItem == miHsbDouble)
             {
+                if (UserSelection != null)
                 ((FormTemplate)UserSelection).SetMaximizeBounds(new Rectangle(0,
                     Globals.WindowsMaximizeBounds.Top - menuStrip1.Height,
                     Screen.PrimaryScreen.WorkingArea.Width, Globals.WindowsMaximizeBounds.Height + menuStrip1.Height));
