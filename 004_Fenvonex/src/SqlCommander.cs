@@ -314,7 +314,28 @@ namespace Fenvonex
             string strNewTabTitle = string.Format( "SQL / {0}"  , index);
 
             var tab = tabFormControl1.CreateTab(strNewTabTitle, strNewTabName);
+            BuildTabControls(tab);
+            SetTabEventHandlers(tab);
             tabFormControl1.SelectedTab = tab;
+        }
+
+        private void BuildTabControls(DevComponents.DotNetBar.Controls.TabFormItem tab)
+        {
+            var pnlOuter = new DevComponents.DotNetBar.PanelEx { Dock = DockStyle.Fill };
+            var pnlInner = new DevComponents.DotNetBar.PanelEx { Dock = DockStyle.Top, Height = pnlQry.Height };
+            var grid = new hDataGridView { Dock = DockStyle.Fill };
+            var txt = new hTextBox { Dock = DockStyle.Fill, AdvaceFocusOnEnterKey = false, AllowInvalidChars = true };
+            var cb = new hComboBox { Dock = DockStyle.Right, Width = cbQryType.Width };
+            foreach (var item in cbQryType.Items.OfType<DevComponents.Editors.ComboItem>())
+                cb.Items.Add(new DevComponents.Editors.ComboItem { Text = item.Text });
+            cb.SelectedIndex = cbQryType.SelectedIndex;
+            var btn = new hButton { Dock = DockStyle.Right, Width = btnQryRun.Width, Text = btnQryRun.Text };
+            pnlInner.Controls.Add(txt);
+            pnlInner.Controls.Add(cb);
+            pnlInner.Controls.Add(btn);
+            pnlOuter.Controls.Add(grid);
+            pnlOuter.Controls.Add(pnlInner);
+            tab.Panel.Controls.Add(pnlOuter);
         }
 
         private void tiBtnTabClose_Click(object sender, EventArgs e)
