@@ -132,6 +132,10 @@ namespace Fenvonex
                     Globals.mdak.UpdateKalaDarsadeMaliat(ItemsID, val);
                 }
             }
+            else
+            {
+                p = false;
+            }
 
             frm.Close(); frm.Dispose();
 
