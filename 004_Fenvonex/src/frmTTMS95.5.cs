@@ -84,6 +84,7 @@ namespace Fenvonex
                 return;
             }
             bool result = true;
+            bool allSaved = true;
             frmProgress frmp = new frmProgress(@"در حال ثبت اطلاعات مشتریان", @"لطفا تا تکمیل عملیات جاری صبور باشید...", @"در طول انجام عملیات از دست زدن به صفحه کلید و یا کلیک قسمت های دیگر خودداری نمایید");
             frmp.Show(this);
             frmp.Update();
@@ -148,6 +149,7 @@ namespace Fenvonex
                 // The account's Name is written separately, in the combined "last - first" form,
                 // not the split fields. Its failure is ANDed into the result of the same row.
                 result &= Globals.mdah.UpdateInfo(hesabID, "Name=N'" + SqlText(name) + "'");
+                allSaved &= result;
             }
             frmp.Close();
             frmp.Dispose();
@@ -157,7 +159,7 @@ namespace Fenvonex
             ReloadMoshtariInfo();
             CalcOveralls(null);
             btnSaveMoshtari.Enabled = true;
-            MyMessageBox.ShowActionResultMessage(result);
+            MyMessageBox.ShowActionResultMessage(allSaved);
             // Rows still listed after the reload still lack details, so the missing-details tab is
             // brought forward to show them.
             if (hDataGridView5.Rows.Count > 0)
