@@ -257,7 +257,7 @@ namespace Fenvonex
                 // delete and the re-save together.
                 mdap.DeletePersonnelForUpdate(resultID);
 
-                mdap.SavePersonnel(resultID, cbGroup.SelectedValue?.ToString() ?? "",
+                result = mdap.SavePersonnel(resultID, cbGroup.SelectedValue?.ToString() ?? "",
                     this.hftbShomarehKart.Text, this.hftbLastName.Text, this.hftbFirstName.Text,
                     chMaliatMoaf.Checked, chBimeh.Checked,
                     this.hftbBimehKarkonan.Text.EndsWith("%") ? ((string)this.hftbBimehKarkonan.Text.Trim('%')).MyToDecimal() : 0,
@@ -273,7 +273,7 @@ namespace Fenvonex
 
                 for (int ind = 0; ind < hDataGridView2.Rows.Count; ind++)
                 {
-                    mdap.SavePersonnelMazaya(resultID, hDataGridView2[cMID.Name, ind].Value.MyToLong(),
+                    result &= mdap.SavePersonnelMazaya(resultID, hDataGridView2[cMID.Name, ind].Value.MyToLong(),
                         hftbLastName.Text, hDataGridView2[cMName.Name, ind].Value.MyToString(), hDataGridView2[cBeNesbat.Name, ind].Value.MyToBoolean(),
                         hDataGridView2[cBimeh.Name, ind].Value.MyToBoolean(), hDataGridView2[cMaliat.Name, ind].Value.MyToBoolean(),
                         hDataGridView2[cAvarez.Name, ind].Value.MyToBoolean(), hDataGridView2[cKosorat.Name, ind].Value.MyToBoolean(), 1,
@@ -284,7 +284,7 @@ namespace Fenvonex
                 // hid, because the re-save may link the personnel to a different account row;
                 // opening balances must go to the current one.
                 var newhid = mdap.GetPersonnelHID(resultID);
-                Globals.mdah.SetHesabMandehAvvalDore(newhid, this.hFieldTextBoxMBed.NumericValue, this.hFieldTextBoxMBes.NumericValue);
+                result &= Globals.mdah.SetHesabMandehAvvalDore(newhid, this.hFieldTextBoxMBed.NumericValue, this.hFieldTextBoxMBes.NumericValue);
 
             }
 
@@ -320,7 +320,7 @@ namespace Fenvonex
 
                 for (int ind = 0; ind < hDataGridView2.Rows.Count; ind++)
                 {
-                    mdap.SavePersonnelMazaya(resultID, hDataGridView2[cMID.Name, ind].Value.MyToLong(),
+                    result &= mdap.SavePersonnelMazaya(resultID, hDataGridView2[cMID.Name, ind].Value.MyToLong(),
                         hftbLastName.Text, hDataGridView2[cMName.Name, ind].Value.MyToString(), hDataGridView2[cBeNesbat.Name, ind].Value.MyToBoolean(),
                         hDataGridView2[cBimeh.Name, ind].Value.MyToBoolean(), hDataGridView2[cMaliat.Name, ind].Value.MyToBoolean(),
                         hDataGridView2[cAvarez.Name, ind].Value.MyToBoolean(), hDataGridView2[cKosorat.Name, ind].Value.MyToBoolean(), 1,
@@ -337,7 +337,7 @@ namespace Fenvonex
                 }
 
                 var hid = mdap.GetPersonnelHID(resultID);
-                Globals.mdah.SetHesabMandehAvvalDore(hid, this.hFieldTextBoxMBed.NumericValue, this.hFieldTextBoxMBes.NumericValue);
+                result &= Globals.mdah.SetHesabMandehAvvalDore(hid, this.hFieldTextBoxMBed.NumericValue, this.hFieldTextBoxMBes.NumericValue);
 
             }
 
