@@ -241,10 +241,10 @@ namespace Fenvonex
                         // switched on, so FastReport evaluates the text as an expression. For
                         // example, a value of 1250 becomes the text "[1250]" and prints as the
                         // number.
-                        tablecellDataValue.AllowExpressions = true;
+                        tablecellDataValue.AllowExpressions = dgvCell.Value != null && dgvCell.Value != DBNull.Value;
                         // The value is formatted with the current culture, so a decimal separator
-                        // or a null value ends up inside the brackets exactly as it stands.
-                        tablecellDataValue.Text = string.Format("[{0}]", dgvCell.Value);
+                        // ends up inside the brackets exactly as it stands; a null value leaves the cell empty.
+                        tablecellDataValue.Text = tablecellDataValue.AllowExpressions ? string.Format("[{0}]", dgvCell.Value) : "";
                     }
                     else if (dgvCell.ValueType == typeof(Boolean))
                     {
@@ -334,7 +334,7 @@ namespace Fenvonex
             string FilePath = "[" + ShamsiDate.Emrooz_NoSeparator + "][" + ShamsiDate.Now_NoSeparator + "][حاسب][" + Globals.CoName + "][" + Globals.CurrentSaleMali + "]." + XlsExtention;
             FilePath = new MyConvert().CheckInvalidPathChars(FilePath);
 
-            string WorkSheetName = "(" + ShamsiDate.Emrooz_NoSeparator + ")(" + ShamsiDate.Now_NoSeparator + ")(" + dgv._ParentFormAsFrmTmplt.TextNoAppTitle + ")";
+            string WorkSheetName = "(" + ShamsiDate.Emrooz_NoSeparator + ")(" + ShamsiDate.Now_NoSeparator + ")(" + (dgv._ParentFormAsFrmTmplt?.TextNoAppTitle ?? new MyFunctions4Control().GetFormTextWithNoAppTitle(dgv.FindForm())) + ")";
             WorkSheetName = new MyConvert().CheckInvalidPathChars(WorkSheetName);
             try
             {
