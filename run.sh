@@ -7,7 +7,7 @@ set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all SqlServerPort=${SqlServerPort:-14330} DOTNET_NOLOGO=1
 data=${FENVONEX_DATA:-$HOME/.fenvonex/sqldata}
-dotnet build 003_PrileTor/PrileTor.csproj -v q -nologo -clp:ErrorsOnly
+dotnet build PrileTor/PrileTor.csproj -v q -nologo -clp:ErrorsOnly
 dotnet build stubs/SqlServer/SqlServer.csproj -v q -nologo -clp:ErrorsOnly
 if ! (echo > /dev/tcp/127.0.0.1/$SqlServerPort) 2>/dev/null; then
   mkdir -p "$data"
