@@ -1,4 +1,4 @@
-// The main window's control fields: the controls that InitializeComponent (frmMain_Simple.__.cs and its
+// The main window's control fields: the controls that InitializeComponent (frmMain_Simple.InitializeComponent.cs and its
 // parts InitializeComponentPart2 to Part15) creates, declared here as the form designer declares them.
 namespace Fenvonex
 {

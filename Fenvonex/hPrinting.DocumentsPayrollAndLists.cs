@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FastReport;
 
-// hPrinting.6.cs names this namespace in a using; no type of the program belongs to it.
+// hPrinting.ExpensesBooksAndEvaluations.cs names this namespace in a using; no type of the program belongs to it.
 namespace Microsoft.PointOfService { internal static class NamespacePlaceholder { } }
 
 namespace Fenvonex

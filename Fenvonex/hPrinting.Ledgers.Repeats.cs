@@ -1,5 +1,5 @@
 // Two members of hPrinting in part 001 (split off from hPrinting.Ledgers.cs, lines unchanged) that part 002's
-// hPrinting (hPrinting.6.cs) also declares: PrintReportGardesh and PrintReportMandeh. Part 002's
+// hPrinting (hPrinting.ExpensesBooksAndEvaluations.cs) also declares: PrintReportGardesh and PrintReportMandeh. Part 002's
 // members are built; these repeats are left out of the build.
 using System.Windows.Forms;
 using FastReport;
