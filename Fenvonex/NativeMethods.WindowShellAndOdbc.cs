@@ -4,8 +4,8 @@ using System.Text;
 
 namespace Fenvonex
 {
-    // The window, shell and ODBC calls of part 002's shared classes (MyMessageBox, clsMsgBox,
-    // MySQLServerClass); the other parts of NativeMethods stand beside their callers.
+    // The window, shell and ODBC calls of the shared classes MyMessageBox, clsMsgBox and
+    // MySQLServerClass; the other parts of NativeMethods stand beside their callers.
     internal static partial class NativeMethods
     {
         /// <summary>Plays the system's beep (the callers pass MB_OK).</summary>

@@ -3,7 +3,7 @@ using System.Drawing;
 namespace Fenvonex
 {
     /// <summary>
-    /// The names by which the older print code (AlbeBex.hPrinting, part 001's hPrinting) reads the
+    /// The names by which the older print code (AlbeBex.hPrinting and the older pieces of hPrinting) reads the
     /// print settings: each reads and writes the per-document setting or the owner text that
     /// holds it now, so both kinds of code share one stored value.
     /// </summary>

@@ -9,9 +9,8 @@ using System.Windows.Forms;
 namespace Fenvonex
 {
     /// <summary>
-    /// The members of the main window that its other parts use and that none of them declares:
-    /// the constructor, the state fields, the settings it keeps, the form's own event handlers
-    /// and its IAlbeBex members.
+    /// The main window's constructor, its state fields, the settings it keeps, the form's own
+    /// event handlers and its IAlbeBex members.
     /// </summary>
     public partial class frmMain_Simple
     {
