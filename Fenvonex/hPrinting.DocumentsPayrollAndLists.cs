@@ -146,7 +146,7 @@ namespace Fenvonex
         {
             var prms = IDListParams(DaryaftIDs);
             DataTable dt = MyDataAccess.ExecuteQuery_GetDataTable("SELECT * FROM [Daryaft] WHERE [ID] IN (" + ParamNames(prms) + ") ORDER BY [ID]", SqlParams: prms);
-            new dbl_hPrinting().PrintDaryaft(Owner, (object)dt, GroupByTarikh);
+            new dbl_hPrinting().PrintDaryaft(Owner, dt, GroupByTarikh);
         }
 
         public void PrintDaryaftList(Form Owner, object DT, object dtHIDList, string Cond)
@@ -163,7 +163,7 @@ namespace Fenvonex
         {
             var prms = IDListParams(PardakhtIDs);
             DataTable dt = MyDataAccess.ExecuteQuery_GetDataTable("SELECT * FROM [Pardakht] WHERE [ID] IN (" + ParamNames(prms) + ") ORDER BY [ID]", SqlParams: prms);
-            new dbl_hPrinting().PrintPardakht(Owner, (object)dt, GroupByTarikh);
+            new dbl_hPrinting().PrintPardakht(Owner, dt, GroupByTarikh);
         }
 
         /// <summary>The history of the cheques of the given access keys.</summary>
@@ -255,7 +255,7 @@ namespace Fenvonex
             ReportShowOrPrint(rpt, Owner);
         }
 
-        public void PrintShoraka_List(Form Owner, List<string> IDs, string Condition) => PrintShoraka_List(Owner, (object)ShorakaByIDs(IDs), Condition);
+        public void PrintShoraka_List(Form Owner, List<string> IDs, string Condition) => PrintShoraka_List(Owner, ShorakaByIDs(IDs), Condition);
 
         public void PrintShoraka_Card(Form Owner, List<string> IDs)
         {

@@ -200,7 +200,7 @@ namespace Fenvonex
 				rpt = LoadReportFile(Globals.LocalHelperFilesFolderPath + @"\Reports\DaryafteKala-A4-Port.frx");
 
 				// This name must match the data source the .frx template binds to.
-				SetFastReportDataSource(rpt, (DataTable)dt, @"viewFullDaryafteKalaWithSums", false);
+				SetFastReportDataSource(rpt, dt, @"viewFullDaryafteKalaWithSums", false);
 
 				FillOwnerInfo(rpt);
 
