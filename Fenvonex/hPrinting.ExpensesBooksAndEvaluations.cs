@@ -100,20 +100,18 @@ namespace Fenvonex
 			// an Operator column.
 			if (!Globals.PrintInfo.Factor_DarjeOperator)
 			{
-				DataTable dataTable3 = dataTable2;
-				bool? flag2;
-				if (dataTable3 == null)
+				bool? hasOperatorColumn;
+				if (dataTable2 == null)
 				{
-					flag2 = null;
+					hasOperatorColumn = null;
 				}
 				else
 				{
-					DataColumnCollection columns = dataTable3.Columns;
-					flag2 = ((columns != null) ? new bool?(columns.Contains("Operator")) : null);
+					DataColumnCollection columns = dataTable2.Columns;
+					hasOperatorColumn = ((columns != null) ? new bool?(columns.Contains("Operator")) : null);
 				}
-				bool? flag3 = flag2;
 				bool flag4 = true;
-				if (flag3.GetValueOrDefault() == flag4 & flag3 != null)
+				if (hasOperatorColumn.GetValueOrDefault() == flag4 & hasOperatorColumn != null)
 				{
 					report.Dictionary.AllObjects.OfType<Column>().Where((Column x) => x.Name == "Operator").ToList<Column>().ForEach(delegate(Column x)
 					{
@@ -124,21 +122,20 @@ namespace Fenvonex
 			}
 			if (Globals.PrintInfo.Factor_DarjeGoroheKala)
 			{
-				DataTable dataTable4 = dataTable2;
-				string text = (dataTable4.Columns["Rdf_KalaName"] != null) ? "Rdf_KalaName" : "KalaName";
+				string text = (dataTable2.Columns["Rdf_KalaName"] != null) ? "Rdf_KalaName" : "KalaName";
 				// Picks the first parent-name column that exists, in this order. If none exists it
 				// ends at RdfParentName, and the Contains check below then skips the prefixing.
-				string text2 = (dataTable4.Columns["ParentName"] != null) ? "ParentName" : ((dataTable4.Columns["Kala_ParentName"] != null) ? "Kala_ParentName" : ((dataTable4.Columns["Kal_ParentName"] != null) ? "Kal_ParentName" : ((dataTable4.Columns["KalaParentName"] != null) ? "KalaParentName" : ((dataTable4.Columns["Radif_ParentName"] != null) ? "Radif_ParentName" : ((dataTable4.Columns["RadifParentName"] != null) ? "RadifParentName" : ((dataTable4.Columns["Rdf_ParentName"] != null) ? "Rdf_ParentName" : "RdfParentName"))))));
-				if (dataTable4.Columns.Contains(text2) && dataTable4.Columns.Contains(text))
+				string text2 = (dataTable2.Columns["ParentName"] != null) ? "ParentName" : ((dataTable2.Columns["Kala_ParentName"] != null) ? "Kala_ParentName" : ((dataTable2.Columns["Kal_ParentName"] != null) ? "Kal_ParentName" : ((dataTable2.Columns["KalaParentName"] != null) ? "KalaParentName" : ((dataTable2.Columns["Radif_ParentName"] != null) ? "Radif_ParentName" : ((dataTable2.Columns["RadifParentName"] != null) ? "RadifParentName" : ((dataTable2.Columns["Rdf_ParentName"] != null) ? "Rdf_ParentName" : "RdfParentName"))))));
+				if (dataTable2.Columns.Contains(text2) && dataTable2.Columns.Contains(text))
 				{
 					string factor_DarjeGoroheKalaSeparator = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
-					for (int k = 0; k < dataTable4.Rows.Count; k++)
+					for (int k = 0; k < dataTable2.Rows.Count; k++)
 					{
-						string text3 = dataTable4.Rows[k][text].MyToString();
-						string text4 = dataTable4.Rows[k][text2].MyToString();
+						string text3 = dataTable2.Rows[k][text].MyToString();
+						string text4 = dataTable2.Rows[k][text2].MyToString();
 						// Example: parent "Tools", name "Hammer" and separator " - " become
 						// "[Tools] - Hammer".
-						dataTable4.Rows[k][text] = "[" + text4 + "]" + factor_DarjeGoroheKalaSeparator + text3;
+						dataTable2.Rows[k][text] = "[" + text4 + "]" + factor_DarjeGoroheKalaSeparator + text3;
 					}
 				}
 			}
@@ -205,8 +202,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\RooznamehHavalehKalayeMasrafi.frx", true);
 			base.SetFastReportDataSource(report, DT, "viewFullKalayeMasrafi", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -214,8 +210,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\RooznamehMarkazeHazineh.frx", true);
 			base.SetFastReportDataSource(report, DT, "SanadMarkazeHazineh", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -223,8 +218,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\GozareshTajmieiKalayeMasrafi.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewGozareshTajmieiMarkazeHazineh", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -354,8 +348,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ArzyabiTarafHesabHa.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewArzyabieTarafHesabHa", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -363,8 +356,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ArzyabiTarafHesabKharid.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewArzyabieTarafHesabKharid", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -372,8 +364,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\GozaresheTalfighi.frx", true);
 			base.SetFastReportDataSource(report, DT, "CalcGozaresheTalfighiKalaKhadamat", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -381,8 +372,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\AmalkardHesabAzKala.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewAmalkardHesabAzKala", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -403,8 +393,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ListeMoshtari.frx", true);
 			base.SetFastReportDataSource(report, DT, "moshtari", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -412,8 +401,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ReportMandehHesabSimple.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewFullSanad", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -421,8 +409,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Path.Combine(Globals.LocalPath_Dir_Reports, SimpleList ? "ListeBedBes-Simple.frx" : "ListeBedBes.frx"), true);
 			base.SetFastReportDataSource(report, DT, "viewFullHesabWithGardeshInfo", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -505,8 +492,7 @@ namespace Fenvonex
 					tableColumn6.Width += num2;
 				}
 			}
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -514,8 +500,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ReportGardeshHesab.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewFullSanad", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -523,8 +508,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ReportMandehHesab.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewFullSanad", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
