@@ -227,36 +227,34 @@ namespace Fenvonex
 				//گروه کالا
 				if (Globals.PrintInfo.Factor_DarjeGoroheKala)
 				{
-							// aTbl is the same instance as dt, so the prefixes are written into
-							// the caller's rows. Passing the same table in again would prefix the
-							// names twice.
-							var aTbl = dt;
+							// The prefixes are written into the caller's rows (dt). Passing the
+							// same table in again would prefix the names twice.
 							
 
-				    var aKlNameCoalesce2 = (aTbl.Columns[@"Rdf_KalaName"]      != null) ? @"Rdf_KalaName"		:        @"KalaName";
+				    var aKlNameCoalesce2 = (dt.Columns[@"Rdf_KalaName"]      != null) ? @"Rdf_KalaName"		:        @"KalaName";
 					// The first parent-name column found wins. If none exist, the last name is
 					// used as is, and the check below then skips prefixing.
-					var aGlNameCoalesce  = (aTbl.Columns[@"ParentName"]        != null) ? @"ParentName"       :
-				                           (aTbl.Columns[@"Kala_ParentName"]   != null) ? @"Kala_ParentName"  :
-				                           (aTbl.Columns[@"Kal_ParentName"]    != null) ? @"Kal_ParentName"   :    
-				                           (aTbl.Columns[@"KalaParentName"]    != null) ? @"KalaParentName"   :
-				                           (aTbl.Columns[@"Radif_ParentName"]  != null) ? @"Radif_ParentName" :
-				                           (aTbl.Columns[@"RadifParentName"]   != null) ? @"RadifParentName"  :
-				                           (aTbl.Columns[@"Rdf_ParentName"]    != null) ? @"Rdf_ParentName"   :
+					var aGlNameCoalesce  = (dt.Columns[@"ParentName"]        != null) ? @"ParentName"       :
+				                           (dt.Columns[@"Kala_ParentName"]   != null) ? @"Kala_ParentName"  :
+				                           (dt.Columns[@"Kal_ParentName"]    != null) ? @"Kal_ParentName"   :    
+				                           (dt.Columns[@"KalaParentName"]    != null) ? @"KalaParentName"   :
+				                           (dt.Columns[@"Radif_ParentName"]  != null) ? @"Radif_ParentName" :
+				                           (dt.Columns[@"RadifParentName"]   != null) ? @"RadifParentName"  :
+				                           (dt.Columns[@"Rdf_ParentName"]    != null) ? @"Rdf_ParentName"   :
                                                                                             @"RdfParentName"   ;
 
 					// Both the item-name column and the group-name column must exist, or names are
 					// left unchanged.
-					if (aTbl.Columns.Contains(aGlNameCoalesce) && aTbl.Columns.Contains(aKlNameCoalesce2)) {
+					if (dt.Columns.Contains(aGlNameCoalesce) && dt.Columns.Contains(aKlNameCoalesce2)) {
 					var GlKlSeparatorString = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
-					for (int i = 0; i < aTbl.Rows.Count; i++)
+					for (int i = 0; i < dt.Rows.Count; i++)
 					{
-						var rowKalaName   = aTbl.Rows[i][aKlNameCoalesce2].MyToString();
-						var rowParentName = aTbl.Rows[i][aGlNameCoalesce ].MyToString();
+						var rowKalaName   = dt.Rows[i][aKlNameCoalesce2].MyToString();
+						var rowParentName = dt.Rows[i][aGlNameCoalesce ].MyToString();
 
 						// A parent "A", separator " - " and name "B" give "[A] - B". An empty
 						// parent still gives "[]" before the name.
-						aTbl.Rows[i][aKlNameCoalesce2] = $"[{rowParentName}]" + GlKlSeparatorString + rowKalaName;
+						dt.Rows[i][aKlNameCoalesce2] = $"[{rowParentName}]" + GlKlSeparatorString + rowKalaName;
 					}
 					}
 				}

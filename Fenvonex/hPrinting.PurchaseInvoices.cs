@@ -157,19 +157,18 @@ namespace Fenvonex
             // separator " - " and name "Milk" give "[Dairy] - Milk".
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                var LoopDT = dt;
-                var col_NameKala = (LoopDT.Columns["NameKala"] != null ? "NameKala" : "KalaName");
+                var col_NameKala = (dt.Columns["NameKala"] != null ? "NameKala" : "KalaName");
                 // The last fallback name is not checked for existence. The Contains test below
                 // skips the loop when neither column is present.
-                var col_Kala_ParentName = (LoopDT.Columns["ParentName"] != null ? "ParentName" : (LoopDT.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : (LoopDT.Columns["KalaParentName"] != null ? "KalaParentName" : (LoopDT.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : (LoopDT.Columns["RadifParentName"] != null ? "RadifParentName" : (LoopDT.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName"))))));
-                if (LoopDT.Columns.Contains(col_Kala_ParentName) && LoopDT.Columns.Contains(col_NameKala))
+                var col_Kala_ParentName = (dt.Columns["ParentName"] != null ? "ParentName" : (dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : (dt.Columns["KalaParentName"] != null ? "KalaParentName" : (dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : (dt.Columns["RadifParentName"] != null ? "RadifParentName" : (dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName"))))));
+                if (dt.Columns.Contains(col_Kala_ParentName) && dt.Columns.Contains(col_NameKala))
                 {
                     var Separator = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
-                    for (int i = 0; i <= LoopDT.Rows.Count - 1; i++)
+                    for (int i = 0; i <= dt.Rows.Count - 1; i++)
                     {
-                        var CurNameKala = LoopDT.Rows[i][col_NameKala].MyToString();
-                        var Kala_ParentName = LoopDT.Rows[i][col_Kala_ParentName].MyToString();
-                        LoopDT.Rows[i][col_NameKala] = $"[{Kala_ParentName}]{Separator}{CurNameKala}";
+                        var CurNameKala = dt.Rows[i][col_NameKala].MyToString();
+                        var Kala_ParentName = dt.Rows[i][col_Kala_ParentName].MyToString();
+                        dt.Rows[i][col_NameKala] = $"[{Kala_ParentName}]{Separator}{CurNameKala}";
                     }
                 }
             }
@@ -266,17 +265,16 @@ namespace Fenvonex
                 rptSummaryBand.RepeatOnEveryPage = true;
                 viewFullFactoreKharid_DataBands.LastOrDefault().Footer.AddChild(rptSummaryBand.Child);
             }
-            DataTable dtSource = dt;
             // Constraints are relaxed before adding rows made only of column defaults.
-            dtSource.DisableDatatableConstraints(false);
+            dt.DisableDatatableConstraints(false);
             {
-                var qRow = dtSource.Columns.Cast<System.Data.DataColumn>().Select(x => x.DefaultValue).ToArray();
+                var qRow = dt.Columns.Cast<System.Data.DataColumn>().Select(x => x.DefaultValue).ToArray();
                 // The form is padded until it has at least 40 rows.
                 int MinRows = 40;
                 int i = 0;
-                while (dtSource.Rows.Count < MinRows)
+                while (dt.Rows.Count < MinRows)
                 {
-                    var qNewARow = dtSource.Rows.Add(qRow);
+                    var qNewARow = dt.Rows.Add(qRow);
                     qNewARow["IDKala"] =
                     qNewARow["NameKala"] =
                     "\u00A0";
@@ -372,17 +370,16 @@ namespace Fenvonex
             // The group prefix runs after dt was passed to SetFastReportDataSource.
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                var LoopDT = dt;
-                var col_NameKala = (LoopDT.Columns["NameKala"] != null ? "NameKala" : "KalaName");
-                var col_Kala_ParentName = (LoopDT.Columns["ParentName"] != null ? "ParentName" : (LoopDT.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : (LoopDT.Columns["KalaParentName"] != null ? "KalaParentName" : (LoopDT.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : (LoopDT.Columns["RadifParentName"] != null ? "RadifParentName" : (LoopDT.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName"))))));
-                if (LoopDT.Columns.Contains(col_Kala_ParentName) && LoopDT.Columns.Contains(col_NameKala))
+                var col_NameKala = (dt.Columns["NameKala"] != null ? "NameKala" : "KalaName");
+                var col_Kala_ParentName = (dt.Columns["ParentName"] != null ? "ParentName" : (dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : (dt.Columns["KalaParentName"] != null ? "KalaParentName" : (dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : (dt.Columns["RadifParentName"] != null ? "RadifParentName" : (dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName"))))));
+                if (dt.Columns.Contains(col_Kala_ParentName) && dt.Columns.Contains(col_NameKala))
                 {
                     var Separator = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
-                    for (int i = 0; i <= LoopDT.Rows.Count - 1; i++)
+                    for (int i = 0; i <= dt.Rows.Count - 1; i++)
                     {
-                        string CurNameKala = LoopDT.Rows[i][col_NameKala].MyToString();
-                        string Kala_ParentName = LoopDT.Rows[i][col_Kala_ParentName].MyToString();
-                        LoopDT.Rows[i][col_NameKala] = $"[{Kala_ParentName}]{Separator}{CurNameKala}";
+                        string CurNameKala = dt.Rows[i][col_NameKala].MyToString();
+                        string Kala_ParentName = dt.Rows[i][col_Kala_ParentName].MyToString();
+                        dt.Rows[i][col_NameKala] = $"[{Kala_ParentName}]{Separator}{CurNameKala}";
                     }
                 }
             }
@@ -462,17 +459,16 @@ namespace Fenvonex
             SetFastReportRptCtrlValue_Text(myReport, "cellPardakhtCaption", "پرداختی ها");
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                var LoopDT = dt;
-                var col_NameKala = (LoopDT.Columns["NameKala"] != null ? "NameKala" : "KalaName");
-                var col_Kala_ParentName = (LoopDT.Columns["ParentName"] != null ? "ParentName" : (LoopDT.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : (LoopDT.Columns["KalaParentName"] != null ? "KalaParentName" : (LoopDT.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : (LoopDT.Columns["RadifParentName"] != null ? "RadifParentName" : (LoopDT.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName"))))));
-                if (LoopDT.Columns.Contains(col_Kala_ParentName) && LoopDT.Columns.Contains(col_NameKala))
+                var col_NameKala = (dt.Columns["NameKala"] != null ? "NameKala" : "KalaName");
+                var col_Kala_ParentName = (dt.Columns["ParentName"] != null ? "ParentName" : (dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : (dt.Columns["KalaParentName"] != null ? "KalaParentName" : (dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : (dt.Columns["RadifParentName"] != null ? "RadifParentName" : (dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName"))))));
+                if (dt.Columns.Contains(col_Kala_ParentName) && dt.Columns.Contains(col_NameKala))
                 {
                     var Separator = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
-                    for (int i = 0; i <= LoopDT.Rows.Count - 1; i++)
+                    for (int i = 0; i <= dt.Rows.Count - 1; i++)
                     {
-                        string CurNameKala = LoopDT.Rows[i][col_NameKala].MyToString();
-                        string Kala_ParentName = LoopDT.Rows[i][col_Kala_ParentName].MyToString();
-                        LoopDT.Rows[i][col_NameKala] = $"[{Kala_ParentName}]{Separator}{CurNameKala}";
+                        string CurNameKala = dt.Rows[i][col_NameKala].MyToString();
+                        string Kala_ParentName = dt.Rows[i][col_Kala_ParentName].MyToString();
+                        dt.Rows[i][col_NameKala] = $"[{Kala_ParentName}]{Separator}{CurNameKala}";
                     }
                 }
             }

@@ -69,29 +69,27 @@ namespace Fenvonex
 
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                // dt1 is the same DataTable object as dt, not a copy. The names rewritten below
-                // are therefore the rows that were already handed to the report as its data
-                // source, and they change before the report is shown.
-                var dt1 = dt;
-                var kalaName = dt1.Columns["NameKala"] != null ? "NameKala" : "KalaName";
+                // The names rewritten below are in the rows that were already handed to the
+                // report as its data source, and they change before the report is shown.
+                var kalaName = dt.Columns["NameKala"] != null ? "NameKala" : "KalaName";
                 // The candidate column names are tried in order. When none exists, the last name
                 // is returned anyway, so the Contains check below is what actually guards the
                 // loop.
-                var kalaParentName = (dt1.Columns["ParentName"] != null ? "ParentName" : dt1.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt1.Columns["KalaParentName"] != null ? "KalaParentName" : dt1.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt1.Columns["RadifParentName"] != null ? "RadifParentName" : dt1.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
+                var kalaParentName = (dt.Columns["ParentName"] != null ? "ParentName" : dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt.Columns["KalaParentName"] != null ? "KalaParentName" : dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt.Columns["RadifParentName"] != null ? "RadifParentName" : dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
                 // Both columns must exist; otherwise names are left as they are and the report
                 // still prints.
-                if (dt1.Columns.Contains(kalaParentName) && dt1.Columns.Contains(kalaName))
+                if (dt.Columns.Contains(kalaParentName) && dt.Columns.Contains(kalaName))
                 {
                     var Sep = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
 
-                    for (int i = 0; i < dt1.Rows.Count; i++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string kKalaName = dt1.Rows[i][kalaName].MyToString();
-                        string kGoroheName = dt1.Rows[i][kalaParentName].MyToString();
+                        string kKalaName = dt.Rows[i][kalaName].MyToString();
+                        string kGoroheName = dt.Rows[i][kalaParentName].MyToString();
                         // Item names get a group prefix in place, e.g. group "Tools", separator "
                         // - ", name "Hammer" gives "[Tools] - Hammer". Each call queries fresh
                         // rows, so the prefix is added once per print.
-                        dt1.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
+                        dt.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
                     }
                 }
             }
@@ -142,18 +140,17 @@ namespace Fenvonex
 
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                var dt1 = dt;
-                var kalaName = dt1.Columns["NameKala"] != null ? "NameKala" : "KalaName";
-                var kalaParentName = (dt1.Columns["ParentName"] != null ? "ParentName" : dt1.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt1.Columns["KalaParentName"] != null ? "KalaParentName" : dt1.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt1.Columns["RadifParentName"] != null ? "RadifParentName" : dt1.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
-                if (dt1.Columns.Contains(kalaParentName) && dt1.Columns.Contains(kalaName))
+                var kalaName = dt.Columns["NameKala"] != null ? "NameKala" : "KalaName";
+                var kalaParentName = (dt.Columns["ParentName"] != null ? "ParentName" : dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt.Columns["KalaParentName"] != null ? "KalaParentName" : dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt.Columns["RadifParentName"] != null ? "RadifParentName" : dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
+                if (dt.Columns.Contains(kalaParentName) && dt.Columns.Contains(kalaName))
                 {
                     var Sep = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
 
-                    for (int i = 0; i < dt1.Rows.Count; i++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string kKalaName = dt1.Rows[i][kalaName].MyToString();
-                        string kGoroheName = dt1.Rows[i][kalaParentName].MyToString();
-                        dt1.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
+                        string kKalaName = dt.Rows[i][kalaName].MyToString();
+                        string kGoroheName = dt.Rows[i][kalaParentName].MyToString();
+                        dt.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
                     }
                 }
             }
@@ -191,18 +188,17 @@ namespace Fenvonex
 
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                var dt1 = dt;
-                var kalaName = dt1.Columns["NameKala"] != null ? "NameKala" : "KalaName";
-                var kalaParentName = (dt1.Columns["ParentName"] != null ? "ParentName" : dt1.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt1.Columns["KalaParentName"] != null ? "KalaParentName" : dt1.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt1.Columns["RadifParentName"] != null ? "RadifParentName" : dt1.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
-                if (dt1.Columns.Contains(kalaParentName) && dt1.Columns.Contains(kalaName))
+                var kalaName = dt.Columns["NameKala"] != null ? "NameKala" : "KalaName";
+                var kalaParentName = (dt.Columns["ParentName"] != null ? "ParentName" : dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt.Columns["KalaParentName"] != null ? "KalaParentName" : dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt.Columns["RadifParentName"] != null ? "RadifParentName" : dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
+                if (dt.Columns.Contains(kalaParentName) && dt.Columns.Contains(kalaName))
                 {
                     var Sep = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
 
-                    for (int i = 0; i < dt1.Rows.Count; i++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string kKalaName = dt1.Rows[i][kalaName].MyToString();
-                        string kGoroheName = dt1.Rows[i][kalaParentName].MyToString();
-                        dt1.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
+                        string kKalaName = dt.Rows[i][kalaName].MyToString();
+                        string kGoroheName = dt.Rows[i][kalaParentName].MyToString();
+                        dt.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
                     }
                 }
             }
@@ -265,18 +261,17 @@ namespace Fenvonex
 
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                var dt1 = dt;
-                var kalaName = dt1.Columns["NameKala"] != null ? "NameKala" : "KalaName";
-                var kalaParentName = (dt1.Columns["ParentName"] != null ? "ParentName" : dt1.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt1.Columns["KalaParentName"] != null ? "KalaParentName" : dt1.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt1.Columns["RadifParentName"] != null ? "RadifParentName" : dt1.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
-                if (dt1.Columns.Contains(kalaParentName) && dt1.Columns.Contains(kalaName))
+                var kalaName = dt.Columns["NameKala"] != null ? "NameKala" : "KalaName";
+                var kalaParentName = (dt.Columns["ParentName"] != null ? "ParentName" : dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt.Columns["KalaParentName"] != null ? "KalaParentName" : dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt.Columns["RadifParentName"] != null ? "RadifParentName" : dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
+                if (dt.Columns.Contains(kalaParentName) && dt.Columns.Contains(kalaName))
                 {
                     var Sep = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
 
-                    for (int i = 0; i < dt1.Rows.Count; i++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string kKalaName = dt1.Rows[i][kalaName].MyToString();
-                        string kGoroheName = dt1.Rows[i][kalaParentName].MyToString();
-                        dt1.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
+                        string kKalaName = dt.Rows[i][kalaName].MyToString();
+                        string kGoroheName = dt.Rows[i][kalaParentName].MyToString();
+                        dt.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
                     }
                 }
             }
@@ -329,20 +324,19 @@ namespace Fenvonex
 
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                var dt1 = dt;
-                var kalaName = dt1.Columns["NameKala"] != null ? "NameKala" : "KalaName";
+                var kalaName = dt.Columns["NameKala"] != null ? "NameKala" : "KalaName";
                 // This chain also accepts Kal_ParentName, which the invoice and order printers do
                 // not look for.
-                var kalaParentName = (dt1.Columns["ParentName"] != null ? "ParentName" : dt1.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt1.Columns["Kal_ParentName"] != null ? "Kal_ParentName" : dt1.Columns["KalaParentName"] != null ? "KalaParentName" : dt1.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt1.Columns["RadifParentName"] != null ? "RadifParentName" : dt1.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
-                if (dt1.Columns.Contains(kalaParentName) && dt1.Columns.Contains(kalaName))
+                var kalaParentName = (dt.Columns["ParentName"] != null ? "ParentName" : dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" : dt.Columns["Kal_ParentName"] != null ? "Kal_ParentName" : dt.Columns["KalaParentName"] != null ? "KalaParentName" : dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" : dt.Columns["RadifParentName"] != null ? "RadifParentName" : dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName");
+                if (dt.Columns.Contains(kalaParentName) && dt.Columns.Contains(kalaName))
                 {
                     var Sep = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
 
-                    for (int i = 0; i < dt1.Rows.Count; i++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string kKalaName = dt1.Rows[i][kalaName].MyToString();
-                        string kGoroheName = dt1.Rows[i][kalaParentName].MyToString();
-                        dt1.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
+                        string kKalaName = dt.Rows[i][kalaName].MyToString();
+                        string kGoroheName = dt.Rows[i][kalaParentName].MyToString();
+                        dt.Rows[i][kalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
                     }
                 }
             }
@@ -374,34 +368,33 @@ namespace Fenvonex
 
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                var dt1 = dt;
                 #region Columns of Source Row (srcKala = mabda)
-                var scrKalaName = dt1.Columns["srcNameKala"] != null ? "srcNameKala" : "srcKalaName";
-                var srcKalaParentName = (dt1.Columns["srcParentName"] != null ? "srcParentName" : dt1.Columns["srcKala_ParentName"] != null ? "srcKala_ParentName" : dt1.Columns["srcKal_ParentName"] != null ? "srcKal_ParentName" : dt1.Columns["srcKalaParentName"] != null ? "srcKalaParentName" : dt1.Columns["srcRadif_ParentName"] != null ? "srcRadif_ParentName" : dt1.Columns["srcRadifParentName"] != null ? "srcRadifParentName" : dt1.Columns["srcRdf_ParentName"] != null ? "srcRdf_ParentName" : "srcRdfParentName");
-                if (dt1.Columns.Contains(srcKalaParentName) && dt1.Columns.Contains(scrKalaName))
+                var scrKalaName = dt.Columns["srcNameKala"] != null ? "srcNameKala" : "srcKalaName";
+                var srcKalaParentName = (dt.Columns["srcParentName"] != null ? "srcParentName" : dt.Columns["srcKala_ParentName"] != null ? "srcKala_ParentName" : dt.Columns["srcKal_ParentName"] != null ? "srcKal_ParentName" : dt.Columns["srcKalaParentName"] != null ? "srcKalaParentName" : dt.Columns["srcRadif_ParentName"] != null ? "srcRadif_ParentName" : dt.Columns["srcRadifParentName"] != null ? "srcRadifParentName" : dt.Columns["srcRdf_ParentName"] != null ? "srcRdf_ParentName" : "srcRdfParentName");
+                if (dt.Columns.Contains(srcKalaParentName) && dt.Columns.Contains(scrKalaName))
                 {
                     var Sep = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
 
-                    for (int i = 0; i < dt1.Rows.Count; i++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string kKalaName = dt1.Rows[i][scrKalaName].MyToString();
-                        string kGoroheName = dt1.Rows[i][srcKalaParentName].MyToString();
-                        dt1.Rows[i][scrKalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
+                        string kKalaName = dt.Rows[i][scrKalaName].MyToString();
+                        string kGoroheName = dt.Rows[i][srcKalaParentName].MyToString();
+                        dt.Rows[i][scrKalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
                     }
                 }
                 #endregion
                 #region Columns of Destination Row (dstKala = maghsad)
-                var dstKalaName = dt1.Columns["dstNameKala"] != null ? "dstNameKala" : "dstKalaName";
-                var dstKalaParentName = (dt1.Columns["dstParentName"] != null ? "dstParentName" : dt1.Columns["dstKal_ParentName"] != null ? "dstKal_ParentName" : dt1.Columns["dstKala_ParentName"] != null ? "dstKala_ParentName" : dt1.Columns["dstKalaParentName"] != null ? "dstKalaParentName" : dt1.Columns["dstRadif_ParentName"] != null ? "dstRadif_ParentName" : dt1.Columns["dstRadifParentName"] != null ? "dstRadifParentName" : dt1.Columns["dstRdf_ParentName"] != null ? "dstRdf_ParentName" : "dstRdfParentName");
-                if (dt1.Columns.Contains(dstKalaParentName) && dt1.Columns.Contains(dstKalaName))
+                var dstKalaName = dt.Columns["dstNameKala"] != null ? "dstNameKala" : "dstKalaName";
+                var dstKalaParentName = (dt.Columns["dstParentName"] != null ? "dstParentName" : dt.Columns["dstKal_ParentName"] != null ? "dstKal_ParentName" : dt.Columns["dstKala_ParentName"] != null ? "dstKala_ParentName" : dt.Columns["dstKalaParentName"] != null ? "dstKalaParentName" : dt.Columns["dstRadif_ParentName"] != null ? "dstRadif_ParentName" : dt.Columns["dstRadifParentName"] != null ? "dstRadifParentName" : dt.Columns["dstRdf_ParentName"] != null ? "dstRdf_ParentName" : "dstRdfParentName");
+                if (dt.Columns.Contains(dstKalaParentName) && dt.Columns.Contains(dstKalaName))
                 {
                     var Sep = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
 
-                    for (int i = 0; i < dt1.Rows.Count; i++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string kKalaName = dt1.Rows[i][dstKalaName].MyToString();
-                        string kGoroheName = dt1.Rows[i][dstKalaParentName].MyToString();
-                        dt1.Rows[i][dstKalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
+                        string kKalaName = dt.Rows[i][dstKalaName].MyToString();
+                        string kGoroheName = dt.Rows[i][dstKalaParentName].MyToString();
+                        dt.Rows[i][dstKalaName] = "[" + kGoroheName + "]" + Sep + kKalaName;
                     }
                 }
                 #endregion

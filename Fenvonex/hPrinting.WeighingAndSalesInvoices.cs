@@ -335,27 +335,26 @@ namespace Fenvonex
 
             if (Globals.PrintInfo.Factor_DarjeGoroheKala)
             {
-                DataTable dt_ = dt;
                 // If none of these parent-name columns exist, the fallback name also fails the
                 // Contains check below and labels are skipped.
-                string colTarget = dt_.Columns["NameKala"] != null ? "NameKala" : "KalaName";
-                string colName = dt_.Columns["ParentName"] != null ? "ParentName"
-                    : (dt_.Columns["Kala_ParentName"] != null ? "Kala_ParentName" :
-                    (dt_.Columns["KalaParentName"] != null ? "KalaParentName" :
-                    (dt_.Columns["Radif_ParentName"] != null ? "Radif_ParentName" :
-                    (dt_.Columns["RadifParentName"] != null ? "RadifParentName" :
-                    (dt_.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName")))));
+                string colTarget = dt.Columns["NameKala"] != null ? "NameKala" : "KalaName";
+                string colName = dt.Columns["ParentName"] != null ? "ParentName"
+                    : (dt.Columns["Kala_ParentName"] != null ? "Kala_ParentName" :
+                    (dt.Columns["KalaParentName"] != null ? "KalaParentName" :
+                    (dt.Columns["Radif_ParentName"] != null ? "Radif_ParentName" :
+                    (dt.Columns["RadifParentName"] != null ? "RadifParentName" :
+                    (dt.Columns["Rdf_ParentName"] != null ? "Rdf_ParentName" : "RdfParentName")))));
 
-                if (dt_.Columns.Contains(colName) && dt_.Columns.Contains(colTarget))
+                if (dt.Columns.Contains(colName) && dt.Columns.Contains(colTarget))
                 {
                     string dlmtorGK = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
-                    for (int rowC = 0; rowC < dt_.Rows.Count; rowC++)
+                    for (int rowC = 0; rowC < dt.Rows.Count; rowC++)
                     {
-                        string clmName = dt_.Rows[rowC][colTarget].MyToString();
-                        string clmParent = dt_.Rows[rowC][colName].MyToString();
+                        string clmName = dt.Rows[rowC][colTarget].MyToString();
+                        string clmParent = dt.Rows[rowC][colName].MyToString();
                         // With separator " - ", a row "Apple" under group "Fruit" becomes "[Fruit]
                         // - Apple". The rows of dt are changed in place.
-                        dt_.Rows[rowC][colTarget] = "[" + clmParent + "]" + dlmtorGK + clmName;
+                        dt.Rows[rowC][colTarget] = "[" + clmParent + "]" + dlmtorGK + clmName;
                     }
                 }
             }
