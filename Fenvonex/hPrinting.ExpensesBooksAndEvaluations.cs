@@ -36,30 +36,30 @@ namespace Fenvonex
 		{
 			// An empty arData yields a default tuple whose dt is null, so the method returns
 			// without showing anything. It does the same when the first table has no rows.
-			DataTable dataTable = arData.ElementAtOrDefault(0).dt;
-			bool flag;
-			if (dataTable != null)
+			DataTable dtFirst = arData.ElementAtOrDefault(0).dt;
+			bool firstHasRows;
+			if (dtFirst != null)
 			{
-				int? count = dataTable.Rows.Count;
+				int? count = dtFirst.Rows.Count;
 				int num = 0;
-				flag = (count.GetValueOrDefault() > num & count != null);
+				firstHasRows = (count.GetValueOrDefault() > num & count != null);
 			}
 			else
 			{
-				flag = false;
+				firstHasRows = false;
 			}
-			if (!flag)
+			if (!firstHasRows)
 			{
 				return;
 			}
 			// Clone copies the schema only, so the merge target starts empty and receives rows
 			// through ImportRow below.
-			DataTable dataTable2 = arData[0].dt.Clone();
+			DataTable dtMerged = arData[0].dt.Clone();
 			// ImportRow copies values only into columns that exist by name in the target, so
 			// without this column every __ExtInfCount value would be lost.
-			if (dataTable2.Columns["__ExtInfCount"] == null)
+			if (dtMerged.Columns["__ExtInfCount"] == null)
 			{
-				dataTable2.Columns.Add("__ExtInfCount", typeof(int));
+				dtMerged.Columns.Add("__ExtInfCount", typeof(int));
 			}
 			for (int i = 0; i < arData.Length; i++)
 			{
@@ -85,15 +85,15 @@ namespace Fenvonex
 					DataRow dataRow = curDtCopy.Rows[j];
 					dataRow["Rdf_ExtInfAsStr"] = tuple.Item2;
 					dataRow["__ExtInfCount"] = curDtExtInfCount;
-					dataTable2.ImportRow(dataRow);
+					dtMerged.ImportRow(dataRow);
 				}
 			}
 			// The widest table decides the layout. For example, if one table has 5 extra-info
 			// columns and another has 8, the maximum is 8 and the landscape template is used. With
 			// 7 or fewer, portrait is used. Max is never called on an empty set, because the first
 			// table had rows.
-			Report report = (dataTable2.AsEnumerable().Max((DataRow x) => x["__ExtInfCount"].MyToInt()) <= 7) ? this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\DaryafteKalaReport-A4-Port.frx", true) : this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\DaryafteKalaReport-A4-Land.frx", true);
-			base.SetFastReportDataSource(report, dataTable2, "viewFullDaryafteKala", new bool?(false));
+			Report report = (dtMerged.AsEnumerable().Max((DataRow x) => x["__ExtInfCount"].MyToInt()) <= 7) ? this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\DaryafteKalaReport-A4-Port.frx", true) : this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\DaryafteKalaReport-A4-Land.frx", true);
+			base.SetFastReportDataSource(report, dtMerged, "viewFullDaryafteKala", new bool?(false));
 			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			// When the operator is not to be printed, the report's Operator column becomes a
 			// calculated blank, the expression ' '. This only happens when the data actually has
@@ -101,13 +101,13 @@ namespace Fenvonex
 			if (!Globals.PrintInfo.Factor_DarjeOperator)
 			{
 				bool? hasOperatorColumn;
-				if (dataTable2 == null)
+				if (dtMerged == null)
 				{
 					hasOperatorColumn = null;
 				}
 				else
 				{
-					DataColumnCollection columns = dataTable2.Columns;
+					DataColumnCollection columns = dtMerged.Columns;
 					hasOperatorColumn = ((columns != null) ? new bool?(columns.Contains("Operator")) : null);
 				}
 				bool flag4 = true;
@@ -122,20 +122,20 @@ namespace Fenvonex
 			}
 			if (Globals.PrintInfo.Factor_DarjeGoroheKala)
 			{
-				string text = (dataTable2.Columns["Rdf_KalaName"] != null) ? "Rdf_KalaName" : "KalaName";
+				string colKalaName = (dtMerged.Columns["Rdf_KalaName"] != null) ? "Rdf_KalaName" : "KalaName";
 				// Picks the first parent-name column that exists, in this order. If none exists it
 				// ends at RdfParentName, and the Contains check below then skips the prefixing.
-				string text2 = (dataTable2.Columns["ParentName"] != null) ? "ParentName" : ((dataTable2.Columns["Kala_ParentName"] != null) ? "Kala_ParentName" : ((dataTable2.Columns["Kal_ParentName"] != null) ? "Kal_ParentName" : ((dataTable2.Columns["KalaParentName"] != null) ? "KalaParentName" : ((dataTable2.Columns["Radif_ParentName"] != null) ? "Radif_ParentName" : ((dataTable2.Columns["RadifParentName"] != null) ? "RadifParentName" : ((dataTable2.Columns["Rdf_ParentName"] != null) ? "Rdf_ParentName" : "RdfParentName"))))));
-				if (dataTable2.Columns.Contains(text2) && dataTable2.Columns.Contains(text))
+				string colParentName = (dtMerged.Columns["ParentName"] != null) ? "ParentName" : ((dtMerged.Columns["Kala_ParentName"] != null) ? "Kala_ParentName" : ((dtMerged.Columns["Kal_ParentName"] != null) ? "Kal_ParentName" : ((dtMerged.Columns["KalaParentName"] != null) ? "KalaParentName" : ((dtMerged.Columns["Radif_ParentName"] != null) ? "Radif_ParentName" : ((dtMerged.Columns["RadifParentName"] != null) ? "RadifParentName" : ((dtMerged.Columns["Rdf_ParentName"] != null) ? "Rdf_ParentName" : "RdfParentName"))))));
+				if (dtMerged.Columns.Contains(colParentName) && dtMerged.Columns.Contains(colKalaName))
 				{
 					string factor_DarjeGoroheKalaSeparator = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
-					for (int k = 0; k < dataTable2.Rows.Count; k++)
+					for (int k = 0; k < dtMerged.Rows.Count; k++)
 					{
-						string text3 = dataTable2.Rows[k][text].MyToString();
-						string text4 = dataTable2.Rows[k][text2].MyToString();
+						string kalaName = dtMerged.Rows[k][colKalaName].MyToString();
+						string parentName = dtMerged.Rows[k][colParentName].MyToString();
 						// Example: parent "Tools", name "Hammer" and separator " - " become
 						// "[Tools] - Hammer".
-						dataTable2.Rows[k][text] = "[" + text4 + "]" + factor_DarjeGoroheKalaSeparator + text3;
+						dtMerged.Rows[k][colKalaName] = "[" + parentName + "]" + factor_DarjeGoroheKalaSeparator + kalaName;
 					}
 				}
 			}
@@ -148,15 +148,15 @@ namespace Fenvonex
 		/// </summary>
 		public void PrintListeHazinehFactor(Form Owner, long ID)
 		{
-			DataTable dataTable = string.Format("SELECT * FROM viewFactoreHazinehWithPardakhti WHERE ID={0}", ID).ExecuteQuery_GetDataTable(true, true);
-			DataTable dataTable2 = string.Format("SELECT * FROM HazinehFactorList WHERE ID={0} ORDER BY Radif", ID).ExecuteQuery_GetDataTable(true, true);
-			if (dataTable.Rows.Count == 0)
+			DataTable dtFactor = string.Format("SELECT * FROM viewFactoreHazinehWithPardakhti WHERE ID={0}", ID).ExecuteQuery_GetDataTable(true, true);
+			DataTable dtList = string.Format("SELECT * FROM HazinehFactorList WHERE ID={0} ORDER BY Radif", ID).ExecuteQuery_GetDataTable(true, true);
+			if (dtFactor.Rows.Count == 0)
 			{
 				return;
 			}
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ListeHazinehFactor.frx", true);
-			base.SetFastReportDataSource(report, dataTable, "HazinehFactor", new bool?(false));
-			base.SetFastReportDataSource(report, dataTable2, "HazinehFactorList", new bool?(false));
+			base.SetFastReportDataSource(report, dtFactor, "HazinehFactor", new bool?(false));
+			base.SetFastReportDataSource(report, dtList, "HazinehFactorList", new bool?(false));
 			base.FillOwnerInfo(report, default(bool?), null, null);
 			this.ReportShowOrPrint(report, Owner);
 		}
@@ -423,73 +423,73 @@ namespace Fenvonex
 			// that is not a TableColumn adds 0.
 			if (!ShowMandehColumns)
 			{
-				float num = 0f;
-				Base @base;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrManBed", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrManBes", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
+				float hiddenWidth = 0f;
+				Base hiddenCol;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrManBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrManBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn = report.FindObject("col4HdrHName") as TableColumn;
 				if (tableColumn != null)
 				{
-					tableColumn.Width += num;
+					tableColumn.Width += hiddenWidth;
 				}
 				// The sum restarts for each section, because each section has its own name column.
-				num = 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4RowManBed", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4RowManBes", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
+				hiddenWidth = 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4RowManBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4RowManBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn2 = report.FindObject("col4RowHName") as TableColumn;
 				if (tableColumn2 != null)
 				{
-					tableColumn2.Width += num;
+					tableColumn2.Width += hiddenWidth;
 				}
-				num = 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrManBed", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrManBes", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
+				hiddenWidth = 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrManBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrManBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn3 = report.FindObject("col4FtrHName") as TableColumn;
 				if (tableColumn3 != null)
 				{
-					tableColumn3.Width += num;
+					tableColumn3.Width += hiddenWidth;
 				}
 			}
 			// Same width transfer as above, for the turnover columns. If both groups are hidden,
 			// the name column receives both widths.
 			if (!ShowGardeshColumn)
 			{
-				float num2 = 0f;
-				Base base2;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrGarBed", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrGarBes", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
+				float hiddenWidth = 0f;
+				Base hiddenCol;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrGarBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrGarBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn4 = report.FindObject("col4HdrHName") as TableColumn;
 				if (tableColumn4 != null)
 				{
-					tableColumn4.Width += num2;
+					tableColumn4.Width += hiddenWidth;
 				}
-				num2 = 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4RowGarBed", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4RowGarBes", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
+				hiddenWidth = 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4RowGarBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4RowGarBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn5 = report.FindObject("col4RowHName") as TableColumn;
 				if (tableColumn5 != null)
 				{
-					tableColumn5.Width += num2;
+					tableColumn5.Width += hiddenWidth;
 				}
-				num2 = 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrGarBed", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrGarBes", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
+				hiddenWidth = 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrGarBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrGarBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn6 = report.FindObject("col4FtrHName") as TableColumn;
 				if (tableColumn6 != null)
 				{
-					tableColumn6.Width += num2;
+					tableColumn6.Width += hiddenWidth;
 				}
 			}
 			base.FillOwnerInfo(report, default(bool?), null, Condition);
