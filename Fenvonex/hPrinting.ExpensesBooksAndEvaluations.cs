@@ -190,11 +190,10 @@ namespace Fenvonex
 			// The template path comes from the list for the paper size set in
 			// PrintSetting_FactorFor. The same setting is passed to ReportShowOrPrint.
 			hPrintingBase.enPaperSizes paper = Globals.PrintInfo.PrintSetting_FactorFor.Paper;
-			string item = this.arFrxList_Hazineh_HavalehMasrafi.GetReportFile(paper, true).Item4;
-			Report report = this.LoadReportFile(item, true);
+			string reportPath = this.arFrxList_Hazineh_HavalehMasrafi.GetReportFile(paper, true).Item4;
+			Report report = this.LoadReportFile(reportPath, true);
 			base.SetFastReportDataSource(report, dataTable, "viewFullKalayeMasrafi", new bool?(false));
-			string emza_ResidAnbr = Globals.PrintInfo.Emza_ResidAnbr;
-			base.FillOwnerInfo(report, default(bool?), emza_ResidAnbr, null);
+			base.FillOwnerInfo(report, default(bool?), Globals.PrintInfo.Emza_ResidAnbr, null);
 			this.ReportShowOrPrint(report, Owner, Globals.PrintInfo.PrintSetting_FactorFor, false);
 		}
 
