@@ -324,7 +324,7 @@ namespace Fenvonex
                             ImageTransparency = 0.9f,
                             ImageSize = WatermarkImageSize.Zoom,
                         };
-                        FastReport.ReportPage page = ((IEnumerable)rpt.Pages).OfType<FastReport.ReportPage>().First();
+                        FastReport.ReportPage page = rpt.Pages.OfType<FastReport.ReportPage>().First();
                         if (page != null) page.Watermark = wm;
                     }
                 }
