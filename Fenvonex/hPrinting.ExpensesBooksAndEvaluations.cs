@@ -36,30 +36,30 @@ namespace Fenvonex
 		{
 			// An empty arData yields a default tuple whose dt is null, so the method returns
 			// without showing anything. It does the same when the first table has no rows.
-			DataTable dataTable = arData.ElementAtOrDefault(0).dt;
-			bool flag;
-			if (dataTable != null)
+			DataTable dtFirst = arData.ElementAtOrDefault(0).dt;
+			bool firstHasRows;
+			if (dtFirst != null)
 			{
-				int? count = dataTable.Rows.Count;
+				int? count = dtFirst.Rows.Count;
 				int num = 0;
-				flag = (count.GetValueOrDefault() > num & count != null);
+				firstHasRows = (count.GetValueOrDefault() > num & count != null);
 			}
 			else
 			{
-				flag = false;
+				firstHasRows = false;
 			}
-			if (!flag)
+			if (!firstHasRows)
 			{
 				return;
 			}
 			// Clone copies the schema only, so the merge target starts empty and receives rows
 			// through ImportRow below.
-			DataTable dataTable2 = arData[0].dt.Clone();
+			DataTable dtMerged = arData[0].dt.Clone();
 			// ImportRow copies values only into columns that exist by name in the target, so
 			// without this column every __ExtInfCount value would be lost.
-			if (dataTable2.Columns["__ExtInfCount"] == null)
+			if (dtMerged.Columns["__ExtInfCount"] == null)
 			{
-				dataTable2.Columns.Add("__ExtInfCount", typeof(int));
+				dtMerged.Columns.Add("__ExtInfCount", typeof(int));
 			}
 			for (int i = 0; i < arData.Length; i++)
 			{
@@ -85,35 +85,33 @@ namespace Fenvonex
 					DataRow dataRow = curDtCopy.Rows[j];
 					dataRow["Rdf_ExtInfAsStr"] = tuple.Item2;
 					dataRow["__ExtInfCount"] = curDtExtInfCount;
-					dataTable2.ImportRow(dataRow);
+					dtMerged.ImportRow(dataRow);
 				}
 			}
 			// The widest table decides the layout. For example, if one table has 5 extra-info
 			// columns and another has 8, the maximum is 8 and the landscape template is used. With
 			// 7 or fewer, portrait is used. Max is never called on an empty set, because the first
 			// table had rows.
-			Report report = (dataTable2.AsEnumerable().Max((DataRow x) => x["__ExtInfCount"].MyToInt()) <= 7) ? this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\DaryafteKalaReport-A4-Port.frx", true) : this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\DaryafteKalaReport-A4-Land.frx", true);
-			base.SetFastReportDataSource(report, dataTable2, "viewFullDaryafteKala", new bool?(false));
+			Report report = (dtMerged.AsEnumerable().Max((DataRow x) => x["__ExtInfCount"].MyToInt()) <= 7) ? this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\DaryafteKalaReport-A4-Port.frx", true) : this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\DaryafteKalaReport-A4-Land.frx", true);
+			base.SetFastReportDataSource(report, dtMerged, "viewFullDaryafteKala", new bool?(false));
 			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			// When the operator is not to be printed, the report's Operator column becomes a
 			// calculated blank, the expression ' '. This only happens when the data actually has
 			// an Operator column.
 			if (!Globals.PrintInfo.Factor_DarjeOperator)
 			{
-				DataTable dataTable3 = dataTable2;
-				bool? flag2;
-				if (dataTable3 == null)
+				bool? hasOperatorColumn;
+				if (dtMerged == null)
 				{
-					flag2 = null;
+					hasOperatorColumn = null;
 				}
 				else
 				{
-					DataColumnCollection columns = dataTable3.Columns;
-					flag2 = ((columns != null) ? new bool?(columns.Contains("Operator")) : null);
+					DataColumnCollection columns = dtMerged.Columns;
+					hasOperatorColumn = ((columns != null) ? new bool?(columns.Contains("Operator")) : null);
 				}
-				bool? flag3 = flag2;
 				bool flag4 = true;
-				if (flag3.GetValueOrDefault() == flag4 & flag3 != null)
+				if (hasOperatorColumn.GetValueOrDefault() == flag4 & hasOperatorColumn != null)
 				{
 					report.Dictionary.AllObjects.OfType<Column>().Where((Column x) => x.Name == "Operator").ToList<Column>().ForEach(delegate(Column x)
 					{
@@ -124,21 +122,20 @@ namespace Fenvonex
 			}
 			if (Globals.PrintInfo.Factor_DarjeGoroheKala)
 			{
-				DataTable dataTable4 = dataTable2;
-				string text = (dataTable4.Columns["Rdf_KalaName"] != null) ? "Rdf_KalaName" : "KalaName";
+				string colKalaName = (dtMerged.Columns["Rdf_KalaName"] != null) ? "Rdf_KalaName" : "KalaName";
 				// Picks the first parent-name column that exists, in this order. If none exists it
 				// ends at RdfParentName, and the Contains check below then skips the prefixing.
-				string text2 = (dataTable4.Columns["ParentName"] != null) ? "ParentName" : ((dataTable4.Columns["Kala_ParentName"] != null) ? "Kala_ParentName" : ((dataTable4.Columns["Kal_ParentName"] != null) ? "Kal_ParentName" : ((dataTable4.Columns["KalaParentName"] != null) ? "KalaParentName" : ((dataTable4.Columns["Radif_ParentName"] != null) ? "Radif_ParentName" : ((dataTable4.Columns["RadifParentName"] != null) ? "RadifParentName" : ((dataTable4.Columns["Rdf_ParentName"] != null) ? "Rdf_ParentName" : "RdfParentName"))))));
-				if (dataTable4.Columns.Contains(text2) && dataTable4.Columns.Contains(text))
+				string colParentName = (dtMerged.Columns["ParentName"] != null) ? "ParentName" : ((dtMerged.Columns["Kala_ParentName"] != null) ? "Kala_ParentName" : ((dtMerged.Columns["Kal_ParentName"] != null) ? "Kal_ParentName" : ((dtMerged.Columns["KalaParentName"] != null) ? "KalaParentName" : ((dtMerged.Columns["Radif_ParentName"] != null) ? "Radif_ParentName" : ((dtMerged.Columns["RadifParentName"] != null) ? "RadifParentName" : ((dtMerged.Columns["Rdf_ParentName"] != null) ? "Rdf_ParentName" : "RdfParentName"))))));
+				if (dtMerged.Columns.Contains(colParentName) && dtMerged.Columns.Contains(colKalaName))
 				{
 					string factor_DarjeGoroheKalaSeparator = Globals.PrintInfo.Factor_DarjeGoroheKalaSeparator;
-					for (int k = 0; k < dataTable4.Rows.Count; k++)
+					for (int k = 0; k < dtMerged.Rows.Count; k++)
 					{
-						string text3 = dataTable4.Rows[k][text].MyToString();
-						string text4 = dataTable4.Rows[k][text2].MyToString();
+						string kalaName = dtMerged.Rows[k][colKalaName].MyToString();
+						string parentName = dtMerged.Rows[k][colParentName].MyToString();
 						// Example: parent "Tools", name "Hammer" and separator " - " become
 						// "[Tools] - Hammer".
-						dataTable4.Rows[k][text] = "[" + text4 + "]" + factor_DarjeGoroheKalaSeparator + text3;
+						dtMerged.Rows[k][colKalaName] = "[" + parentName + "]" + factor_DarjeGoroheKalaSeparator + kalaName;
 					}
 				}
 			}
@@ -151,15 +148,15 @@ namespace Fenvonex
 		/// </summary>
 		public void PrintListeHazinehFactor(Form Owner, long ID)
 		{
-			DataTable dataTable = string.Format("SELECT * FROM viewFactoreHazinehWithPardakhti WHERE ID={0}", ID).ExecuteQuery_GetDataTable(true, true);
-			DataTable dataTable2 = string.Format("SELECT * FROM HazinehFactorList WHERE ID={0} ORDER BY Radif", ID).ExecuteQuery_GetDataTable(true, true);
-			if (dataTable.Rows.Count == 0)
+			DataTable dtFactor = string.Format("SELECT * FROM viewFactoreHazinehWithPardakhti WHERE ID={0}", ID).ExecuteQuery_GetDataTable(true, true);
+			DataTable dtList = string.Format("SELECT * FROM HazinehFactorList WHERE ID={0} ORDER BY Radif", ID).ExecuteQuery_GetDataTable(true, true);
+			if (dtFactor.Rows.Count == 0)
 			{
 				return;
 			}
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ListeHazinehFactor.frx", true);
-			base.SetFastReportDataSource(report, dataTable, "HazinehFactor", new bool?(false));
-			base.SetFastReportDataSource(report, dataTable2, "HazinehFactorList", new bool?(false));
+			base.SetFastReportDataSource(report, dtFactor, "HazinehFactor", new bool?(false));
+			base.SetFastReportDataSource(report, dtList, "HazinehFactorList", new bool?(false));
 			base.FillOwnerInfo(report, default(bool?), null, null);
 			this.ReportShowOrPrint(report, Owner);
 		}
@@ -193,11 +190,10 @@ namespace Fenvonex
 			// The template path comes from the list for the paper size set in
 			// PrintSetting_FactorFor. The same setting is passed to ReportShowOrPrint.
 			hPrintingBase.enPaperSizes paper = Globals.PrintInfo.PrintSetting_FactorFor.Paper;
-			string item = this.arFrxList_Hazineh_HavalehMasrafi.GetReportFile(paper, true).Item4;
-			Report report = this.LoadReportFile(item, true);
+			string reportPath = this.arFrxList_Hazineh_HavalehMasrafi.GetReportFile(paper, true).Item4;
+			Report report = this.LoadReportFile(reportPath, true);
 			base.SetFastReportDataSource(report, dataTable, "viewFullKalayeMasrafi", new bool?(false));
-			string emza_ResidAnbr = Globals.PrintInfo.Emza_ResidAnbr;
-			base.FillOwnerInfo(report, default(bool?), emza_ResidAnbr, null);
+			base.FillOwnerInfo(report, default(bool?), Globals.PrintInfo.Emza_ResidAnbr, null);
 			this.ReportShowOrPrint(report, Owner, Globals.PrintInfo.PrintSetting_FactorFor, false);
 		}
 
@@ -205,8 +201,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\RooznamehHavalehKalayeMasrafi.frx", true);
 			base.SetFastReportDataSource(report, DT, "viewFullKalayeMasrafi", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -214,8 +209,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\RooznamehMarkazeHazineh.frx", true);
 			base.SetFastReportDataSource(report, DT, "SanadMarkazeHazineh", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -223,8 +217,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\GozareshTajmieiKalayeMasrafi.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewGozareshTajmieiMarkazeHazineh", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -354,8 +347,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ArzyabiTarafHesabHa.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewArzyabieTarafHesabHa", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -363,8 +355,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ArzyabiTarafHesabKharid.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewArzyabieTarafHesabKharid", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -372,8 +363,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\GozaresheTalfighi.frx", true);
 			base.SetFastReportDataSource(report, DT, "CalcGozaresheTalfighiKalaKhadamat", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -381,8 +371,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\AmalkardHesabAzKala.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewAmalkardHesabAzKala", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -403,8 +392,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ListeMoshtari.frx", true);
 			base.SetFastReportDataSource(report, DT, "moshtari", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -412,8 +400,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ReportMandehHesabSimple.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewFullSanad", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -421,8 +408,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Path.Combine(Globals.LocalPath_Dir_Reports, SimpleList ? "ListeBedBes-Simple.frx" : "ListeBedBes.frx"), true);
 			base.SetFastReportDataSource(report, DT, "viewFullHesabWithGardeshInfo", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -436,77 +422,76 @@ namespace Fenvonex
 			// that is not a TableColumn adds 0.
 			if (!ShowMandehColumns)
 			{
-				float num = 0f;
-				Base @base;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrManBed", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrManBes", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
+				float hiddenWidth = 0f;
+				Base hiddenCol;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrManBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrManBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn = report.FindObject("col4HdrHName") as TableColumn;
 				if (tableColumn != null)
 				{
-					tableColumn.Width += num;
+					tableColumn.Width += hiddenWidth;
 				}
 				// The sum restarts for each section, because each section has its own name column.
-				num = 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4RowManBed", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4RowManBes", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
+				hiddenWidth = 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4RowManBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4RowManBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn2 = report.FindObject("col4RowHName") as TableColumn;
 				if (tableColumn2 != null)
 				{
-					tableColumn2.Width += num;
+					tableColumn2.Width += hiddenWidth;
 				}
-				num = 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrManBed", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrManBes", false, out @base);
-				num += ((@base as TableColumn) != null) ? ((TableColumn)@base).Width : 0f;
+				hiddenWidth = 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrManBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrManBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn3 = report.FindObject("col4FtrHName") as TableColumn;
 				if (tableColumn3 != null)
 				{
-					tableColumn3.Width += num;
+					tableColumn3.Width += hiddenWidth;
 				}
 			}
 			// Same width transfer as above, for the turnover columns. If both groups are hidden,
 			// the name column receives both widths.
 			if (!ShowGardeshColumn)
 			{
-				float num2 = 0f;
-				Base base2;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrGarBed", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrGarBes", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
+				float hiddenWidth = 0f;
+				Base hiddenCol;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrGarBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4HdrGarBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn4 = report.FindObject("col4HdrHName") as TableColumn;
 				if (tableColumn4 != null)
 				{
-					tableColumn4.Width += num2;
+					tableColumn4.Width += hiddenWidth;
 				}
-				num2 = 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4RowGarBed", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4RowGarBes", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
+				hiddenWidth = 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4RowGarBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4RowGarBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn5 = report.FindObject("col4RowHName") as TableColumn;
 				if (tableColumn5 != null)
 				{
-					tableColumn5.Width += num2;
+					tableColumn5.Width += hiddenWidth;
 				}
-				num2 = 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrGarBed", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
-				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrGarBes", false, out base2);
-				num2 += ((base2 as TableColumn) != null) ? ((TableColumn)base2).Width : 0f;
+				hiddenWidth = 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrGarBed", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
+				base.SetFastReportRptCtrlValue_Visible(report, "col4FtrGarBes", false, out hiddenCol);
+				hiddenWidth += ((hiddenCol as TableColumn) != null) ? ((TableColumn)hiddenCol).Width : 0f;
 				TableColumn tableColumn6 = report.FindObject("col4FtrHName") as TableColumn;
 				if (tableColumn6 != null)
 				{
-					tableColumn6.Width += num2;
+					tableColumn6.Width += hiddenWidth;
 				}
 			}
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -514,8 +499,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ReportGardeshHesab.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewFullSanad", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
@@ -523,8 +507,7 @@ namespace Fenvonex
 		{
 			Report report = this.LoadReportFile(Globals.LocalHelperFilesFolderPath + "\\Reports\\ReportMandehHesab.frx", true);
 			base.SetFastReportDataSource(report, DT, "ViewFullSanad", new bool?(false));
-			string condition = Condition;
-			base.FillOwnerInfo(report, default(bool?), null, condition);
+			base.FillOwnerInfo(report, default(bool?), null, Condition);
 			this.ReportShowOrPrint(report, Owner);
 		}
 
