@@ -6,7 +6,7 @@ namespace Fenvonex
 {
     // The designer part of frmPrintCoverSanad (summary "cover" vouchers of a date range, whole,
     // by day, by month and by period): the first commit holds the form's handlers
-    // (frmPrintCoverSanad.cs, .2) but neither its controls nor the InitializeComponent that builds
+    // (frmPrintCoverSanad.cs, .Handlers.cs) but neither its controls nor the InitializeComponent that builds
     // them; these are written from those handlers.
     partial class frmPrintCoverSanad
     {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Fenvonex
 {
     /// <summary>
-    /// The event handlers that InitializeComponent (frmViewGardeshWithRiz.3.Designer.cs) wires and
+    /// The event handlers that InitializeComponent (frmViewGardeshWithRiz.InitializeComponent.cs) wires and
     /// no other part declares: the form's load and show, the list button, print, exit, the fiscal
     /// year and account pickers and the grid's links.
     /// </summary>

@@ -7,7 +7,7 @@ namespace Fenvonex
             InitializeComponent();
         }
 
-        // The designer code (frmViewHoghogh.2.Designer.cs) creates these; its field list is not in
+        // The designer code (frmViewHoghogh.InitializeComponent.cs) creates these; its field list is not in
         // the first commit, so they are declared here as the designer would.
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel panel2;

@@ -1,6 +1,6 @@
-// The handler part of the version of frmViewListeAsnadeHesabdari in frmViewListeAsnadeHesabdari.4.cs
-// (split off from that file, lines unchanged). This version is not built: the handlers of
-// frmViewListeAsnadeHesabdari.cs/.2.cs/.3.cs are, which fit the program's classes.
+// The handler part of the version of frmViewListeAsnadeHesabdari in frmViewListeAsnadeHesabdari.Designer.cs.
+// This version is not built: the handlers of
+// frmViewListeAsnadeHesabdari.cs/.Handlers.cs/.Zamaem.cs are, which fit the program's classes.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
