@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Fenvonex
 {
-    // The handlers that frmViewHoghogh's designer code joins and the first commit lacks: loading the
+    // The handlers that frmViewHoghogh's designer code joins: loading the
     // pay sheets between two dates, the rows and benefits of the chosen sheet, editing, deleting,
     // printing slips and the tabs.
     public partial class frmViewHoghogh

@@ -43,7 +43,7 @@ namespace Fenvonex {
             {
                 // Mono's grid, turned off adding while its current cell is in the row for new records being entered, looks
                 // for that row after adding is off and keeps it as being entered: turned on again, it shows none and takes
-                // its last row for it (BeginEdit's mend then added rows without end). Windows' drops it, as CancelEdit does.
+                // its last row for it (the BeginEdit override then added rows without end). Windows' drops it, as CancelEdit does.
                 if (OnMono && !value && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex) CancelEdit();
                 base.AllowUserToAddRows = value;
                 // Moves the current cell to the default focus column of the new row, but only when
