@@ -393,7 +393,7 @@ $@" SELECT
 
 			if (hDataGridView1.Columns[e.ColumnIndex].Name.ToLower() == cSanadID.Name.ToLower())
 			{
-				OpenfrmViewSanad((long)hDataGridView1.CurrentCell.Value.MyToLong());
+				OpenfrmViewSanad(hDataGridView1.CurrentCell.Value.MyToLong());
 			}
 			else if (e.ColumnIndex == Entekhab.Index)
 			{

@@ -269,7 +269,7 @@ namespace Fenvonex
                     Text = "Hide Latin columns",
                     Dock = DockStyle.Right,
                     DialogResult = DialogResult.None,
-                    Width = (int)(btnWd * 1),
+                    Width = btnWd * 1,
                     Visible = true,
                     };
                 curBtnHide.Click += delegate { curBtnHide_Click(curDgv, sender: null, e: null); };
@@ -289,7 +289,7 @@ namespace Fenvonex
                     Text = "Re-Generate columns",
                     Dock = DockStyle.Right,
                     DialogResult = DialogResult.None,
-                    Width = (int)(btnWd * 1),
+                    Width = btnWd * 1,
                     Visible = true,
                     };
                 curBtnAGen.Click += delegate { curBtnAGen_Click(curDgv); };
@@ -437,7 +437,7 @@ namespace Fenvonex
                     Text = "Re-Name columns by DataPropertyName value",
                     Dock = DockStyle.Right,
                     DialogResult = DialogResult.None,
-                    Width = ((int)(btnWd + 150)),
+                    Width = btnWd + 150,
                     Visible = true,
                 };
                 curBtnRenm.Click += delegate { prepareRenm_ToForm(curDgv); };

@@ -120,7 +120,7 @@ namespace Fenvonex
                 (CurrentRowColPos.HasFlag(eSetCurrentRowType.LastCol) ? ColumnCount - 1 :
                 (CurrentRowColPos.HasFlag(eSetCurrentRowType.MiddlCol) ? ColumnCount / 2 :
                 (CurrentRowColPos.HasFlag(eSetCurrentRowType.DefltCol) ? ColsAsEnumerable.
-                  FirstOrDefault(x => ((object)x.MyGetPropertyValue("DefaultFocusColumn", false)).MyToBoolean())?.Index ?? -1 : -1)));
+                  FirstOrDefault(x => x.MyGetPropertyValue("DefaultFocusColumn", false).MyToBoolean())?.Index ?? -1 : -1)));
             var curRow = -1;
             var curCol = -1;
 
