@@ -69,8 +69,7 @@ namespace Fenvonex
                                     // silently ends the commit.
                                     string NewColName = curDt.Rows.Cast<DataRow>().First(x =>
                                     {
-                                        DataRow curRowItm = ((DataRow)x);
-                                        return (curRowItm["OldName"].MyToString() == columnsToRemove[i].Name);
+                                        return (x["OldName"].MyToString() == columnsToRemove[i].Name);
                                     })["Name"].MyToString();
                                     if (container.Components[NewColName] != null)
                                     {
@@ -270,14 +269,13 @@ namespace Fenvonex
                 // header. It covers regenerated columns whose names changed.
                 liveDataGridView.Columns.Cast<DataGridViewColumn>().Where(x => x.DataPropertyName.MyIsNotNEWS() && (x.HeaderText == x.DataPropertyName || x.HeaderText == x.Name)).ToList().ForEach(x =>
                 {
-                    DataGridViewColumn col = x;
                     var curA = dctOldNameVsCellStyleHeaderTextByDataPropertyName[x.DataPropertyName].FirstOrDefault();
                     if (curA != null)
                     {
-                        col.HeaderText = curA.CAP;
-                        col.Visible = curA.VIS;
-                        col.DefaultCellStyle.Format = curA.FMT;
-                        col.DefaultCellStyle.Alignment = curA.ALN;
+                        x.HeaderText = curA.CAP;
+                        x.Visible = curA.VIS;
+                        x.DefaultCellStyle.Format = curA.FMT;
+                        x.DefaultCellStyle.Alignment = curA.ALN;
                     }
 
                 });

@@ -394,7 +394,6 @@ namespace Fenvonex
             var curCol_Hover = __OnCellPainting_GetCurrentCol_Hovered();
             var (colGrpName1stLevel_Foc, colGrpName2ndLevel_Foc, colGrpName_Foc, colNameParts_Foc, colNamePartsWithoutLast_Foc, colName_Foc) = GetColGrpName(curCol_Focus?.HeaderText);
             var (colGrpName1stLevel_Hov, colGrpName2ndLevel_Hov, colGrpName_Hov, colNameParts_Hov, colNamePartsWithoutLast_Hov, colName_Hov) = GetColGrpName(curCol_Hover?.HeaderText);
-            var curColGrpNameParts = arrCurGrpNameParts;
             var colGrps_Foc = __OnCellPainting_GetColGrpListByGrpName(colNameParts_Foc);
             var colGrps_Hov = __OnCellPainting_GetColGrpListByGrpName(colNameParts_Hov);
             bool isCurFoc = colGrps_Foc.Contains(curCol);
@@ -407,7 +406,7 @@ namespace Fenvonex
 
             if (isCurFoc)
             {
-            var curGrpToRowsIdx = CompareColGrpNameParts(curColGrpNameParts, colNameParts_Foc).lastIdxEqual;
+            var curGrpToRowsIdx = CompareColGrpNameParts(arrCurGrpNameParts, colNameParts_Foc).lastIdxEqual;
                 // Header levels up to the last part shared with the focused column get the focus
                 // tint. Deeper levels fall back to the group's normal tint.
                 BackBrush = curGrpHdrTextLevel <= curGrpToRowsIdx
@@ -422,7 +421,7 @@ namespace Fenvonex
             }
             else if (isCurHov)
             {
-            var curGrpToRowsIdx = CompareColGrpNameParts(curColGrpNameParts, colNameParts_Hov).lastIdxEqual;
+            var curGrpToRowsIdx = CompareColGrpNameParts(arrCurGrpNameParts, colNameParts_Hov).lastIdxEqual;
                 BackBrush = curGrpHdrTextLevel <= curGrpToRowsIdx
                     ? _Def_OnCellPainting_Brush_HdrRct_Ovr[curGrpHdrTextLevel]
                     : !ColumnHdrGroupingMultiColorGroups

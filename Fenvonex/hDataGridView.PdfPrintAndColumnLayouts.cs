@@ -29,7 +29,6 @@ namespace Fenvonex
         {
             #region vars
             string RetVal = "";
-            var dgv = WorkingDgv;
             #endregion vars
             #region Select File Name and Path
             var dlgSave = new SaveFileDialog();
@@ -38,7 +37,7 @@ namespace Fenvonex
             dlgSave.Title = "لطفا مسیر و نام فایل خروجی اطلاعات را انتخاب نمایید";
             // Uses the last PDF export folder stored for this grid, or the user's Desktop when
             // none is stored.
-            dlgSave.InitialDirectory = Settings.GetSettingFromRegistery(dgv._SettingNameForSave_LastSavePath4Export_Pdf, Environment.GetEnvironmentVariable("USERPROFILE") + @"\Desktop");
+            dlgSave.InitialDirectory = Settings.GetSettingFromRegistery(WorkingDgv._SettingNameForSave_LastSavePath4Export_Pdf, Environment.GetEnvironmentVariable("USERPROFILE") + @"\Desktop");
             // The default name is built from today's date, the current time, company name and
             // fiscal year in brackets. Invalid path characters are cleaned out.
             var ExportedFileName = new MyConvert().CheckInvalidPathChars("[" + ShamsiDate.Emrooz_NoSeparator + "]" +
@@ -79,7 +78,7 @@ namespace Fenvonex
                 // The folder is saved before opening the file, so a missing PDF viewer does not
                 // lose the remembered path. If saving the setting throws, the open step is
                 // skipped.
-                Settings.SaveSettingToRegistery(dgv._SettingNameForSave_LastSavePath4Export_Pdf, Path.GetDirectoryName(ExportedFileName));
+                Settings.SaveSettingToRegistery(WorkingDgv._SettingNameForSave_LastSavePath4Export_Pdf, Path.GetDirectoryName(ExportedFileName));
                 if (OpenAfterExport && ExportedFileName.MyIsNotNEWS()) Process.Start(ExportedFileName);
             }
             catch (Exception ex)

@@ -519,8 +519,7 @@ namespace Fenvonex
 						var C = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
 						if(!(C is null))
 						{
-							int VRowID = value;
-							DataGridViewCell tDgvCell = base[C.Name, VRowID];
+							DataGridViewCell tDgvCell = base[C.Name, value];
 							if(!(tDgvCell is null) && tDgvCell.DataGridView == this)
 							{
 								CurrentCell = tDgvCell;
