@@ -313,7 +313,7 @@ namespace Fenvonex
 
         [Category("Appearance/Xtra/Button2")]
         [Description("عرض عنوان کنترل")]
-        [DefaultValue(26)]
+        [DefaultValue(_Button2DefWidth)]
         public int Button2Width
         {
             get => btnAction2.Width;

@@ -361,11 +361,11 @@ namespace Fenvonex
         #region Button2
         #endregion Button2
 
-        [Category("Appearance/Xtra/Button1"), Description("عرض عنوان کنترل / تنظیمی توسط کاربر"), DefaultValue(26)]
-        public int Button1WidthUserSetValue { get; set; } = 26;
+        [Category("Appearance/Xtra/Button1"), Description("عرض عنوان کنترل / تنظیمی توسط کاربر"), DefaultValue(_Button1DefWidth)]
+        public int Button1WidthUserSetValue { get; set; } = _Button1DefWidth;
 
-        [Category("Appearance/Xtra/Button2"), Description("عرض عنوان کنترل / تنظیمی توسط کاربر"), DefaultValue(26)]
-        public int Button2WidthUserSetValue { get; set; } = 26;
+        [Category("Appearance/Xtra/Button2"), Description("عرض عنوان کنترل / تنظیمی توسط کاربر"), DefaultValue(_Button2DefWidth)]
+        public int Button2WidthUserSetValue { get; set; } = _Button2DefWidth;
 
         #endregion Buttons
 
@@ -387,9 +387,9 @@ namespace Fenvonex
         private bool __CaptionAddColon = true;
         private ContentAlignment _CaptionAlign = ContentAlignment.MiddleRight;
 
-        [Category("Appearance/Caption/Before"), Description("اندازه عرض عنوان کنترل / تنظیمی توسط کاربر"), DefaultValue(100)]
-        public int CaptionSizeWidthUserSetValue { get; private set; } = 100;
-        private int __CaptionSizeWidth = 100;
+        [Category("Appearance/Caption/Before"), Description("اندازه عرض عنوان کنترل / تنظیمی توسط کاربر"), DefaultValue(_CaptionBefDefWidth)]
+        public int CaptionSizeWidthUserSetValue { get; private set; } = _CaptionBefDefWidth;
+        private int __CaptionSizeWidth = _CaptionBefDefWidth;
 
         [Category("Appearance/Caption/Before"), Description("اندازه ارتفاع عنوان کنترل / تنظیمی توسط کاربر"), DefaultValue(26)]
         public int CaptionSizeHeightUserSetValue { get; private set; } = 18;

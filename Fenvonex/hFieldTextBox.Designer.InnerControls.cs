@@ -32,7 +32,7 @@ namespace Fenvonex
             this.__lblCaption.Location = new Point(165, 0);
             this.__lblCaption.Margin = new Padding(0);
             this.__lblCaption.Name = "__lblCaption";
-            this.__lblCaption.Size = new Size(_CaptionBefDefWidth, 18);
+            this.__lblCaption.Size = new Size(_CaptionBefDefWidth, _CaptionBefDefHeight);
             this.__lblCaption.SymbolColor = Color.Red;
             this.__lblCaption.SymbolSize = 14F;
             this.__lblCaption.TabIndex = 0;
@@ -117,7 +117,7 @@ namespace Fenvonex
             this.Controls.Add(this.btnNewItem);
             this.Controls.Add(this.__lblCaption);
             this.Margin = new Padding(0);
-            this.Size = new Size(_CurrentControlDefWidth, 26);
+            this.Size = new Size(_CurrentControlDefWidth, _CurrentControlDefHeight);
             this.Load += new EventHandler(this.curUserCtl_Load);
             this.FontChanged += new EventHandler(this.curUserCtl_FontChanged);
             this.RightToLeftChanged += new EventHandler(this.curUserCtl_RightToLeftChanged);

@@ -195,7 +195,7 @@ namespace Fenvonex
                 __chEnabled.Margin = new System.Windows.Forms.Padding(0);
                 __chEnabled.Name = "__chEnabled";
                 __chEnabled.RightToLeft = System.Windows.Forms.RightToLeft.Inherit;
-                __chEnabled.Size = new System.Drawing.Size(_CheckBoxDefWidth, 26);
+                __chEnabled.Size = new System.Drawing.Size(_CheckBoxDefWidth, _CheckBoxDefHeight);
                 __chEnabled.TabIndex = 0;
                 __chEnabled.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
                 __chEnabled.UseVisualStyleBackColor = true;
@@ -478,7 +478,7 @@ namespace Fenvonex
             set { lblCaption.ImageTextSpacing = value; if (_CaptionAutoSize) Caption = lblCaption.Text; }
         }
 
-        [Category("Appearance/Caption/Before"), Description("اندازه عرض عنوان کنترل"), RefreshProperties(RefreshProperties.All), DefaultValue(100)]
+        [Category("Appearance/Caption/Before"), Description("اندازه عرض عنوان کنترل"), RefreshProperties(RefreshProperties.All), DefaultValue(_CaptionBefDefWidth)]
         public int CaptionSizeWidth
         {
             get
