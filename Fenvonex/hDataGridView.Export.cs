@@ -218,11 +218,10 @@ namespace Fenvonex
                     // cell leaves alignment as NotSet, so column and grid defaults still apply.
                     DataGridViewContentAlignment CellContentAlign = (dgvCell.Style.Alignment != DataGridViewContentAlignment.NotSet) ? dgvCell.Style.Alignment : dgvCell.InheritedStyle.Alignment;
                     // Maps the grid's nine content alignments onto FastReport's three horizontal
-                    // alignments by flag value: 0x1, 0x10 and 0x100 are the left variants (top,
-                    // middle, bottom), 0x2, 0x20 and 0x200 the centre ones, and 0x4, 0x40 and
-                    // 0x400 the right ones. Anything else, such as NotSet, keeps the alignment
-                    // copied from the template cell.
-                    tablecellDataValue.HorzAlign = (new int[] { 0x1, 0x10, 0x100 }.Contains((int)CellContentAlign)) ? HorzAlign.Left : ((new int[] { 0x2, 0x20, 0x200 }.Contains((int)CellContentAlign)) ? HorzAlign.Center : ((new int[] { 0x4, 0x40, 0x400 }.Contains((int)CellContentAlign)) ? HorzAlign.Right : tablecellDataValue.HorzAlign));
+                    // alignments: the left variants (top, middle, bottom), the centre ones and the
+                    // right ones. Anything else, such as NotSet, keeps the alignment copied from
+                    // the template cell.
+                    tablecellDataValue.HorzAlign = (new[] { DataGridViewContentAlignment.TopLeft, DataGridViewContentAlignment.MiddleLeft, DataGridViewContentAlignment.BottomLeft }.Contains(CellContentAlign)) ? HorzAlign.Left : ((new[] { DataGridViewContentAlignment.TopCenter, DataGridViewContentAlignment.MiddleCenter, DataGridViewContentAlignment.BottomCenter }.Contains(CellContentAlign)) ? HorzAlign.Center : ((new[] { DataGridViewContentAlignment.TopRight, DataGridViewContentAlignment.MiddleRight, DataGridViewContentAlignment.BottomRight }.Contains(CellContentAlign)) ? HorzAlign.Right : tablecellDataValue.HorzAlign));
                     tablecellDataValue.VertAlign = VertAlign.Center;
 
                     // ایمپورت اطلاعات گرید به گزارش
