@@ -911,11 +911,11 @@ namespace Fenvonex
             // the prefixes must match the ones used when those lists open.
             miDgvMnuItmPrint_Layouts_Save.Click += (sdr, eva) => ColLayoutsSavedByName_SaveCurLayout(new[]
                 {(miDgvMnuItmPrint, "چاپ ستون بندی"), (miDgvMnuItmPrint_Layouts_Delete, "حذف ستون بندی")});
-            // _horizon is false for deleting one layout and true for delete-all; in both cases the
+            // deleteAll is false for deleting one layout and true for delete-all; in both cases the
             // same pair of menus is refreshed.
             miDgvMnuItmPrint_Layouts_Delete.DropDownItemClicked += (sdr, eva) => ColLayoutsSavedByName_DeletSavedItm(eva.ClickedItem as hMenuItem,
-                _horizon: false, new[] { (miDgvMnuItmPrint, "چاپ ستون بندی"), (miDgvMnuItmPrint_Layouts_Delete, "حذف ستون بندی") });
-            miDgvMnuItmPrint_Layouts_DelAll.Click += (sdr, eva) => ColLayoutsSavedByName_DeletSavedItm(sdr as hMenuItem, _horizon: true,
+                deleteAll: false, new[] { (miDgvMnuItmPrint, "چاپ ستون بندی"), (miDgvMnuItmPrint_Layouts_Delete, "حذف ستون بندی") });
+            miDgvMnuItmPrint_Layouts_DelAll.Click += (sdr, eva) => ColLayoutsSavedByName_DeletSavedItm(sdr as hMenuItem, deleteAll: true,
                 _itemsToUpdate: new[] { (miDgvMnuItmPrint, "چاپ ستون بندی"), (miDgvMnuItmPrint_Layouts_Delete, "حذف ستون بندی") });
             #endregion
 
@@ -938,8 +938,8 @@ namespace Fenvonex
             miDgvMnuItmColsManage_Layouts_Save.Click += (sdr, eva) => ColLayoutsSavedByName_SaveCurLayout(new[]
             { (miDgvMnuItmColsManage_Layouts_Load, "انتخاب ستون بندی"), (miDgvMnuItmColsManage_Layouts_Delete, "حذف ستون بندی") });
             miDgvMnuItmColsManage_Layouts_Delete.DropDownItemClicked += (sdr, eva) => ColLayoutsSavedByName_DeletSavedItm(eva.ClickedItem as hMenuItem,
-                             _horizon: false, new[] { (miDgvMnuItmColsManage_Layouts_Load, "انتخاب ستون بندی"), (miDgvMnuItmColsManage_Layouts_Delete, "حذف ستون بندی") });
-            miDgvMnuItmColsManage_Layouts_DelAll.Click += (sdr, eva) => ColLayoutsSavedByName_DeletSavedItm(sdr as hMenuItem, _horizon: true,
+                             deleteAll: false, new[] { (miDgvMnuItmColsManage_Layouts_Load, "انتخاب ستون بندی"), (miDgvMnuItmColsManage_Layouts_Delete, "حذف ستون بندی") });
+            miDgvMnuItmColsManage_Layouts_DelAll.Click += (sdr, eva) => ColLayoutsSavedByName_DeletSavedItm(sdr as hMenuItem, deleteAll: true,
                                _itemsToUpdate: new[] { (miDgvMnuItmColsManage_Layouts_Load, "انتخاب ستون بندی"), (miDgvMnuItmColsManage_Layouts_Delete, "حذف ستون بندی") });
 
             #endregion

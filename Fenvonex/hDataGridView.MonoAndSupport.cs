@@ -359,7 +359,7 @@ namespace Fenvonex
         /// <summary>
         /// Height a cell needs for its content.
         /// </summary>
-        private int iz(DataGridViewCell cell) => cell.PreferredSize.Height;
+        private int PreferredCellHeight(DataGridViewCell cell) => cell.PreferredSize.Height;
         #endregion
 
         #region Print titles
@@ -845,12 +845,12 @@ namespace Fenvonex
         }
 
         /// <summary>
-        /// Deletes the picked layout, or with _horizon every saved layout, and lists the rest.
+        /// Deletes the picked layout, or with deleteAll every saved layout, and lists the rest.
         /// </summary>
-        private void ColLayoutsSavedByName_DeletSavedItm(hMenuItem Item, bool _horizon, (hMenuItem, string)[] _itemsToUpdate)
+        private void ColLayoutsSavedByName_DeletSavedItm(hMenuItem Item, bool deleteAll, (hMenuItem, string)[] _itemsToUpdate)
         {
             var lst = ColumnsSavedByNameLayoutListAsCols;
-            if (_horizon)
+            if (deleteAll)
                 lst.Clear();
             else
             {

@@ -239,7 +239,7 @@ namespace Fenvonex
                 DataGridViewRow curRow = Rows[i];
                 // Each row takes the tallest height reported for the chosen columns' cells in that
                 // row.
-                curRow.Height = all.Max(x => iz(curRow.Cells[x.Index]));
+                curRow.Height = all.Max(x => PreferredCellHeight(curRow.Cells[x.Index]));
             }
         }
         public void ColumnsAutoSizeModeSuspend()
