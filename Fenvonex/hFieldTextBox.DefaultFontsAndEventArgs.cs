@@ -18,13 +18,13 @@ namespace Fenvonex
         /// </summary>
         public static char[] _CaptionTrimChars = new char[] { ':', ' ' };
 
-        private static readonly Font __ObsVal_CaptionFont = new Font("hNazanin", 9.75F, ((FontStyle)(FontStyle.Bold)));
+        private static readonly Font __ObsVal_CaptionFont = new Font("hNazanin", 9.75F, FontStyle.Bold);
         private static readonly Font __DefVal_CaptionFont = null; 
 
-        private static readonly Font __ObsVal_CaptionAfterFont = new Font("hNazanin", 9.75F, ((FontStyle)(FontStyle.Bold)));
+        private static readonly Font __ObsVal_CaptionAfterFont = new Font("hNazanin", 9.75F, FontStyle.Bold);
         private static readonly Font __DefVal_CaptionAfterFont = null;
 
-        private static readonly Font __ObsVal_TextFont = new Font("hNazanin", 11F, ((FontStyle)(FontStyle.Bold)));
+        private static readonly Font __ObsVal_TextFont = new Font("hNazanin", 11F, FontStyle.Bold);
         private static readonly Font __DefVal_TextFont = null;
     }
 
