@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-
-namespace Fenvonex
-{
-    public partial class frmShoraka : FormTemplate
-    {
-    }
-}
