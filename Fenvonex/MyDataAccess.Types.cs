@@ -241,7 +241,7 @@ namespace Fenvonex
         {
             public enum enTolidTypes { Tolid, TolidKala, NimehSakht, AshrafTolid }
             // The batch production reads a formula's RadifType by these values: its product rows are kept as 9 and its
-            // material rows as 0 (FormulRadifTypeNo, frmFormolTolid.LoadFormul); the header row is -1 (frmFormolTolid.2.cs).
+            // material rows as 0 (FormulRadifTypeNo, frmFormolTolid.LoadFormul); the header row is -1 (frmFormolTolid.SaveFormulRow.cs).
             public enum enTolidRadifTypes
             {
                 None = -1, Mahsool = 1, Masrafi = 2, Avamel = 3, Hesab = 4, Zayeat = 5, Sayer = 6, MahsooleBadiParkhashForFormul = 9, MahsooleFormuleKeKhatTolidKhahadShod = 8,

@@ -4,7 +4,7 @@ namespace Fenvonex
 {
 	partial class frmShoraka
 	{
-#if false // older repeat: components and Dispose stand in frmShoraka.cs / frmShoraka.2.cs
+#if false // older repeat: components and Dispose stand in frmShoraka.cs / frmShoraka.LoadAndButtons.cs
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -32,7 +32,7 @@ namespace Fenvonex
 		/// </summary>
 		private void InitializeComponentPart4()
 		{
-#if false // older repeat: the controls are created in frmShoraka.Designer.cs and laid out in frmShoraka.3.cs
+#if false // older repeat: the controls are created in frmShoraka.Designer.cs and laid out in frmShoraka.Designer.FieldTableAndPhoto.cs
             this.panelTop = new DevComponents.DotNetBar.PanelEx();
             this.levelBar1 = new DevComponents.DotNetBar.Controls.ReflectionImage();
             this.labelItemLevel1 = new DevComponents.DotNetBar.LabelItem();
@@ -1091,7 +1091,7 @@ namespace Fenvonex
             this.hftbKarShoghl.Padding = new System.Windows.Forms.Padding(0, 1, 0, 1);
             this.hftbKarShoghl.Size = new System.Drawing.Size(263, 22);
             this.hftbKarShoghl.TabIndex = 54;
-#if false // older repeat: the form frame of the earlier 3-column layout; frmShoraka.6.cs sets the form
+#if false // older repeat: the form frame of the earlier 3-column layout; frmShoraka.Designer.FilterPrintAndForm.cs sets the form
             this.hftbKarShoghl.TextMaxLength = 150;
             // 
             // frmShoraka

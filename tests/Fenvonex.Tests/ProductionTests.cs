@@ -19,7 +19,7 @@ namespace Fenvonex.Tests
         {
             var f = new MyDataAccess.Tolid.TolidFormul();
             var type = MyDataAccess.Tolid.enTolidTypes.Tolid;
-            // The first row (the product) starts the formula (frmFormolTolid.2.cs SaveFormulRow), the next are added to it (frmFormolTolid.cs).
+            // The first row (the product) starts the formula (frmFormolTolid.SaveFormulRow.cs), the next are added to it (frmFormolTolid.cs).
             var id = f.SaveFormul(type, "1403/04/01", "P1", "میز", 71, "انبار تولید", 10, "فرمول آزمون", 1, MyDataAccess.Tolid.enTolidRadifTypes.SefareshMahsol,
                 "P1", "میز", 71, "انبار تولید", true, false, 1, "عدد", 0, "", 0, 0, "");
             Assert.True(id > 0);
