@@ -2,8 +2,8 @@ using System;
 
 namespace Fenvonex
 {
-    // What frmHoghoghImport's send button (to the pay sheet) needs of this screen and the first
-    // commit lacks: a row for a person, with the work read from the time sheet.
+    // What frmHoghoghImport's send button (to the pay sheet) needs of this screen: a row for a
+    // person, with the work read from the time sheet.
     public partial class frmHoghogh
     {
         /// <summary>

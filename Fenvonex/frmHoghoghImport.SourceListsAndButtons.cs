@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Fenvonex
 {
-    // What frmHoghoghImport's code calls and the first commit lacks: the shift-length labels, the
+    // What frmHoghoghImport's code calls: the shift-length labels, the
     // server and database lists of the device database source, the check of one row's punches, and
     // the buttons (pick file, compute each person's work, send it to the pay sheet).
     public partial class frmHoghoghImport

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Fenvonex
 {
-    // The second part of frmHoghoghPeimankari's designer code, which the first commit lacks
+    // The second part of frmHoghoghPeimankari's designer code
     // (frmHoghoghPeimankari.Designer.cs calls it between its own part and Part3): the totals row
     // under the list grid and the side bar's fields, laid out as on the monthly sheet.
     public partial class frmHoghoghPeimankari : FormTemplate
