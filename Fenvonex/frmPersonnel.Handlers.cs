@@ -18,7 +18,7 @@ namespace Fenvonex
             {
                 // The format keeps up to ten decimals and thousands separators, so "1234.5%"
                 // becomes "1,234.5%" and the suffix is added back after parsing the bare number.
-                hftbBimehKarkonan.Text = ((string)hftbBimehKarkonan.Text.Trim('%')).MyToDecimal().ToString("###,###,##0.##########;-###,###,##0.##########") + "%";
+                hftbBimehKarkonan.Text = hftbBimehKarkonan.Text.Trim('%').MyToDecimal().ToString("###,###,##0.##########;-###,###,##0.##########") + "%";
             }
             else if (hftbBimehKarkonan.NumericValue > decimal.Zero)
             {
@@ -33,7 +33,7 @@ namespace Fenvonex
             {
                 // The employer field is stored as text, so it is only normalized here and never
                 // split into percent and amount like the employee field.
-                hftbBimehKarfarma.Text = ((string)hftbBimehKarfarma.Text.Trim('%')).MyToDecimal().ToString() + "%";
+                hftbBimehKarfarma.Text = hftbBimehKarfarma.Text.Trim('%').MyToDecimal().ToString() + "%";
             }
             else if (hftbBimehKarfarma.NumericValue > decimal.Zero)
             {
@@ -260,7 +260,7 @@ namespace Fenvonex
                 result = mdap.SavePersonnel(resultID, cbGroup.SelectedValue?.ToString() ?? "",
                     this.hftbShomarehKart.Text, this.hftbLastName.Text, this.hftbFirstName.Text,
                     chMaliatMoaf.Checked, chBimeh.Checked,
-                    this.hftbBimehKarkonan.Text.EndsWith("%") ? ((string)this.hftbBimehKarkonan.Text.Trim('%')).MyToDecimal() : 0,
+                    this.hftbBimehKarkonan.Text.EndsWith("%") ? this.hftbBimehKarkonan.Text.Trim('%').MyToDecimal() : 0,
                     this.hftbBimehKarkonan.Text.EndsWith("%") ? decimal.Zero : this.hftbBimehKarkonan.NumericValue,
                     this.hftbBimehKarfarma.Text,
                     this.hftbSemat.Text, this.cbJensiat.Text, this.hftbMelliat.Text, this.hftbNamePedar.Text,
@@ -308,7 +308,7 @@ namespace Fenvonex
                 resultID = mdap.SavePersonnel(cbGroup.SelectedValue?.ToString() ?? "",
                     this.hftbShomarehKart.Text, this.hftbLastName.Text, this.hftbFirstName.Text,
                     chMaliatMoaf.Checked, chBimeh.Checked,
-                    this.hftbBimehKarkonan.Text.EndsWith("%") ? ((string)this.hftbBimehKarkonan.Text.Trim('%')).MyToDecimal() : 0,
+                    this.hftbBimehKarkonan.Text.EndsWith("%") ? this.hftbBimehKarkonan.Text.Trim('%').MyToDecimal() : 0,
                     this.hftbBimehKarkonan.Text.EndsWith("%") ? decimal.Zero : this.hftbBimehKarkonan.NumericValue,
                     this.hftbBimehKarfarma.Text,
                     this.hftbSemat.Text, this.cbJensiat.Text, this.hftbMelliat.Text, this.hftbNamePedar.Text,
