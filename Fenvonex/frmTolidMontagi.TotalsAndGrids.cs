@@ -12,7 +12,7 @@ namespace Fenvonex
         {
             // The Tag holds the markup as a percentage and is turned into a fraction here. For
             // example, a Tag of 20 gives 0.2, so prices below are scaled by 1.2.
-            Decimal dNerkhForosh = ((Control)this.lblNerkhForosh).Tag.MyToDecimal() / 100;
+            Decimal dNerkhForosh = this.lblNerkhForosh.Tag.MyToDecimal() / 100;
             decimal decSumMavadOnBTS = 0, decSumMavadOnLNB = 0, decSumZayeatOnBTS = 0, decSumMoallefeOnBTS = 0, decSumDastmozd = 0
                 , decFinalBTSOnBTS = 0, decFinalBTSOnLNB = 0, decSumHazine = 0;
 
@@ -120,7 +120,7 @@ namespace Fenvonex
         /// </summary>
         private void CalcOveralls(int dgvMavadRowIDx, bool RecalcBTS)
         {
-            Decimal dNerkhForosh = ((Control)this.lblNerkhForosh).Tag.MyToDecimal() / 100;
+            Decimal dNerkhForosh = this.lblNerkhForosh.Tag.MyToDecimal() / 100;
             decimal decSumMavadOnBTS = 0, decSumMavadOnLNB = 0, decSumZayeatOnBTS = 0, decSumMoallefeOnBTS = 0, decSumDastmozd = 0
                 , decFinalBTSOnBTS = 0, decFinalBTSOnLNB = 0, decSumHazine = 0;
 
