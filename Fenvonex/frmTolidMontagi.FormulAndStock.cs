@@ -320,11 +320,10 @@ namespace Fenvonex
             }
             if (dgvTarget == dgvZayeat || dgvTarget == null)
             {
-                var meghVez = Meghdar;
                 for (int i = 0; i < dgvZayeat.Rows.Count; i++)
                 {
-                    dgvZayeat[cZTedadKol1.Name, i].Value = MyRounding(meghVez * dgvZayeat[cZTedad1Vahed1.Name, i].Value.MyToDecimal());
-                    dgvZayeat[cZTedadKol2.Name, i].Value = MyRounding(meghVez * dgvZayeat[cZTedad1Vahed2.Name, i].Value.MyToDecimal());
+                    dgvZayeat[cZTedadKol1.Name, i].Value = MyRounding(Meghdar * dgvZayeat[cZTedad1Vahed1.Name, i].Value.MyToDecimal());
+                    dgvZayeat[cZTedadKol2.Name, i].Value = MyRounding(Meghdar * dgvZayeat[cZTedad1Vahed2.Name, i].Value.MyToDecimal());
                 }
             }
             if (dgvTarget == dgvMoallefe || dgvTarget == null)
