@@ -44,8 +44,7 @@ namespace Fenvonex
         {
             DataGridViewRow dgvTolRow = dgvTol[curDgvTolRowIdx, true];
             List<DataGridViewRow> arDgvRowsToTolid = new List<DataGridViewRow>() { dgvTolRow };
-            decimal BTS4Formul = curBts;
-            dgvTolRow.Cells[cTol_BTS4NonFormul.Index].Value = BTS4Formul;
+            dgvTolRow.Cells[cTol_BTS4NonFormul.Index].Value = curBts;
             return arDgvRowsToTolid;
         }
 
@@ -81,9 +80,8 @@ namespace Fenvonex
             // item's TedadDarPack. Example: TedadKala 12 and TedadKala2 2 give a ratio of 6, so a
             // Tedad1 of 30 gives a Tedad2 of 5.
             decimal curVahedRatio = curTol4FmlRow is not null && curTol4FmlRow.TedadKala > 0 && curTol4FmlRow.TedadKala2 > 0 ? curTol4FmlRow.TedadKala / curTol4FmlRow.TedadKala2 : MyExtensionMethods.MyToDecimal(Globals.mdak.GetKalaInfo(dgvTol, cTol_KalaInfo, cTol_KalaID, rowIndex, "TedadDarPack"));
-            decimal curTedad1D = curTedad1;
             // A zero or negative ratio sets Tedad2 to 0 rather than dividing by zero.
-            decimal curTedad2D = curVahedRatio <= 0 ? 0 : curTedad1D / curVahedRatio;
+            decimal curTedad2D = curVahedRatio <= 0 ? 0 : curTedad1 / curVahedRatio;
             dgvTol[cTol_Tedad2.Name, rowIndex].Value = curTedad2D;
             vR = curTedad2D;
             return vR;
@@ -104,8 +102,7 @@ namespace Fenvonex
             // formula; a material shared by several formulas falls back to the item's pack size.
             fenvonexDataSetTolid.TolidFormulRow curMasRow = curPrntTolDtList?.Count == 1 ? curPrntTolDtList.First()?.FirstOrDefault(x => x["RelatedDgvRow"] == (object)curDgrMas) : null;
             decimal curVahedRatio = curMasRow is not null && curMasRow.TedadKala > 0 && curMasRow.TedadKala2 > 0 ? curMasRow.TedadKala / curMasRow.TedadKala2 : MyExtensionMethods.MyToDecimal(Globals.mdak.GetKalaInfo(dgvMas, cMas_KalaInfo, cMas_KalaID, rowIndex, "TedadDarPack"));
-            decimal curTedad1D = curTedad1;
-            decimal curTedad2D = curVahedRatio <= 0 ? 0 : curTedad1D / curVahedRatio;
+            decimal curTedad2D = curVahedRatio <= 0 ? 0 : curTedad1 / curVahedRatio;
             dgvMas[cMas_Tedad2.Name, rowIndex].Value = curTedad2D;
             vR = curTedad2D;
             return vR;
@@ -391,7 +388,6 @@ namespace Fenvonex
                     {
                         continue;
                     }
-                    fenvonexDataSetTolid.TolidFormulDataTable curTolDt = curFmlDt;
 
                     // The first product row of the formula reuses the row the user picked in; each
                     // further product row gets a new grid row appended after it.
@@ -402,20 +398,20 @@ namespace Fenvonex
                     dgvTol[cTol_FormulID.Name, CurRowIdx].ReadOnly = !(curTolDgvRowList.Count == 0);
                     // Links the formula row back to its grid row; later lookups find a row's own
                     // formula line by comparing this reference.
-                    curTolDt[i]["RelatedDgvRow"] = dgvTol[CurRowIdx, true];
+                    curFmlDt[i]["RelatedDgvRow"] = dgvTol[CurRowIdx, true];
                     dgvTol[cTol_FormulID.Name, CurRowIdx].Tag = dgvTol[cTol_FormulID.Name, CurRowIdx].Value = curFmlID;
-                    dgvTol[cTol_Formul.Name, CurRowIdx].Value = curTolDt;
-                    string curKalaID = curTolDt[i].IDKala;
+                    dgvTol[cTol_Formul.Name, CurRowIdx].Value = curFmlDt;
+                    string curKalaID = curFmlDt[i].IDKala;
                     dgvTol[cTol_KalaID.Name, CurRowIdx].Value = curKalaID;
                     // A quantity of zero or less in the formula is shown as 1.
-                    dgvTol[cTol_Tedad1.Name, CurRowIdx].Value = curTolDt[i].TedadKala <= 0 ? 1 : curTolDt[i].TedadKala;
-                    dgvTol[cTol_Tedad2.Name, CurRowIdx].Value = curTolDt[i].TedadKala2;
+                    dgvTol[cTol_Tedad1.Name, CurRowIdx].Value = curFmlDt[i].TedadKala <= 0 ? 1 : curFmlDt[i].TedadKala;
+                    dgvTol[cTol_Tedad2.Name, CurRowIdx].Value = curFmlDt[i].TedadKala2;
                     if (MyExtensionMethods.MyToDecimal(dgvTol[cTol_Tedad1.Name, CurRowIdx].Value) <= 0)
                     {
                         dgvTol[cTol_Tedad1.Name, CurRowIdx].Value = 1;
                         dgvTol[cTol_Tedad2.Name, CurRowIdx].Value = Globals.mdak.CalcKalaTedad2FromTedad1(1, DefaulSez, curKalaID, true, (int)MyDataAccess.Tolid.enTolidRadifTypes.MavadAvaliyehBadhiForFormulPackaging);
                     }
-                    curTolDgvRowList.Add((CurRowIdx, curFmlID, curTolDt));
+                    curTolDgvRowList.Add((CurRowIdx, curFmlID, curFmlDt));
                     ShowMojodiKala4DgvTolid(CurRowIdx);
                 }
                 AddFormuleTolidKalaToDgvMas(curTolDgvRowList, curFmlDt, true);

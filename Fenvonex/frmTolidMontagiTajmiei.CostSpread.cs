@@ -134,8 +134,7 @@ namespace Fenvonex
                         MyConvert.GetFirstGTZeroValue(x.curTolRowRelDgvMasRowRelFmlRows.Sum(z => z["FmlResTedad1"].MyToDecimal()), 1)).Sum();
                 curMasTotalFmlTedad1InTolRowGroup += curTolDgr.Cells[cTol_Tedad1.Name].Value.MyToDecimal();
 
-                decimal curTolRowBts = curTolRowBts4TolidInPercent;
-                sumCurTolRowGroupBts += curTolRowBts;
+                sumCurTolRowGroupBts += curTolRowBts4TolidInPercent;
                 rVal.Add((curTolDgr, curTolDgrFmlRowRelated, curTolRowTedadMasrafOnFml1, curTolRowBts4TolidInPercent, 0));
             } //end-1 foreach
 
