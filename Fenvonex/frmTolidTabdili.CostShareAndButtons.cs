@@ -135,8 +135,7 @@ namespace Fenvonex
             List<DataGridViewRow> o = new List<DataGridViewRow>();
             o.Add(curTolDgr);
 
-            var curBTS = curBts;
-            curTolDgr.Cells[cTol_BTS4NonFormul.Index].Value = curBTS;
+            curTolDgr.Cells[cTol_BTS4NonFormul.Index].Value = curBts;
 
             return o;
         }
