@@ -8,7 +8,7 @@ namespace Fenvonex
 {
     public partial class frmPersonnel : FormTemplate
     {
-        private void dd(object sdr, KeyPressEventArgs eva)
+        private void OnCodeKeyPress(object sdr, KeyPressEventArgs eva)
         {
             // Only a digit key opens the code prompt; every other key is ignored by this handler.
             if (Char.IsNumber(eva.KeyChar))
@@ -62,7 +62,7 @@ namespace Fenvonex
         /// Page Up and Page Down go through the Previous and Next buttons, so navigation by key and
         /// by mouse runs the same handlers.
         /// </summary>
-        private void de(object sdr, KeyEventArgs eva)
+        private void OnNavigationKeyDown(object sdr, KeyEventArgs eva)
         {
             //نوار دکمه های قبلی و بعدی
             if (eva.KeyCode == Keys.PageUp)
@@ -79,7 +79,7 @@ namespace Fenvonex
         /// A positive debit clears the credit, so only one side of the pair holds a value; zero or
         /// negative leaves the credit unchanged.
         /// </summary>
-        private void df(object sdr0, EventArgs eva0)
+        private void OnDebitChanged(object sdr0, EventArgs eva0)
         {
             if (hFieldTextBoxMBed.NumericValue > 0)
             {
@@ -87,7 +87,7 @@ namespace Fenvonex
             }
         }
 
-        private void dg(object sdr0, EventArgs eva0)
+        private void OnCreditChanged(object sdr0, EventArgs eva0)
         {
             if (hFieldTextBoxMBes.NumericValue > 0)
             {
@@ -99,7 +99,7 @@ namespace Fenvonex
         /// A positive amount clears the percent in the same way, and the handler below does the
         /// reverse.
         /// </summary>
-        private void dh(object sdr0, EventArgs eva0)
+        private void OnAmountChanged(object sdr0, EventArgs eva0)
         {
             if (hftbMMablagh.NumericValue > 0)
             {
@@ -107,7 +107,7 @@ namespace Fenvonex
             }
         }
 
-        private void di(object sdr0, EventArgs eva0)
+        private void OnPercentChanged(object sdr0, EventArgs eva0)
         {
             if (hftbMDarsad.NumericValue > 0)
             {
