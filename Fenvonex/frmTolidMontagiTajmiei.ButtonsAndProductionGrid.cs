@@ -363,7 +363,7 @@ namespace Fenvonex
                     curDr.IDKala = curFmlDt[0].IDKalaToTolid;
                     curDr.NameKala = curFmlDt[0].NameKalaToTolid;
                     curDr.TedadKala = 1;
-                    curDr.TedadKala2 = (decimal)Globals.mdak.CalcKalaTedad2FromTedad1(1, null, curDr.IDKala, true, (int)MyDataAccess.Tolid.enTolidRadifTypes.MavadAvaliyehBadhiForFormulPackaging);
+                    curDr.TedadKala2 = Globals.mdak.CalcKalaTedad2FromTedad1(1, null, curDr.IDKala, true, (int)MyDataAccess.Tolid.enTolidRadifTypes.MavadAvaliyehBadhiForFormulPackaging);
                     curDr.MasKalaVahed1 = Globals.mdak.GetKalaVahed1(curDr.IDKala, true);
                     curDr.MasKalaVahed2 = Globals.mdak.GetKalaVahed2(curDr.IDKala, true);
                     curDr.AnbarID = curDr.TolidAnbarID;
