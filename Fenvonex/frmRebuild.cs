@@ -1071,7 +1071,7 @@ namespace Fenvonex
 
         }
 
-#if false // older version of frmRebuild_Load (it hides every tab for ShowMyListAll); the form's list buttons and Shown follow frmRebuild.5.cs, whose Load is built
+#if false // older version of frmRebuild_Load (it hides every tab for ShowMyListAll); the form's list buttons and Shown follow frmRebuild.Handlers.cs, whose Load is built
         /// <summary>
         /// Load hides every tab and puts every list grid into view-only mode. Tabs are expected to
         /// be shown again later, for example through ShowHide, once their grid has rows.

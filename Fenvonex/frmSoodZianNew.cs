@@ -225,7 +225,7 @@ namespace Fenvonex
 
         #region Find BTS 2b calculated...
 
-#if false // older version of ShowListAndCalc (frmSoodZianNew.2.cs, which the form calls); it calls members no class holds (MySQLServerClass.MojoodiHesabGetByCode/DoranHesabGetByCode, hDataGridView.Sum)
+#if false // older version of ShowListAndCalc (frmSoodZianNew.ShowListAndCalc.cs, which the form calls); it calls members no class holds (MySQLServerClass.MojoodiHesabGetByCode/DoranHesabGetByCode, hDataGridView.Sum)
         /// <summary>
         /// Builds the six-row cost summary for the period between cnd4Az and cnd4Ta. It covers
         /// opening stock, purchases and goods held elsewhere, then closing stock and goods held for

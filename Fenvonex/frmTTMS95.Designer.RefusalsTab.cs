@@ -248,7 +248,7 @@ namespace Fenvonex
             this.cVahed2.ReadOnly = true;
             this.cVahed2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.cVahed2.Width = 36;
-            // the amounts read as on the purchase-returns tab (frmTTMS95.10.cs)
+            // the amounts read as on the purchase-returns tab (frmTTMS95.Designer.MissingDetailsTab.cs)
             var numberStyle2 = new System.Windows.Forms.DataGridViewCellStyle { Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, Format = "###,###,##0.##########;###,###,##0.##########-" };
             this.cTedadKala2.DataPropertyName = "TedadKala";
             this.cTedadKala2.DefaultCellStyle = numberStyle2;
