@@ -1,6 +1,7 @@
 namespace Fenvonex
 {
-    // Names that frmRebuild's code uses and no file holds.
+    // Members that frmRebuild's code uses: the edition flags, the error display, the lists' extra
+    // filter and the production document kinds.
     public partial class frmRebuild
     {
         /// <summary>The edition flags that decide whether the production and stock-document tabs are offered.</summary>

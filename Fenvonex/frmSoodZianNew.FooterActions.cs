@@ -5,8 +5,8 @@ using System.Windows.Forms;
 
 namespace Fenvonex
 {
-    // What frmSoodZianNew's code calls and the first commit lacks: the footer buttons' actions
-    // and the account turnover for one code over the form's dates.
+    // The footer buttons' actions of frmSoodZianNew and the account turnover for one code over
+    // the form's dates.
     public partial class frmSoodZianNew
     {
         /// <summary>The account of the current row of the result grid last used (sales first).</summary>
