@@ -40,7 +40,7 @@ namespace Fenvonex
         // merge before any row is removed.
         if (firstSign != rowSign)
         {
-          MyMessageBox.Shw((object) "ردیف های انتخاب شده برای تجمیع بایستی همگی از یک نوع و به عبارتی همگن باشند. به این معنی که دریف های مربوط به فروش با هم و ردیف های مربوط به مرجوعی فروش با هم تجمیع گردند. ردیف هایی که شما برای تجمیع انتخاب نموده اید با توجه به علامت شماره سریال ناهمگن می باشند. لطفا چک کرده و دوباره تلاش نمایید.");
+          MyMessageBox.Shw("ردیف های انتخاب شده برای تجمیع بایستی همگی از یک نوع و به عبارتی همگن باشند. به این معنی که دریف های مربوط به فروش با هم و ردیف های مربوط به مرجوعی فروش با هم تجمیع گردند. ردیف هایی که شما برای تجمیع انتخاب نموده اید با توجه به علامت شماره سریال ناهمگن می باشند. لطفا چک کرده و دوباره تلاش نمایید.");
           return;
         }
       }
@@ -82,16 +82,16 @@ namespace Fenvonex
         for (int index = count; index > 0; --index)
           this.hDataGridView7.Rows.Remove(this.hDataGridView7.SelectedRows[index - 1]);
         DataGridViewRow row = this.hdgvTaj1.Rows[this.hdgvTaj1.Rows.Add()];
-        row.Cells[this.cTajTedadFee1.Name].Value = (object) sumMablagh;
-        row.Cells[this.cTajMaliat1.Name].Value = (object) sumMaliat;
-        row.Cells[this.cTajAvarez1.Name].Value = (object) sumAvarez;
+        row.Cells[this.cTajTedadFee1.Name].Value = sumMablagh;
+        row.Cells[this.cTajMaliat1.Name].Value = sumMaliat;
+        row.Cells[this.cTajAvarez1.Name].Value = sumAvarez;
         // The total is the amount plus tax plus levy. For example, 1000 + 90 + 10 = 1100.
-        row.Cells[this.cTajMablagh1.Name].Value = (object) (sumMablagh + sumMaliat + sumAvarez);
-        row.Cells[this.cTajTedadRadif1.Name].Value = (object) count;
+        row.Cells[this.cTajMablagh1.Name].Value = sumMablagh + sumMaliat + sumAvarez;
+        row.Cells[this.cTajTedadRadif1.Name].Value = count;
         // The copied source rows and the flag marking the row as coming from the excluded list are
         // stored in hidden cells, so the summary row can be traced back to its original rows.
-        row.Cells[this.cTajRowsDataTable1.Name].Value = (object) factorDataTable;
-        row.Cells[this.cTajFromEmtena1.Name].Value = (object) true;
+        row.Cells[this.cTajRowsDataTable1.Name].Value = factorDataTable;
+        row.Cells[this.cTajFromEmtena1.Name].Value = true;
         // Both grids are recalculated because rows left one grid and a summary row was added to
         // the other.
         this.CalcOveralls(this.hDataGridView7);
@@ -124,13 +124,13 @@ namespace Fenvonex
         for (int index = count; index > 0; --index)
           this.hDataGridView7.Rows.Remove(this.hDataGridView7.SelectedRows[index - 1]);
         DataGridViewRow row = this.hdgvTaj2.Rows[this.hdgvTaj2.Rows.Add()];
-        row.Cells[this.cTajTedadFee2.Name].Value = (object) sumMablagh;
-        row.Cells[this.cTajMaliat2.Name].Value = (object) sumMaliat;
-        row.Cells[this.cTajAvarez2.Name].Value = (object) sumAvarez;
-        row.Cells[this.cTajMablagh2.Name].Value = (object) (sumMablagh + sumMaliat + sumAvarez);
-        row.Cells[this.cTajTedadRadif2.Name].Value = (object) count;
-        row.Cells[this.cTajRowsDataTable2.Name].Value = (object) factorDataTable;
-        row.Cells[this.cTajFromEmtena2.Name].Value = (object) true;
+        row.Cells[this.cTajTedadFee2.Name].Value = sumMablagh;
+        row.Cells[this.cTajMaliat2.Name].Value = sumMaliat;
+        row.Cells[this.cTajAvarez2.Name].Value = sumAvarez;
+        row.Cells[this.cTajMablagh2.Name].Value = sumMablagh + sumMaliat + sumAvarez;
+        row.Cells[this.cTajTedadRadif2.Name].Value = count;
+        row.Cells[this.cTajRowsDataTable2.Name].Value = factorDataTable;
+        row.Cells[this.cTajFromEmtena2.Name].Value = true;
         this.CalcOveralls(this.hDataGridView7);
         this.CalcOveralls(this.hdgvTaj2);
       }
