@@ -25,12 +25,12 @@ namespace Fenvonex
             // The opening amount comes from the grid's column total, not from the database, so it
             // reflects only the rows currently in dgvKal.
             GarBed = dgvKal.CalcColumnSum(cKal_Avl_MabVar, null);
-            GarBes = (decimal)0;
+            GarBes = 0;
             MyFunctions.CheckAndSwapManfi(ref GarBed, ref GarBes);
             // ManBed copies GarBed after the first pair has been adjusted. Moving this line above
             // the previous call would copy the unadjusted total.
             ManBed = GarBed;
-            ManBes = (decimal)0;
+            ManBes = 0;
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);
         }
 
@@ -39,40 +39,40 @@ namespace Fenvonex
             // This follows the same pattern as bi, but it totals cKal_Gar_MabVar instead of the
             // opening column.
             GarBed = dgvKal.CalcColumnSum(cKal_Gar_MabVar, null);
-            GarBes = (decimal)0;
+            GarBes = 0;
             MyFunctions.CheckAndSwapManfi(ref GarBed, ref GarBes);
             ManBed = GarBed;
-            ManBes = (decimal)0;
+            ManBes = 0;
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);
         }
         internal static void bk(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
         {
-            GarBed = (decimal)0;
-            GarBes = (decimal)0;
+            GarBed = 0;
+            GarBes = 0;
             MyFunctions.CheckAndSwapManfi(ref GarBed, ref GarBes);
             // GarBed is zero here, so all four outputs start from zero.
             ManBed = GarBed;
-            ManBes = (decimal)0;
+            ManBes = 0;
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);
         }
         private void bl(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
         {
-            GarBed = (decimal)0;
+            GarBed = 0;
             // This total goes on the Bes side, and both Man values are derived from it, mirroring
             // bi and bj.
             GarBes = dgvKal.CalcColumnSum(cKal_All_MabMoj, null);
             MyFunctions.CheckAndSwapManfi(ref GarBed, ref GarBes);
-            ManBed = (decimal)0;
+            ManBed = 0;
             // This copies the adjusted GarBes, so the Man pair matches the Gar pair.
             ManBes = GarBes;
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);
         }
         internal static void bm(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
         {
-            GarBed = (decimal)0;
-            GarBes = (decimal)0;
+            GarBed = 0;
+            GarBes = 0;
             MyFunctions.CheckAndSwapManfi(ref GarBed, ref GarBes);
-            ManBed = (decimal)0;
+            ManBed = 0;
             // GarBed is zero at this point, so every output of this method is zero.
             ManBes = GarBed;
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);

@@ -121,7 +121,7 @@ namespace Fenvonex
                     {
                         var vKal = tmpKala.Item1[i];
                         var vdgv = dgvKal[dgvKal.FindInRows(new[] { new KeyValuePair<DataGridViewColumn, object>(cKal_ID, vKal.Item1), new KeyValuePair<DataGridViewColumn, object>(cKal_AID, vKal.Item3) }.ToList(), false, 0, false, false, true), true];
-                        var vrow = (DataRow)((DataRowView)vdgv.DataBoundItem).Row;
+                        var vrow = ((DataRowView)vdgv.DataBoundItem).Row;
                         vrow[cKal_Avl_MabSad.DataPropertyName] = vKal.Item5;
                         vrow[cKal_Gar_MabSad.DataPropertyName] = vKal.Item6;
                         vrow[cKal_All_MabSad.DataPropertyName] = vKal.Item7;
