@@ -428,10 +428,10 @@ namespace Fenvonex
             // Constraints are disabled before the table is cleared and refilled row by row.
             MySQLServerClass.DisableDatatableConstraints(this.fenvonexDataSet11.viewFullFactor);
             fenvonexDataSet11.viewFullFactor.Clear();
-            string b = "";
-            string c = "";
-            string e = "";
-            string g = "";
+            string curOstanID = "";
+            string curOstanName = "";
+            string curShahrID = "";
+            string curShahrName = "";
 
             for (int i = 0; i < viewFullFactorBindingSource.Count; i++)
             {
@@ -442,41 +442,41 @@ namespace Fenvonex
                 if (IsSuitableForEmtena(curRow))
                 {
                     {
-                        var withBlock16 = (AlbeBex._MyDataSets.fenvonexDataSet1.viewFullFactorRow)fenvonexDataSet11.viewFullFactor.NewRow();
+                        var newRow = (AlbeBex._MyDataSets.fenvonexDataSet1.viewFullFactorRow)fenvonexDataSet11.viewFullFactor.NewRow();
                         fenvonexDataSet11.viewFullFactor.Columns.Cast<DataColumn>().All(x =>
                         {
-                            withBlock16[x.ColumnName] = curRow[x.ColumnName];
+                            newRow[x.ColumnName] = curRow[x.ColumnName];
                             return true;
                         });
-                        e = curRow["ShahrestanID"].MyToString();
-                        g = curRow["Shahrestan"].MyToString();
-                        b = curRow["OstanID"].MyToString();
-                        c = curRow["Ostan"].MyToString();
+                        curShahrID = curRow["ShahrestanID"].MyToString();
+                        curShahrName = curRow["Shahrestan"].MyToString();
+                        curOstanID = curRow["OstanID"].MyToString();
+                        curOstanName = curRow["Ostan"].MyToString();
                         // The row's location is repaired with the same steps and Tehran defaults
                         // as GetMoshtariInfo, applied to the copied row.
-                        CheckOstanShahrestan(ref b, ref c, ref e, ref g);
-                        if ((e.MyIsNullEmptyWhiteSpace()))
+                        CheckOstanShahrestan(ref curOstanID, ref curOstanName, ref curShahrID, ref curShahrName);
+                        if ((curShahrID.MyIsNullEmptyWhiteSpace()))
                         {
-                            e = "1001000";
-                            g = "تهران";
+                            curShahrID = "1001000";
+                            curShahrName = "تهران";
                         }
 
-                        if ((b.MyIsNullEmptyWhiteSpace()))
+                        if ((curOstanID.MyIsNullEmptyWhiteSpace()))
                         {
-                            b = "10";
-                            c = "تهران";
+                            curOstanID = "10";
+                            curOstanName = "تهران";
                         }
 
-                        if (g.MyIsNullEmptyWhiteSpace())
-                            FindShahrName(e, ref g);
-                        if (c.MyIsNullEmptyWhiteSpace())
-                            FindOstanName(b, ref c);
+                        if (curShahrName.MyIsNullEmptyWhiteSpace())
+                            FindShahrName(curShahrID, ref curShahrName);
+                        if (curOstanName.MyIsNullEmptyWhiteSpace())
+                            FindOstanName(curOstanID, ref curOstanName);
 
-                        withBlock16.ShahrestanID = e;
-                        withBlock16.Shahrestan = g;
-                        withBlock16.OstanID = b;
-                        withBlock16.Ostan = c;
-                        fenvonexDataSet11.viewFullFactor.Rows.Add(withBlock16);
+                        newRow.ShahrestanID = curShahrID;
+                        newRow.Shahrestan = curShahrName;
+                        newRow.OstanID = curOstanID;
+                        newRow.Ostan = curOstanName;
+                        fenvonexDataSet11.viewFullFactor.Rows.Add(newRow);
                         if (chDontAddEmtenaToLists.Checked)
                         {
                             viewFullFactorBindingSource.Remove(curRow);
@@ -497,14 +497,14 @@ namespace Fenvonex
                 if (IsSuitableForEmtena(curRow))
                 {
                     {
-                        var withBlock17 = (AlbeBex._MyDataSets.fenvonexDataSet1.viewFullFactorRow)fenvonexDataSet11.viewFullFactor.NewRow();
+                        var newRow = (AlbeBex._MyDataSets.fenvonexDataSet1.viewFullFactorRow)fenvonexDataSet11.viewFullFactor.NewRow();
                         fenvonexDataSet11.viewFullFactor.Columns.Cast<DataColumn>().All(x =>
                         {
                             // The return view lacks some columns of viewFullFactor. Only shared
                             // column names are copied, and the rest keep the new row's defaults.
                             if (fenvonexDataSetMarjoei.viewFullFactoreMarjoeieForosh.Columns.Contains(x.ColumnName))
                             {
-                                withBlock17[x.ColumnName] = curRow[x.ColumnName];
+                                newRow[x.ColumnName] = curRow[x.ColumnName];
                             }
 
                             return true;
@@ -513,39 +513,39 @@ namespace Fenvonex
                         // viewFullFactor table with sales invoices. CheckEmtenaTekrar reads the
                         // sign to pick the grid to search; for example, return invoice 57 is
                         // stored as -57.
-                        withBlock17.ID = -curRow["ID"].MyToLong();
+                        newRow.ID = -curRow["ID"].MyToLong();
                         // The return view names its amounts Maliat, Avarez and TedadFee, so they
                         // are mapped onto the sales column names here.
-                        withBlock17.MablagheMaliat = curRow["Maliat"].MyToDecimal();
-                        withBlock17.MablagheAvarez = curRow["Avarez"].MyToDecimal();
-                        withBlock17.Mablagh = curRow["TedadFee"].MyToDecimal();
-                        withBlock17.IsKala = true;
-                        e = curRow["ShahrestanID"].MyToString();
-                        g = curRow["Shahrestan"].MyToString();
-                        b = curRow["OstanID"].MyToString();
-                        c = curRow["Ostan"].MyToString();
-                        CheckOstanShahrestan(ref b, ref c, ref e, ref g);
-                        if ((e.MyIsNullEmptyWhiteSpace()))
+                        newRow.MablagheMaliat = curRow["Maliat"].MyToDecimal();
+                        newRow.MablagheAvarez = curRow["Avarez"].MyToDecimal();
+                        newRow.Mablagh = curRow["TedadFee"].MyToDecimal();
+                        newRow.IsKala = true;
+                        curShahrID = curRow["ShahrestanID"].MyToString();
+                        curShahrName = curRow["Shahrestan"].MyToString();
+                        curOstanID = curRow["OstanID"].MyToString();
+                        curOstanName = curRow["Ostan"].MyToString();
+                        CheckOstanShahrestan(ref curOstanID, ref curOstanName, ref curShahrID, ref curShahrName);
+                        if ((curShahrID.MyIsNullEmptyWhiteSpace()))
                         {
-                            e = "1001000";
-                            g = "تهران";
+                            curShahrID = "1001000";
+                            curShahrName = "تهران";
                         }
 
-                        if ((b.MyIsNullEmptyWhiteSpace()))
+                        if ((curOstanID.MyIsNullEmptyWhiteSpace()))
                         {
-                            b = "10";
-                            c = "تهران";
+                            curOstanID = "10";
+                            curOstanName = "تهران";
                         }
 
-                        if (g.MyIsNullEmptyWhiteSpace())
-                            FindShahrName(e, ref g);
-                        if (c.MyIsNullEmptyWhiteSpace())
-                            FindOstanName(b, ref c);
-                        withBlock17.ShahrestanID = e;
-                        withBlock17.Shahrestan = g;
-                        withBlock17.OstanID = b;
-                        withBlock17.Ostan = c;
-                        fenvonexDataSet11.viewFullFactor.Rows.Add(withBlock17);
+                        if (curShahrName.MyIsNullEmptyWhiteSpace())
+                            FindShahrName(curShahrID, ref curShahrName);
+                        if (curOstanName.MyIsNullEmptyWhiteSpace())
+                            FindOstanName(curOstanID, ref curOstanName);
+                        newRow.ShahrestanID = curShahrID;
+                        newRow.Shahrestan = curShahrName;
+                        newRow.OstanID = curOstanID;
+                        newRow.Ostan = curOstanName;
+                        fenvonexDataSet11.viewFullFactor.Rows.Add(newRow);
                         if (chDontAddEmtenaToLists.Checked)
                         {
                             viewFullFactoreMarjoeieForoshBindingSource.Remove(curRow);
