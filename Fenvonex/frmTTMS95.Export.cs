@@ -58,24 +58,24 @@ namespace Fenvonex
                 "   Yes : ایجاد فایل اکسس توسط نرم افزار" + "\n" +
                 "   No : ارسال اطلاعات به فایل مورد نظر شما", MessageBoxButtons.YesNo))
             {
-                var o = new SaveFileDialog();
-                o.InitialDirectory = Environment.GetEnvironmentVariable("USERPROFILE") + "\\Desktop";
-                o.DefaultExt = "*.mdb";
-                o.Filter = "فایل معاملات فصلی|*.mdb|همه فایل ها|*.*";
-                o.Title = "حاسب - انتخاب مسیر فایل اکسس برای ارسال اطلاعات معاملات فصلی TTMS";
-                o.FileName = o.InitialDirectory + "\\TTMS_91Ta95.mdb";
+                var sfd = new SaveFileDialog();
+                sfd.InitialDirectory = Environment.GetEnvironmentVariable("USERPROFILE") + "\\Desktop";
+                sfd.DefaultExt = "*.mdb";
+                sfd.Filter = "فایل معاملات فصلی|*.mdb|همه فایل ها|*.*";
+                sfd.Title = "حاسب - انتخاب مسیر فایل اکسس برای ارسال اطلاعات معاملات فصلی TTMS";
+                sfd.FileName = sfd.InitialDirectory + "\\TTMS_91Ta95.mdb";
                 // Overwriting is confirmed by the prompt below instead. That prompt runs only for
                 // a file that already exists.
-                o.OverwritePrompt = false; // توسط خود حاسب کنترل می گردد
-                if (o.ShowDialog() == DialogResult.Cancel) return;
+                sfd.OverwritePrompt = false; // توسط خود حاسب کنترل می گردد
+                if (sfd.ShowDialog() == DialogResult.Cancel) return;
                 // A new file is always a copy of the bundled empty template, so the table layout
                 // the inserts expect comes from that template.
                 string OriginalFilePath = Globals.LocalHelperFilesFolderPath + "\\TTMS\\TTMS.mdb";
-                if (System.IO.File.Exists(o.FileName))
+                if (System.IO.File.Exists(sfd.FileName))
                 {
                     if (!MyMessageBox.ShowQuestionMessage2(
                         "مسیر انتخاب شده برای ایجاد فایل حاوی فایلی با نام مشابه فایل مقصد است. آیا مایل به رونویسی فایل جدید روی فایل قبلی هستید؟" + "\nمسیر انتخابی :\n" +
-                        o.FileName, MessageBoxButtons.YesNo))
+                        sfd.FileName, MessageBoxButtons.YesNo))
                     {
                         return;
                     }
@@ -85,27 +85,27 @@ namespace Fenvonex
                 {
                     // Overwrite is true because the user has already agreed to replace an existing
                     // file. A failed copy stops before any connection is made.
-                    System.IO.File.Copy(OriginalFilePath, o.FileName, true);
+                    System.IO.File.Copy(OriginalFilePath, sfd.FileName, true);
                 }
                 catch
                 {
                     MyMessageBox.ShowFainlureMessage("عملیات ایجاد فایل جدید");
                     return;
                 }
-                Path = o.FileName;
+                Path = sfd.FileName;
             }
             else
             {
-                var o = new OpenFileDialog();
-                o.DefaultExt = "*.mdb";
-                o.Filter = "فایل معاملات فصلی|*.mdb|دیتابیس اکسس|*.mdb|همه فایل ها|*.*";
-                o.Multiselect = false;
-                o.Title = "حاسب - انتخاب فایل اکسس برای ارسال اطلاعات معاملات فصلی TTMS";
-                o.InitialDirectory = Environment.GetEnvironmentVariable("USERPROFILE") + "\\Desktop";
-                o.FileName = o.InitialDirectory + "\\TTMS.mdb";
-                o.AddExtension = true;
-                if (o.ShowDialog(this) == DialogResult.Cancel) return;
-                Path = o.FileName;
+                var ofd = new OpenFileDialog();
+                ofd.DefaultExt = "*.mdb";
+                ofd.Filter = "فایل معاملات فصلی|*.mdb|دیتابیس اکسس|*.mdb|همه فایل ها|*.*";
+                ofd.Multiselect = false;
+                ofd.Title = "حاسب - انتخاب فایل اکسس برای ارسال اطلاعات معاملات فصلی TTMS";
+                ofd.InitialDirectory = Environment.GetEnvironmentVariable("USERPROFILE") + "\\Desktop";
+                ofd.FileName = ofd.InitialDirectory + "\\TTMS.mdb";
+                ofd.AddExtension = true;
+                if (ofd.ShowDialog(this) == DialogResult.Cancel) return;
+                Path = ofd.FileName;
             }
             // Both dialogs return early on Cancel. This guard stops an empty path from reaching
             // the connection string.
