@@ -175,11 +175,11 @@ namespace Fenvonex
                 successful = Globals.mdam.UpdateInfo(hid, queryString2);
                 if (!successful)
                 {
-                    decimal mehreBedehkaran;
-                    decimal mehreBestankaran;
+                    decimal mandehBedehkar;
+                    decimal mandehBestankar;
                     // A new customer record takes its opening debit and credit from the ledger
                     // account so the balances agree.
-                    Globals.mdah.GetHesabMandehAvvalDore(hid, out mehreBedehkaran, out mehreBestankaran);
+                    Globals.mdah.GetHesabMandehAvvalDore(hid, out mandehBedehkar, out mandehBestankar);
                     // The category slots get ID "0" with a default label, and the rest of the
                     // optional fields are left empty.
                     successful = Globals.mdam.SaveMoshtari(hid, parentID, false, lastname, "", firstname, isSherkat, isDolati, isKhareji, "0", "عادی/تعیین نشده", "0", "عادی/تعیین نشده", "0", "عادی/تعیین نشده", "0", "عادی/تعیین نشده", 0, shEghtesadi, shMelli, ostanID, ostan, shahrestanID, shahrestan, codePosti, "", address,
@@ -187,7 +187,7 @@ namespace Fenvonex
                         "", "", "", "", "",
                         "", "", "", "", "",
                         "", "",
-                        mehreBedehkaran, mehreBestankaran, 0, 0, true, "", "", "");
+                        mandehBedehkar, mandehBestankar, 0, 0, true, "", "", "");
                 }
                 // The ledger account name is updated even when saving the customer failed, and its
                 // result is ANDed in, so one failure makes the whole result false.

@@ -179,10 +179,10 @@ namespace Fenvonex
                 {
                     // The opening balances are read from the account record first so that
                     // SaveMoshtari writes them back with the same values.
-                    decimal md, md2;
-                    Globals.mdah.GetHesabMandehAvvalDore(HID, out md, out md2);
+                    decimal mandehBedehkar, mandehBestankar;
+                    Globals.mdah.GetHesabMandehAvvalDore(HID, out mandehBedehkar, out mandehBestankar);
 
-                    Result = Globals.mdam.SaveMoshtari(HID, LName, FName, MoshID, IsSherkat, IsDolati, IsKhareji, ShEgh, ShMelli, OstanID, Ostan, ShahrestanID, Shahrestan, "", Address, CodePosti, "", "", "", "", "", 0, false, md, md2, 0, 0);
+                    Result = Globals.mdam.SaveMoshtari(HID, LName, FName, MoshID, IsSherkat, IsDolati, IsKhareji, ShEgh, ShMelli, OstanID, Ostan, ShahrestanID, Shahrestan, "", Address, CodePosti, "", "", "", "", "", 0, false, mandehBedehkar, mandehBestankar, 0, 0);
                 }
                 // The account name is always updated, even after a failed customer save; the &=
                 // keeps a failure from either step, so the final message reports false if anything
