@@ -360,12 +360,12 @@ namespace Fenvonex
 
             // Month to quarter: months 1..3 and 4, 5 give 0, while 6, 7, 8 give 1, 9..11 give 2
             // and 12 gives 3 (for example 9/3 - 1 = 2).
-            int Az = Globals.Shamsi.GetMonth(ShamsiDate.Emrooz);
+            int Mah = Globals.Shamsi.GetMonth(ShamsiDate.Emrooz);
             int Fasl = 0;
-            if (Az <= 3)
+            if (Mah <= 3)
                 Fasl = 0;
             else
-                Fasl = (Az / 3) - 1;
+                Fasl = (Mah / 3) - 1;
 
             // Setting the index raises cbFasl_SelectedIndexChanged, which fills the date boxes
             // before the show button runs.

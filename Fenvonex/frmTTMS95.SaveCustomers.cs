@@ -34,13 +34,13 @@ namespace Fenvonex
             // Worked numbers for the season index: months 1 to 3 give 0, month 6 gives 1, month 9
             // gives 2 and month 12 gives 3. For months 1 to 12 the index stays within 0 to 3, so
             // it is always a valid index into the four seasons of cbFasl.
-            int m = Globals.Shamsi.GetMonth(ShamsiDate.Emrooz);
-            int f = 0;
-            if (m <= 3)
-                f = 0;
+            int Mah = Globals.Shamsi.GetMonth(ShamsiDate.Emrooz);
+            int Fasl = 0;
+            if (Mah <= 3)
+                Fasl = 0;
             else
-                f = m / 3 - 1;
-            cbFasl.SelectedIndex = f;
+                Fasl = Mah / 3 - 1;
+            cbFasl.SelectedIndex = Fasl;
 
             // The show step runs at the end, after the season has been chosen, so its first load
             // uses that season.

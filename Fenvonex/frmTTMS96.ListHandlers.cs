@@ -374,11 +374,11 @@ namespace Fenvonex
             cGroup5.ValueMember = "ID";
             cGroup5.DataSource = moshtariBindingSource;
             MyDataAccess.SetSqlActivityFlag(false);
-            int m = Globals.Shamsi.GetMonth(ShamsiDate.Emrooz);
-            int a = 0;
-            if (m <= 3) a = 0;
-            else a = ((m / 3) - 1);
-            cbFasl.SelectedIndex = a;
+            int Mah = Globals.Shamsi.GetMonth(ShamsiDate.Emrooz);
+            int Fasl = 0;
+            if (Mah <= 3) Fasl = 0;
+            else Fasl = ((Mah / 3) - 1);
+            cbFasl.SelectedIndex = Fasl;
             chShowEttelaatTakmili.Checked = false;
             btnShow.PerformClick();
         }
