@@ -12,7 +12,7 @@ namespace Fenvonex
 {
 	public partial class frmSoodZianNew : FormTemplate
 	{
-        internal static void bg(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
+        internal static void GetMandehAvvalDore(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
         {
             Globals.mdah.GetHesabMandehAvvalDore(HID, out GarBed, out GarBes, out ManBed, out ManBes);
             // The pair is adjusted only after the database lookup fills it, so callers always get
@@ -20,7 +20,7 @@ namespace Fenvonex
             MyFunctions.CheckAndSwapManfi(ref GarBed, ref GarBes);
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);
         }
-        private void bi(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
+        private void GetMojodiAvvalDoreKala(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
         {
             // The opening amount comes from the grid's column total, not from the database, so it
             // reflects only the rows currently in dgvKal.
@@ -34,10 +34,10 @@ namespace Fenvonex
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);
         }
 
-        private void bj(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
+        private void GetVaredehDoreKala(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
         {
-            // This follows the same pattern as bi, but it totals cKal_Gar_MabVar instead of the
-            // opening column.
+            // This follows the same pattern as GetMojodiAvvalDoreKala, but it totals cKal_Gar_MabVar
+            // instead of the opening column.
             GarBed = dgvKal.CalcColumnSum(cKal_Gar_MabVar, null);
             GarBes = 0;
             MyFunctions.CheckAndSwapManfi(ref GarBed, ref GarBes);
@@ -55,11 +55,11 @@ namespace Fenvonex
             ManBes = 0;
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);
         }
-        private void bl(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
+        private void GetMojodiPayanDoreKala(string HID, out decimal GarBed, out decimal GarBes, out decimal ManBed, out decimal ManBes)
         {
             GarBed = 0;
             // This total goes on the Bes side, and both Man values are derived from it, mirroring
-            // bi and bj.
+            // GetMojodiAvvalDoreKala and GetVaredehDoreKala.
             GarBes = dgvKal.CalcColumnSum(cKal_All_MabMoj, null);
             MyFunctions.CheckAndSwapManfi(ref GarBed, ref GarBes);
             ManBed = 0;
@@ -77,7 +77,7 @@ namespace Fenvonex
             ManBes = GarBed;
             MyFunctions.CheckAndSwapManfi(ref ManBed, ref ManBes);
         }
-        private void bw()
+        private void OpenfrmViewKolForActiveGrid()
         {
             // With no focused control, nothing is opened.
             if (ActiveControl != null)
@@ -92,7 +92,7 @@ namespace Fenvonex
                     OpenfrmViewKol(dgvFor.CurrentRowCells?[cFor_ID.Name].Value.MyToString());
             }
         }
-        private void bx()
+        private void OpenfrmViewGardeshWithRizForActiveGrid()
         {
             if (ActiveControl != null)
             {
