@@ -17,7 +17,7 @@ namespace Fenvonex
         /// Handles the form closing. The exit button is visible only after a finished transfer, so
         /// a visible button is what triggers the application restart.
         /// </summary>
-        void ok(object sdr, System.Windows.Forms.FormClosedEventArgs eva)
+        void frmTransferFromOldVersions_FormClosed(object sdr, System.Windows.Forms.FormClosedEventArgs eva)
         {
 
             if (btnExit?.Visible == true)
