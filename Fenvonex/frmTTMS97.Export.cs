@@ -168,12 +168,12 @@ namespace Fenvonex
                 }
                 //نمایش فرآیند در قسمت عنوان فرم
 
-                var D = hDataGridView1;
+                var dgw = hDataGridView1;
                 int DolitCode = 0;
-                bool IsSherkat = MyExtensionMethods.MyToBoolean(D[cForIsSherkat.Name, i].Value);
-                bool IsDolati = MyExtensionMethods.MyToBoolean(D[cForIsDolati.Name, i].Value);
-                bool IsKhareji = MyExtensionMethods.MyToBoolean(D[cForIsKhareji.Name, i].Value);
-                bool IsKala = MyExtensionMethods.MyToBoolean(D[cForIsKala.Name, i].Value);
+                bool IsSherkat = MyExtensionMethods.MyToBoolean(dgw[cForIsSherkat.Name, i].Value);
+                bool IsDolati = MyExtensionMethods.MyToBoolean(dgw[cForIsDolati.Name, i].Value);
+                bool IsKhareji = MyExtensionMethods.MyToBoolean(dgw[cForIsKhareji.Name, i].Value);
+                bool IsKala = MyExtensionMethods.MyToBoolean(dgw[cForIsKala.Name, i].Value);
 
                 // Regular sales and purchase rows start with the Bank defaults used by their else
                 // branch. Return rows start at 1, but every branch overwrites that value, so the
@@ -214,10 +214,10 @@ namespace Fenvonex
                 // lists in the same position. The four insert builders share this column order, so
                 // a change here usually has to be made in all four.
                 string SqlForoushInsert = " Insert Into Foroush_Detail( [Sarjam],[IsHagholAmalKari],[KalaType],[KalaKhadamatName],[KalaCode],[BargashtType],[Price],[MaliatArzeshAfzoodeh],[AvarezArzeshAfzoodeh],[SayerAvarez],[TakhfifPrice],[HCKharidarTypeCode],[KharidarPostCode],[KharidarPerCityCode],[KharidarTell],[KharidarAddress],[KharidarName],[KharidarLastNameSherkatName],[KharidarEconomicNO],[KharidarNationalCode],[HCKharidarType1Code],[StateCode],[CityCode],[ArzType],[Arz_Price],[Arz_MaliatArzeshAfzoodeh],[Arz_AvarezArzeshAfzoodeh],[Arz_SayerAvarez],[Arz_TakhfifPrice],[ArzBarabari_Price],[ArzBarabari_MaliatArzeshAfzoodeh],[ArzBarabari_AvarezArzeshAfzoodeh],[ArzBarabari_SayerAvarez],[ArzBarabari_TakhfifPrice],[FactorNo],[FactorDate],[IsSent]) " +
-                 " Values (   " + HCFaslTypeCode + ",  " + HCYearCode + ",  " + Arz + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForNameKala.Name, i].Value,100)) + "',  " + MyExtensionMethods.MyToDecimal(MyExtensionMethods.MyCheckStringLength(D[cForIDKala.Name, i].Value,10)) + ",  " + 
-                 DolitCode + " , '" + SqlText(D[cForMablagh.Name, i].Value) + "', '" + SqlText(D[cForMaliat.Name, i].Value) + "', '" + SqlText(D[cForAvarez.Name, i].Value) + "', '" + SqlText(D[cForAvarezeKhas.Name, i].Value) + "', '" + (MyExtensionMethods.MyToDecimal(D[cForTakhfifeKala.Name, i].Value) + MyExtensionMethods.MyToDecimal(D[cForTakhfifeKalaBeforeMaliatAvarez.Name, i].Value)) + "',  " +
-                        TypeTolid0 + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForCodePosti.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForTel.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForTel.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForAddress.Name, i].Value,80)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForFirstName.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForLastName.Name, i].Value,100)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForShEgh.Name, i].Value,12)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForShMelli.Name, i].Value,WM_SETREDRAW)) + "',  " +
-                        Bank + " ,  " + D[cForOstanID.Name, i].Value + ",  " + D[cForShahrestanID.Name, i].Value + ",  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null , '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cForID.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(ShamsiDate.FormatDateWith4DigitYear(MyExtensionMethods.MyToString(D[cForTarikh.Name, i].Value)),10)) + "',  " + 0 + " )";
+                 " Values (   " + HCFaslTypeCode + ",  " + HCYearCode + ",  " + Arz + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForNameKala.Name, i].Value,100)) + "',  " + MyExtensionMethods.MyToDecimal(MyExtensionMethods.MyCheckStringLength(dgw[cForIDKala.Name, i].Value,10)) + ",  " + 
+                 DolitCode + " , '" + SqlText(dgw[cForMablagh.Name, i].Value) + "', '" + SqlText(dgw[cForMaliat.Name, i].Value) + "', '" + SqlText(dgw[cForAvarez.Name, i].Value) + "', '" + SqlText(dgw[cForAvarezeKhas.Name, i].Value) + "', '" + (MyExtensionMethods.MyToDecimal(dgw[cForTakhfifeKala.Name, i].Value) + MyExtensionMethods.MyToDecimal(dgw[cForTakhfifeKalaBeforeMaliatAvarez.Name, i].Value)) + "',  " +
+                        TypeTolid0 + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForCodePosti.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForTel.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForTel.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForAddress.Name, i].Value,80)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForFirstName.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForLastName.Name, i].Value,100)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForShEgh.Name, i].Value,12)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForShMelli.Name, i].Value,WM_SETREDRAW)) + "',  " +
+                        Bank + " ,  " + dgw[cForOstanID.Name, i].Value + ",  " + dgw[cForShahrestanID.Name, i].Value + ",  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null , '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cForID.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(ShamsiDate.FormatDateWith4DigitYear(MyExtensionMethods.MyToString(dgw[cForTarikh.Name, i].Value)),10)) + "',  " + 0 + " )";
 
                 ExecuteQuery(SqlForoushInsert);
                 // Count tallies only detail rows across all four grids, not the header rows. For
@@ -239,16 +239,16 @@ namespace Fenvonex
                 }
                 //نمایش فرآیند در قسمت عنوان فرم
 
-                var D = hDataGridView2;
+                var dgw = hDataGridView2;
 
                 // The only difference between returned and regular rows in the same detail table
                 // is this value: 1 marks a return and 0 a regular row. The sales and sales-return
                 // loops otherwise write identical columns.
                 int DolitCode = 1;
-                bool IsSherkat = MyExtensionMethods.MyToBoolean(D[cMarForIsSherkat.Name, i].Value);
-                bool IsDolati = MyExtensionMethods.MyToBoolean(D[cMarForIsDolati.Name, i].Value);
-                bool IsKhareji = MyExtensionMethods.MyToBoolean(D[cMarForIsKhareji.Name, i].Value);
-                bool IsKala = MyExtensionMethods.MyToBoolean(D[cMarForIsKala.Name, i].Value);
+                bool IsSherkat = MyExtensionMethods.MyToBoolean(dgw[cMarForIsSherkat.Name, i].Value);
+                bool IsDolati = MyExtensionMethods.MyToBoolean(dgw[cMarForIsDolati.Name, i].Value);
+                bool IsKhareji = MyExtensionMethods.MyToBoolean(dgw[cMarForIsKhareji.Name, i].Value);
+                bool IsKala = MyExtensionMethods.MyToBoolean(dgw[cMarForIsKala.Name, i].Value);
                 int TypeTolid0 = 1;
                 int Bank = 1;
 
@@ -279,10 +279,10 @@ namespace Fenvonex
                 string Arz = "12";
 
                 string SqlMarForoushInsert = " Insert Into Foroush_Detail( [Sarjam],[IsHagholAmalKari],[KalaType],[KalaKhadamatName],[KalaCode],[BargashtType],[Price],[MaliatArzeshAfzoodeh],[AvarezArzeshAfzoodeh],[SayerAvarez],[TakhfifPrice],[HCKharidarTypeCode],[KharidarPostCode],[KharidarPerCityCode],[KharidarTell],[KharidarAddress],[KharidarName],[KharidarLastNameSherkatName],[KharidarEconomicNO],[KharidarNationalCode],[HCKharidarType1Code],[StateCode],[CityCode],[ArzType],[Arz_Price],[Arz_MaliatArzeshAfzoodeh],[Arz_AvarezArzeshAfzoodeh],[Arz_SayerAvarez],[Arz_TakhfifPrice],[ArzBarabari_Price],[ArzBarabari_MaliatArzeshAfzoodeh],[ArzBarabari_AvarezArzeshAfzoodeh],[ArzBarabari_SayerAvarez],[ArzBarabari_TakhfifPrice],[FactorNo],[FactorDate],[IsSent]) " +
-                    " Values (   " + HCFaslTypeCode + ",  " + HCYearCode + ",  " + Arz + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForNameKala.Name, i].Value,100)) + "',  " + MyExtensionMethods.MyToDecimal(MyExtensionMethods.MyCheckStringLength(D[cMarForIDKala.Name, i].Value,10)) + ",  " +
-                    DolitCode + " , '" + SqlText(D[cMarForMablagh.Name, i].Value) + "', '" + SqlText(D[cMarForMaliat.Name, i].Value) + "', '" + SqlText(D[cMarForAvarez.Name, i].Value) + "', '" + SqlText(D[cMarForAvarezeKhas.Name, i].Value) + "', '" + (MyExtensionMethods.MyToDecimal(D[cMarForTakhfifeKala.Name, i].Value) + MyExtensionMethods.MyToDecimal(D[cMarForTakhfifeKalaBeforeMaliatAvarez.Name, i].Value)) + "',  " +
-                           TypeTolid0 + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForCodePosti.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForTel.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForTel.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForAddress.Name, i].Value,80)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForFirstName.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForLastName.Name, i].Value,100)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForShEgh.Name, i].Value,12)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForShMelli.Name, i].Value,WM_SETREDRAW)) + "',  " +
-                           Bank + " ,  " + D[cMarForOstanID.Name, i].Value + ",  " + D[cMarForShahrestanID.Name, i].Value + ",  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null , '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarForID.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(ShamsiDate.FormatDateWith4DigitYear(MyExtensionMethods.MyToString(D[cMarForTarikh.Name, i].Value)),10)) + "',  " + 0 + " )";
+                    " Values (   " + HCFaslTypeCode + ",  " + HCYearCode + ",  " + Arz + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForNameKala.Name, i].Value,100)) + "',  " + MyExtensionMethods.MyToDecimal(MyExtensionMethods.MyCheckStringLength(dgw[cMarForIDKala.Name, i].Value,10)) + ",  " +
+                    DolitCode + " , '" + SqlText(dgw[cMarForMablagh.Name, i].Value) + "', '" + SqlText(dgw[cMarForMaliat.Name, i].Value) + "', '" + SqlText(dgw[cMarForAvarez.Name, i].Value) + "', '" + SqlText(dgw[cMarForAvarezeKhas.Name, i].Value) + "', '" + (MyExtensionMethods.MyToDecimal(dgw[cMarForTakhfifeKala.Name, i].Value) + MyExtensionMethods.MyToDecimal(dgw[cMarForTakhfifeKalaBeforeMaliatAvarez.Name, i].Value)) + "',  " +
+                           TypeTolid0 + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForCodePosti.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForTel.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForTel.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForAddress.Name, i].Value,80)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForFirstName.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForLastName.Name, i].Value,100)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForShEgh.Name, i].Value,12)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForShMelli.Name, i].Value,WM_SETREDRAW)) + "',  " +
+                           Bank + " ,  " + dgw[cMarForOstanID.Name, i].Value + ",  " + dgw[cMarForShahrestanID.Name, i].Value + ",  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null , '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarForID.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(ShamsiDate.FormatDateWith4DigitYear(MyExtensionMethods.MyToString(dgw[cMarForTarikh.Name, i].Value)),10)) + "',  " + 0 + " )";
 
                 ExecuteQuery(SqlMarForoushInsert);
                 Count++;
@@ -308,12 +308,12 @@ namespace Fenvonex
                 }
                 //نمایش فرآیند در قسمت عنوان فرم
 
-                var D = hDataGridView3;
+                var dgw = hDataGridView3;
                 int DolitCode = 0;
-                bool IsSherkat = MyExtensionMethods.MyToBoolean(D[cKhrIsSherkat.Name, i].Value);
-                bool IsDolati = MyExtensionMethods.MyToBoolean(D[cKhrIsDolati.Name, i].Value);
-                bool IsKhareji = MyExtensionMethods.MyToBoolean(D[cKhrIsKhareji.Name, i].Value);
-                bool IsKala = MyExtensionMethods.MyToBoolean(D[cKhrIsKala.Name, i].Value);
+                bool IsSherkat = MyExtensionMethods.MyToBoolean(dgw[cKhrIsSherkat.Name, i].Value);
+                bool IsDolati = MyExtensionMethods.MyToBoolean(dgw[cKhrIsDolati.Name, i].Value);
+                bool IsKhareji = MyExtensionMethods.MyToBoolean(dgw[cKhrIsKhareji.Name, i].Value);
+                bool IsKala = MyExtensionMethods.MyToBoolean(dgw[cKhrIsKala.Name, i].Value);
                 int TypeTolid0 = 1;
                 int Bank = 5;
 
@@ -343,10 +343,10 @@ namespace Fenvonex
                 string Arz = "12";
 
                 string SqlKhridInsert = " Insert Into Kharid_Detail( [Sarjam],[IsHagholAmalKari],[KalaType],[KalaKhadamatName],[KalaCode],[BargashtType],[Price],[MaliatArzeshAfzoodeh],[AvarezArzeshAfzoodeh],[SayerAvarez],[TakhfifPrice],[HCForoushandeTypeCode],[ForoushandePostCode],[ForoushandePerCityCode],[ForoushandeTell],[ForoushandeAddress],[ForoushandeName],[ForoushandeLastNameSherkatName],[ForoushandeEconomicNO],[ForoushandeNationalCode],[HCForoushandeType1Code],[StateCode],[CityCode],[ArzType],[Arz_Price],[Arz_MaliatArzeshAfzoodeh],[Arz_AvarezArzeshAfzoodeh],[Arz_SayerAvarez],[Arz_TakhfifPrice],[ArzBarabari_Price],[ArzBarabari_MaliatArzeshAfzoodeh],[ArzBarabari_AvarezArzeshAfzoodeh],[ArzBarabari_SayerAvarez],[ArzBarabari_TakhfifPrice],[FactorNo],[FactorDate],[IsSent]) " +
-                            " Values (   " + HCFaslTypeCode + ",  " + HCYearCode + ",  " + Arz + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrNameKala.Name, i].Value,100)) + "',  " + MyExtensionMethods.MyToDecimal(MyExtensionMethods.MyCheckStringLength(D[cKhrIDKala.Name, i].Value,10)) + ",  " +
-                            DolitCode + " , '" + SqlText(D[cKhrTedadFee.Name, i].Value) + "', '" + SqlText(D[cKhrMaliat.Name, i].Value) + "', '" + SqlText(D[cKhrAvarez.Name, i].Value) + "', '" + SqlText(D[cKhrAvarezeKhas.Name, i].Value) + "', '" + (MyExtensionMethods.MyToDecimal(D[cKhrTakhfifeKala.Name, i].Value) + MyExtensionMethods.MyToDecimal(D[cKhrTakhfifeKalaBeforeMaliatAvarez.Name, i].Value)) + "',  " +
-                                    TypeTolid0 + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrCodePosti.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrTel.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrTel.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrAddress.Name, i].Value,80)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrFirstName.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrLastName.Name, i].Value,100)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrShEgh.Name, i].Value,12)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrShMelli.Name, i].Value,WM_SETREDRAW)) + "',  " +
-                                    Bank + " ,  " + D[cKhrOstanID.Name, i].Value + ",  " + D[cKhrShahrestanID.Name, i].Value + ",  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null , '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cKhrID.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(ShamsiDate.FormatDateWith4DigitYear(MyExtensionMethods.MyToString(D[cKhrTarikh.Name, i].Value)),10)) + "',  " + 0 + " )";
+                            " Values (   " + HCFaslTypeCode + ",  " + HCYearCode + ",  " + Arz + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrNameKala.Name, i].Value,100)) + "',  " + MyExtensionMethods.MyToDecimal(MyExtensionMethods.MyCheckStringLength(dgw[cKhrIDKala.Name, i].Value,10)) + ",  " +
+                            DolitCode + " , '" + SqlText(dgw[cKhrTedadFee.Name, i].Value) + "', '" + SqlText(dgw[cKhrMaliat.Name, i].Value) + "', '" + SqlText(dgw[cKhrAvarez.Name, i].Value) + "', '" + SqlText(dgw[cKhrAvarezeKhas.Name, i].Value) + "', '" + (MyExtensionMethods.MyToDecimal(dgw[cKhrTakhfifeKala.Name, i].Value) + MyExtensionMethods.MyToDecimal(dgw[cKhrTakhfifeKalaBeforeMaliatAvarez.Name, i].Value)) + "',  " +
+                                    TypeTolid0 + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrCodePosti.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrTel.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrTel.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrAddress.Name, i].Value,80)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrFirstName.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrLastName.Name, i].Value,100)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrShEgh.Name, i].Value,12)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrShMelli.Name, i].Value,WM_SETREDRAW)) + "',  " +
+                                    Bank + " ,  " + dgw[cKhrOstanID.Name, i].Value + ",  " + dgw[cKhrShahrestanID.Name, i].Value + ",  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null , '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cKhrID.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(ShamsiDate.FormatDateWith4DigitYear(MyExtensionMethods.MyToString(dgw[cKhrTarikh.Name, i].Value)),10)) + "',  " + 0 + " )";
 
                 ExecuteQuery(SqlKhridInsert);
                 Count++;
@@ -365,12 +365,12 @@ namespace Fenvonex
                 }
                 //نمایش فرآیند در قسمت عنوان فرم
                 
-                var D = hDataGridView4;
+                var dgw = hDataGridView4;
                 int DolitCode = 1;
-                bool IsSherkat = MyExtensionMethods.MyToBoolean(D[cMarKhrIsSherkat.Name, i].Value);
-                bool IsDolati = MyExtensionMethods.MyToBoolean(D[cMarKhrIsDolati.Name, i].Value);
-                bool IsKhareji = MyExtensionMethods.MyToBoolean(D[cMarKhrIsKhareji.Name, i].Value);
-                bool IsKala = MyExtensionMethods.MyToBoolean(D[cMarKhrIsKala.Name, i].Value);
+                bool IsSherkat = MyExtensionMethods.MyToBoolean(dgw[cMarKhrIsSherkat.Name, i].Value);
+                bool IsDolati = MyExtensionMethods.MyToBoolean(dgw[cMarKhrIsDolati.Name, i].Value);
+                bool IsKhareji = MyExtensionMethods.MyToBoolean(dgw[cMarKhrIsKhareji.Name, i].Value);
+                bool IsKala = MyExtensionMethods.MyToBoolean(dgw[cMarKhrIsKala.Name, i].Value);
                 int TypeTolid0 = 1;
                 int Bank = 1;
 
@@ -401,10 +401,10 @@ namespace Fenvonex
                 string Arz = "12";
 
                 string SqlMarkhridInsert = " Insert Into Kharid_Detail( [Sarjam],[IsHagholAmalKari],[KalaType],[KalaKhadamatName],[KalaCode],[BargashtType],[Price],[MaliatArzeshAfzoodeh],[AvarezArzeshAfzoodeh],[SayerAvarez],[TakhfifPrice],[HCForoushandeTypeCode],[ForoushandePostCode],[ForoushandePerCityCode],[ForoushandeTell],[ForoushandeAddress],[ForoushandeName],[ForoushandeLastNameSherkatName],[ForoushandeEconomicNO],[ForoushandeNationalCode],[HCForoushandeType1Code],[StateCode],[CityCode],[ArzType],[Arz_Price],[Arz_MaliatArzeshAfzoodeh],[Arz_AvarezArzeshAfzoodeh],[Arz_SayerAvarez],[Arz_TakhfifPrice],[ArzBarabari_Price],[ArzBarabari_MaliatArzeshAfzoodeh],[ArzBarabari_AvarezArzeshAfzoodeh],[ArzBarabari_SayerAvarez],[ArzBarabari_TakhfifPrice],[FactorNo],[FactorDate],[IsSent]) " +
-                    " Values (   " + HCFaslTypeCode + ",  " + HCYearCode + ",  " + Arz + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrNameKala.Name, i].Value,100)) + "',  " + MyExtensionMethods.MyToDecimal(MyExtensionMethods.MyCheckStringLength(D[cMarKhrIDKala.Name, i].Value,10)) + ",  " +
-                    DolitCode + " , '" + SqlText(D[cMarKhrTedadFee.Name, i].Value) + "', '" + SqlText(D[cMarKhrMaliat.Name, i].Value) + "', '" + SqlText(D[cMarKhrAvarez.Name, i].Value) + "', '" + SqlText(D[cMarKhrAvarezeKhas.Name, i].Value) + "', '" + (MyExtensionMethods.MyToDecimal(D[cMarKhrTakhfifeKala.Name, i].Value) + MyExtensionMethods.MyToDecimal(D[cMarKhrTakhfifeKalaBeforeMaliatAvarez.Name, i].Value)) + "',  " +
-                           TypeTolid0 + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrCodePosti.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrTel.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrTel.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrAddress.Name, i].Value,80)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrFirstName.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrLastName.Name, i].Value,100)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrShEgh.Name, i].Value,12)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrShMelli.Name, i].Value,WM_SETREDRAW)) + "',  " +
-                           Bank + " ,  " + D[cMarKhrOstanID.Name, i].Value + ",  " + D[cMarKhrShahrestanID.Name, i].Value + ",  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null , '" + SqlText(MyExtensionMethods.MyCheckStringLength(D[cMarKhrID.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(ShamsiDate.FormatDateWith4DigitYear(MyExtensionMethods.MyToString(D[cMarKhrTarikh.Name, i].Value)),10)) + "',  " + 0 + " )";
+                    " Values (   " + HCFaslTypeCode + ",  " + HCYearCode + ",  " + Arz + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrNameKala.Name, i].Value,100)) + "',  " + MyExtensionMethods.MyToDecimal(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrIDKala.Name, i].Value,10)) + ",  " +
+                    DolitCode + " , '" + SqlText(dgw[cMarKhrTedadFee.Name, i].Value) + "', '" + SqlText(dgw[cMarKhrMaliat.Name, i].Value) + "', '" + SqlText(dgw[cMarKhrAvarez.Name, i].Value) + "', '" + SqlText(dgw[cMarKhrAvarezeKhas.Name, i].Value) + "', '" + (MyExtensionMethods.MyToDecimal(dgw[cMarKhrTakhfifeKala.Name, i].Value) + MyExtensionMethods.MyToDecimal(dgw[cMarKhrTakhfifeKalaBeforeMaliatAvarez.Name, i].Value)) + "',  " +
+                           TypeTolid0 + ", '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrCodePosti.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrTel.Name, i].Value,10)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrTel.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrAddress.Name, i].Value,80)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrFirstName.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrLastName.Name, i].Value,100)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrShEgh.Name, i].Value,12)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrShMelli.Name, i].Value,WM_SETREDRAW)) + "',  " +
+                           Bank + " ,  " + dgw[cMarKhrOstanID.Name, i].Value + ",  " + dgw[cMarKhrShahrestanID.Name, i].Value + ",  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null ,  null , '" + SqlText(MyExtensionMethods.MyCheckStringLength(dgw[cMarKhrID.Name, i].Value,50)) + "', '" + SqlText(MyExtensionMethods.MyCheckStringLength(ShamsiDate.FormatDateWith4DigitYear(MyExtensionMethods.MyToString(dgw[cMarKhrTarikh.Name, i].Value)),10)) + "',  " + 0 + " )";
 
                 ExecuteQuery(SqlMarkhridInsert);
                 Count++;
