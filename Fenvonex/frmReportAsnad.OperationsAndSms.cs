@@ -420,30 +420,28 @@ namespace Fenvonex
             // The chosen template is the text of whichever button raised the event. It is copied
             // into the remaining-template box only after the user confirms.
             Control senderControlCurrent = sender as hButton;
-            Control atbFocused = SmsStgHftbSmsSarResidMandeh;
             Msg = "";
             Msg += "\r\nآیا مایل به درج قالب انتخابی به عنوان متن پیامک ارسالی برای چک های [سررسید مانده] هستید؟";
             Msg += "\r\n";
             Msg += "\r\nمتن انتخابی : ";
             Msg += "\r\n" + senderControlCurrent.Text;
             if (MyMessageBox.ShowQuestionMessageWithQuestion(Msg) == false) return;
-            atbFocused.Text = senderControlCurrent.Text;
-            atbFocused.Focus();
+            SmsStgHftbSmsSarResidMandeh.Text = senderControlCurrent.Text;
+            SmsStgHftbSmsSarResidMandeh.Focus();
         }
         private void SmsStgBtnSmsTemplate1SarResidShode_Click(object sender, EventArgs e)
         {
             string Msg = "";
             // This does the same as the handler above, but fills the past-due template box.
             Control senderControlCurrent = sender as hButton;
-            Control atbFocused = SmsStgHftbSmsSarResidShode;
             Msg = "";
             Msg += "\r\nآیا مایل به درج قالب انتخابی به عنوان متن پیامک ارسالی برای چک های [سررسید گذشته] هستید؟";
             Msg += "\r\n";
             Msg += "\r\nمتن انتخابی : ";
             Msg += "\r\n" + senderControlCurrent.Text;
             if (MyMessageBox.ShowQuestionMessageWithQuestion(Msg) == false) return;
-            atbFocused.Text = senderControlCurrent.Text;
-            atbFocused.Focus();
+            SmsStgHftbSmsSarResidShode.Text = senderControlCurrent.Text;
+            SmsStgHftbSmsSarResidShode.Focus();
         }
         private void SmsStgBtnSave_Click(object sender, EventArgs e)
         {
