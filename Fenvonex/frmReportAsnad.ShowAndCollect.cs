@@ -48,8 +48,7 @@ namespace Fenvonex
                 {
                     // The bank combo is read-only here and just mirrors the account the cheque is
                     // drawn on.
-                    var aaaT = hDataGridView1.CurrentRow.Cells[cPar_SourceHesab.Name].Value.MyToString();
-                    cbBank.SelectedValue = aaaT;
+                    cbBank.SelectedValue = hDataGridView1.CurrentRow.Cells[cPar_SourceHesab.Name].Value.MyToString();
                 }
             }
             else if (tabControl1.SelectedTabIndex == 1)
