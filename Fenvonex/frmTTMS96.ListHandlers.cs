@@ -26,7 +26,7 @@ namespace Fenvonex
             hDataGridView5.SuspendLayout();
             _NavaghesHID.Clear();
             Enabled = false;
-            string Osab;
+            string Reason;
             SendMessage(hDataGridView5.Handle, WM_SETREDRAW, false, 0);
 
             for (int i = 0; i < hDataGridView1.Rows.Count; i++)
@@ -65,8 +65,8 @@ namespace Fenvonex
                 hDataGridView1[cShahrestan1.Name, i].Value = ShahrestanVal;
                 hDataGridView1[cAddress1.Name, i].Value = AddressVal;
                 hDataGridView1[cCodePosti1.Name, i].Value = CodePostiVal;
-                if (_NavaghesHID.Contains(_CID)==false&&!IsMoshtariInfoOk(IsSherkatVal, HasCodeEghtesadi, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, _ShahrestanID, AddressVal, CodePostiVal,out Osab))
-                    AddMoshtariToListeNavaghes(_CID, IsSherkatVal, IsDolatiVal, HasCodeEghtesadi, CNameVal, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, OstanVal, _ShahrestanID, ShahrestanVal, AddressVal, CodePostiVal, Osab);
+                if (_NavaghesHID.Contains(_CID)==false&&!IsMoshtariInfoOk(IsSherkatVal, HasCodeEghtesadi, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, _ShahrestanID, AddressVal, CodePostiVal,out Reason))
+                    AddMoshtariToListeNavaghes(_CID, IsSherkatVal, IsDolatiVal, HasCodeEghtesadi, CNameVal, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, OstanVal, _ShahrestanID, ShahrestanVal, AddressVal, CodePostiVal, Reason);
 
             }
             for (int i = 0; i < hDataGridView2.Rows.Count; i++)
@@ -105,8 +105,8 @@ namespace Fenvonex
                 hDataGridView2[cShahrestan2.Name, i].Value = ShahrestanVal;
                 hDataGridView2[cAddress2.Name, i].Value = AddressVal;
                 hDataGridView2[cCodePosti2.Name, i].Value = CodePostiVal;
-                if (_NavaghesHID.Contains(_CID) == false && !IsMoshtariInfoOk(IsSherkatVal, HasCodeEghtesadi, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, _ShahrestanID, AddressVal, CodePostiVal,out Osab))
-                    AddMoshtariToListeNavaghes(_CID, IsSherkatVal, IsDolatiVal, HasCodeEghtesadi, CNameVal, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, OstanVal, _ShahrestanID, ShahrestanVal, AddressVal, CodePostiVal, Osab);
+                if (_NavaghesHID.Contains(_CID) == false && !IsMoshtariInfoOk(IsSherkatVal, HasCodeEghtesadi, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, _ShahrestanID, AddressVal, CodePostiVal,out Reason))
+                    AddMoshtariToListeNavaghes(_CID, IsSherkatVal, IsDolatiVal, HasCodeEghtesadi, CNameVal, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, OstanVal, _ShahrestanID, ShahrestanVal, AddressVal, CodePostiVal, Reason);
             }
             for (int i = 0; i < hDataGridView3.Rows.Count; i++)
             {
@@ -144,8 +144,8 @@ namespace Fenvonex
                 hDataGridView3[cShahrestan3.Name, i].Value = ShahrestanVal;
                 hDataGridView3[cAddress3.Name, i].Value = AddressVal;
                 hDataGridView3[cCodePosti3.Name, i].Value = CodePostiVal;
-                if (_NavaghesHID.Contains(_CID) == false && !IsMoshtariInfoOk(IsSherkatVal, HasCodeEghtesadi, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, _ShahrestanID, AddressVal, CodePostiVal,out Osab))
-                    AddMoshtariToListeNavaghes(_CID, IsSherkatVal, IsDolatiVal, HasCodeEghtesadi, CNameVal, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, OstanVal, _ShahrestanID, ShahrestanVal, AddressVal, CodePostiVal, Osab);
+                if (_NavaghesHID.Contains(_CID) == false && !IsMoshtariInfoOk(IsSherkatVal, HasCodeEghtesadi, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, _ShahrestanID, AddressVal, CodePostiVal,out Reason))
+                    AddMoshtariToListeNavaghes(_CID, IsSherkatVal, IsDolatiVal, HasCodeEghtesadi, CNameVal, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, OstanVal, _ShahrestanID, ShahrestanVal, AddressVal, CodePostiVal, Reason);
             }
             for (int i = 0; i < hDataGridView4.Rows.Count; i++)
             {
@@ -183,8 +183,8 @@ namespace Fenvonex
                 hDataGridView4[cShahrestan4.Name, i].Value = ShahrestanVal;
                 hDataGridView4[cAddress4.Name, i].Value = AddressVal;
                 hDataGridView4[cCodePosti4.Name, i].Value = CodePostiVal;
-                if (_NavaghesHID.Contains(_CID) == false && !IsMoshtariInfoOk(IsSherkatVal, HasCodeEghtesadi, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, _ShahrestanID, AddressVal, CodePostiVal,out Osab))
-                    AddMoshtariToListeNavaghes(_CID, IsSherkatVal, IsDolatiVal, HasCodeEghtesadi, CNameVal, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, OstanVal, _ShahrestanID, ShahrestanVal, AddressVal, CodePostiVal, Osab);
+                if (_NavaghesHID.Contains(_CID) == false && !IsMoshtariInfoOk(IsSherkatVal, HasCodeEghtesadi, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, _ShahrestanID, AddressVal, CodePostiVal,out Reason))
+                    AddMoshtariToListeNavaghes(_CID, IsSherkatVal, IsDolatiVal, HasCodeEghtesadi, CNameVal, LastNameVal, FirstNameVal, ShEghVal, ShMelliVal, _OstanID, OstanVal, _ShahrestanID, ShahrestanVal, AddressVal, CodePostiVal, Reason);
             }
             SendMessage(hDataGridView5.Handle, WM_SETREDRAW, true, 0);
             Enabled = true;
