@@ -243,7 +243,7 @@ namespace Fenvonex
                     "'" + ToSqlText(hDataGridView1[cFirstName1.Name, i].Value.MyCheckStringLength(50, false)) + "'," + // KharidarName
                     "'" + ToSqlText(hDataGridView1[cLastName1.Name, i].Value.MyCheckStringLength(100, false)) + "'," + // KharidarLastNameSherkatName
                     "'" + ToSqlText(hDataGridView1[cShEgh1.Name, i].Value.MyCheckStringLength(16, false)) + "'," + // KharidarEconomicNO
-                    "'" + ToSqlText(hDataGridView1[cShMelli1.Name, i].Value.MyCheckStringLength(WM_SETREDRAW, false)) + "'," + // KharidarNationalCode
+                    "'" + ToSqlText(hDataGridView1[cShMelli1.Name, i].Value.MyCheckStringLength(11, false)) + "'," + // KharidarNationalCode
                     ProductType + "," + // HCKharidarType1Code
                     hDataGridView1[cOstanID1.Name, i].Value + "," + // StateCode
                     hDataGridView1[cShahrestanID1.Name, i].Value + "," + // CityCode
@@ -376,7 +376,7 @@ namespace Fenvonex
                     "'" + ToSqlText(hDataGridView2[cFirstName2.Name, i].Value.MyCheckStringLength(50, false)) + "'," + // KharidarName
                     "'" + ToSqlText(hDataGridView2[cLastName2.Name, i].Value.MyCheckStringLength(100, false)) + "'," + // KharidarLastNameSherkatName
                     "'" + ToSqlText(hDataGridView2[cShEgh2.Name, i].Value.MyCheckStringLength(16, false)) + "'," + // KharidarEconomicNO
-                    "'" + ToSqlText(hDataGridView2[cShMelli2.Name, i].Value.MyCheckStringLength(WM_SETREDRAW, false)) + "'," + // KharidarNationalCode
+                    "'" + ToSqlText(hDataGridView2[cShMelli2.Name, i].Value.MyCheckStringLength(11, false)) + "'," + // KharidarNationalCode
                     ProductType + "," + // HCKharidarType1Code
                     "'" + ToSqlText(hDataGridView2[cOstanID2.Name, i].Value) + "'," + // StateCode
                     "'" + ToSqlText(hDataGridView2[cShahrestanID2.Name, i].Value) + "'," + // CityCode
@@ -626,7 +626,7 @@ namespace Fenvonex
                     "'" + ToSqlText(hDataGridView3[cFirstName3.Name, i].Value.MyCheckStringLength(50, false)) + "',"+ // ForoushandeName
                     "'" + ToSqlText(hDataGridView3[cLastName3.Name, i].Value.MyCheckStringLength(100, false)) + "'," + // ForoushandeLastNameSherkatName
                     "'" + ToSqlText(hDataGridView3[cShEgh3.Name, i].Value.MyCheckStringLength(16, false)) + "'," + // ForoushandeEconomicNO
-                    "'" + ToSqlText(hDataGridView3[cShMelli3.Name, i].Value.MyCheckStringLength(WM_SETREDRAW, false)) + "',"+ // ForoushandeNationalCode
+                    "'" + ToSqlText(hDataGridView3[cShMelli3.Name, i].Value.MyCheckStringLength(11, false)) + "',"+ // ForoushandeNationalCode
                     ProductType + "," + // ForoushandeType1Code
                     "'" + ToSqlText(hDataGridView3[cOstanID3.Name, i].Value) + "'," + // StateCode
                     "'" + ToSqlText(hDataGridView3[cShahrestanID3.Name, i].Value) + @"'," + // CityCode
@@ -756,7 +756,7 @@ namespace Fenvonex
                     "'" + ToSqlText(hDataGridView4[cFirstName4.Name, i].Value.MyCheckStringLength(50, false)) + "',"+ // ForoushandeName
                     "'" + ToSqlText(hDataGridView4[cLastName4.Name, i].Value.MyCheckStringLength(100, false)) + "'," + // ForoushandeLastNameSherkatName
                     "'" + ToSqlText(hDataGridView4[cShEgh4.Name, i].Value.MyCheckStringLength(16, false)) + "'," + // ForoushandeEconomicNO
-                    "'" + ToSqlText(hDataGridView4[cShMelli4.Name, i].Value.MyCheckStringLength(WM_SETREDRAW, false)) + "',"+ // ForoushandeNationalCode
+                    "'" + ToSqlText(hDataGridView4[cShMelli4.Name, i].Value.MyCheckStringLength(11, false)) + "',"+ // ForoushandeNationalCode
                     ProductType + "," + // ForoushandeType1Code
                     "'" + ToSqlText(hDataGridView4[cOstanID4.Name, i].Value) + "'," + // StateCode
                     "'" + ToSqlText(hDataGridView4[cShahrestanID4.Name, i].Value) + @"'," + // CityCode
