@@ -91,7 +91,7 @@ namespace Fenvonex
             return MyDataAccess.ExecuteQuery_NonQuery(strQry);
         }
 
-        private void SetRowColorByStatusColValue(hDataGridView curDgv, int eRowIndex, int eColumnIndex, string strCurActColName, string strCurStatColName, string strExprErr = "خطا", string strExprSaved = "( OK )")
+        private void SetRowColorByStatusColValue(hDataGridView curDgv, int eRowIndex, int eColumnIndex, string strCurActColName, string strCurStatColName, string strExprErr = _RowTextFor_Error, string strExprSaved = _RowTextFor_Done)
         {
             // A negative row index means the header row, which gets no status coloring.
             if (eRowIndex < 0)
@@ -198,7 +198,7 @@ namespace Fenvonex
             return hDataGridView1[cCurAct.Name, RowIdx].Value.MyToString();
         }
 
-        private string SetRowTextProcessDone(int RowIdx, string strStatus = "( OK )", string strDescription = "")
+        private string SetRowTextProcessDone(int RowIdx, string strStatus = _RowTextFor_Done, string strDescription = "")
         {
             hDataGridView1[cCurAct.Name, RowIdx].Value = "[" + strStatus + "]";
             if (strDescription.MyIsNotNEWS())
