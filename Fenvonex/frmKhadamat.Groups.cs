@@ -18,8 +18,8 @@ namespace Fenvonex
         {
             // The amount is parsed once and then reused by every mode. In set-new-price mode, and
             // in the duty and tax modes, it is the new absolute value.
-            decimal tts = ((String)hftbGrpChngMeghdar.Text).MyToDecimal();
-            bool p = true;
+            decimal meghdar = hftbGrpChngMeghdar.Text.MyToDecimal();
+            bool bActionSucceed = true;
             frmProgress frm = new frmProgress();
             frm.Show(this);
             // The whole loop runs on the UI thread without pumping messages, so the progress form
@@ -30,14 +30,13 @@ namespace Fenvonex
             {
                 if (cbGrpChngBeSoorat.SelectedIndex == 2)//تعیین قیمت جدید
                 {
-                    decimal NewFee = tts;
                     for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                     {
                         // Single quotes in the ID are doubled when it is placed inside the SQL
                         // string literal below.
-                        String ItemsID = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cID.Name].Value.MyToString();
-                        String ItemsName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cName.Name].Value.MyToString();
-                        String ItemsGroupName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cParentName.Name].Value.MyToString();
+                        String ItemsID = hDataGridView1.Rows[i].Cells[cID.Name].Value.MyToString();
+                        String ItemsName = hDataGridView1.Rows[i].Cells[cName.Name].Value.MyToString();
+                        String ItemsGroupName = hDataGridView1.Rows[i].Cells[cParentName.Name].Value.MyToString();
                         frm.lblInfo.Text = String.Format("پردازش  {0}/{1}  آیتم [{2}]گروه[{3}]", i + 1, hDataGridView1.Rows.Count, ItemsName, ItemsGroupName);
                         // The progress form is repaired after each row, because otherwise the
                         // label would not refresh until the loop ends.
@@ -45,13 +44,13 @@ namespace Fenvonex
                         // Sets the new price only on rows whose current Fee is above zero, so
                         // items that have no price stay at zero. Only the Kala table is updated;
                         // the KalaFeeInfo history is not touched in this mode.
-                        MyDataAccess.ExecuteQuery_NonQuery(String.Format("UPDATE Kala SET Fee=(({0})) WHERE Fee>0 AND ID='{1}'", NewFee, ItemsID.Replace("'", "''")));
+                        MyDataAccess.ExecuteQuery_NonQuery(String.Format("UPDATE Kala SET Fee=(({0})) WHERE Fee>0 AND ID='{1}'", meghdar, ItemsID.Replace("'", "''")));
                     }
                 }
                 else//افزایش  یا مقدار  اي % ای به میزان
                 {
                     //عدد وارد شده نباید صفر باشد
-                    if (tts == 0)
+                    if (meghdar == 0)
                     {
                         frm.Close(); frm.Dispose();
                         MyMessageBox.Shw("مقدار افزايش يا کاهش را وارد نماييد");
@@ -60,24 +59,23 @@ namespace Fenvonex
                     }
                     if (cbGrpChngBeShekle.SelectedIndex == 0)//ريالي
                     {
-                        decimal valu = tts;
                         // Index 0 means increase and any other index means decrease. The sign
                         // multiplies the amount inside the SQL. For example, a decrease of 5000 on
                         // a Fee of 120000 runs Fee + (-1)*(5000) and gives 115000.
                         decimal zarib = cbGrpChngBeSoorat.SelectedIndex == 0 ? (decimal)1 : (decimal)-1;
                         for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                         {
-                            String ItemsID = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cID.Name].Value.MyToString();
-                            String ItemsName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cName.Name].Value.MyToString();
-                            String ItemsGroupName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cParentName.Name].Value.MyToString();
+                            String ItemsID = hDataGridView1.Rows[i].Cells[cID.Name].Value.MyToString();
+                            String ItemsName = hDataGridView1.Rows[i].Cells[cName.Name].Value.MyToString();
+                            String ItemsGroupName = hDataGridView1.Rows[i].Cells[cParentName.Name].Value.MyToString();
                             frm.lblInfo.Text = String.Format("پردازش  {0}/{1}  آیتم [{2}]گروه[{3}]", i + 1, hDataGridView1.Rows.Count, ItemsName, ItemsGroupName);
                             frm.Update();
                             //میزان افزایش / کاهش
                             MyDataAccess.ExecuteQuery_NonQuery(String.Format("UPDATE Kala SET Fee=(Fee)+(({0})*({1})) WHERE Fee>0 AND ID='{2}'",//شرط محاسبه گر
-                                        zarib, valu, ItemsID.Replace("'", "''")));
+                                        zarib, meghdar, ItemsID.Replace("'", "''")));
                             //میزان قبلی فروش تاریخچه قیمت
                             MyDataAccess.ExecuteQuery_NonQuery(String.Format("UPDATE KalaFeeInfo SET Fee=(Fee)+(({0})*({1})) WHERE Fee>0 AND KalaID='{2}'",//شرط محاسبه گر
-                                        zarib, valu, ItemsID.Replace("'", "''")));
+                                        zarib, meghdar, ItemsID.Replace("'", "''")));
                         }
                     }
                     else//درصد
@@ -85,13 +83,13 @@ namespace Fenvonex
                         // The entered number is a percent and is turned into a fraction here. For
                         // example, 10 becomes 0.10, so an increase on a Fee of 200000 runs
                         // 200000*(1+1*0.10) and gives 220000. A decrease of 10 gives 180000.
-                        decimal dar = tts / 100;
+                        decimal dar = meghdar / 100;
                         decimal zarib = cbGrpChngBeSoorat.SelectedIndex == 0 ? (decimal)1 : (decimal)-1;
                         for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                         {
-                            String ItemsID = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cID.Name].Value.MyToString();
-                            String ItemsName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cName.Name].Value.MyToString();
-                            String ItemsGroupName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cParentName.Name].Value.MyToString();
+                            String ItemsID = hDataGridView1.Rows[i].Cells[cID.Name].Value.MyToString();
+                            String ItemsName = hDataGridView1.Rows[i].Cells[cName.Name].Value.MyToString();
+                            String ItemsGroupName = hDataGridView1.Rows[i].Cells[cParentName.Name].Value.MyToString();
                             frm.lblInfo.Text = String.Format("پردازش  {0}/{1}  آیتم [{2}]گروه[{3}]", i + 1, hDataGridView1.Rows.Count, ItemsName, ItemsGroupName);
                             frm.Update();
                             //میزان افزایش / کاهش
@@ -106,42 +104,40 @@ namespace Fenvonex
             }
             else if (cbGrpChngType.SelectedIndex == 1)//در صد عوارض
             {
-                decimal val = tts;
                 for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                 {
-                    String ItemsID = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cID.Name].Value.MyToString();
-                    String ItemsName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cName.Name].Value.MyToString();
-                    String ItemsGroupName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cParentName.Name].Value.MyToString();
+                    String ItemsID = hDataGridView1.Rows[i].Cells[cID.Name].Value.MyToString();
+                    String ItemsName = hDataGridView1.Rows[i].Cells[cName.Name].Value.MyToString();
+                    String ItemsGroupName = hDataGridView1.Rows[i].Cells[cParentName.Name].Value.MyToString();
                     frm.lblInfo.Text = String.Format("پردازش  {0}/{1}  آیتم [{2}]گروه[{3}]", i + 1, hDataGridView1.Rows.Count, ItemsName, ItemsGroupName);
                     frm.Update();
                     // The duty percent is written per item through mdak, using the same value for
                     // every listed row.
-                    Globals.mdak.UpdateKalaDarsadeAvarez(ItemsID, val);
+                    Globals.mdak.UpdateKalaDarsadeAvarez(ItemsID, meghdar);
                 }
             }
             else if (cbGrpChngType.SelectedIndex == 2)//در صد مالیات
             {
-                decimal val = tts;
                 for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                 {
-                    String ItemsID = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cID.Name].Value.MyToString();
-                    String ItemsName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cName.Name].Value.MyToString();
-                    String ItemsGroupName = ((DataGridViewRow)hDataGridView1.Rows[i]).Cells[cParentName.Name].Value.MyToString();
+                    String ItemsID = hDataGridView1.Rows[i].Cells[cID.Name].Value.MyToString();
+                    String ItemsName = hDataGridView1.Rows[i].Cells[cName.Name].Value.MyToString();
+                    String ItemsGroupName = hDataGridView1.Rows[i].Cells[cParentName.Name].Value.MyToString();
                     frm.lblInfo.Text = String.Format("پردازش  {0}/{1}  آیتم [{2}]گروه[{3}]", i + 1, hDataGridView1.Rows.Count, ItemsName, ItemsGroupName);
                     frm.Update();
-                    Globals.mdak.UpdateKalaDarsadeMaliat(ItemsID, val);
+                    Globals.mdak.UpdateKalaDarsadeMaliat(ItemsID, meghdar);
                 }
             }
             else
             {
-                p = false;
+                bActionSucceed = false;
             }
 
             frm.Close(); frm.Dispose();
 
             // The reported count is the number of rows in the grid, not the number of database
             // rows actually changed.
-            MyMessageBox.ShowActionResultMessage(p, cbGrpChngType.Text, "تعداد آیتم تغییر یافته : " + hDataGridView1.Rows.Count.ToString(), "");
+            MyMessageBox.ShowActionResultMessage(bActionSucceed, cbGrpChngType.Text, "تعداد آیتم تغییر یافته : " + hDataGridView1.Rows.Count.ToString(), "");
             // The grid is reloaded through the show-all handler, which also resets the button
             // states after the changes.
             chShowAll_CheckedChanged(null, null);
