@@ -34,7 +34,6 @@ namespace Fenvonex
                 {
                     // In set-price mode a value of zero is accepted and written as is. This mode
                     // has no zero check, unlike the raise and lower modes.
-                    decimal meghdar2 = meghdar;
                     // The loop walks the rows currently shown in the grid, so the current group
                     // filter or show-all setting decides which items change.
                     for (int i = 0; i < hDataGridView1.Rows.Count; i++)
@@ -55,7 +54,7 @@ namespace Fenvonex
                         // Setting a fixed price only writes Kala.Fee, and only where Fee>0
                         // already, so unpriced items stay unpriced. KalaFeeInfo is not changed in
                         // this mode.
-                        MyDataAccess.ExecuteQuery_NonQuery("UPDATE Kala SET Fee=((" + meghdar2 + ")) WHERE Fee>0 AND ID='" + id2.Replace("'", "''") + "'");
+                        MyDataAccess.ExecuteQuery_NonQuery("UPDATE Kala SET Fee=((" + meghdar + ")) WHERE Fee>0 AND ID='" + id2.Replace("'", "''") + "'");
                     }
                 }
                 else
@@ -72,7 +71,6 @@ namespace Fenvonex
                     //-------------------------------------------------------
                     if (cbGrpChngBeShekle.SelectedIndex == 0)//Rial
                     {
-                        decimal meghdar2 = meghdar;
                         // The sign is +1 only when the first direction is chosen and -1 otherwise.
                         // Index 2 (set a fixed value) never reaches this branch, so here -1 always
                         // means a decrease.
@@ -93,10 +91,10 @@ namespace Fenvonex
                             // zero instead of picking up the amount. A decrease larger than the
                             // current price is not clamped, and this statement can leave a
                             // negative Fee.
-                            MyDataAccess.ExecuteQuery_NonQuery("UPDATE Kala SET Fee=(Fee)+((" + zarb2 + ")*(" + meghdar2 + ")) WHERE Fee>0 AND ID='" + id2.Replace("'", "''") + "'");
+                            MyDataAccess.ExecuteQuery_NonQuery("UPDATE Kala SET Fee=(Fee)+((" + zarb2 + ")*(" + meghdar + ")) WHERE Fee>0 AND ID='" + id2.Replace("'", "''") + "'");
                             // The same adjustment is applied to KalaFeeInfo so the extra price
                             // entries for the item move together with the main Fee.
-                            MyDataAccess.ExecuteQuery_NonQuery("UPDATE KalaFeeInfo SET Fee=(Fee)+((" + zarb2 + ")*(" + meghdar2 + ")) WHERE Fee>0 AND KalaID='" + id2.Replace("'", "''") + "'");
+                            MyDataAccess.ExecuteQuery_NonQuery("UPDATE KalaFeeInfo SET Fee=(Fee)+((" + zarb2 + ")*(" + meghdar + ")) WHERE Fee>0 AND KalaID='" + id2.Replace("'", "''") + "'");
 
                         }
                     }
@@ -133,7 +131,6 @@ namespace Fenvonex
             else if (cbGrpChngType.SelectedIndex == 1)
             {
 
-                decimal meghdar2 = meghdar;
                 for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                 {
                     string id2 = hDataGridView1[cID.Name, i].Value.MyToString();
@@ -148,14 +145,13 @@ namespace Fenvonex
                     progress.Update();
                     // Levy and tax are set per item through mdak with the entered value as it is,
                     // with no division by 100 and no zero check.
-                    Globals.mdak.UpdateKalaDarsadeAvarez(id2, meghdar2);
+                    Globals.mdak.UpdateKalaDarsadeAvarez(id2, meghdar);
 
                 }
             }
             else if (cbGrpChngType.SelectedIndex == 2)
             {
 
-                decimal meghdar2 = meghdar;
                 for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                 {
                     string id2 = hDataGridView1[cID.Name, i].Value.MyToString();
@@ -168,7 +164,7 @@ namespace Fenvonex
                                           name2 + "]" + "گروه[" +
                                           grp2 + "]";
                     progress.Update();
-                    Globals.mdak.UpdateKalaDarsadeMaliat(id2, meghdar2);
+                    Globals.mdak.UpdateKalaDarsadeMaliat(id2, meghdar);
 
                 }
             }
