@@ -9,7 +9,7 @@ namespace Fenvonex
    private void btnTakhfif_Click(object sender,EventArgs e)
    {
     // The last percentage is kept in the label's Tag and offered as the dialog's starting value.
-    decimal drsTakhfif=((Control)lblDarsadTakhfif).Tag.MyToDecimal();
+    decimal drsTakhfif=lblDarsadTakhfif.Tag.MyToDecimal();
 
     frmInputBox fib=new frmInputBox("لطفا درصد تخفیف را وارد نمایید تا مبلغ تخفیف محاسبه شود","درصد تخفیف",hTextBox.htbDataType.PoshtibaniNShode);
     fib.InputValue=drsTakhfif.ToString();
@@ -21,7 +21,7 @@ namespace Fenvonex
     // Discount is the total times the percentage over 100, rounded to a whole amount; e.g.
     // 1,234,567 at 7.5% gives 92,593.
     hftbTakhfifeKolli.NumericValue=Math.Round((hftbJameMablagh.NumericValue*drsTakhfif)/100);
-    ((Control)hftbTakhfifeKolli).Focus();
+    hftbTakhfifeKolli.Focus();
     CalcOverals();
    }
 
@@ -29,7 +29,7 @@ namespace Fenvonex
    {
     if (btnSave.EditModeIsPerforming)
     {
-     long serial=((Control)hftbSerial).Tag.MyToLong();
+     long serial=hftbSerial.Tag.MyToLong();
      if (!MyMessageBox.ShowDelQuestionMsg("فاکتور شماره "+serial))
      {
       return;

@@ -14,41 +14,41 @@ namespace Fenvonex
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            ((Control)btnSave).Focus();
+            btnSave.Focus();
             if (htbID.Text == "")
             {
                 MyMessageBox.Shw("کد آیتم جدید صحیح نیست.", MessageBoxButtons.OK);
-                ((Control)htbID).Focus();
+                htbID.Focus();
                 return;
             }
             if (htbName.Text == "")
             {
                 MyMessageBox.Shw("لطفا نام مورد جدید را وارد کنید.", MessageBoxButtons.OK);
-                ((Control)htbName).Focus();
+                htbName.Focus();
                 return;
             }
             // The unit is required only while its box is enabled.
-            if (((Control)cbVahed1).Enabled && cbVahed1.Text == "")
+            if (cbVahed1.Enabled && cbVahed1.Text == "")
             {
                 MyMessageBox.Shw("لطفا واحد مورد جدید را وارد کنید.", MessageBoxButtons.OK);
-                ((Control)cbVahed1).Focus();
+                cbVahed1.Focus();
                 return;
             }
             if (!CheckBarCode())
             {
-                ((Control)htbBarcode).Focus();
+                htbBarcode.Focus();
                 return;
             }
             if (htbMaliat.NumericValue < 0M || htbMaliat.NumericValue > 100M)
             {
                 MyMessageBox.Shw("مقدار درصد مالیات بایستی عددی میان 0 و صد باشد.\nلطفا بررسی نموده و دوباره تلاش نمایید.", MessageBoxButtons.OK);
-                ((Control)htbMaliat).Focus();
+                htbMaliat.Focus();
                 return;
             }
             if (htbAvarez.NumericValue < 0M || htbAvarez.NumericValue > 100M)
             {
                 MyMessageBox.Shw("مقدار درصد عوارض بایستی عددی میان 0 و صد باشد.\nلطفا بررسی نموده و دوباره تلاش نمایید.", MessageBoxButtons.OK);
-                ((Control)htbAvarez).Focus();
+                htbAvarez.Focus();
                 return;
             }
             if (htbAvarezKhas.Enabled)
@@ -64,7 +64,7 @@ namespace Fenvonex
                     if (val < 0M || val > 100M)
                     {
                         MyMessageBox.Shw("مقدار درصد سایر عوارض بایستی عددی میان 0 و صد باشد.\nلطفا بررسی نموده و دوباره تلاش نمایید.", MessageBoxButtons.OK);
-                        ((Control)htbAvarezKhas).Focus();
+                        htbAvarezKhas.Focus();
                         return;
                     }
                 }
@@ -89,7 +89,7 @@ namespace Fenvonex
                 string FoundKalaID;
                 if (((Globals.mdak.IsKalaNameExisting(htbName.Text, out FoundKalaID, kalaID)) && (MyMessageBox.Shw(("این نام قبلا طی کد " + FoundKalaID + " در سیستم ثبت شده است. در صورت ادامه عملیات ، چند آیتم کالا/خدمات/گروه با یک نام خواهید داشت. آیا مایل به ادامه عملیات ثبت هستید؟"), MessageBoxButtons.YesNo) == DialogResult.No)))
                 {
-                    ((Control)htbName).Focus();
+                    htbName.Focus();
                     return;
                 }
                 // The non-short-circuit | calls AddKalaVahed for both units even when the first
@@ -128,7 +128,7 @@ namespace Fenvonex
                     // quantity in the main unit, column 1 the quantity in the second unit, column
                     // 2 the unit fee. htbMojodi_Leave fills it and chMojodiAvvaliye_CheckedChanged
                     // resets it.
-                    string[,] anbarMojodies = (string[,])((Control)cbAnbar).Tag;
+                    string[,] anbarMojodies = (string[,])cbAnbar.Tag;
                     for (int i = 0; i <= anbarhaBindingSource.Count - 1; i++)
                     {
                         // Selecting row i makes SelectedValue and Text refer to that warehouse. It
@@ -173,7 +173,7 @@ namespace Fenvonex
                 // kalaID is still empty here, so the name check excludes no item.
                 if (((Globals.mdak.IsKalaNameExisting(htbName.Text, out FoundKalaID, kalaID)) && (MyMessageBox.Shw(("این نام قبلا طی کد " + FoundKalaID + " در سیستم ثبت شده است. در صورت ادامه عملیات ، چند آیتم کالا/خدمات/گروه با یک نام خواهید داشت. آیا مایل به ادامه عملیات ثبت هستید؟"), MessageBoxButtons.YesNo) == DialogResult.No)))
                 {
-                    ((Control)htbName).Focus();
+                    htbName.Focus();
                     return;
                 }
                 result = (Globals.mdak.AddKalaVahed(new string[]{cbVahed1.Text, cbVahed2.Text}) > 0);
@@ -182,7 +182,7 @@ namespace Fenvonex
                 kalaID = Globals.mdak.SaveKala(cbGroup.SelectedValue.MyToString(), htbName.Text, false, true, cbVahed1.Text, cbVahed2.Text, htbMahal.Text, !cbVahed2.Text.MyIsNullEmptyWhiteSpace(), cbVahed2.Text, htbTedadDarPack.NumericValue, _fee, htbAyar.NumericValue, htbOjrat.NumericValue, htbVaznVahed.NumericValue, htbAvarez.NumericValue, htbMaliat.NumericValue, htbAvarezKhas.Text.MyToString(), 0, htbBarcode.Text, htbHaddeSefaresh.NumericValue, htbTozihat.Text);
                 doing_Operation_Went_Well &= !kalaID.MyIsNullEmptyWhiteSpace();
                 {
-                    string[,] anbarMojodies = (string[,])((Control)cbAnbar).Tag;
+                    string[,] anbarMojodies = (string[,])cbAnbar.Tag;
                     number_of_anbar_mojodi = 0M;
                     fee_of_anbar_mojodi = 0;
                     mence = 0;
@@ -220,13 +220,13 @@ namespace Fenvonex
             }
             if ((doing_Operation_Went_Well && result))
             {
-                ((Control)cbVahed1).Tag = cbVahed1.Text;
-                ((Control)cbVahed2).Tag = cbVahed2.Text;
+                cbVahed1.Tag = cbVahed1.Text;
+                cbVahed2.Tag = cbVahed2.Text;
                 // Refilling the unit lists replaces the combo texts, so the values are kept in Tag
                 // and put back afterwards.
                 FillKalaVahedList();
-                cbVahed1.Text = ((Control)cbVahed1).Tag.MyToString();
-                cbVahed2.Text = ((Control)cbVahed2).Tag.MyToString();
+                cbVahed1.Text = cbVahed1.Tag.MyToString();
+                cbVahed2.Text = cbVahed2.Tag.MyToString();
             }
             // A non-empty _NewItemName means the form was opened to create one item for a caller.
             // The new code and name are handed back, and the form closes.
@@ -237,13 +237,13 @@ namespace Fenvonex
                 Close();
                 return;
             }
-            ((Control)btnNew).Focus();
+            btnNew.Focus();
             // The form is reset and the list refreshed first, so the saved item can be found and
             // selected in the grid.
             btnNew.PerformClick();
             chShowAll_CheckedChanged(null, null);
             hDataGridView1.CurrentRowID = hDataGridView1.FindInRows(cID, kalaID, false, 0, false, false, true, false);
-            ((Control)htbName).Focus();
+            htbName.Focus();
         }
 
         private static string SqlQuote(string value)
@@ -370,7 +370,7 @@ namespace Fenvonex
                     if ((NextFeeInfo != null) && (MyMessageBox.ShowQuestionMessageWithQuestion(("آیا مایل به ثبت فی برای سطح بعدی با عنوان [" + NextFeeInfo["FeeGroupingName"] + "]کد[" + NextFeeInfo["FeeGroupingID"] + "] هستید؟"))))
                     {
                         cbFee.SelectedIndex++;
-                        ((Control)cbFee).Focus();
+                        cbFee.Focus();
                     }
                 }
             }
@@ -396,7 +396,7 @@ namespace Fenvonex
                 // Unchecking discards every entered quantity by putting a fresh array in Tag. Its
                 // empty entries convert to zero when saving.
                 string[,] anbarMojodies = new string[anbarhaBindingSource.Count, 3];
-                ((Control)cbAnbar).Tag = anbarMojodies;
+                cbAnbar.Tag = anbarMojodies;
                 htbMojodi1.NumericValue = htbMojodi2.NumericValue = htbFeeMojodi.NumericValue = 0;
                 chMojodiAvvaliye.Text = chMojodiAvvaliye.Tag?.ToString() + "\n" + 0.ToString() + "انبار";
             }
@@ -410,9 +410,9 @@ namespace Fenvonex
                 return;
             }
             decimal previousFee = htbFeeMojodi.NumericValue;
-            decimal number_of_anbar_mojodi = (((string[,])((Control)cbAnbar).Tag)[cbAnbar.SelectedIndex, 0]).MyToDecimal();
-            decimal fee_of_anbar_mojodi = (((string[,])((Control)cbAnbar).Tag)[cbAnbar.SelectedIndex, 1]).MyToDecimal();
-            decimal previous_anbar_mojodi_used_fee = (((string[,])((Control)cbAnbar).Tag)[cbAnbar.SelectedIndex, 2]).MyToDecimal();
+            decimal number_of_anbar_mojodi = (((string[,])cbAnbar.Tag)[cbAnbar.SelectedIndex, 0]).MyToDecimal();
+            decimal fee_of_anbar_mojodi = (((string[,])cbAnbar.Tag)[cbAnbar.SelectedIndex, 1]).MyToDecimal();
+            decimal previous_anbar_mojodi_used_fee = (((string[,])cbAnbar.Tag)[cbAnbar.SelectedIndex, 2]).MyToDecimal();
             htbMojodi1.NumericValue = number_of_anbar_mojodi;
             htbMojodi2.NumericValue = (htbMojodi2.Enabled ? fee_of_anbar_mojodi : 0);
             // When this warehouse has no fee of its own, the fee shown for the previous warehouse
@@ -422,7 +422,7 @@ namespace Fenvonex
 
         private void htbMojodi_Leave(object sender, EventArgs e)
         {
-            string[,] anbarMojodies = (string[,])((Control)cbAnbar).Tag;
+            string[,] anbarMojodies = (string[,])cbAnbar.Tag;
             anbarMojodies[cbAnbar.SelectedIndex, 0] = htbMojodi1.Text;
             anbarMojodies[cbAnbar.SelectedIndex, 1] = htbMojodi2.Text;
             anbarMojodies[cbAnbar.SelectedIndex, 2] = htbFeeMojodi.Text;
@@ -441,7 +441,7 @@ namespace Fenvonex
 
         private void htbMojodi1_TextChanged(object sender, EventArgs e)
         {
-            if ((!_Loading) && (((Control)htbMojodi1).ContainsFocus && htbMojodi2.Visible && htbMojodi2.Enabled))
+            if ((!_Loading) && (htbMojodi1.ContainsFocus && htbMojodi2.Visible && htbMojodi2.Enabled))
             {
                 decimal Pack_wiht_How_Many_Items = htbTedadDarPack.NumericValue;
                 // The second-unit quantity is the main quantity divided by the pack size, rounded
@@ -466,7 +466,7 @@ namespace Fenvonex
                 // Stepping past the last warehouse throws, and the catch moves focus on with TAB
                 // instead.
                 cbAnbar.SelectedIndex++;
-                ((Control)cbAnbar).Focus();
+                cbAnbar.Focus();
             }
             catch
             {
@@ -522,7 +522,7 @@ namespace Fenvonex
             {
                 htbBarcode.Text = Globals.mdak.NewBarCode();
             }
-            ((Control)htbBarcode).Focus();
+            htbBarcode.Focus();
         }
 
         private void btnPrintBarcode_Click(object sender, EventArgs e)
