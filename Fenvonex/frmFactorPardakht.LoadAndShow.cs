@@ -78,7 +78,7 @@ namespace Fenvonex
             // In edit mode the row being edited is excluded from the duplicate search by its ID.
             // Its grid row index comes from btnEdit's Tag. For a new payment the ID is 0, so every
             // stored row is compared.
-            long CurrPID = btnSave.EditModeIsPerforming ? ((DataGridView)hDataGridView1).Rows[((Control)btnEdit).Tag.MyToInt()].Cells[cID.Name].MyToLong() : 0;
+            long CurrPID = btnSave.EditModeIsPerforming ? hDataGridView1.Rows[btnEdit.Tag.MyToInt()].Cells[cID.Name].MyToLong() : 0;
             // The document number has its single quotes doubled before it is placed in the N''
             // literal, so a number such as O'Neil still forms a valid query. The type is compared
             // by the enum's name text.

@@ -221,8 +221,8 @@ namespace Fenvonex
 			// Otherwise the first free serial would replace it.
 			if (btnSave.EditModeIsPerforming)
 			{
-				long savedDastehID = ((object)fenvonexDataSet3.Pardakht[0].DastehCheqID).MyToLong();
-				string savedShomareh = ((object)fenvonexDataSet3.Pardakht[0].ShomarehSanad).MyToString();
+				long savedDastehID = fenvonexDataSet3.Pardakht[0].DastehCheqID.MyToLong();
+				string savedShomareh = fenvonexDataSet3.Pardakht[0].ShomarehSanad.MyToString();
 				if (fenvonexDataSet3.Pardakht[0].Type == MyDataAccess.enumDaryaftPardakhtType.SodorCheq.MyToString() && dastehID == savedDastehID)
 				{
 					tbChqHftbShCheq.Text = savedShomareh;
