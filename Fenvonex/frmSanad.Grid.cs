@@ -287,13 +287,12 @@ namespace Fenvonex
                 hDataGridView1[cAzMNhy.Name, e.RowIndex].Value = "";
                 if (tb.MyIsNotNEWS())
                 {
-                    String koll = tb;
-                    (String GParent, String koll_id, String Parent, String moen_id, String Parent_Moein, String Parent_Moein_Nahayi) pr = Globals.mdah.ExtractHIDPartsAsKolMoeinTafzilJozMoeinNahayi(koll);
-                    SelHsbRdf4Moen.ParentHesabID = SelHsbRdf4MNhy.ParentHesabID = koll;
+                    (String GParent, String koll_id, String Parent, String moen_id, String Parent_Moein, String Parent_Moein_Nahayi) pr = Globals.mdah.ExtractHIDPartsAsKolMoeinTafzilJozMoeinNahayi(tb);
+                    SelHsbRdf4Moen.ParentHesabID = SelHsbRdf4MNhy.ParentHesabID = tb;
                     // The target column always holds the full code of the deepest level chosen,
                     // and writing to it raises this handler again for cTgtHsb, which refreshes the
                     // footer.
-                    hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = koll;
+                    hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = tb;
                     hDataGridView1[cAzMNhy.Index, e.RowIndex].Value = pr.Parent_Moein_Nahayi;
                 }
             }
