@@ -20,32 +20,32 @@ namespace Fenvonex
         /// Each handler copies ExtraInfo from the box that raised the event into the label beside
         /// it. The cast throws unless the handler is wired only to an hFieldTextBox.
         /// </summary>
-        private void te(object sender, EventArgs e)
+        private void NgdMablagh_TextChanged(object sender, EventArgs e)
         {
             tbNgdLblMablaghHorofi.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
 
-        private void tf(object sender, EventArgs e)
+        private void ChqMablagh_TextChanged(object sender, EventArgs e)
         {
             tbChqLblMablaghHorofi.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
 
-        private void tg(object sender, EventArgs e)
+        private void AsnMablagh_TextChanged(object sender, EventArgs e)
         {
             tbAsnLblMablaghHorofi.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
 
-        private void th(object sender, EventArgs e)
+        private void EntMablagh_TextChanged(object sender, EventArgs e)
         {
             tbEntLblMablaghHorofi.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
 
-        private void ti(object sender, EventArgs e)
+        private void EhlMablagh_TextChanged(object sender, EventArgs e)
         {
             tbEhlLblMablaghHorofi.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
 
-        private void tj(object sender, EventArgs e)
+        private void TanMablagh_TextChanged(object sender, EventArgs e)
         {
             tbTanLblMablaghHorofi.Text = ((hFieldTextBox)sender).ExtraInfo;
         }

@@ -16,9 +16,9 @@ namespace Fenvonex
         /// Only a digit key opens the serial prompt. A cancelled dialog or a serial of zero or less
         /// leaves the current voucher loaded.
         /// </summary>
-        private void kt(object sdr, KeyPressEventArgs eva)
+        private void hftbSerial_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Char.IsNumber(eva.KeyChar))
+            if (Char.IsNumber(e.KeyChar))
             {
                 frmInputBox frm = new frmInputBox("لطفا شماره سریال آیتم مورد نظر را وارد نمایید", "شماره سریال", hTextBox.htbDataType.LongType);
                 frm.InputValue = hftbSerial.NumericValue.MyToString();
@@ -34,14 +34,14 @@ namespace Fenvonex
         /// Page Up and Page Down reuse the Previous and Next buttons, so any enabled-state checks
         /// on those buttons still apply.
         /// </summary>
-        private void ku(object sdr, KeyEventArgs eva)
+        private void hftbSerial_KeyDown(object sender, KeyEventArgs e)
         {
-            if (eva.KeyCode == Keys.PageUp)
+            if (e.KeyCode == Keys.PageUp)
             {
                 //pageup
                 btnPrevious.PerformClick();
             }
-            else if (eva.KeyCode == Keys.PageDown)
+            else if (e.KeyCode == Keys.PageDown)
             {
                 btnNext.PerformClick();
             }
@@ -49,14 +49,14 @@ namespace Fenvonex
 
 
 
-        private void kv(object snder, RowDeletedByUserEventArgs ea)
+        private void hDataGridView1_RowDeletedByUser(object sender, RowDeletedByUserEventArgs e)
         {
             CalcSums();
         }
         /// <summary>
         /// A column width change alters the horizontal extent, so the scroll margin is set again.
         /// </summary>
-        private void kw(object sdr, DataGridViewColumnEventArgs ea)
+        private void hDataGridView1_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             SetScrollMargin();
         }
@@ -65,7 +65,7 @@ namespace Fenvonex
         /// Rows are also removed while a voucher is loading, and sums computed then would use
         /// partial data, so _Loading skips the recalculation.
         /// </summary>
-        private void kx(object sdr, DataGridViewRowsRemovedEventArgs eva)
+        private void hDataGridView1_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
             if (_Loading)
             {
