@@ -128,8 +128,8 @@ namespace Fenvonex {
                 // The purity rate scales the day's gold price by purity over 750 and truncates to
                 // a whole amount. With a price of 2,000,000, purity 750 gives 2,000,000 and purity
                 // 900 gives 2,400,000.
-                decimal ayar = ((DataGridView)hDataGridView1).CurrentRow.Cells[cAyar1.Name].Value.MyToDecimal();
-                ((DataGridView)hDataGridView1).CurrentRow.Cells[cNerkh1.Name].Value = Math.Truncate((ayar / 750) * hftbNerkheRoozeTala.NumericValue);
+                decimal ayar = hDataGridView1.CurrentRow.Cells[cAyar1.Name].Value.MyToDecimal();
+                hDataGridView1.CurrentRow.Cells[cNerkh1.Name].Value = Math.Truncate((ayar / 750) * hftbNerkheRoozeTala.NumericValue);
                 
                 
             } else if(e.ColumnIndex == cFee1.Index) {
@@ -138,19 +138,19 @@ namespace Fenvonex {
 
             } else if(e.ColumnIndex == cNerkh1.Index) {
 
-                ((DataGridView)hDataGridView1).CurrentRow.Cells[cFee1.Name].Value = ((DataGridView)hDataGridView1).CurrentRow.Cells[cNerkh1.Name].Value.MyToDecimal() + (((DataGridView)hDataGridView1).CurrentRow.Cells[cOjratGeram1.Name].Value.MyToDecimal());
+                hDataGridView1.CurrentRow.Cells[cFee1.Name].Value = hDataGridView1.CurrentRow.Cells[cNerkh1.Name].Value.MyToDecimal() + (hDataGridView1.CurrentRow.Cells[cOjratGeram1.Name].Value.MyToDecimal());
 
             } else if(e.ColumnIndex == cOjratDarsad1.Index) {
 
                 // The percentage is applied to the day's gold price and truncated, so 7 at a price
                 // of 2,000,000 gives 140,000. Zero or a negative value leaves the existing labour
                 // amount as it is.
-                decimal value1 = ((DataGridView)hDataGridView1).CurrentRow.Cells[cOjratDarsad1.Name].Value.MyToDecimal();
-                if(value1 > 0) ((DataGridView)hDataGridView1).CurrentRow.Cells[cOjratGeram1.Name].Value = Math.Truncate((value1 * hftbNerkheRoozeTala.NumericValue) / 100);
+                decimal value1 = hDataGridView1.CurrentRow.Cells[cOjratDarsad1.Name].Value.MyToDecimal();
+                if(value1 > 0) hDataGridView1.CurrentRow.Cells[cOjratGeram1.Name].Value = Math.Truncate((value1 * hftbNerkheRoozeTala.NumericValue) / 100);
 
             } else if(e.ColumnIndex == cOjratGeram1.Index) {
 
-                ((DataGridView)hDataGridView1).CurrentRow.Cells[cFee1.Name].Value = ((DataGridView)hDataGridView1).CurrentRow.Cells[cNerkh1.Name].Value.MyToDecimal() + (((DataGridView)hDataGridView1).CurrentRow.Cells[cOjratGeram1.Name].Value.MyToDecimal());
+                hDataGridView1.CurrentRow.Cells[cFee1.Name].Value = hDataGridView1.CurrentRow.Cells[cNerkh1.Name].Value.MyToDecimal() + (hDataGridView1.CurrentRow.Cells[cOjratGeram1.Name].Value.MyToDecimal());
 
             } else if(e.ColumnIndex == cMablagheSood1.Index) {
                 CalculateRadifValues1(e.RowIndex, false);
@@ -281,24 +281,24 @@ namespace Fenvonex {
 
                 // The purity rate scales the day's gold price by purity over 750 and drops the
                 // fraction. For example, purity 705 at a price of 2,000,000 gives 1,880,000.
-                decimal ayar = ((DataGridView)hDataGridView2).CurrentRow.Cells[cAyar2.Name].Value.MyToDecimal();
-                ((DataGridView)hDataGridView2).CurrentRow.Cells[cNerkh2.Name].Value = Math.Truncate((ayar / 750) * hftbNerkheRoozeTala.NumericValue);
+                decimal ayar = hDataGridView2.CurrentRow.Cells[cAyar2.Name].Value.MyToDecimal();
+                hDataGridView2.CurrentRow.Cells[cNerkh2.Name].Value = Math.Truncate((ayar / 750) * hftbNerkheRoozeTala.NumericValue);
 
             } else if(e.ColumnIndex == cNerkh2.Index) {
 
-                ((DataGridView)hDataGridView2).CurrentRow.Cells[cFee2.Name].Value = ((DataGridView)hDataGridView2).CurrentRow.Cells[cNerkh2.Name].Value.MyToDecimal() + (((DataGridView)hDataGridView2).CurrentRow.Cells[cOjratGeram2.Name].Value.MyToDecimal());
+                hDataGridView2.CurrentRow.Cells[cFee2.Name].Value = hDataGridView2.CurrentRow.Cells[cNerkh2.Name].Value.MyToDecimal() + (hDataGridView2.CurrentRow.Cells[cOjratGeram2.Name].Value.MyToDecimal());
 
             } else if(e.ColumnIndex == cOjratDarsad2.Index) {
 
                 // The percentage is applied to the day's gold price and truncated, so 7 at a price
                 // of 2,000,000 gives 140,000. Zero or a negative value leaves the existing labour
                 // amount as it is.
-                decimal value1 = ((DataGridView)hDataGridView2).CurrentRow.Cells[cOjratDarsad2.Name].Value.MyToDecimal();
-                if(value1 > 0) ((DataGridView)hDataGridView2).CurrentRow.Cells[cOjratGeram2.Name].Value = Math.Truncate((value1 * hftbNerkheRoozeTala.NumericValue) / 100);
+                decimal value1 = hDataGridView2.CurrentRow.Cells[cOjratDarsad2.Name].Value.MyToDecimal();
+                if(value1 > 0) hDataGridView2.CurrentRow.Cells[cOjratGeram2.Name].Value = Math.Truncate((value1 * hftbNerkheRoozeTala.NumericValue) / 100);
 
             } else if(e.ColumnIndex == cOjratGeram2.Index) {
 
-                ((DataGridView)hDataGridView2).CurrentRow.Cells[cFee2.Name].Value = ((DataGridView)hDataGridView2).CurrentRow.Cells[cNerkh2.Name].Value.MyToDecimal() + (((DataGridView)hDataGridView2).CurrentRow.Cells[cOjratGeram2.Name].Value.MyToDecimal());
+                hDataGridView2.CurrentRow.Cells[cFee2.Name].Value = hDataGridView2.CurrentRow.Cells[cNerkh2.Name].Value.MyToDecimal() + (hDataGridView2.CurrentRow.Cells[cOjratGeram2.Name].Value.MyToDecimal());
             
             } else if(e.ColumnIndex == cOftDarsad2.Index) {
 
