@@ -12,7 +12,7 @@ namespace Fenvonex
         /// <summary>
         /// Takes rows-added arguments, so the counters are recomputed whenever grid rows are added.
         /// </summary>
-        private void dgvLists_CurrentCellChanged(object sdr, DataGridViewRowsAddedEventArgs eva)
+        private void dgvLists_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
             SetCounters();
         }

@@ -17,9 +17,9 @@ namespace Fenvonex
             // the names the main window and the voucher list use
             SodorCheq = Asnad, Variz = Havaleh, Enteghal = Sayer, Havalejat = Vagozari, New_Shoraka = SahamDar, VirtualLoaded = EditByID
         }
-        private void hftbSerial_KeyPress(object sdr, System.Windows.Forms.KeyPressEventArgs eva)
+        private void hftbSerial_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if (char.IsNumber(eva.KeyChar))
+            if (char.IsNumber(e.KeyChar))
             {
                 // Any digit key opens the prompt, which starts with the current serial rather than
                 // the digit that was typed.
@@ -47,16 +47,16 @@ namespace Fenvonex
                 MyMessageBox.Shw("هیچ آیتمی با شماره سریال " + MyExtensionMethods.MyToLong(frmInputBox.InputValue).ToString() + " وجود ندارد.\n\nلطفا صحت شماره سریال وارده را از لحاظ مقدار و نوع بررسی نموده و دوباره تلاش نمایید. توضیح اینکه می توانید از طریق بخش لیست مربوط به این صفحه نسبت به گزارشگیری/چاپ/رویت/اصلاح/حذف آیتم های ثبت شده اقدام نمایید.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand, 120);
             }
         }
-        private void frmDaryaft_KeyDown(object sdr, System.Windows.Forms.KeyEventArgs eva)
+        private void frmDaryaft_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Page Up and Page Down go through the navigation buttons' click handlers, so the keys
             // follow the same rules as the buttons.
-            if (eva.KeyCode == System.Windows.Forms.Keys.Prior)
+            if (e.KeyCode == System.Windows.Forms.Keys.Prior)
             {
                 this.btnPrevious.PerformClick();
                 return;
             }
-            if (eva.KeyCode == System.Windows.Forms.Keys.Next)
+            if (e.KeyCode == System.Windows.Forms.Keys.Next)
             {
                 this.btnNext.PerformClick();
                 return;
@@ -66,35 +66,35 @@ namespace Fenvonex
         /// These handlers require the sender to be an hFieldTextBox. Any other sender makes the
         /// cast throw.
         /// </summary>
-        private void ShowExtraInfoInLabel1(object sdr0, System.EventArgs eva0)
+        private void ShowExtraInfoInLabel1(object sender, System.EventArgs e)
         {
-            this.hLabel1.Text = ((hFieldTextBox)sdr0).ExtraInfo;
+            this.hLabel1.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
-        private void ShowExtraInfoInLabel2(object sdr0, System.EventArgs eva0)
+        private void ShowExtraInfoInLabel2(object sender, System.EventArgs e)
         {
-            this.hLabel2.Text = ((hFieldTextBox)sdr0).ExtraInfo;
+            this.hLabel2.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
-        private void ShowExtraInfoInLabel3(object sdr0, System.EventArgs eva0)
+        private void ShowExtraInfoInLabel3(object sender, System.EventArgs e)
         {
-            this.hLabel3.Text = ((hFieldTextBox)sdr0).ExtraInfo;
+            this.hLabel3.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
-        private void ShowExtraInfoInLabel4(object sdr0, System.EventArgs eva0)
+        private void ShowExtraInfoInLabel4(object sender, System.EventArgs e)
         {
-            this.hLabel4.Text = ((hFieldTextBox)sdr0).ExtraInfo;
+            this.hLabel4.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
-        private void ShowExtraInfoInLabel5(object sdr0, System.EventArgs eva0)
+        private void ShowExtraInfoInLabel5(object sender, System.EventArgs e)
         {
-            this.hLabel5.Text = ((hFieldTextBox)sdr0).ExtraInfo;
+            this.hLabel5.Text = ((hFieldTextBox)sender).ExtraInfo;
         }
         /// <summary>
         /// The adding and removing handlers both recompute the state from the row count, so
         /// printing is enabled only while at least one row exists.
         /// </summary>
-        private void hDataGridView1_RowsAdded(object sdr, System.Windows.Forms.DataGridViewRowsAddedEventArgs eva0)
+        private void hDataGridView1_RowsAdded(object sender, System.Windows.Forms.DataGridViewRowsAddedEventArgs e)
         {
             this.btnPrintResid.Enabled = (this.hDataGridView1.Rows.Count > 0);
         }
-        private void hDataGridView1_RowsRemoved(object sdr, System.Windows.Forms.DataGridViewRowsRemovedEventArgs eva0)
+        private void hDataGridView1_RowsRemoved(object sender, System.Windows.Forms.DataGridViewRowsRemovedEventArgs e)
         {
             this.btnPrintResid.Enabled = (this.hDataGridView1.Rows.Count > 0);
         }
