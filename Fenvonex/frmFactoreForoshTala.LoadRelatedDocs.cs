@@ -83,14 +83,14 @@ namespace Fenvonex
                 // The second quantity can only be edited when the row has a second unit. A blank
                 // unit makes it read-only.
                 hDataGridView1.Rows[i].Cells[cTedadKala2.Name].ReadOnly = hDataGridView1[cVahed2.Name, i].Value.MyToString().MyIsNullEmptyWhiteSpace();
-                var x1 = hDataGridView1.Rows[i].Cells[cAnbar.Name];
-                var x2 = hDataGridView1.Rows[i].Cells[cAyar.Name];
-                var x3 = hDataGridView1.Rows[i].Cells[cMablagheSood.Name];
+                var anbarCell = hDataGridView1.Rows[i].Cells[cAnbar.Name];
+                var ayarCell = hDataGridView1.Rows[i].Cells[cAyar.Name];
+                var soodCell = hDataGridView1.Rows[i].Cells[cMablagheSood.Name];
                 // When cIsKala is false, the gold-specific cells are locked: making charge and its
                 // percent, warehouse, purity and profit.
                 var readOnly = !hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBoolean();
                 hDataGridView1.Rows[i].Cells[cOjratDarsad.Name].ReadOnly = hDataGridView1.Rows[i].Cells[cOjrat.Name].ReadOnly = readOnly;
-                x3.ReadOnly = x2.ReadOnly = x1.ReadOnly = readOnly;
+                soodCell.ReadOnly = ayarCell.ReadOnly = anbarCell.ReadOnly = readOnly;
                 // Only the row totals are summed here. The per-row values loaded from the source
                 // are not recalculated.
                 CalcRadifSums(i);
@@ -161,12 +161,12 @@ namespace Fenvonex
                 hDataGridView1.Rows[i].Cells[cVazneVahed.Name].Value = Globals.mdak.GetKalaVazn(dtMain.Rows[c]["IDKala"].MyToString());
 
                 hDataGridView1.Rows[i].Cells[cTedadKala2.Name].ReadOnly = hDataGridView1[cVahed2.Name, i].Value.MyToString().MyIsNullEmptyWhiteSpace();
-                var x1 = hDataGridView1.Rows[i].Cells[cAnbar.Name];
-                var x2 = hDataGridView1.Rows[i].Cells[cAyar.Name];
-                var x3 = hDataGridView1.Rows[i].Cells[cMablagheSood.Name];
+                var anbarCell = hDataGridView1.Rows[i].Cells[cAnbar.Name];
+                var ayarCell = hDataGridView1.Rows[i].Cells[cAyar.Name];
+                var soodCell = hDataGridView1.Rows[i].Cells[cMablagheSood.Name];
                 var readOnly = !hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBoolean();
                 hDataGridView1.Rows[i].Cells[cOjratDarsad.Name].ReadOnly = hDataGridView1.Rows[i].Cells[cOjrat.Name].ReadOnly = readOnly;
-                x3.ReadOnly = x2.ReadOnly = x1.ReadOnly = readOnly;
+                soodCell.ReadOnly = ayarCell.ReadOnly = anbarCell.ReadOnly = readOnly;
                 // Recalculation runs before CalcRadifSums because the sums depend on the derived
                 // values.
                 CalculateRadifValues(i,false,true);
@@ -231,12 +231,12 @@ namespace Fenvonex
                 hDataGridView1.Rows[i].Cells[cAvarez.Name].Tag = Globals.mdak.GetDarsadeAvarez(dtMain.Rows[c]["IDKala"].MyToString());
 
                 hDataGridView1.Rows[i].Cells[cTedadKala2.Name].ReadOnly = hDataGridView1[cVahed2.Name, i].Value.MyToString().MyIsNullEmptyWhiteSpace();
-                var x1 = hDataGridView1.Rows[i].Cells[cAnbar.Name];
-                var x2 = hDataGridView1.Rows[i].Cells[cAyar.Name];
-                var x3 = hDataGridView1.Rows[i].Cells[cMablagheSood.Name];
+                var anbarCell = hDataGridView1.Rows[i].Cells[cAnbar.Name];
+                var ayarCell = hDataGridView1.Rows[i].Cells[cAyar.Name];
+                var soodCell = hDataGridView1.Rows[i].Cells[cMablagheSood.Name];
                 var readOnly = !hDataGridView1.Rows[i].Cells[cIsKala.Name].Value.MyToBoolean();
                 hDataGridView1.Rows[i].Cells[cOjratDarsad.Name].ReadOnly = hDataGridView1.Rows[i].Cells[cOjrat.Name].ReadOnly = readOnly;
-                x3.ReadOnly = x2.ReadOnly = x1.ReadOnly = readOnly;
+                soodCell.ReadOnly = ayarCell.ReadOnly = anbarCell.ReadOnly = readOnly;
                 CalculateRadifValues(i,false,true);
                 CalcRadifSums(i);
             }
