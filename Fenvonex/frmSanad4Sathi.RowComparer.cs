@@ -48,8 +48,8 @@ namespace Fenvonex
                 decimal bens1, bens2,bedh1,bedh2;
                 string cod1, cod2;
                 int CompareResult = 0;
-                // In descending mode debit is the primary key. In ascending mode credit is. Line
-                // 147 then multiplies by the modifier, so descending puts the largest debit first.
+                // In descending mode debit is the primary key. In ascending mode credit is. The
+                // final return then multiplies by the modifier, so descending puts the largest debit first.
                 if (sorttype == 0)
                 {
                     if (sortOrderModifier == -1)
