@@ -356,7 +356,7 @@ namespace Fenvonex
 
                     // Checked only when the option is on and the user typed the number. Choosing
                     // Yes keeps the duplicate number; choosing No clears it and returns focus.
-                    if (!(bool)Globals.mdap.IsShomarehCheqExisting(tbChqHftbShCheq.Text, tbChqHftbShHesab.Text, daryaftID))
+                    if (!Globals.mdap.IsShomarehCheqExisting(tbChqHftbShCheq.Text, tbChqHftbShHesab.Text, daryaftID))
                         return;
 
                     if (MyMessageBox.Shw("شماره چک وارد شده برای حساب انتخاب شده ، قبلا استفاده شده است. آیا مایل به ادامه عملیات ثبت چک صادره با این شماره چک هستید؟", MessageBoxButtons.YesNo) == DialogResult.Yes)

@@ -119,7 +119,7 @@ namespace Fenvonex
 				{
 					string tarikh = hDataGridView1[cTarikh.Index, i].Value.MyToString();
 					string sarResid = hDataGridView1[cSarResid.Index, i].Value.MyToString();
-					decimal days = (decimal)Globals.Shamsi.DateDiffAsDays(tarikh, sarResid);
+					decimal days = Globals.Shamsi.DateDiffAsDays(tarikh, sarResid);
 					decimal mablagh = hDataGridView1[cMablagh.Name, i].Value.MyToDecimal();
 					sumDays += days;
 					sumMablagh += mablagh;
