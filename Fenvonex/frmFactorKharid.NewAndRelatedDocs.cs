@@ -258,17 +258,17 @@ namespace Fenvonex
 
                 // Single quotes are doubled to keep the letterhead text inside the SQL literal.
                 // Because LIKE is used, % or _ typed in the text still act as wildcards.
-                long duid = MyDataAccess.ExecuteQuery("Select ID From FactoreKharid Where ID<>" + currentFID + " And ShomarehSarBarg Like '" + hftbSarBarg.Text.Replace("'", "''") +
+                long duplicateID = MyDataAccess.ExecuteQuery("Select ID From FactoreKharid Where ID<>" + currentFID + " And ShomarehSarBarg Like '" + hftbSarBarg.Text.Replace("'", "''") +
                                      "'", true).MyToLong();
                 // اگر رکوردی واجد شرایط یافت نشده باشد
-                if (duid <= 0)
+                if (duplicateID <= 0)
                 {
                     return true;
                 }
                 //اگر شماره سربرگ برای فاکتور دیگری ثبت شده باشد
                 else
                 {
-                    if (MyMessageBox.Shw("شماره سربرگ وارد شده برای این فاکتور ، قبلا در فاکتور شماره " + duid +
+                    if (MyMessageBox.Shw("شماره سربرگ وارد شده برای این فاکتور ، قبلا در فاکتور شماره " + duplicateID +
                         " ثبت شده است.\nآیا مایل به ثبت مجدد این شماره سربرگ در فاکتور جاری هستید؟",
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         return true;

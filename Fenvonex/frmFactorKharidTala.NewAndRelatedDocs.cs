@@ -402,14 +402,14 @@ namespace Fenvonex
                 r.Cells[cIsKala.Name].Value = Globals.mdak.GetIsKala(dt.Rows[i]["IDKala"].MyToString());
                 // The second quantity can be edited only when the row has a second unit.
                 r.Cells[cTedadKala2.Name].ReadOnly = r.Cells[cVahed2.Name].Value.MyToString().MyIsNullEmptyWhiteSpace();
-                DataGridViewCell gs = r.Cells[cAnbarName.Name];
-                DataGridViewCell ds = r.Cells[cAyar.Name];
-                DataGridViewCell fs = r.Cells[cOftDarsad.Name];
-                DataGridViewCell hs = r.Cells[cOftMablagh.Name];
-                bool isr = !r.Cells[cIsKala.Name].Value.MyToBoolean();
+                DataGridViewCell anbarCell = r.Cells[cAnbarName.Name];
+                DataGridViewCell ayarCell = r.Cells[cAyar.Name];
+                DataGridViewCell oftDarsadCell = r.Cells[cOftDarsad.Name];
+                DataGridViewCell oftMablaghCell = r.Cells[cOftMablagh.Name];
+                bool readOnly = !r.Cells[cIsKala.Name].Value.MyToBoolean();
                 // For rows whose item is not a goods item, the warehouse, purity, loss and labour
                 // cells are read-only.
-                r.Cells[cOjratDarsad.Name].ReadOnly = r.Cells[cOjrat.Name].ReadOnly = hs.ReadOnly = fs.ReadOnly = ds.ReadOnly = gs.ReadOnly = isr;
+                r.Cells[cOjratDarsad.Name].ReadOnly = r.Cells[cOjrat.Name].ReadOnly = oftMablaghCell.ReadOnly = oftDarsadCell.ReadOnly = ayarCell.ReadOnly = anbarCell.ReadOnly = readOnly;
                 CalculateRadifValues(r.Index, false, false);
             }
             hDataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
