@@ -148,11 +148,10 @@ namespace Fenvonex
                 var mycel_AzMNhy = hDataGridView1.CurrentRow.Cells[cAzMNhy.Name];
 
                 var mycel_ktgh = hDataGridView1.CurrentRow.Cells[cTgtHsb.Name];
-                var mycv = "";
                 // Clearing every level and the target cell after the dialog closes forces the user
                 // to pick the account again from the first level, so no stale partial code
                 // survives on the row.
-                mycel_AzKoll.Value = mycel_AzMoen.Value = mycel_AzTfzl.Value = mycel_AzJozz.Value = mycel_AzMNhy.Value = mycel_ktgh.Value = mycv;
+                mycel_AzKoll.Value = mycel_AzMoen.Value = mycel_AzTfzl.Value = mycel_AzJozz.Value = mycel_AzMNhy.Value = mycel_ktgh.Value = "";
                 // The editor may already be gone after the modal dialog, so clearing its text is
                 // allowed to fail silently.
                 try

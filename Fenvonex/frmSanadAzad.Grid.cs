@@ -112,20 +112,20 @@ namespace Fenvonex
             if (_Loading) return;
             // This lookup repeats the Hesab branch of CellValueChanged, so the labels follow
             // whichever row gets focus.
-            string hh = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
+            string hesab = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
             labelKol1.Text = labelKol2.Text = labelKol3.Text = labelMoein1.Text = labelMoein2.Text = labelMoein3.Text = "";
-            if (hh.Length == 3)
+            if (hesab.Length == 3)
             {
-                labelKol1.Text = Globals.mdah.GetHesabName(hh, true);
-                labelKol2.Text = Globals.mdah.GetHesabTashkhis(hh);
-                labelKol3.Text = MyFunctions.Format(Globals.mdah.GetHesabMandeh(hh));
+                labelKol1.Text = Globals.mdah.GetHesabName(hesab, true);
+                labelKol2.Text = Globals.mdah.GetHesabTashkhis(hesab);
+                labelKol3.Text = MyFunctions.Format(Globals.mdah.GetHesabMandeh(hesab));
             }
-            hh = hh + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[MoeinNahayi.Name].Value);
-            if (hh.Length > 3)
+            hesab = hesab + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[MoeinNahayi.Name].Value);
+            if (hesab.Length > 3)
             {
-                labelMoein1.Text = Globals.mdah.GetHesabName(hh, true);
-                labelMoein2.Text = Globals.mdah.GetHesabTashkhis(hh);
-                labelMoein3.Text = MyFunctions.Format(Globals.mdah.GetHesabMandeh(hh));
+                labelMoein1.Text = Globals.mdah.GetHesabName(hesab, true);
+                labelMoein2.Text = Globals.mdah.GetHesabTashkhis(hesab);
+                labelMoein3.Text = MyFunctions.Format(Globals.mdah.GetHesabMandeh(hesab));
             }
         }
 
@@ -346,20 +346,20 @@ namespace Fenvonex
                 hDataGridView1.CurrentRow.Cells[Bed.Name].Value = 0;
                 hDataGridView1.CurrentRow.Cells[Bes.Name].Value = 0;
                 CalcSums();
-                decimal dnj = MyConvert.ToDecimal(lblJameSanad.Tag);
-                if (dnj == 0) return;
+                decimal jameSanad = MyConvert.ToDecimal(lblJameSanad.Tag);
+                if (jameSanad == 0) return;
                 // Negative lblJameSanad.Tag is taken as a shortfall on the debit side, so the
                 // current row gets the absolute value as a debit. A positive value puts it on the
                 // credit side. For example, if the other rows total 500 debit and 800 credit, a
                 // Tag of -300 sets Bed to 300.
-                if (dnj < 0)
+                if (jameSanad < 0)
                 {
-                    hDataGridView1.CurrentRow.Cells[Bed.Name].Value = Math.Abs(dnj);
+                    hDataGridView1.CurrentRow.Cells[Bed.Name].Value = Math.Abs(jameSanad);
                     hDataGridView1.CurrentRow.Cells[Bes.Name].Value = 0;
                 }
-                else if (dnj > 0)
+                else if (jameSanad > 0)
                 {
-                    hDataGridView1.CurrentRow.Cells[Bes.Name].Value = Math.Abs(dnj);
+                    hDataGridView1.CurrentRow.Cells[Bes.Name].Value = Math.Abs(jameSanad);
                     hDataGridView1.CurrentRow.Cells[Bed.Name].Value = 0;
                 }
                 // The editor text is refreshed so the cell being edited shows the new amount
