@@ -177,24 +177,24 @@ namespace Fenvonex
                             mablagh = this.tb2hftbMablagh.NumericValue;
                             shSanad = this.tb2hftbShCheq.Text;
 
-                            DataGridViewRow row2 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                            row2.Cells[this.cID.Name].Value = id;
-                            row2.Cells[this.cType.Name].Value = type;
-                            row2.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                            row2.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                            row2.Cells[this.cMablagh.Name].Value = mablagh;
-                            row2.Cells[this.cCName.Name].Value = hName;
-                            row2.Cells[this.cShSanad.Name].Value = shSanad;
-                            row2.Cells[this.cBank.Name].Value = this.tb2hftbBank.Text;
-                            row2.Cells[this.cShobeh.Name].Value = this.tb2hftbShobeh.Text;
-                            row2.Cells[this.cShobehTel.Name].Value = this.tb2hftbShobehTel.Text;
-                            row2.Cells[this.cShobehAddress.Name].Value = this.tb2hftbShobehAddress.Text;
-                            row2.Cells[this.cShomarehHesab.Name].Value = this.tb2hftbShHesab.Text;
-                            row2.Cells[this.cIsCheqKhodash.Name].Value = this.tb2chIsCheqKhodash.Checked;
-                            row2.Cells[this.cSarResid.Name].Value = this.tb2hftbSarResid.Text;
-                            row2.Cells[this.cDarVajh.Name].Value = this.tb2hftbDarVajh.Text;
-                            row2.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                            row2.Cells[this.cDestHesab.Name].Value = hesabName;
+                            DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                            row.Cells[this.cID.Name].Value = id;
+                            row.Cells[this.cType.Name].Value = type;
+                            row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                            row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                            row.Cells[this.cMablagh.Name].Value = mablagh;
+                            row.Cells[this.cCName.Name].Value = hName;
+                            row.Cells[this.cShSanad.Name].Value = shSanad;
+                            row.Cells[this.cBank.Name].Value = this.tb2hftbBank.Text;
+                            row.Cells[this.cShobeh.Name].Value = this.tb2hftbShobeh.Text;
+                            row.Cells[this.cShobehTel.Name].Value = this.tb2hftbShobehTel.Text;
+                            row.Cells[this.cShobehAddress.Name].Value = this.tb2hftbShobehAddress.Text;
+                            row.Cells[this.cShomarehHesab.Name].Value = this.tb2hftbShHesab.Text;
+                            row.Cells[this.cIsCheqKhodash.Name].Value = this.tb2chIsCheqKhodash.Checked;
+                            row.Cells[this.cSarResid.Name].Value = this.tb2hftbSarResid.Text;
+                            row.Cells[this.cDarVajh.Name].Value = this.tb2hftbDarVajh.Text;
+                            row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                            row.Cells[this.cDestHesab.Name].Value = hesabName;
                             if (!this.SentFromFactorForm)
                             {
                                 this.hftbFactor.Tag = null;
@@ -212,21 +212,21 @@ namespace Fenvonex
                                 this.hftbFactor.Tag = null;
                             }
 
-                            DataGridViewRow row3 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                            row3.Cells[this.cID.Name].Value = id;
-                            row3.Cells[this.cType.Name].Value = type;
-                            row3.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                            row3.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                            row3.Cells[this.cMablagh.Name].Value = mablagh;
-                            row3.Cells[this.cCName.Name].Value = hName;
-                            row3.Cells[this.cShSanad.Name].Value = shSanad;
-                            row3.Cells[this.cBank.Name].Value = this.tb3hftbBank.Text;
-                            row3.Cells[this.cShobeh.Name].Value = this.tb3hftbShobeh.Text;
-                            row3.Cells[this.cShomarehHesab.Name].Value = "";
-                            row3.Cells[this.cSarResid.Name].Value = "";
-                            row3.Cells[this.cDarVajh.Name].Value = "";
-                            row3.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                            row3.Cells[this.cDestHesab.Name].Value = hesabName;
+                            DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                            row.Cells[this.cID.Name].Value = id;
+                            row.Cells[this.cType.Name].Value = type;
+                            row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                            row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                            row.Cells[this.cMablagh.Name].Value = mablagh;
+                            row.Cells[this.cCName.Name].Value = hName;
+                            row.Cells[this.cShSanad.Name].Value = shSanad;
+                            row.Cells[this.cBank.Name].Value = this.tb3hftbBank.Text;
+                            row.Cells[this.cShobeh.Name].Value = this.tb3hftbShobeh.Text;
+                            row.Cells[this.cShomarehHesab.Name].Value = "";
+                            row.Cells[this.cSarResid.Name].Value = "";
+                            row.Cells[this.cDarVajh.Name].Value = "";
+                            row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                            row.Cells[this.cDestHesab.Name].Value = hesabName;
                         }
                         else if (this.cbDaryaftType.SelectedIndex == 3)
                         {
@@ -240,21 +240,21 @@ namespace Fenvonex
                                 this.hftbFactor.Tag = null;
                             }
 
-                            DataGridViewRow row4 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                            row4.Cells[this.cID.Name].Value = id;
-                            row4.Cells[this.cType.Name].Value = type;
-                            row4.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                            row4.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                            row4.Cells[this.cMablagh.Name].Value = mablagh;
-                            row4.Cells[this.cCName.Name].Value = hName;
-                            row4.Cells[this.cShSanad.Name].Value = shSanad;
-                            row4.Cells[this.cBank.Name].Value = "";
-                            row4.Cells[this.cShobeh.Name].Value = "";
-                            row4.Cells[this.cShomarehHesab.Name].Value = this.tb4hftbShKart.Text;
-                            row4.Cells[this.cSarResid.Name].Value = "";
-                            row4.Cells[this.cDarVajh.Name].Value = "";
-                            row4.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                            row4.Cells[this.cDestHesab.Name].Value = hesabName;
+                            DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                            row.Cells[this.cID.Name].Value = id;
+                            row.Cells[this.cType.Name].Value = type;
+                            row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                            row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                            row.Cells[this.cMablagh.Name].Value = mablagh;
+                            row.Cells[this.cCName.Name].Value = hName;
+                            row.Cells[this.cShSanad.Name].Value = shSanad;
+                            row.Cells[this.cBank.Name].Value = "";
+                            row.Cells[this.cShobeh.Name].Value = "";
+                            row.Cells[this.cShomarehHesab.Name].Value = this.tb4hftbShKart.Text;
+                            row.Cells[this.cSarResid.Name].Value = "";
+                            row.Cells[this.cDarVajh.Name].Value = "";
+                            row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                            row.Cells[this.cDestHesab.Name].Value = hesabName;
                         }
                         else if (this.cbDaryaftType.SelectedIndex == 4)
                         {
@@ -270,21 +270,21 @@ namespace Fenvonex
                                 this.hftbFactor.Tag = null;
                             }
 
-                            DataGridViewRow row5 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                            row5.Cells[this.cID.Name].Value = id;
-                            row5.Cells[this.cType.Name].Value = type;
-                            row5.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                            row5.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                            row5.Cells[this.cMablagh.Name].Value = mablagh;
-                            row5.Cells[this.cCName.Name].Value = hName;
-                            row5.Cells[this.cShSanad.Name].Value = shSanad;
-                            row5.Cells[this.cBank.Name].Value = "";
-                            row5.Cells[this.cShobeh.Name].Value = "";
-                            row5.Cells[this.cShomarehHesab.Name].Value = "";
-                            row5.Cells[this.cSarResid.Name].Value = "";
-                            row5.Cells[this.cDarVajh.Name].Value = "";
-                            row5.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                            row5.Cells[this.cDestHesab.Name].Value = hesabName;
+                            DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                            row.Cells[this.cID.Name].Value = id;
+                            row.Cells[this.cType.Name].Value = type;
+                            row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                            row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                            row.Cells[this.cMablagh.Name].Value = mablagh;
+                            row.Cells[this.cCName.Name].Value = hName;
+                            row.Cells[this.cShSanad.Name].Value = shSanad;
+                            row.Cells[this.cBank.Name].Value = "";
+                            row.Cells[this.cShobeh.Name].Value = "";
+                            row.Cells[this.cShomarehHesab.Name].Value = "";
+                            row.Cells[this.cSarResid.Name].Value = "";
+                            row.Cells[this.cDarVajh.Name].Value = "";
+                            row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                            row.Cells[this.cDestHesab.Name].Value = hesabName;
                         }
                         // An edit removes the stored receipt and then saves it again under the
                         // same id. Everything the later steps need from the old record has to be
@@ -416,21 +416,21 @@ namespace Fenvonex
                                 {
                                     Globals.mdad.SetFactorID(id, factorID);
                                 }
-                                DataGridViewRow row6 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                                row6.Cells[this.cID.Name].Value = id;
-                                row6.Cells[this.cType.Name].Value = type;
-                                row6.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                                row6.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                                row6.Cells[this.cMablagh.Name].Value = mablagh;
-                                row6.Cells[this.cCName.Name].Value = hName;
-                                row6.Cells[this.cShSanad.Name].Value = shSanad;
-                                row6.Cells[this.cBank.Name].Value = "";
-                                row6.Cells[this.cShobeh.Name].Value = "";
-                                row6.Cells[this.cShomarehHesab.Name].Value = "";
-                                row6.Cells[this.cSarResid.Name].Value = "";
-                                row6.Cells[this.cDarVajh.Name].Value = "";
-                                row6.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                                row6.Cells[this.cDestHesab.Name].Value = hesabName;
+                                DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                                row.Cells[this.cID.Name].Value = id;
+                                row.Cells[this.cType.Name].Value = type;
+                                row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                                row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                                row.Cells[this.cMablagh.Name].Value = mablagh;
+                                row.Cells[this.cCName.Name].Value = hName;
+                                row.Cells[this.cShSanad.Name].Value = shSanad;
+                                row.Cells[this.cBank.Name].Value = "";
+                                row.Cells[this.cShobeh.Name].Value = "";
+                                row.Cells[this.cShomarehHesab.Name].Value = "";
+                                row.Cells[this.cSarResid.Name].Value = "";
+                                row.Cells[this.cDarVajh.Name].Value = "";
+                                row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                                row.Cells[this.cDestHesab.Name].Value = hesabName;
 
                                 if (!this.SentFromFactorForm)
                                 {
@@ -481,24 +481,24 @@ namespace Fenvonex
                                 Globals.mdad.SetFactorID(id, factorID);
                             }
 
-                            DataGridViewRow row7 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                            row7.Cells[this.cID.Name].Value = id;
-                            row7.Cells[this.cType.Name].Value = type;
-                            row7.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                            row7.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                            row7.Cells[this.cMablagh.Name].Value = mablagh;
-                            row7.Cells[this.cCName.Name].Value = hName;
-                            row7.Cells[this.cShSanad.Name].Value = shSanad;
-                            row7.Cells[this.cBank.Name].Value = this.tb2hftbBank.Text;
-                            row7.Cells[this.cShobeh.Name].Value = this.tb2hftbShobeh.Text;
-                            row7.Cells[this.cShobehTel.Name].Value = this.tb2hftbShobehTel.Text;
-                            row7.Cells[this.cShobehAddress.Name].Value = this.tb2hftbShobehAddress.Text;
-                            row7.Cells[this.cShomarehHesab.Name].Value = this.tb2hftbShHesab.Text;
-                            row7.Cells[this.cIsCheqKhodash.Name].Value = this.tb2chIsCheqKhodash.Checked;
-                            row7.Cells[this.cSarResid.Name].Value = this.tb2hftbSarResid.Text;
-                            row7.Cells[this.cDarVajh.Name].Value = this.tb2hftbDarVajh.Text;
-                            row7.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                            row7.Cells[this.cDestHesab.Name].Value = hesabName;
+                            DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                            row.Cells[this.cID.Name].Value = id;
+                            row.Cells[this.cType.Name].Value = type;
+                            row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                            row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                            row.Cells[this.cMablagh.Name].Value = mablagh;
+                            row.Cells[this.cCName.Name].Value = hName;
+                            row.Cells[this.cShSanad.Name].Value = shSanad;
+                            row.Cells[this.cBank.Name].Value = this.tb2hftbBank.Text;
+                            row.Cells[this.cShobeh.Name].Value = this.tb2hftbShobeh.Text;
+                            row.Cells[this.cShobehTel.Name].Value = this.tb2hftbShobehTel.Text;
+                            row.Cells[this.cShobehAddress.Name].Value = this.tb2hftbShobehAddress.Text;
+                            row.Cells[this.cShomarehHesab.Name].Value = this.tb2hftbShHesab.Text;
+                            row.Cells[this.cIsCheqKhodash.Name].Value = this.tb2chIsCheqKhodash.Checked;
+                            row.Cells[this.cSarResid.Name].Value = this.tb2hftbSarResid.Text;
+                            row.Cells[this.cDarVajh.Name].Value = this.tb2hftbDarVajh.Text;
+                            row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                            row.Cells[this.cDestHesab.Name].Value = hesabName;
 
                             if (!this.SentFromFactorForm)
                             {
@@ -558,21 +558,21 @@ namespace Fenvonex
                                     this.hftbFactor.Tag = null;
                                 }
 
-                                DataGridViewRow row8 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                                row8.Cells[this.cID.Name].Value = id;
-                                row8.Cells[this.cType.Name].Value = type;
-                                row8.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                                row8.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                                row8.Cells[this.cMablagh.Name].Value = mablagh;
-                                row8.Cells[this.cCName.Name].Value = hName;
-                                row8.Cells[this.cShSanad.Name].Value = shSanad;
-                                row8.Cells[this.cBank.Name].Value = this.tb3hftbBank.Text;
-                                row8.Cells[this.cShobeh.Name].Value = this.tb3hftbShobeh.Text;
-                                row8.Cells[this.cShomarehHesab.Name].Value = "";
-                                row8.Cells[this.cSarResid.Name].Value = "";
-                                row8.Cells[this.cDarVajh.Name].Value = "";
-                                row8.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                                row8.Cells[this.cDestHesab.Name].Value = hesabName;
+                                DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                                row.Cells[this.cID.Name].Value = id;
+                                row.Cells[this.cType.Name].Value = type;
+                                row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                                row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                                row.Cells[this.cMablagh.Name].Value = mablagh;
+                                row.Cells[this.cCName.Name].Value = hName;
+                                row.Cells[this.cShSanad.Name].Value = shSanad;
+                                row.Cells[this.cBank.Name].Value = this.tb3hftbBank.Text;
+                                row.Cells[this.cShobeh.Name].Value = this.tb3hftbShobeh.Text;
+                                row.Cells[this.cShomarehHesab.Name].Value = "";
+                                row.Cells[this.cSarResid.Name].Value = "";
+                                row.Cells[this.cDarVajh.Name].Value = "";
+                                row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                                row.Cells[this.cDestHesab.Name].Value = hesabName;
                                 if (this.chRepeatedAsnad.Checked)
                                 {
                                     MyFormFunctions.EmptyAllTextBoxes(this.hftbTozihat, this.hftbTozihat.Parent, null);
@@ -624,21 +624,21 @@ namespace Fenvonex
                                     this.hftbFactor.Tag = null;
                                 }
 
-                                DataGridViewRow row9 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                                row9.Cells[this.cID.Name].Value = id;
-                                row9.Cells[this.cType.Name].Value = type;
-                                row9.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                                row9.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                                row9.Cells[this.cMablagh.Name].Value = mablagh;
-                                row9.Cells[this.cCName.Name].Value = hName;
-                                row9.Cells[this.cShSanad.Name].Value = shSanad;
-                                row9.Cells[this.cBank.Name].Value = "";
-                                row9.Cells[this.cShobeh.Name].Value = "";
-                                row9.Cells[this.cShomarehHesab.Name].Value = this.tb4hftbShKart.Text;
-                                row9.Cells[this.cSarResid.Name].Value = "";
-                                row9.Cells[this.cDarVajh.Name].Value = "";
-                                row9.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                                row9.Cells[this.cDestHesab.Name].Value = hesabName;
+                                DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                                row.Cells[this.cID.Name].Value = id;
+                                row.Cells[this.cType.Name].Value = type;
+                                row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                                row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                                row.Cells[this.cMablagh.Name].Value = mablagh;
+                                row.Cells[this.cCName.Name].Value = hName;
+                                row.Cells[this.cShSanad.Name].Value = shSanad;
+                                row.Cells[this.cBank.Name].Value = "";
+                                row.Cells[this.cShobeh.Name].Value = "";
+                                row.Cells[this.cShomarehHesab.Name].Value = this.tb4hftbShKart.Text;
+                                row.Cells[this.cSarResid.Name].Value = "";
+                                row.Cells[this.cDarVajh.Name].Value = "";
+                                row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                                row.Cells[this.cDestHesab.Name].Value = hesabName;
                                 if (this.chRepeatedAsnad.Checked)
                                 {
                                     MyFormFunctions.EmptyAllTextBoxes(this.hftbTozihat, this.hftbTozihat.Parent, null);
@@ -689,21 +689,21 @@ namespace Fenvonex
                                     this.hftbFactor.Tag = null;
                                 }
 
-                                DataGridViewRow row10 = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
-                                row10.Cells[this.cID.Name].Value = id;
-                                row10.Cells[this.cType.Name].Value = type;
-                                row10.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                                row10.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
-                                row10.Cells[this.cMablagh.Name].Value = mablagh;
-                                row10.Cells[this.cCName.Name].Value = hName;
-                                row10.Cells[this.cShSanad.Name].Value = shSanad;
-                                row10.Cells[this.cBank.Name].Value = "";
-                                row10.Cells[this.cShobeh.Name].Value = "";
-                                row10.Cells[this.cShomarehHesab.Name].Value = "";
-                                row10.Cells[this.cSarResid.Name].Value = "";
-                                row10.Cells[this.cDarVajh.Name].Value = "";
-                                row10.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
-                                row10.Cells[this.cDestHesab.Name].Value = hesabName;
+                                DataGridViewRow row = this.hDataGridView1.Rows[this.hDataGridView1.Rows.Add()];
+                                row.Cells[this.cID.Name].Value = id;
+                                row.Cells[this.cType.Name].Value = type;
+                                row.Cells[this.cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                                row.Cells[this.cTarikh.Name].Value = this.hftbTarikh.Text;
+                                row.Cells[this.cMablagh.Name].Value = mablagh;
+                                row.Cells[this.cCName.Name].Value = hName;
+                                row.Cells[this.cShSanad.Name].Value = shSanad;
+                                row.Cells[this.cBank.Name].Value = "";
+                                row.Cells[this.cShobeh.Name].Value = "";
+                                row.Cells[this.cShomarehHesab.Name].Value = "";
+                                row.Cells[this.cSarResid.Name].Value = "";
+                                row.Cells[this.cDarVajh.Name].Value = "";
+                                row.Cells[this.cTozihat.Name].Value = this.hftbTozihat.Text;
+                                row.Cells[this.cDestHesab.Name].Value = hesabName;
                                 if (this.chRepeatedAsnad.Checked)
                                 {
                                     MyFormFunctions.EmptyAllTextBoxes(this.hftbTozihat, this.hftbTozihat.Parent, null);
