@@ -85,16 +85,16 @@ private void LoadTemplate(frmSelectRelatedDoc.clsMulSelLstRow MulSelLstCurTypRel
 
 				// The second quantity is editable only when the line has a second unit.
 				hDataGridView1.Rows[curRWin].Cells[cTedadKala2.Name].ReadOnly = hDataGridView1[cVahed2.Name, curRWin].Value.MyToString().MyIsNullEmptyWhiteSpace();
-				DataGridViewCell c0 = hDataGridView1.Rows[curRWin].Cells[cAnbar.Name];
-				DataGridViewCell c = hDataGridView1.Rows[curRWin].Cells[cAyar.Name];
-				DataGridViewCell c1 = hDataGridView1.Rows[curRWin].Cells[cMablagheSood.Name];
+				DataGridViewCell anbarCell = hDataGridView1.Rows[curRWin].Cells[cAnbar.Name];
+				DataGridViewCell ayarCell = hDataGridView1.Rows[curRWin].Cells[cAyar.Name];
+				DataGridViewCell soodCell = hDataGridView1.Rows[curRWin].Cells[cMablagheSood.Name];
 				// Wage, wage percent, profit, karat and store cells are read-only together
 				// whenever the line is not flagged as goods; the chain copies the same flag cell
 				// to cell.
 				hDataGridView1.Rows[curRWin].Cells[cOjratDarsad.Name].ReadOnly = hDataGridView1.Rows[curRWin].Cells[cOjrat.Name].ReadOnly = ! hDataGridView1.Rows[curRWin].Cells[cIsKala.Name].Value.MyToBoolean();
-				c1.ReadOnly = hDataGridView1.Rows[curRWin].Cells[cOjratDarsad.Name].ReadOnly;
-				c.ReadOnly = c1.ReadOnly;
-				c0.ReadOnly = c.ReadOnly;
+				soodCell.ReadOnly = hDataGridView1.Rows[curRWin].Cells[cOjratDarsad.Name].ReadOnly;
+				ayarCell.ReadOnly = soodCell.ReadOnly;
+				anbarCell.ReadOnly = ayarCell.ReadOnly;
 
 				// Row totals are computed per line here, while the overall totals wait until the
 				// loop ends, when every row exists.
