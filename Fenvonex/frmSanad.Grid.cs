@@ -148,11 +148,10 @@ namespace Fenvonex
                 var mycel_AzMNhy = hDataGridView1.CurrentRow.Cells[cAzMNhy.Name];
 
                 var mycel_ktgh = hDataGridView1.CurrentRow.Cells[cTgtHsb.Name];
-                var mycv = "";
                 // Clearing every level and the target cell after the dialog closes forces the user
                 // to pick the account again from the first level, so no stale partial code
                 // survives on the row.
-                mycel_AzKoll.Value = mycel_AzMoen.Value = mycel_AzTfzl.Value = mycel_AzJozz.Value = mycel_AzMNhy.Value = mycel_ktgh.Value = mycv;
+                mycel_AzKoll.Value = mycel_AzMoen.Value = mycel_AzTfzl.Value = mycel_AzJozz.Value = mycel_AzMNhy.Value = mycel_ktgh.Value = "";
                 // The editor may already be gone after the modal dialog, so clearing its text is
                 // allowed to fail silently.
                 try
@@ -287,13 +286,12 @@ namespace Fenvonex
                 hDataGridView1[cAzMNhy.Name, e.RowIndex].Value = "";
                 if (tb.MyIsNotNEWS())
                 {
-                    String koll = tb;
-                    (String GParent, String koll_id, String Parent, String moen_id, String Parent_Moein, String Parent_Moein_Nahayi) pr = Globals.mdah.ExtractHIDPartsAsKolMoeinTafzilJozMoeinNahayi(koll);
-                    SelHsbRdf4Moen.ParentHesabID = SelHsbRdf4MNhy.ParentHesabID = koll;
+                    (String GParent, String koll_id, String Parent, String moen_id, String Parent_Moein, String Parent_Moein_Nahayi) pr = Globals.mdah.ExtractHIDPartsAsKolMoeinTafzilJozMoeinNahayi(tb);
+                    SelHsbRdf4Moen.ParentHesabID = SelHsbRdf4MNhy.ParentHesabID = tb;
                     // The target column always holds the full code of the deepest level chosen,
                     // and writing to it raises this handler again for cTgtHsb, which refreshes the
                     // footer.
-                    hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = koll;
+                    hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = tb;
                     hDataGridView1[cAzMNhy.Index, e.RowIndex].Value = pr.Parent_Moein_Nahayi;
                 }
             }

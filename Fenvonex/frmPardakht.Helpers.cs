@@ -119,7 +119,7 @@ namespace Fenvonex
 				{
 					string tarikh = hDataGridView1[cTarikh.Index, i].Value.MyToString();
 					string sarResid = hDataGridView1[cSarResid.Index, i].Value.MyToString();
-					decimal days = (decimal)Globals.Shamsi.DateDiffAsDays(tarikh, sarResid);
+					decimal days = Globals.Shamsi.DateDiffAsDays(tarikh, sarResid);
 					decimal mablagh = hDataGridView1[cMablagh.Name, i].Value.MyToDecimal();
 					sumDays += days;
 					sumMablagh += mablagh;
@@ -221,8 +221,8 @@ namespace Fenvonex
 			// Otherwise the first free serial would replace it.
 			if (btnSave.EditModeIsPerforming)
 			{
-				long savedDastehID = ((object)fenvonexDataSet3.Pardakht[0].DastehCheqID).MyToLong();
-				string savedShomareh = ((object)fenvonexDataSet3.Pardakht[0].ShomarehSanad).MyToString();
+				long savedDastehID = fenvonexDataSet3.Pardakht[0].DastehCheqID.MyToLong();
+				string savedShomareh = fenvonexDataSet3.Pardakht[0].ShomarehSanad.MyToString();
 				if (fenvonexDataSet3.Pardakht[0].Type == MyDataAccess.enumDaryaftPardakhtType.SodorCheq.MyToString() && dastehID == savedDastehID)
 				{
 					tbChqHftbShCheq.Text = savedShomareh;
