@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace Fenvonex
 {
     /// <summary>
-    /// The event handlers that the designer part of the screen wires and the first commit does not
-    /// hold: list, province, person type, opening balances, save, edit, delete and print.
+    /// The event handlers that the designer part of the screen wires: list, province, person type,
+    /// opening balances, save, edit, delete and print.
     /// </summary>
     public partial class frmEttelaatTakmili
     {

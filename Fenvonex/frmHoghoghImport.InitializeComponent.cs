@@ -4,7 +4,7 @@ using DevComponents.DotNetBar.Controls;
 
 namespace Fenvonex
 {
-    // The designer part of frmHoghoghImport, which the first commit lacks: it creates the controls,
+    // The designer part of frmHoghoghImport: it creates the controls,
     // puts the source choice and shift hours on the right, the personnel pick list beside them, the
     // read punches with the per-card summary in the middle, the computed work below and the date/time
     // edit popup (shown by the code over the grid); the form and button handlers are joined at its end.

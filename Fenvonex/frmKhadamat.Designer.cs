@@ -1,6 +1,6 @@
-﻿// Layout of the services screen. The first commit holds its code (frmKhadamat.cs, .2.cs) but not
-// its designer part; this is built from the goods screen's layout (frmKala), whose controls it
-// shares, with the controls that only this screen has added in InitializeComponentKhadamat.
+﻿// Layout of the services screen (its code: frmKhadamat.cs, .Groups.cs), built from the goods screen's
+// layout (frmKala), whose controls it shares, with the controls that only this screen has added in
+// InitializeComponentKhadamat.
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Fenvonex
 {
-    // The designer part of frmPersonnel, which the first commit lacks: it creates the controls and
+    // The designer part of frmPersonnel: it creates the controls and
     // puts them on the three tabs the code selects by number (0 personnel, 1 benefits, 2 list), binds
     // the lists to the payroll dataset and joins the handlers of the form's code to their controls.
     partial class frmPersonnel

@@ -5,9 +5,8 @@ using System.Windows.Forms;
 namespace Fenvonex
 {
     // The designer part of frmPrintCoverSanad (summary "cover" vouchers of a date range, whole,
-    // by day, by month and by period): the first commit holds the form's handlers
-    // (frmPrintCoverSanad.cs, .Handlers.cs) but neither its controls nor the InitializeComponent that builds
-    // them; these are written from those handlers.
+    // by day, by month and by period): its controls and the InitializeComponent that builds them, as the
+    // form's handlers (frmPrintCoverSanad.cs, .Handlers.cs) use them.
     partial class frmPrintCoverSanad
     {
         private System.ComponentModel.IContainer components;

@@ -7,9 +7,9 @@ using AlbeBex._MyDataSets;
 
 namespace Fenvonex
 {
-    // The parts of frmPrintCoverSanad that its handlers (frmPrintCoverSanad.cs, .Handlers.cs) call and the
-    // first commit does not hold: the constructor, the form's state, the voucher list of the date
-    // range, the rows of the chosen vouchers and the summary tables of each tab.
+    // The parts of frmPrintCoverSanad that its handlers (frmPrintCoverSanad.cs, .Handlers.cs) call: the
+    // constructor, the form's state, the voucher list of the date range, the rows of the chosen vouchers
+    // and the summary tables of each tab.
     partial class frmPrintCoverSanad
     {
         private bool _Loading = true;

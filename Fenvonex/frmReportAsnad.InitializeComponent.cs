@@ -5,10 +5,9 @@ using AlbeBex._MyDataSets.fenvonexDataSet3TableAdapters;
 
 namespace Fenvonex
 {
-    // The first part of the designer code of frmReportAsnad: the first commit holds the rest of it
-    // (InitializeComponentPart2 to Part4, which set the properties of most controls) but not the
-    // InitializeComponent that creates the controls, places the filter and operation controls, adds
-    // the grids' columns and binds the grids, and joins the handlers; this is it.
+    // The first part of the designer code of frmReportAsnad (InitializeComponentPart2 to Part4 set the
+    // properties of most controls): it creates the controls, places the filter and operation controls,
+    // adds the grids' columns and binds the grids, and joins the handlers.
     partial class frmReportAsnad
     {
         private void InitializeComponent()

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 
 namespace Fenvonex
 {
-    // The designer part of the voucher form: the first commit holds the form's fields and handlers
-    // (frmSanad.cs, .2 to .4) but not the InitializeComponent that builds them; this is it.
+    // The designer part of the voucher form: the InitializeComponent that builds the fields and joins the
+    // handlers of frmSanad.cs, .LoadAndSave.cs, .Grid.cs and .KeysAndSorting.cs.
     partial class frmSanad
     {
         private void InitializeComponent()

@@ -4,9 +4,8 @@ using System.Windows.Forms;
 
 namespace Fenvonex
 {
-    // The designer part of frmSelectRelatedDoc: the first commit holds the form's fields and
-    // handlers (frmSelectRelatedDoc.cs, .Handlers.cs, .MultiSelectRow.cs) but not the InitializeComponent that builds them;
-    // this is it. The document kinds stand in tableLayoutPanel1 as the code reads them: caption in
+    // The designer part of frmSelectRelatedDoc: the InitializeComponent that builds the fields of the
+    // form's code (frmSelectRelatedDoc.cs, .Handlers.cs, .MultiSelectRow.cs). The document kinds stand in tableLayoutPanel1 as the code reads them: caption in
     // column 0, radio button in column 1, coloured end in column 2.
     partial class frmSelectRelatedDoc
     {

@@ -4,7 +4,7 @@ using DataGridView = Fenvonex.hDataGridView;
 
 namespace Fenvonex
 {
-    // The designer part of frmSoodZianNew, which the first commit lacks: it creates the controls,
+    // The designer part of frmSoodZianNew: it creates the controls,
     // places the four result grids (sales, costs, cost of goods sold, stock) one above the other, the
     // options in the side table whose rows the code resizes (tableLayoutPanel1), the result summary and
     // the footer buttons, and joins the handlers of the form's code to their controls.

@@ -1,4 +1,4 @@
-// The layout of frmTolidTabdili, which the first commit does not hold: the same panels, grids and columns
+// The layout of frmTolidTabdili: the same panels, grids and columns
 // as frmTolidMontagiTajmiei (whose layout this follows), less the controls this screen does not declare.
 namespace Fenvonex
 {

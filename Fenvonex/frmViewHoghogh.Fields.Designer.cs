@@ -7,8 +7,8 @@ namespace Fenvonex
             InitializeComponent();
         }
 
-        // The designer code (frmViewHoghogh.InitializeComponent.cs) creates these; its field list is not in
-        // the first commit, so they are declared here as the designer would.
+        // The fields that the designer code (frmViewHoghogh.InitializeComponent.cs) creates, declared as the
+        // designer would.
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel panel2;
         private HaseN.hGridView.hDataGridView hDataGridView1;
