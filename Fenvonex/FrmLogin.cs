@@ -104,10 +104,10 @@ namespace Fenvonex
                     return;
                 }
 
-                // After a successful attach, the form goes back to local mode and the address is
-                // taken from the text box, not from the address used for attaching.
+                // After a successful attach, the form goes back to local mode and the text box
+                // shows the address used for attaching.
                 Globals.SQLServerType = cbServerType.SelectedIndex = 0;
-                Globals.SQLServerAddress = hftbServerAddress.Text;
+                hftbServerAddress.Text = Globals.SQLServerAddress;
                 this.LastUsedAddress_Local = hftbServerAddress.Text;
 
                 _Loading = false;
@@ -273,7 +273,7 @@ namespace Fenvonex
 
                 var IsLocalIPAddress = false;
                 // Common local host spellings and this machine's name count as local.
-                if (!IsLocalIPAddress) { IsLocalIPAddress = new string[] { ".", "localhost", "local", "(local)", "127.0.0.1", Dns.GetHostName() }.Contains(IP_Part); }
+                if (!IsLocalIPAddress) { IsLocalIPAddress = new string[] { ".", "localhost", "local", "(local)", "127.0.0.1", Dns.GetHostName().ToLower() }.Contains(IP_Part); }
                 if (!IsLocalIPAddress)
                 {
                     IPAddress localIP;
