@@ -247,6 +247,7 @@ namespace Fenvonex
             // A well-formed account ID opens that customer for editing in a modal dialog; any
             // other value opens a new, non-modal customer form prefilled from the caller row.
             var tplRow = dgvCallerID.CurrentRow; string HID = tplRow?.Cells[cCallerID_HID.Name].Value.MyToString();
+            if (tplRow == null) return;
             if (Globals.mdah.IsHesabIDFormatOk(HID)) new frmAshkhas(frmAshkhas.enFormMode.fmEdit, HID) { }.ShowDialog(this);
             else
             {
