@@ -344,9 +344,9 @@ namespace Fenvonex
                 // Only a finished task reaches this point, so disposing it before replacing it is
                 // allowed.
                 __FillFooterDgvLists_LastActTsk?.Dispose();
-                // The background task calls back with AsyncCall false, so it does the work itself
-                // instead of starting another task.
-                __FillFooterDgvLists_LastActTsk = Task.Factory.StartNew(() => { FillFooterDgvLists(UserCalled, false, arDgvToFill); });
+                // The background task calls back on the UI thread with AsyncCall false, so it does
+                // the work itself instead of starting another task.
+                __FillFooterDgvLists_LastActTsk = Task.Factory.StartNew(() => { this.Invoke((MethodInvoker)(() => FillFooterDgvLists(UserCalled, false, arDgvToFill))); });
             }
             else
             {
