@@ -358,7 +358,7 @@ namespace Fenvonex
                 __FormCloseAllInProgress = true;
                 RefreshFormsList(false);
                 // The count is read after a refresh with false. If the user answers No, the method
-                // returns while the close-all flag is still true.
+                // clears the close-all flag and returns.
                 if (dgvFormsList.Rows.Count > 0)
                 {
                     if (MyMessageBox.Shw("تعداد " + dgvFormsList.Rows.Count + " پنجره از برنامه باز هستند." +
@@ -380,6 +380,7 @@ namespace Fenvonex
                     }
                     else
                     {
+                        __FormCloseAllInProgress = false;
                         return;
                     }
                 }
@@ -551,11 +552,11 @@ namespace Fenvonex
 
             // The symbol falls back from the item to its owner, then to the owner's owner, then to
             // "59612". A top-level item has a null OwnerItem, and a second-level item has a null
-            // mnuItmOwner, so either one needs its own symbol set for this line to succeed.
-            string strSymbol             = curItm.Symbol.MyIsNullEmptyWhiteSpace() ? OwnerItem.Symbol.MyIsNullEmptyWhiteSpace() ? mnuItmOwner.Symbol.MyIsNullEmptyWhiteSpace() ? "59612" : mnuItmOwner.Symbol : OwnerItem.Symbol : curItm.Symbol;
+            // mnuItmOwner, and a missing owner is treated as having no symbol.
+            string strSymbol             = curItm.Symbol.MyIsNullEmptyWhiteSpace() ? (OwnerItem?.Symbol).MyIsNullEmptyWhiteSpace() ? (mnuItmOwner?.Symbol).MyIsNullEmptyWhiteSpace() ? "59612" : mnuItmOwner.Symbol : OwnerItem.Symbol : curItm.Symbol;
             // The colour follows the same fallback chain as the symbol, so the glyph and its
             // colour always come from the same menu level.
-            Color  clrQaPnlItmSymbol     = curItm.Symbol.MyIsNullEmptyWhiteSpace() ? OwnerItem.Symbol.MyIsNullEmptyWhiteSpace() ? mnuItmOwner.Symbol.MyIsNullEmptyWhiteSpace() ? Color.CadetBlue: mnuItmOwner.SymbolColor : OwnerItem.SymbolColor : curItm.SymbolColor;
+            Color  clrQaPnlItmSymbol     = curItm.Symbol.MyIsNullEmptyWhiteSpace() ? (OwnerItem?.Symbol).MyIsNullEmptyWhiteSpace() ? (mnuItmOwner?.Symbol).MyIsNullEmptyWhiteSpace() ? Color.CadetBlue: mnuItmOwner.SymbolColor : OwnerItem.SymbolColor : curItm.SymbolColor;
 
             // Create new ButtonItem and initialize it.
             DevComponents.DotNetBar.ButtonItem newItem = new DevComponents.DotNetBar.ButtonItem();
