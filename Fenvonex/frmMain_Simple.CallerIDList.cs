@@ -27,6 +27,8 @@ namespace Fenvonex
             if (FillFooterDgvLists_DgvCallerID_Busy)
                 return;
             FillFooterDgvLists_DgvCallerID_Busy = true;
+            try
+            {
             bool _IsChanges = false;
             // The lambda below captures the variable curDt, not its current value. A table
             // assigned to curDt later in this method is the one that gets bound.
@@ -102,8 +104,9 @@ namespace Fenvonex
                 {
                     // Option 2 fetches only the unseen calls newer than the highest ID already
                     // shown, so each refresh adds rows instead of reloading the list.
-                    long _lastMaxragamUID = dgvCallerID.RowsAsEnumerable.Max(x => x.Cells[cCallerID_ID.Name].Value.MyToLong());
+                    long _lastMaxragamUID = dgvCallerID.RowsAsEnumerable.Select(x => x.Cells[cCallerID_ID.Name].Value.MyToLong()).DefaultIfEmpty().Max();
                     sCommandText += " AND ([CallerID_Seen] = 0)";
+                    _doReload = false;
                     // A maximum of zero or less means no earlier rows are shown. In that case only
                     // the call just saved is requested, and the table is not cleared.
                     if (_lastMaxragamUID > 0)
@@ -133,9 +136,13 @@ namespace Fenvonex
                     dgvCallerID.Invoke(_Dgv_CallerID_SetDataSource);
                 else _Dgv_CallerID_SetDataSource();
             }
+            }
+            finally
+            {
             // The flag is released only at the end, so a refresh that starts during this one is
             // skipped rather than queued.
             FillFooterDgvLists_DgvCallerID_Busy = false;
+            }
         }
         //OBS1: این متد فقط برای دایرکت مود استفاده می شود
         void _OBS1_FillFooterDgvLists_DgvCallerID_SetRowManGarChqData(DataGridViewRow curDgr, ((bool, bool, short, short, short, string), long) CallIDRes)
