@@ -47,10 +47,10 @@ namespace Fenvonex
                         }
                         else
                         {
-                            // Enum.Parse either returns a boxed value or throws, so the ??
-                            // fallback to Normal never takes effect. An empty or unknown
-                            // FactorType string throws here instead of falling back.
-                            MyDataAccess.enumFactorViewStyle ItmFactorType = (MyDataAccess.enumFactorViewStyle)(Enum.Parse(typeof(MyDataAccess.enumFactorViewStyle), dr["FactorType"].MyToString(), true) ?? MyDataAccess.enumFactorViewStyle.Normal);
+                            // An empty or unknown FactorType string falls back to Normal.
+                            MyDataAccess.enumFactorViewStyle ItmFactorType;
+                            if (!Enum.TryParse(dr["FactorType"].MyToString(), true, out ItmFactorType))
+                                ItmFactorType = MyDataAccess.enumFactorViewStyle.Normal;
                             switch (ItmFactorType)
                             {
                                 case MyDataAccess.enumFactorViewStyle.Normal:
@@ -216,9 +216,11 @@ namespace Fenvonex
                         }
                         else
                         {
-                            // The same Enum.Parse rule as the sales branch applies: an empty or
-                            // unrecognised FactorType throws rather than falling back to Normal.
-                            MyDataAccess.enumFactorViewStyle ItmFactorType = (MyDataAccess.enumFactorViewStyle)(Enum.Parse(typeof(MyDataAccess.enumFactorViewStyle), dr["FactorType"].MyToString(), true) ?? MyDataAccess.enumFactorViewStyle.Normal);
+                            // The same rule as the sales branch applies: an empty or
+                            // unrecognised FactorType falls back to Normal.
+                            MyDataAccess.enumFactorViewStyle ItmFactorType;
+                            if (!Enum.TryParse(dr["FactorType"].MyToString(), true, out ItmFactorType))
+                                ItmFactorType = MyDataAccess.enumFactorViewStyle.Normal;
                             switch (ItmFactorType)
                             {
                                 case MyDataAccess.enumFactorViewStyle.Normal:
