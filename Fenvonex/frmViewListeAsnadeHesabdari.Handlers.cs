@@ -186,8 +186,8 @@ namespace Fenvonex
         {
             if (this.hDataGridViewListeAsnad.CurrentRow == null)
                 return;
-            // On a failed copy, the id returned by CopySanadToDoubleSystem is still appended; only
-            // rows whose own id is 0 are skipped in the loop.
+            // Only copies for which CopySanadToDoubleSystem returns a positive id are appended and
+            // counted; rows whose own id is 0 are skipped in the loop.
             long id = 0;
             long intSanadCount = 0;
             string strResult = "";
@@ -215,11 +215,14 @@ namespace Fenvonex
                         if (id != 0)
                         {
                             id = Globals.mdas.CopySanadToDoubleSystem(id, false);
-                            strResult += id.ToString() + ",";
-                            intSanadCount++;
-                            // Unchecks each copied row so that running the command again does not
-                            // copy the same voucher twice.
-                            this.hDataGridViewListeAsnad.Rows[i].Cells[Entekhab.Name].Value = false;
+                            if (id > 0)
+                            {
+                                strResult += id.ToString() + ",";
+                                intSanadCount++;
+                                // Unchecks each copied row so that running the command again does not
+                                // copy the same voucher twice.
+                                this.hDataGridViewListeAsnad.Rows[i].Cells[Entekhab.Name].Value = false;
+                            }
                         }
                     }
                 }
@@ -231,14 +234,16 @@ namespace Fenvonex
             }
             else
             {
-                // In single-row mode the count is incremented even when the id is 0, so the
-                // failure message below appears only when nothing in the checked rows had a
-                // nonzero id.
+                // In single-row mode the count is incremented only when the copy succeeds, so the
+                // failure message below appears when the id is 0 or the copy fails.
                 id = MyConvert.ToLong(this.hDataGridViewListeAsnad.CurrentRow.Cells[iDDataGridViewTextBoxColumn.Name].Value);
                 if (id != 0)
                     id = Globals.mdas.CopySanadToDoubleSystem(id, false);
-                strResult += id.ToString() + ",";
-                intSanadCount++;
+                if (id > 0)
+                {
+                    strResult += id.ToString() + ",";
+                    intSanadCount++;
+                }
             }
 
             if (intSanadCount == 0)
