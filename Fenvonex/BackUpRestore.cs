@@ -469,7 +469,7 @@ namespace Fenvonex
 
 
 
-            if (SendFileToAutoBackUpEmail && BackUpFilePath.MyIsNotNEWS() && Globals.BackUpUserEMailIsSet)
+            if (SendFileToAutoBackUpEmail && BackUpFilePath.MyIsNotNEWS() && File.Exists(BackUpFilePath) && Globals.BackUpUserEMailIsSet)
             {
                 _frmPrgrs.TopMost = false;
                 _frmPrgrs.Update();
@@ -488,8 +488,8 @@ namespace Fenvonex
             }
 
 
-            _frmPrgrs.Close();
-            _frmPrgrs.Dispose();
+            if (frmPrgrs == null) _frmPrgrs.Close();
+            if (frmPrgrs == null) _frmPrgrs.Dispose();
 
 
             MyFunctions.MyAppDoEvents();
@@ -717,7 +717,7 @@ namespace Fenvonex
             _retDictionary.Add("AppSherkatCount", Globals.Haralar._1_TedadSherKat.ToString());
             _retDictionary.Add("AppStartupPath", Globals.StartupPath);
             _retDictionary.Add("AppCoName", AppIsLocked ? Globals.CoName : "");
-            _retDictionary.Add("AppConStr", AppIsLocked ? Globals.ConnectionString : "");
+            _retDictionary.Add("AppConStr", "");
             _retDictionary.Add("AppType", "Fenvonex");
             _retDictionary.Add("AppTypeName", "سیستم جامع مالی حاسب");
             _retDictionary.Add("AppSubType", "fenvonex-tala");
