@@ -309,7 +309,7 @@ namespace Fenvonex
 
             // An empty suffix would turn every pattern into LIKE '%' and match any contact, so
             // this return has to stay ahead of the query.
-            if (CallerID.MyIsNEWS())
+            if (CallerID.MyIsNEWS() || CallerID.MyToDecimal() == decimal.Zero)
             {
                 return HidByCallerID;
             }
@@ -493,7 +493,7 @@ namespace Fenvonex
                             + $"                   AND ([Vaziat]<>'{enumDaryaftPardakhtType.Vosool}')"
                             + $"                   AND ([Vaziat]<>'{enumDaryaftPardakhtType.OvdatAzTarafHesab}')"
                             + $"                 )"
-                            + $"   ,tblNonSar AS (SELECT COUNT(*) AS CNT, SUM(Mablagh) AS MAB FROM tblRaw WHERE ([TarikheSarResid]<='{ShamsiDate.EmroozFromSystem}'))"
+                            + $"   ,tblNonSar AS (SELECT COUNT(*) AS CNT, SUM(Mablagh) AS MAB FROM tblRaw WHERE ([TarikheSarResid]>'{ShamsiDate.EmroozFromSystem}'))"
                             + $"   ,tblNonVsl AS (SELECT COUNT(*) AS CNT, SUM(Mablagh) AS MAB FROM tblRaw WHERE (1=1))"
                             + $"   ,tblSarEmr AS (SELECT COUNT(*) AS CNT, SUM(Mablagh) AS MAB FROM tblRaw WHERE ([TarikheSarResid]='{ShamsiDate.EmroozFromSystem}'))"
                             + " SELECT"
