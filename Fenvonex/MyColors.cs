@@ -99,8 +99,8 @@ namespace Fenvonex
             var bt = System.Windows.Forms.Clipboard.GetDataObject();  //  not empty
             if (bt != null)
             {
-                retVal.RetVal = true;
                 retVal.Img = (System.Drawing.Bitmap)bt.GetData(System.Windows.Forms.DataFormats.Bitmap);
+                retVal.RetVal = retVal.Img != null;
             }
             if (pctTargetControl != null)
             {
@@ -129,14 +129,15 @@ namespace Fenvonex
                 {
                     try
                     {
-                        // Set before conversion so the wait loop ends even if conversion throws.
-                        curAquireDone = true;
                         var bT = System.Drawing.Image.FromHbitmap(eva.Frame.GetHbitmap());
                         if (pctTargetControl != null)
                         {
                             pctTargetControl.Image = bT;
                         }
                         retVal.Img = bT;
+                        // Set once the image is stored; the catch also sets it so the wait loop
+                        // ends even if conversion throws.
+                        curAquireDone = true;
                         // Only the first frame is wanted.
                         videoSource.SignalToStop();
                     }
@@ -147,6 +148,7 @@ namespace Fenvonex
                             MyMessageBox.ShowException(exc);
                         }
                         videoSource.SignalToStop();
+                        curAquireDone = true;
                     }
                 };
                 videoSource.Start();
@@ -184,20 +186,22 @@ namespace Fenvonex
                      (HsvToAdd.V >= 0 ? HsvToAdd.V : 0) + color.GetBrightness());
 
             }
+            ColorToHSV(color, out double curH, out double curS, out double curV);
             return ColorFromHSV(
-                HsvNewVal.H >= 0 ? HsvNewVal.H : color.GetHue(),
-                HsvNewVal.S >= 0 ? HsvNewVal.S : color.GetSaturation(),
-                HsvNewVal.V >= 0 ? HsvNewVal.V : color.GetBrightness());
+                HsvNewVal.H >= 0 ? HsvNewVal.H : curH,
+                HsvNewVal.S >= 0 ? HsvNewVal.S : curS,
+                HsvNewVal.V >= 0 ? HsvNewVal.V : curV);
         }
         /// <summary>
         /// A negative argument keeps the colour's own hue, saturation or brightness.
         /// </summary>
         public Color HSVSet(Color color, double newH = -1, double newS = -1, double newV = -1)
         {
+            ColorToHSV(color, out double curH, out double curS, out double curV);
             return ColorFromHSV(
-                newH >= 0 ? newH : color.GetHue(),
-                newS >= 0 ? newS : color.GetSaturation(),
-                newV >= 0 ? newV : color.GetBrightness());
+                newH >= 0 ? newH : curH,
+                newS >= 0 ? newS : curS,
+                newV >= 0 ? newV : curV);
         }
 
         /// <summary>
@@ -205,10 +209,11 @@ namespace Fenvonex
         /// </summary>
         public Color HSVAdd(Color color, double newH = -1, double newS = -1, double newV = -1)
         {
+            ColorToHSV(color, out double curH, out double curS, out double curV);
             return ColorFromHSV(
-                (newH >= 0 ? newH : 0) + color.GetHue(),
-                (newS >= 0 ? newS : 0) + color.GetSaturation(),
-                (newV >= 0 ? newV : 0) + color.GetBrightness());
+                (newH >= 0 ? newH : 0) + curH,
+                Math.Min(1d, (newS >= 0 ? newS : 0) + curS),
+                Math.Min(1d, (newV >= 0 ? newV : 0) + curV));
         }
 
         public void ColorToHSV(Color color, out double hue, out double saturation, out double value)
