@@ -185,7 +185,7 @@ namespace Fenvonex
 
             #endregion
 
-            strDstFile = strDstFile.CoallesceForNEWS(strSrFile ?? "");
+            strDstFile = strDstFile.CoallesceForNEWS(Path.ChangeExtension(strSrFile ?? "", null));
 
             SevenZip.Compression.LZMA.Decoder decoder = new SevenZip.Compression.LZMA.Decoder();
             System.IO.FileStream input = new System.IO.FileStream(strSrFile, System.IO.FileMode.Open);
@@ -392,7 +392,9 @@ namespace Fenvonex
             #endregion
 
             #region "Main"
-            new MyFunctions().CallAllMethodsInTrycatch(tryCountsToCompress.ToArray());
+            // When every way fails the result is empty, so the caller sees the failure rather than
+            // the destination path it passed.
+            strDstFile = new MyFunctions().CallAllMethodsInTrycatch(tryCountsToCompress.ToArray()) as string ?? "";
             #endregion
 
             if (frmPrgrs == null)
@@ -494,6 +496,7 @@ namespace Fenvonex
                         throw ex;
                     }
                 }
+                throw;
             }
 
             #endregion
@@ -560,7 +563,7 @@ namespace Fenvonex
 
             #region "Returning"
 
-            if (DoDeletePrimerFileAfterDone) { File.Delete(strSrcFile); }
+            if (DoDeletePrimerFileAfterDone && strRetVal.MyIsNotNEWS()) { File.Delete(strSrcFile); }
 
             if (frmPrgrs == null)
             {
@@ -633,7 +636,7 @@ namespace Fenvonex
 
             byte[] RetBytes = null;
             frmProgress fp = frmPrgrs ?? new frmProgress("در حال فشرده سازی فایل", SrcData.Length + " bytes", "در طول انجام عملیات از دست زدن به صفحه کلید و یا کلیک قسمت های دیگر خودداری نمایید");
-            if (frmPrgrs != null)
+            if (frmPrgrs == null)
             {
                 fp.Show();
             }
@@ -650,7 +653,7 @@ namespace Fenvonex
                 }
             }
 
-            if (frmPrgrs != null)
+            if (frmPrgrs == null)
             {
                 fp.Close();
             }
@@ -676,13 +679,13 @@ namespace Fenvonex
                 fp.Show();
             }
             fp.Update();
-            strDstFile = strDstFile.CoallesceForNEWS(strSrFile ?? "");
+            strDstFile = strDstFile.CoallesceForNEWS(Path.ChangeExtension(strSrFile ?? "", null));
 
             #endregion
 
             using (FileStream compressedFileStream = File.OpenRead(strSrFile))
             {
-                using (FileStream outputFileStream = File.OpenWrite(strDstFile))
+                using (FileStream outputFileStream = File.Create(strDstFile))
                 {
                     using (GZipStream decompressionStream = new GZipStream(compressedFileStream, CompressionMode.Decompress))
                     {
