@@ -446,11 +446,11 @@ namespace Fenvonex
 
         public static T GetFirstGTEqualZeroVal<T>(params T[] arrItems)
         {
-            return arrItems.FirstOrDefault(x => (x as IComparable).CompareTo(null) >= 0);
+            return arrItems.FirstOrDefault(x => (x as IComparable).CompareTo(default(T)) >= 0);
         }
         public static T GetFirstGTZeroVal<T>(params T[] arrItems)
         {
-            return arrItems.FirstOrDefault(x => (x as IComparable).CompareTo(null) > 0);
+            return arrItems.FirstOrDefault(x => (x as IComparable).CompareTo(default(T)) > 0);
         }
         public static T GetFirstNonZeroVal<T>(params T[] arrItems)
         {
