@@ -167,10 +167,11 @@ namespace Fenvonex {
             string myKey = MyAsymDecAsStr(myKeyEncrypted, PrivateKeyAsXML);
             string myIV = MyAsymDecAsStr(myIVEncrypted, PrivateKeyAsXML);
 
-            var myDataDecrypted = System.Text.Encoding.Unicode.GetString(myCrypt.MySymmDec(myDataEncrypted, myKey, myIV));
+            var myDataDecryptedBytes = myCrypt.MySymmDec(myDataEncrypted, myKey, myIV);
+            var myDataDecrypted = System.Text.Encoding.Unicode.GetString(myDataDecryptedBytes);
             res = myDataDecrypted;
             if (TargetFilePath.MyIsNotNEWS()) {
-                File.WriteAllText(TargetFilePath, myDataDecrypted);
+                File.WriteAllBytes(TargetFilePath, myDataDecryptedBytes);
             }
             return res;
         }
