@@ -53,7 +53,7 @@ namespace Fenvonex
             b.Filter = strFileExt.ToUpper() + " Files (*." + strFileExt + ")|*." + strFileExt + "|All Files (*.*)|*.*";
             b.DefaultExt = "*." + strFileExt;
             b.Title = "لطفا مسیر و نام فایل خروجی اطلاعات را انتخاب نمایید";
-            b.InitialDirectory = Path.GetDirectoryName(regLastFilePathName);
+            b.InitialDirectory = strLastSavePath;
             b.FileName = Path.GetFileName(strTargetFileName);
             (new MyConvert()).CheckInvalidPathChars(ref strTargetFileName, ref strTargetSheetName);
             strTargetSheetName = CheckExportName4Sheet(strTargetSheetName);
@@ -203,7 +203,7 @@ namespace Fenvonex
                 if (UseAlternatesOnError == false) return RetVal;
                 if (RetVal.MyIsNEWS())
                 {
-                    try { RetVal = this.SaveDataTableToCSVOrTxt(curDataTable, curFileName, curSheet); }
+                    try { RetVal = this.SaveDataTableToCSVOrTxt(curDataTable, Path.ChangeExtension(curFileName, "csv"), "csv"); }
                     catch { RetVal = ""; }
                 }
                 // The XLSX fallback always asks first, even when UseAlternatesOnError is true.
@@ -344,11 +344,11 @@ namespace Fenvonex
                     if (!Convert.IsDBNull(r[j]))
                     {
                         string val = r[j].ToString();
-                        // A value containing a comma is wrapped in double quotes so the comma is
-                        // not read as a separator.
-                        if (val.Contains(','))
+                        // A value containing a comma, double quote or line break is wrapped in
+                        // double quotes, with inner quotes doubled, so it is read as one field.
+                        if (val.Contains(',') || val.Contains('"') || val.Contains('\r') || val.Contains('\n'))
                         {
-                            val = string.Format("\"{0}\"", val);
+                            val = string.Format("\"{0}\"", val.Replace("\"", "\"\""));
                             strm.Write(val);
                         }
                         else
