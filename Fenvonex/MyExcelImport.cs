@@ -72,13 +72,13 @@ namespace Fenvonex
                     {
                         if (strFilePath.EndsWith(".xls", StringComparison.InvariantCultureIgnoreCase))
                         {
-                            // The recursive calls pass only the driver name, so HDR, READONLY and
-                            // IMEX revert to this method's defaults on the detection path.
-                            conStr = ReadExcelFileToDataTableGetConString(strFilePath, "jet4.0");
+                            // The recursive calls pass every attribute on, so HDR, READONLY and
+                            // IMEX keep the caller's values on the detection path.
+                            conStr = ReadExcelFileToDataTableGetConString(strFilePath, "jet4.0", ConStrAtt_Excel, ConStrAtt_HDR, ConStrAtt_READONLY, ConStrAtt_IMEX);
                             break;
                         }
 
-                        conStr = ReadExcelFileToDataTableGetConString(strFilePath, "ace12.0");
+                        conStr = ReadExcelFileToDataTableGetConString(strFilePath, "ace12.0", ConStrAtt_Excel, ConStrAtt_HDR, ConStrAtt_READONLY, ConStrAtt_IMEX);
                         break;
                     }
 
@@ -98,7 +98,7 @@ namespace Fenvonex
 
                 case "jet4.0":
                     {
-                        ConStrAtt_Excel = ConStrAtt_Excel.MyToString().ToLower().MyIsNEWS("auto") ? "12.0" : ConStrAtt_Excel;
+                        ConStrAtt_Excel = ConStrAtt_Excel.MyToString().ToLower().MyIsNEWS("auto") ? "8.0" : ConStrAtt_Excel;
                         string att = "";
                         att += "Excel " + ConStrAtt_Excel + ";";
                         att += "HDR=" + ConStrAtt_HDR + ";";
