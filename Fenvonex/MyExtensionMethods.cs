@@ -106,12 +106,12 @@ namespace Fenvonex
 
         public static bool MyIsNotNEWS(this string ValToChk, params string[] OrEqualTo)
         {
-            return MyToStringAndTrim(ValToChk).Length != 0 || (OrEqualTo.Length != 0 && OrEqualTo.Contains(ValToChk));
+            return MyToStringAndTrim(ValToChk).Length != 0 && !(OrEqualTo.Length != 0 && OrEqualTo.Contains(ValToChk));
         }
 
         public static bool MyIsNotNE(this string ValToChk, params string[] OrEqualTo)
         {
-            return MyToString((object)ValToChk).Length != 0 || (OrEqualTo.Length != 0 && OrEqualTo.Contains(ValToChk));
+            return MyToString((object)ValToChk).Length != 0 && !(OrEqualTo.Length != 0 && OrEqualTo.Contains(ValToChk));
         }
 
         public static bool MyToStringNotNEWS(this object Value2Process, params string[] OrEqualTo)
@@ -621,8 +621,7 @@ namespace Fenvonex
                         }
                         catch (Exception)
                         {
-                            defVal = curItm;
-                            curProp.SetValue(defVal, null, null);
+                            defVal = null;
                         }
                     }
                     finally
@@ -1672,9 +1671,9 @@ namespace Fenvonex
                 {
                     return strVal;
                 }
-                return quoteStart + strVal + quoteEnd;
+                return quoteStart + strVal.Replace("'", "''") + quoteEnd;
             }
-            return quoteStart + MyTrimEnd(MyTrimStart(strVal, "N'", "'"), "'") + quoteEnd;
+            return quoteStart + MyTrimEnd(MyTrimStart(strVal, "N'", "'"), "'").Replace("'", "''") + quoteEnd;
         }
 
         public static IEnumerable<TSource> MyElementsAtOrDefault<TSource>(this IEnumerable<TSource> source, params int[] indexes)
