@@ -213,7 +213,7 @@ namespace Fenvonex
 					if (!File.Exists(text))
 					{
 						StreamWriter streamWriter = new StreamWriter(text);
-						streamWriter.WriteLine("Set ofso = CreateObject(\"Scripting.FileSystemObject\")\r\nIF WScript.Arguments.Count = 0 THEN SourceFolder = ofso.GetParentFolderName(Wscript.ScriptFullName)\r\nConst FONTS = &H14&\r\nSet objShell = CreateObject(\"Shell.Application\")\r\nSet oSource = objShell.Namespace(SourceFolder)\r\nSet oWinFonts = objShell.Namespace(FONTS)\r\nSet oSourceFolderItems = oSource.Items()\r\noWinFonts.CopyHere oSourceFolderItems\r\n");
+						streamWriter.WriteLine("Set ofso = CreateObject(\"Scripting.FileSystemObject\")\r\nIF WScript.Arguments.Count = 0 THEN SourceFolder = ofso.GetParentFolderName(Wscript.ScriptFullName) ELSE SourceFolder = WScript.Arguments(0)\r\nConst FONTS = &H14&\r\nSet objShell = CreateObject(\"Shell.Application\")\r\nSet oSource = objShell.Namespace(SourceFolder)\r\nSet oWinFonts = objShell.Namespace(FONTS)\r\nSet oSourceFolderItems = oSource.Items()\r\noWinFonts.CopyHere oSourceFolderItems\r\n");
 						streamWriter.WriteLine("");
 						streamWriter.Flush();
 						streamWriter.Close();
@@ -356,7 +356,7 @@ namespace Fenvonex
 			int length = text.Length;
 			if (arrCheckConditions?.Any() ?? false)
 			{
-				(int strLen, float FntSize, int FntPadding) tuple = arrCheckConditions.OrderBy(((int strLen, float FntSize, int FntPadding) x) => x.strLen).TakeWhile(((int strLen, float FntSize, int FntPadding) x) => length <= x.strLen).LastOrDefault();
+				(int strLen, float FntSize, int FntPadding) tuple = arrCheckConditions.OrderBy(((int strLen, float FntSize, int FntPadding) x) => x.strLen).FirstOrDefault(((int strLen, float FntSize, int FntPadding) x) => length <= x.strLen);
 				// A strLen of 0, including the default value when no entry is picked, falls back
 				// to 9.75 pt with padding 1.
 				if (tuple.strLen == 0)
