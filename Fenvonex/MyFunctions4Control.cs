@@ -28,12 +28,18 @@ namespace Fenvonex
             // AutoScrollPosition is zero or negative once scrolled. For example, X = -120 with
             // Left = 100 gives -20, which is out of view.
             var ddctlToChk_GlobalLeft = ctlToScroll.AutoScrollPosition.X;
+            var ddctlToChk_GlobalTop = ctlToScroll.AutoScrollPosition.Y;
+            for (var p = ctlToChk.Parent; p != null && p != ctlToScroll; p = p.Parent)
+            {
+                ddctlToChk_GlobalLeft += p.Left;
+                ddctlToChk_GlobalTop += p.Top;
+            }
             // Under right-to-left layout the leading edge is Right. A control with no form is
             // treated as left-to-right.
             ddctlToChk_GlobalLeft += (ctlToChk.FindForm()?.RightToLeftLayout ?? false) ? ctlToChk.Right : ctlToChk.Left;
             // Only the leading edge and the bottom are compared with the visible origin. The width
             // and height of the visible area are not consulted.
-            if (ddctlToChk_GlobalLeft >= 0 && (ctlToScroll.AutoScrollPosition.Y + ctlToChk.Bottom >= 0))
+            if (ddctlToChk_GlobalLeft >= 0 && (ddctlToChk_GlobalTop + ctlToChk.Bottom >= 0))
                 return (true);
             return (false);
         }
