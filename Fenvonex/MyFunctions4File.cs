@@ -242,8 +242,8 @@ namespace Fenvonex
             FileStream fs2;
 
             // Open the two files.
-            fs1 = new FileStream(file1, FileMode.Open);
-            fs2 = new FileStream(file2, FileMode.Open);
+            fs1 = new FileStream(file1, FileMode.Open, FileAccess.Read, FileShare.Read);
+            fs2 = new FileStream(file2, FileMode.Open, FileAccess.Read, FileShare.Read);
 
             // Check the file sizes. If they are not the same, the files 
             // are not the same.
