@@ -144,7 +144,8 @@ namespace Fenvonex
 			, Padding? SymPadding = null)
 		{
 			// With a size of 0 or less the bitmap falls back to an 18 px symbol; missing sizes
-			// become symbol + 6, for example 24x24.
+			// become symbol + 6, for example 24x24. A negative size still fits the symbol to the
+			// drawing area, and 0 draws it at 18 px.
 			var usedSymbolSize = SymbolSize > 0 ? (int)SymbolSize : 18;
 			var usedWidth = Width > 0 ? Width : usedSymbolSize + 6;
 			var usedHght = Hght > 0 ? Hght : usedSymbolSize + 6;
@@ -158,7 +159,7 @@ namespace Fenvonex
 			// The caller owns the returned bitmap.
 			var objRetImg = new Bitmap(usedWidth, usedHght);
 
-			MyDrawDevCompSymbol(Graphics.FromImage(objRetImg), SymbolVal, SymbolSize, usedRect, SymbolCol, Alignment, NoClip, RotateAngle, FlipMode);
+			MyDrawDevCompSymbol(Graphics.FromImage(objRetImg), SymbolVal, SymbolSize < 0 ? SymbolSize : usedSymbolSize, usedRect, SymbolCol, Alignment, NoClip, RotateAngle, FlipMode);
 			return objRetImg;
 		}
 
@@ -197,6 +198,7 @@ namespace Fenvonex
 			var usedFont1 =  SymbolSize < 0 ? MyFont.CalcFontSizeForFittingText(eGraphics, usedSym, SymbolRct, usedFont) : MyFont.SetFontSize(usedFont, SymbolSize);
 
 			var objMtGraphicsStat41 = GraphicsStateFlagsSet4Txt(eGraphics);
+			var callerTransform = eGraphics.Transform;
 
 			if (FlipMode != RotateFlipType.RotateNoneFlipNone)
 			{
@@ -214,6 +216,8 @@ namespace Fenvonex
 
 				if(!dirFlip.MyIsNEWS("None"))
 				{
+					var MidPoint4Flip = GetMidPoint4Rectangle(SymbolRct);
+					if (bCoord4Line && RotateAngle == 0) { eGraphics.TranslateTransform(MidPoint4Flip.X, MidPoint4Flip.Y); }
 					if(!bCoord4Line && dirFlip == "X")
 					{
 						Point[] GraphicsPoints = { new Point(SymbolRct.Left + 1, SymbolRct.Bottom), new Point(SymbolRct.Right - 1, SymbolRct.Bottom), new Point(SymbolRct.Left + 1, SymbolRct.Top) };
@@ -236,6 +240,7 @@ namespace Fenvonex
 					{
 						eGraphics.ScaleTransform(-1, -1);
 					}
+					if (bCoord4Line && RotateAngle == 0) { eGraphics.TranslateTransform(-MidPoint4Flip.X, -MidPoint4Flip.Y); }
 				}
 			}
 
@@ -251,6 +256,7 @@ namespace Fenvonex
 					var objSF = MyFunctionsExtensionMethods.GetStringFormatFromContentAlignment(Alignment, true, false, NoClip, false, 0, null);
 					eGraphics.DrawString(usedSym, usedFont1, new SolidBrush(usedColor), symRect, objSF);
 				}
+				eGraphics.Transform = callerTransform;
 			}
 			else if (RotateAngle != 0)
 			{
