@@ -132,8 +132,9 @@ namespace Fenvonex
 
                     // Each image is stretched to the full page size without keeping its aspect
                     // ratio. With zero margins it covers the whole page.
-                    imgPage.Width = document.DefaultPageSetup.PageWidth;
-                    imgPage.Height = document.DefaultPageSetup.PageHeight;
+                    bool isLandscape = document.DefaultPageSetup.Orientation == MigraDoc.DocumentObjectModel.Orientation.Landscape;
+                    imgPage.Width = isLandscape ? document.DefaultPageSetup.PageHeight : document.DefaultPageSetup.PageWidth;
+                    imgPage.Height = isLandscape ? document.DefaultPageSetup.PageWidth : document.DefaultPageSetup.PageHeight;
                     imgPage.Top = MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Top;
                     imgPage.Left = MigraDoc.DocumentObjectModel.Shapes.ShapePosition.Center;
                 }

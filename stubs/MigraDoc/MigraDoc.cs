@@ -30,10 +30,8 @@ namespace MigraDoc.DocumentObjectModel
     {
         public Unit LeftMargin, RightMargin, TopMargin, BottomMargin;
         public Orientation Orientation = Orientation.Portrait;
-        // A4 in points
-        const double W = 595.28, H = 841.89;
-        public Unit PageWidth => Orientation == Orientation.Landscape ? H : W;
-        public Unit PageHeight => Orientation == Orientation.Landscape ? W : H;
+        // A4 in points; width and height stay those of the portrait page, the renderer turns a landscape one
+        public Unit PageWidth = 595.28, PageHeight = 841.89;
     }
 
     public class Document
@@ -80,13 +78,14 @@ namespace MigraDoc.Rendering
         {
             pages = new List<(double, double, MigraDoc.DocumentObjectModel.Shapes.Image, byte[], int, int)>();
             var ps = Document.DefaultPageSetup;
+            bool landscape = ps.Orientation == MigraDoc.DocumentObjectModel.Orientation.Landscape;
             foreach (var sec in Document.Sections)
                 foreach (var img in sec.Images)
                     using (var bmp = System.Drawing.Image.FromFile(img.Name))
                     using (var ms = new MemoryStream())
                     {
                         bmp.Save(ms, ImageFormat.Jpeg);
-                        pages.Add((ps.PageWidth.Point, ps.PageHeight.Point, img, ms.ToArray(), bmp.Width, bmp.Height));
+                        pages.Add((landscape ? ps.PageHeight.Point : ps.PageWidth.Point, landscape ? ps.PageWidth.Point : ps.PageHeight.Point, img, ms.ToArray(), bmp.Width, bmp.Height));
                     }
         }
 
