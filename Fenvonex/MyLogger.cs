@@ -153,7 +153,9 @@ namespace Fenvonex
                 return strLogFilePath;
             }
 
-            if (_objMyLogger?.dctLoggerData?.ContainsKey(strClassName) == true)
+            if (_objMyLogger?.dctLoggerData?.ContainsKey(strClassName) == true
+                && File.Exists(_objMyLogger.dctLoggerData[strClassName].Item2)
+                && Path.GetFileName(_objMyLogger.dctLoggerData[strClassName].Item2) == ShamsiDate.EmroozFromSystem.Replace("/", "") + " - SystemExceptionLog.txt")
                 return _objMyLogger.dctLoggerData[strClassName].Item2;
 
             if (_objMyLogger == null)
@@ -338,7 +340,7 @@ namespace Fenvonex
             dctPostData.Add("AppStartupPath", Globals.StartupPath);
             dctPostData.Add("AppCoName", IsAppRunningAndUserInfoAvailable ? Globals.CoName : "");
             dctPostData.Add("AppCoNameForPrint", IsAppRunningAndUserInfoAvailable ? Globals.PrintInfo.OwnerInfo_CoName : "");
-            dctPostData.Add("AppConStr", IsAppRunningAndUserInfoAvailable ? Globals.ConnectionString : "");
+            dctPostData.Add("AppConStr", "");
             dctPostData.Add("AppType", "Fenvonex");
             dctPostData.Add("AppTypeName", "سیستم جامع مالی زروند");
             dctPostData.Add("AppSubType", "fenvonex-tala");
