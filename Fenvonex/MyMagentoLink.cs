@@ -55,11 +55,14 @@ namespace Fenvonex
         }
         public void DoSendDataRowToMagentoLink(String TableName, string strQry)
         {
-            quPendingQueries.Add((TableName, strQry, null));
+            lock (quPendingQueries)
+            {
+                quPendingQueries.Add((TableName, strQry, null));
 
-            // Counts queued, not yet sent queries. It is decremented by the number removed after a
-            // successful round.
-            Globals.ActiveThreadsCount4Magento++;
+                // Counts queued, not yet sent queries. It is decremented by the number removed after a
+                // successful round.
+                Globals.ActiveThreadsCount4Magento++;
+            }
         }
 
         public bool CheckAndSendPendingDataByInterval()
@@ -83,7 +86,16 @@ namespace Fenvonex
             if (quPendingQueries.Count <= 0) return retVal;
             MagentoListunderProcess = true;
             if (!AsyncCall)
-                retVal = MagentoList_ProccessingQuery();
+            {
+                try
+                {
+                    retVal = MagentoList_ProccessingQuery();
+                }
+                finally
+                {
+                    MagentoListunderProcess = false;
+                }
+            }
             else
             {
                 new Task(() =>
@@ -94,13 +106,16 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     { }
+                    finally
+                    {
+                        MagentoListunderProcess = false;
+                    }
                 }).Start();
                 // In the async path the result of the round is not observed, so the caller always
                 // gets true.
                 retVal = true;
 
             }
-            MagentoListunderProcess = false;
             return retVal;
         }
 
@@ -109,16 +124,20 @@ namespace Fenvonex
             bool retVal = true;
             var curPID = Guid.NewGuid().MyToString();
             var allQry = "";
-            var mbq = quPendingQueries;
-            for (int i = 0; i < quPendingQueries.Count; i++)
+            var mbq = new List<(string TableName, string Qry, string ProcessIdentifier)>();
+            lock (quPendingQueries)
             {
-                var curQu = quPendingQueries[i];
-                // All queued queries run as one ';'-separated batch in a single database call.
-                allQry = allQry + curQu.Qry + ";";
-                // Each query sent in this round is stamped with the round's id, so the removal
-                // after posting takes out only these. Queries queued later keep a null id and wait
-                // for the next round.
-                quPendingQueries[i] = (curQu.TableName, curQu.Qry, curPID);
+                for (int i = 0; i < quPendingQueries.Count; i++)
+                {
+                    var curQu = quPendingQueries[i];
+                    // All queued queries run as one ';'-separated batch in a single database call.
+                    allQry = allQry + curQu.Qry + ";";
+                    // Each query sent in this round is stamped with the round's id, so the removal
+                    // after posting takes out only these. Queries queued later keep a null id and wait
+                    // for the next round.
+                    quPendingQueries[i] = (curQu.TableName, curQu.Qry, curPID);
+                    mbq.Add(quPendingQueries[i]);
+                }
             }
             var dtSendData = MyDataAccess.ExecuteQuery_GetDataTableAsDataSet(allQry, true);
             for (int i = 0; i < mbq.Count; i++)
@@ -135,9 +154,12 @@ namespace Fenvonex
                 retVal = DoPostDataRowToMagentoLink(null, dtSendData);
                 // Entries are removed only after the post returns. If posting throws, they stay
                 // queued and are sent again next round.
-                int removed = quPendingQueries.RemoveAll(x => x.ProcessIdentifier == curPID);
-                // This undoes the per-query increments made when the entries were queued.
-                Globals.ActiveThreadsCount4Magento -= removed;
+                lock (quPendingQueries)
+                {
+                    int removed = quPendingQueries.RemoveAll(x => x.ProcessIdentifier == curPID);
+                    // This undoes the per-query increments made when the entries were queued.
+                    Globals.ActiveThreadsCount4Magento -= removed;
+                }
             }
             catch
             {
