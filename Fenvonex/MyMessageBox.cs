@@ -1182,8 +1182,8 @@ namespace Fenvonex
         public static void ShowActionResultMessage<T>(T ActionResult, string ActionName = "", string DetailOnSucc = "", string DetailOnFail = "", bool OverrideMsgShowSetting = false)
         {
             // For value types, default(T) means failure, so 0 or false give failure and 5 or true
-            // give success. A null reference skips the Equals call and counts as success.
-            ShowActionResultMessage(ActionResult == null || !ActionResult.Equals(default(T)), ActionName, DetailOnSucc, DetailOnFail, OverrideMsgShowSetting);
+            // give success. A null reference skips the Equals call and counts as failure.
+            ShowActionResultMessage(ActionResult != null && !ActionResult.Equals(default(T)), ActionName, DetailOnSucc, DetailOnFail, OverrideMsgShowSetting);
         }
         public static void ShowActionResultMessage(object ActionResult, string ActionName = "", string DetailOnSucc = "", string DetailOnFail = "", bool OverrideMsgShowSetting = false)
         {
@@ -1451,9 +1451,9 @@ namespace Fenvonex
             if (Mablagh != 0 && Mojodi != 0)
                 strMsg += "\n\n مقدار کسری : " + (Mojodi - Mablagh).ToString("N0");
 
-            // The box counts down for _iSuccessMsgTimeOut seconds. If nobody answers, the
-            // countdown clicks the default Yes button and this returns true.
-            return Shw(strMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Question, _iSuccessMsgTimeOut) == DialogResult.Yes;
+            // The box has no countdown and waits for an answer; only an explicit Yes returns
+            // true.
+            return Shw(strMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Question, 0) == DialogResult.Yes;
         }
 
         public static void ShowPrpMsg_ItemIsRelatedAndNotEditable(string ItemName = null, IComparable ItemID = null, string RelDocNm = null, string Description = null)
