@@ -97,21 +97,22 @@ namespace Fenvonex
             var m = new System.Drawing.Drawing2D.Matrix(0.2f, 0, 0, 0.2f, -.2f, -.2f);
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             g.Transform = m;
-            var p = new System.Drawing.Pen(System.Drawing.Color.Yellow, GlowAmount);
+            var p = new System.Drawing.Pen(clrBack, GlowAmount);
 
             // The outline goes first so that the fill covers its inner half.
             g.DrawPath(p, gp);
-            g.FillPath(System.Drawing.Brushes.Yellow, gp);
+            g.FillPath(new System.Drawing.SolidBrush(clrBack), gp);
 
             g.Dispose();
 
             var newbmp2 = new System.Drawing.Bitmap(s.Width + GlowAmount, s.Height + GlowAmount);
             var g2 = System.Drawing.Graphics.FromImage(newbmp2);
-            g2.Transform = new System.Drawing.Drawing2D.Matrix(1, 0, 0, 1, 50, 50);
+            g2.Transform = new System.Drawing.Drawing2D.Matrix(1, 0, 0, 1, 0, 0);
             g2.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             g2.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             g2.DrawImageUnscaled(newbmp, new System.Drawing.Rectangle(0, 0, newbmp2.Width, newbmp2.Height));
-            g2.FillPath(System.Drawing.Brushes.Black, gp);
+            g2.Transform = m;
+            g2.FillPath(new System.Drawing.SolidBrush(clrFore), gp);
             gp.Dispose();
 
             return newbmp2;
@@ -135,10 +136,10 @@ namespace Fenvonex
             var g2 = System.Drawing.Graphics.FromImage(finalbmp);
             g2.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             g2.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-            // Source and destination are the same size, so the shadow is copied 1:1 and keeps its
-            // quarter scale under the white text.
-            g2.DrawImage(newbmp, new System.Drawing.Rectangle(0, 0, finalbmp.Width, finalbmp.Height), 0, 0, newbmp.Width, newbmp.Height, System.Drawing.GraphicsUnit.Pixel);
-            g2.DrawString(strText, fnt, System.Drawing.Brushes.White, 10, 10, System.Drawing.StringFormat.GenericTypographic);
+            // The source is a quarter of the destination, so the shadow is scaled back up to full
+            // size under the text.
+            g2.DrawImage(newbmp, new System.Drawing.Rectangle(0, 0, finalbmp.Width, finalbmp.Height), 0, 0, newbmp.Width / 4, newbmp.Height / 4, System.Drawing.GraphicsUnit.Pixel);
+            g2.DrawString(strText, fnt, new System.Drawing.SolidBrush(clrFore), 10, 10, System.Drawing.StringFormat.GenericTypographic);
 
 
 
@@ -153,21 +154,21 @@ namespace Fenvonex
             using (var graphics = System.Drawing.Graphics.FromImage(shadowEffect_))
             {
 
-                // This uses integer division, so a 121-pixel-wide bitmap gives X = 60.
-                var shadowPoint = new System.Drawing.PointF(shadowEffect_.Width / 2, shadowEffect_.Height / 2);
+                // This uses integer division, so a 121-pixel-wide bitmap for 101-pixel text gives X = 10.
+                var shadowPoint = new System.Drawing.PointF((shadowEffect_.Width - s.Width) / 2, (shadowEffect_.Height - s.Height) / 2);
 
-                var alpha = 50;
+                var alpha = shadowAlpha;
 
-                // There are six passes, at offsets 5 down to 0. The shadow alpha falls by 10 each
-                // pass, from 50 at offset 5 to 10 at offset 1, and the last pass draws the
-                // foreground on top. Starting above 6 would take alpha below zero before the loop
-                // ends, and Color.FromArgb throws on that.
+                // There are six passes, at offsets 5 down to 0. The shadow alpha falls by a fifth
+                // of shadowAlpha each pass, starting from shadowAlpha at offset 5, and the last pass
+                // draws the foreground on top. Starting above 6 could take alpha below zero before
+                // the loop ends, and Color.FromArgb throws on that.
                 for (int i = (5); -1 < i; i--)
                 {
                     // FromArgb(alpha, shadow) replaces the alpha of shadow rather than combining
                     // with it.
                     var color = (i < 1) ? foreground : System.Drawing.Color.FromArgb(alpha, shadow);
-                    alpha -= 10;
+                    alpha -= shadowAlpha / 5;
                     using (var brush = new System.Drawing.SolidBrush(color))
                     {
                         var point = new System.Drawing.PointF
@@ -213,13 +214,13 @@ namespace Fenvonex
             var p = new System.Drawing.Pen(clrGlow ?? System.Drawing.Color.Yellow, GlowAmount);
 
             g.DrawPath(p, gp);
-            g.FillPath(System.Drawing.Brushes.Yellow, gp);
+            g.FillPath(new System.Drawing.SolidBrush(foreground ?? System.Drawing.Color.Yellow), gp);
             g.Dispose();
 
             using (System.Drawing.Graphics newImage = System.Drawing.Graphics.FromImage(finalbmp))
             {
-                // The translation places the glow image's corner at (50, 50).
-                newImage.Transform = new System.Drawing.Drawing2D.Matrix(1, 0, 0, 1, 50, 50);
+                // The translation places the glow image's corner at (0, 0).
+                newImage.Transform = new System.Drawing.Drawing2D.Matrix(1, 0, 0, 1, 0, 0);
                 newImage.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                 newImage.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                 newImage.DrawImage(newbmp, size, 0, 0, finalbmp.Width, finalbmp.Height, System.Drawing.GraphicsUnit.Pixel);
