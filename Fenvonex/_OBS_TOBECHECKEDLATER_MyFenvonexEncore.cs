@@ -151,7 +151,8 @@ namespace Fenvonex
         {
             try
             {
-                getSecureDataContent4File_AsByte(filePathSrc, isSymm ? 1 : 0, srcStrBase64 ? 1 : 0, FileIsMultiLine ? 1 : 0, out byte[] retBuff);
+                if (getSecureDataContent4File_AsByte(filePathSrc, isSymm ? 1 : 0, srcStrBase64 ? 1 : 0, FileIsMultiLine ? 1 : 0, out byte[] retBuff) <= 0)
+                    return null;
                 if (DoDelSrcAfterEnd)
                 {
                     File.Delete(filePathSrc);
@@ -167,7 +168,8 @@ namespace Fenvonex
         {
             try
             {
-                setSecureDataContent4File_AsByte(filePathSrc, isSymm ? 1 : 0, saveAsBase64 ? 1 : 0, FileIsMultiLine ? 1 : 0, out byte[] retBuff);
+                if (setSecureDataContent4File_AsByte(filePathSrc, isSymm ? 1 : 0, saveAsBase64 ? 1 : 0, FileIsMultiLine ? 1 : 0, out byte[] retBuff) <= 0)
+                    return null;
                 if (DoDelSrcAfterEnd)
                 {
                     File.Delete(filePathSrc);
@@ -180,14 +182,15 @@ namespace Fenvonex
             }
         }
         /// <summary>
-        /// Returns filePathDst whenever no exception is thrown; the native status code is not
-        /// checked.
+        /// Returns filePathDst when no exception is thrown and the native status code is above
+        /// zero; otherwise null.
         /// </summary>
         public string doDecFile(bool isSymm, string filePathSrc, string filePathDst, bool srcStrBase64, bool FileIsMultiLine, bool DoDelSrcAfterEnd = false)
         {
             try
             {
-                getSecureDataContent4File_AsFile(filePathSrc, filePathDst, isSymm ? 1 : 0, srcStrBase64 ? 1 : 0, FileIsMultiLine ? 1 : 0);
+                if (getSecureDataContent4File_AsFile(filePathSrc, filePathDst, isSymm ? 1 : 0, srcStrBase64 ? 1 : 0, FileIsMultiLine ? 1 : 0) <= 0)
+                    return null;
                 if (DoDelSrcAfterEnd)
                 {
                     File.Delete(filePathSrc);
@@ -203,7 +206,8 @@ namespace Fenvonex
         {
             try
             {
-                setSecureDataContent4File_AsFile(filePathSrc, filePathDst, isSymm ? 1 : 0, saveAsBase64 ? 1 : 0, FileIsMultiLine ? 1 : 0);
+                if (setSecureDataContent4File_AsFile(filePathSrc, filePathDst, isSymm ? 1 : 0, saveAsBase64 ? 1 : 0, FileIsMultiLine ? 1 : 0) <= 0)
+                    return null;
                 if (DoDelSrcAfterEnd)
                 {
                     File.Delete(filePathSrc);
