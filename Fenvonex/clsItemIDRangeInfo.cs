@@ -117,7 +117,7 @@ namespace Fenvonex
         /// Every return assigns the out Reason inside the tuple, so the tuple's Reason and the out
         /// Reason always hold the same text. A series with both bounds 0 counts as undefined. Both
         /// undefined is valid with an empty Reason, and one undefined series is valid but carries a
-        /// message naming it.
+        /// message naming it when the other series passes its own rule.
         /// </summary>
         public static (bool IsOk, string Reason) IsItemRangesOk(long Range1Min, long Range1Max, long Range2Min, long Range2Max, out string Reason)
         {
@@ -169,9 +169,13 @@ namespace Fenvonex
                     else
                         return (IsOk: false, Reason = "سری اول صحیح نیست");
                 }
+                else if (!range1Ok)
+                    return (IsOk: false, Reason = "سری اول صحیح نیست");
                 else
                     return (IsOk: true, Reason = "سری دوم تعریف نشده است");
             }
+            else if (!range2Ok)
+                return (IsOk: false, Reason = "سری دوم صحیح نیست");
             else
                 return (IsOk: true, Reason = "سری اول تعریف نشده است");
         }
