@@ -300,9 +300,9 @@ namespace Fenvonex
                 MessageBeep(0);
 
                 IWin32Window ParentFrm = (ActiveForm == null)
-                    ? Application.OpenForms[0] : ActiveForm;
+                    ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                 // Guards against the dialog being passed as its own owner, which ShowDialog
-                // rejects. When no form is active, the first open form is used as the owner.
+                // rejects. When no form is active, the first open form, if any, is used as the owner.
                 if (ParentFrm == _msgBox) _msgBox.ShowDialog();
                 else _msgBox.ShowDialog(ParentFrm);
 
@@ -326,7 +326,7 @@ namespace Fenvonex
                 MessageBeep(0);
 
                 IWin32Window ParentFrm = (ActiveForm == null)
-                    ? Application.OpenForms[0] : ActiveForm;
+                    ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                 if (ParentFrm == _msgBox) _msgBox.ShowDialog();
                 else _msgBox.ShowDialog(ParentFrm);
 
@@ -355,7 +355,7 @@ namespace Fenvonex
                 MessageBeep(0);
 
                 IWin32Window ParentFrm = (ActiveForm == null)
-                    ? Application.OpenForms[0] : ActiveForm;
+                    ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                 if (ParentFrm == _msgBox) _msgBox.ShowDialog();
                 else _msgBox.ShowDialog(ParentFrm);
 
@@ -381,7 +381,7 @@ namespace Fenvonex
                 MessageBeep(0);
 
                 IWin32Window ParentFrm = (ActiveForm == null)
-                    ? Application.OpenForms[0] : ActiveForm;
+                    ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                 if (ParentFrm == _msgBox) _msgBox.ShowDialog();
                 else _msgBox.ShowDialog(ParentFrm);
 
@@ -413,7 +413,7 @@ namespace Fenvonex
                         MessageBeep(0);
 
                         IWin32Window ParentFrm = (ActiveForm == null)
-                            ? Application.OpenForms[0] : ActiveForm;
+                            ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                         // Reading Handle creates the window so AnimateWindow can show it with
                         // AW_ACTIVATE before ShowDialog starts the modal loop. Everything the
                         // animation shows (text, buttons, size, position) must already be set at
@@ -437,7 +437,7 @@ namespace Fenvonex
                         MessageBeep(0);
 
                         IWin32Window ParentFrm1 = (ActiveForm == null)
-                            ? Application.OpenForms[0] : ActiveForm;
+                            ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                         AnimateWindow(_msgBox.Handle, 200, AW_BLEND | AW_ACTIVATE);
                         if (ParentFrm1 == _msgBox) _msgBox.ShowDialog();
                         else _msgBox.ShowDialog(ParentFrm1);
@@ -457,7 +457,7 @@ namespace Fenvonex
                         MessageBeep(0);
 
                         IWin32Window ParentFrm3 = (ActiveForm == null)
-                            ? Application.OpenForms[0] : ActiveForm;
+                            ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                         AnimateWindow(_msgBox.Handle, 200, AW_CENTER | AW_ACTIVATE);
                         if (ParentFrm3 == _msgBox) _msgBox.ShowDialog();
                         else _msgBox.ShowDialog(ParentFrm3);
@@ -477,7 +477,7 @@ namespace Fenvonex
                         MessageBeep(0);
 
                         IWin32Window ParentFrm4 = (ActiveForm == null)
-                            ? Application.OpenForms[0] : ActiveForm;
+                            ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                         AnimateWindow(_msgBox.Handle, 200, AW_ACTIVATE | AW_HOR_POSITIVE);
                         if (ParentFrm4 == _msgBox) _msgBox.ShowDialog();
                         else _msgBox.ShowDialog(ParentFrm4);
@@ -497,7 +497,7 @@ namespace Fenvonex
                         MessageBeep(0);
 
                         IWin32Window ParentFrm5 = (ActiveForm == null)
-                            ? Application.OpenForms[0] : ActiveForm;
+                            ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                         AnimateWindow(_msgBox.Handle, 200, AW_ACTIVATE | AW_HOR_NEGATIVE);
                         if (ParentFrm5 == _msgBox) _msgBox.ShowDialog();
                         else _msgBox.ShowDialog(ParentFrm5);
@@ -517,7 +517,7 @@ namespace Fenvonex
                         MessageBeep(0);
 
                         IWin32Window ParentFrm6 = (ActiveForm == null)
-                            ? Application.OpenForms[0] : ActiveForm;
+                            ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                         AnimateWindow(_msgBox.Handle, 200, AW_ACTIVATE | AW_VER_NEGATIVE);
                         if (ParentFrm6 == _msgBox) _msgBox.ShowDialog();
                         else _msgBox.ShowDialog(ParentFrm6);
@@ -537,7 +537,7 @@ namespace Fenvonex
                         MessageBeep(0);
 
                         IWin32Window ParentFrm7 = (ActiveForm == null)
-                            ? Application.OpenForms[0] : ActiveForm;
+                            ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                         AnimateWindow(_msgBox.Handle, 200, AW_ACTIVATE | AW_VER_POSITIVE);
                         if (ParentFrm7 == _msgBox) _msgBox.ShowDialog();
                         else _msgBox.ShowDialog(ParentFrm7);
@@ -557,7 +557,7 @@ namespace Fenvonex
                         MessageBeep(0);
 
                         IWin32Window ParentFrm8 = (ActiveForm == null)
-                            ? Application.OpenForms[0] : ActiveForm;
+                            ? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null) : ActiveForm;
                         if (ParentFrm8 == _msgBox) _msgBox.ShowDialog();
                         else _msgBox.ShowDialog(ParentFrm8);
                         break;
