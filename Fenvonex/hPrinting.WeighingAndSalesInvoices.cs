@@ -177,7 +177,9 @@ namespace Fenvonex
                 MyFunctions.MyAppDoEvents();
                 // The same Report object is passed back in, and Prepare(true) appends this
                 // invoice's pages to those already prepared.
-                rpt = PrintFactor(Owner, PrintOwnerInfo, sanadID, sanadHesabID, false, true, rpt);
+                Report rptNext = PrintFactor(Owner, PrintOwnerInfo, sanadID, sanadHesabID, false, true, rpt);
+                if (rptNext == null) break;
+                rpt = rptNext;
                 // The [Page#] and [TotalPages#] placeholders are rewritten to [Page] and
                 // [TotalPages]. DoublePass is set so the total page count is known on the first
                 // page.
