@@ -243,7 +243,7 @@ namespace Fenvonex
             if (dt.Rows.Count == 0)
                 return;
 
-            var paper = Globals.PrintInfo.PrintSetting_HavalehHa.Paper;
+            var paper = Globals.PrintInfo.PrintSetting_Sefareshs.Paper;
             var fInfo = arFrxList_Sefaresh.GetReportFile(paper);
             string ReportPath = fInfo.Item4;
 
