@@ -262,7 +262,7 @@ namespace Fenvonex
 
 
 
-				(new MyDataAccess.DaryafteKala()).SetPrintCount(1, dt.AsEnumerable().Select(x => new ValueTuple<long, long>(x["ID"].MyToLong(), x["ID"].MyToLong())).ToArray());
+				(new MyDataAccess.DaryafteKala()).SetPrintCount(1, dt.AsEnumerable().Select(x => new ValueTuple<long, long>(x["ID"].MyToLong(), x["Radif"].MyToLong())).ToArray());
 
 
 				// The print count has already been recorded for every row by the time the report
