@@ -64,6 +64,10 @@ namespace Fenvonex
 			for (int i = 0; i < arData.Length; i++)
 			{
 				(DataTable, string) tuple = arData[i];
+				if (tuple.Item1.Rows.Count == 0)
+				{
+					continue;
+				}
 				// Works on a copy so the extra-info handling and the two column writes below leave
 				// the caller's table unchanged.
 				DataTable curDtCopy = tuple.Item1.Copy();
@@ -72,7 +76,7 @@ namespace Fenvonex
 					curDtCopy.Columns.Add("__ExtInfCount", typeof(int));
 				}
 				// The extra-info definitions are read once per table, for the Rdf_KalaID of its
-				// first row, so every table must have at least one row. They are keyed by
+				// first row, so a table with no rows is skipped above. They are keyed by
 				// Shomareh, and ToDictionary throws if two definitions share a Shomareh.
 				Dictionary<object, DataRow> dctColsExtInf = new DaryafteKala().dtExtInfColsVisAndCaptRangeList_Get(tuple.Item1.Rows[0]["Rdf_KalaID"].MyToString(), true, false, false).AsEnumerable().ToDictionary((DataRow x) => x["Shomareh"], (DataRow x) => x);
 				int curDtExtInfCount = 0;
