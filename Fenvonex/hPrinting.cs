@@ -272,24 +272,24 @@ namespace Fenvonex
             SetFastReportParameterValue(REP, "FeeLevel_Count", arFeeLevels?.Count() ?? 0L, true);
             // Tuples are value types, so past the end of the list ElementAtOrDefault returns a
             // default tuple with Fee 0, and the ?? 0 applies only when arFeeLevels is null.
-            // FeeLevel_n reads list index n. For example, with three entries FeeLevel_Count is 3,
-            // FeeLevel_1 and FeeLevel_2 come from indexes 1 and 2, and FeeLevel_3 to FeeLevel_8
+            // FeeLevel_n reads list index n-1. For example, with three entries FeeLevel_Count is 3,
+            // FeeLevel_1 to FeeLevel_3 come from indexes 0 to 2, and FeeLevel_4 to FeeLevel_8
             // are 0.
-            SetFastReportParameterValue(REP, "FeeLevel_1", arFeeLevels?.ElementAtOrDefault(1).Fee ?? 0, true);
-            SetFastReportParameterValue(REP, "FeeLevel_2", arFeeLevels?.ElementAtOrDefault(2).Fee ?? 0, true);
-            SetFastReportParameterValue(REP, "FeeLevel_3", arFeeLevels?.ElementAtOrDefault(3).Fee ?? 0, true);
-            SetFastReportParameterValue(REP, "FeeLevel_4", arFeeLevels?.ElementAtOrDefault(4).Fee ?? 0, true);
-            SetFastReportParameterValue(REP, "FeeLevel_5", arFeeLevels?.ElementAtOrDefault(5).Fee ?? 0, true);
-            SetFastReportParameterValue(REP, "FeeLevel_6", arFeeLevels?.ElementAtOrDefault(6).Fee ?? 0, true);
-            SetFastReportParameterValue(REP, "FeeLevel_7", arFeeLevels?.ElementAtOrDefault(7).Fee ?? 0, true);
-            SetFastReportParameterValue(REP, "FeeLevel_8", arFeeLevels?.ElementAtOrDefault(8).Fee ?? 0, true);
+            SetFastReportParameterValue(REP, "FeeLevel_1", arFeeLevels?.ElementAtOrDefault(0).Fee ?? 0, true);
+            SetFastReportParameterValue(REP, "FeeLevel_2", arFeeLevels?.ElementAtOrDefault(1).Fee ?? 0, true);
+            SetFastReportParameterValue(REP, "FeeLevel_3", arFeeLevels?.ElementAtOrDefault(2).Fee ?? 0, true);
+            SetFastReportParameterValue(REP, "FeeLevel_4", arFeeLevels?.ElementAtOrDefault(3).Fee ?? 0, true);
+            SetFastReportParameterValue(REP, "FeeLevel_5", arFeeLevels?.ElementAtOrDefault(4).Fee ?? 0, true);
+            SetFastReportParameterValue(REP, "FeeLevel_6", arFeeLevels?.ElementAtOrDefault(5).Fee ?? 0, true);
+            SetFastReportParameterValue(REP, "FeeLevel_7", arFeeLevels?.ElementAtOrDefault(6).Fee ?? 0, true);
+            SetFastReportParameterValue(REP, "FeeLevel_8", arFeeLevels?.ElementAtOrDefault(7).Fee ?? 0, true);
 
             // Values are positional, so this order must match the column order added above. The
             // fee level values repeat the report parameters so the template can read either.
             DT.Rows.Add(new object[] { Barcode, KalaID, KalaName, ParentName, Fee, arFeeLevels?.Count() ?? 0,
-                (arFeeLevels?.ElementAtOrDefault(1).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(2).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(3).Fee ?? 0),
-                (arFeeLevels?.ElementAtOrDefault(4).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(5).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(6).Fee ?? 0),
-                (arFeeLevels?.ElementAtOrDefault(7).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(8).Fee ?? 0),} );
+                (arFeeLevels?.ElementAtOrDefault(0).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(1).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(2).Fee ?? 0),
+                (arFeeLevels?.ElementAtOrDefault(3).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(4).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(5).Fee ?? 0),
+                (arFeeLevels?.ElementAtOrDefault(6).Fee ?? 0), (arFeeLevels?.ElementAtOrDefault(7).Fee ?? 0),} );
 
             SetFastReportDataSource(REP, DT, "BarCode", false);
             FillOwnerInfo(REP);
