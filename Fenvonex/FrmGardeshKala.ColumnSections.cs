@@ -87,7 +87,9 @@ namespace Fenvonex
             // only if its group left it visible and the amount option is unticked. If it ran
             // first, the group assignments above would show the column again.
             Mfld = cGarKal_MojAvlDor_Mab; Mfld.Visible = Mfld.Visible && !chDontShowCols4Mab.Checked;
+            Mfld = cGarKal_SumVarDor_Mab; Mfld.Visible = Mfld.Visible && !chDontShowCols4Mab.Checked;
             Mfld = cGarKal_SumSadDor_Mab; Mfld.Visible = Mfld.Visible && !chDontShowCols4Mab.Checked;
+            Mfld = cGarKal_SumVarKol_Mab; Mfld.Visible = Mfld.Visible && !chDontShowCols4Mab.Checked;
             Mfld = cGarKal_SumSadKol_Mab; Mfld.Visible = Mfld.Visible && !chDontShowCols4Mab.Checked;
             Mfld = cGarKal_MojAKrDor_Mab; Mfld.Visible = Mfld.Visible && !chDontShowCols4Mab.Checked;
             Mfld = cGarKal_VarFacKhr_Mab; Mfld.Visible = Mfld.Visible && !chDontShowCols4Mab.Checked;
@@ -108,7 +110,9 @@ namespace Fenvonex
             // The count filter works the same way on the Cnt columns. The Ted1 and Ted2 columns
             // are touched only by their group option, never by the amount or count filters.
             Mfld = cGarKal_MojAvlDor_Cnt; Mfld.Visible = Mfld.Visible && !chDontShowCols4Cnt.Checked;
+            Mfld = cGarKal_SumVarDor_Cnt; Mfld.Visible = Mfld.Visible && !chDontShowCols4Cnt.Checked;
             Mfld = cGarKal_SumSadDor_Cnt; Mfld.Visible = Mfld.Visible && !chDontShowCols4Cnt.Checked;
+            Mfld = cGarKal_SumVarKol_Cnt; Mfld.Visible = Mfld.Visible && !chDontShowCols4Cnt.Checked;
             Mfld = cGarKal_SumSadKol_Cnt; Mfld.Visible = Mfld.Visible && !chDontShowCols4Cnt.Checked;
             Mfld = cGarKal_MojAKrDor_Cnt; Mfld.Visible = Mfld.Visible && !chDontShowCols4Cnt.Checked;
             Mfld = cGarKal_VarFacKhr_Cnt; Mfld.Visible = Mfld.Visible && !chDontShowCols4Cnt.Checked;
