@@ -109,6 +109,7 @@ namespace Fenvonex
             string codePosti;
             string fullname;
             bool successful = true;
+            bool allSuccessful = true;
             frmProgress frm = new frmProgress("در حال ثبت اطلاعات مشتریان", "لطفا تا تکمیل عملیات جاری صبور باشید...", "در طول انجام عملیات از دست زدن به صفحه کلید و یا کلیک قسمت های دیگر خودداری نمایید");
             frm.Show(this);
             frm.Update();
@@ -192,6 +193,7 @@ namespace Fenvonex
                 // The ledger account name is updated even when saving the customer failed, and its
                 // result is ANDed in, so one failure makes the whole result false.
                 successful &= Globals.mdah.UpdateInfo(hid, "Name=N'" + EscapeSqlLiteral(fullname) + "'");
+                allSuccessful &= successful;
             }
             // The progress window is closed before reloading so it does not stay over the
             // refreshed grid.
@@ -204,7 +206,7 @@ namespace Fenvonex
             this.CalcOveralls(null);
             this.btnSaveMoshtari.Enabled = true;
             // Reports one result for all rows and does not say which row failed.
-            MyMessageBox.ShowActionResultMessage(successful);
+            MyMessageBox.ShowActionResultMessage(allSuccessful);
             // Returns to the missing-details tab only when rows are still listed there.
             if (this.hDataGridView5.Rows.Count > 0)
             {
