@@ -205,6 +205,7 @@ namespace Fenvonex
                 dr[ds.RdfMablaghSayerEzafatColumn.ColumnName] = hDataGridView1[cRadMablaghSayerEzafat.Name, r].Value;
                 dr[ds.RdfMablaghGhabelePardakhtColumn.ColumnName] = hDataGridView1[cRadMablaghGhabelePardakht.Name, r].Value;
                 dr[ds.RdfTarikhTasfiyeColumn.ColumnName] = hDataGridView1[cRadTarikhTasfiye.Name, r].Value;
+                dr["RdfTasfiyeDasti"] = hDataGridView1[cRadTasfiyeDasti.Name, r].Value;
                 dr[ds.RdfTozihatColumn.ColumnName] = hDataGridView1[cRadTozihat.Name, r].Value;
                 ds.Rows.Add(dr);
             }
@@ -529,9 +530,14 @@ namespace Fenvonex
                 if (!CheckUserProfilePermission(MyDataAccess.enumUserProfilePermisionTypes.Add, true)) return;
 
                 NewID = mdat.SaveTashilat(hftbTarikh.Text, ShamsiDate.Now, cbType.SelectedValue?.ToString() ?? "", cbType.Text, hFieldTextBoxMoshtariVert1.HID, hFieldTextBoxMoshtariVert1.HName, hftbName.Text, hftbBank.Text, hftbShobeh.Text, hftbShomarehHesab.Text, chAvvalDore.Checked, hftbMablaghKhales.NumericValue, 0, 0, hftbTedadAghsat.NumericValueLong, hftbMablaghGhest.NumericValue, hftbFaseleyeAghsat.NumericValueLong, 0, hftbSood.NumericValue, hftbGhabelePardakht.NumericValue, "", hftbTarikh.Text, hftbTozihat.Text, HazinehSood);
-                // An empty returned ID marks a failed insert; the schedule and voucher steps still
-                // run with that empty ID.
+                // An empty returned ID marks a failed insert; the schedule and voucher steps are
+                // then skipped.
                 AllOk = !String.IsNullOrEmpty(NewID);
+                if (!AllOk)
+                {
+                    MyMessageBox.ShowActionResultMessage(AllOk, btnSave.Text, "", "", false);
+                    return;
+                }
                 AllOk &= SaveAghsatRadif(NewID);
 
                 #region [سند افتتاحیه برای حالت استثنائی / اول دوره]
