@@ -276,9 +276,9 @@ namespace Fenvonex
                         TotalTool = MyConvert.ToDecimal(Parts[1]);
                         TotalArz = MyConvert.ToDecimal(Parts[0]);
 
-                        // The decimals are written into the SQL text by their ToString form, so
-                        // the current culture's decimal separator ends up in the query.
-                        MyDataAccess.ExecuteQuery_NonQuery("Update FactorKala Set A_Tedad=" + TotalTedad + ",A_Tool=" + TotalTool + ",A_Arz=" + TotalArz + " Where FactorID=" + id + " And radifefactor=" + radifid);
+                        // The decimals are written into the SQL text in invariant form, so the
+                        // query always uses a dot as the decimal separator.
+                        MyDataAccess.ExecuteQuery_NonQuery("Update FactorKala Set A_Tedad=" + TotalTedad.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",A_Tool=" + TotalTool.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",A_Arz=" + TotalArz.ToString(System.Globalization.CultureInfo.InvariantCulture) + " Where FactorID=" + id + " And radifefactor=" + radifid);
                         // Lists each rebuilt row as FactorID-radifefactor.
                         hDataGridView1.Rows.Add(new object[]{ id + "-" + radifid});
                     }
@@ -485,10 +485,11 @@ namespace Fenvonex
 
 
                 // A new document is saved when the invoice has no SanadID or its document no
-                // longer exists. The new ID is used only for this run's postings.
+                // longer exists. The new ID is stored on the invoice for later runs.
                 if (newid == 0 || !Globals.mdas.IsSanadExisting(newid))
                 {
                     newid = Globals.mdas.SaveSanad(Tarikh, "", TafsilID, "", true, MyDataAccess.enmSanadTajmieiType.factore_kharid);
+                    MyDataAccess.ExecuteQuery_NonQuery("Update FactoreKharid Set SanadID=@S Where ID=@ID", SqlParams: new[] { new SqlParameter("@S", newid), new SqlParameter("@ID", oldid) });
                 }
 
                 // Under the full-cost model, goods go to the stock-receipt account when the
