@@ -128,6 +128,7 @@ namespace Fenvonex
 
             //****************************************************************************
             //BackUp
+            string prevBackUpUserPath = Globals.BackUpUserPath;
             if (tb2GrpBackUpSettingsGrpBakcUpUserPath.Enabled)
                 Globals.BackUpUserPath = tb2hftbBackUpUserPath.Text;
 
@@ -135,9 +136,9 @@ namespace Fenvonex
             {
                 Globals.BackUpTime = tb2hftbBackUpTime.Text;
                 // The Tag holds the last saved time, so the scheduled task is deleted and re-added
-                // only when the time text has changed since then; without this check every save
-                // would recreate the task.
-                if (tb2hftbBackUpTime.Tag.MyToString() != tb2hftbBackUpTime.Text)
+                // only when the time text or the backup path has changed since then; without this
+                // check every save would recreate the task.
+                if (tb2hftbBackUpTime.Tag.MyToString() != tb2hftbBackUpTime.Text || prevBackUpUserPath.MyToString() != tb2hftbBackUpUserPath.Text)
                 {
                     BackUpRestore obj = new BackUpRestore();
                     obj.ScheduleAutoBackUpTask_Del();
