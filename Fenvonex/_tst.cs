@@ -66,10 +66,11 @@ namespace Fenvonex
                 decimal hBahayeTamamShode = MyConvert.ToDecimal(MyDataAccess.ExecuteQuery_Scalar("Select Sum(SanadAnbar.Mablagh) From  SanadAnbar,ViewFullFactor Where SanadAnbar.ID=ViewFullFactor.SanadAnbarID And ViewFullFactor.IsKala='True' And ViewFullFactor.ID=" + factorID.ToString(), false, true, DataGridViewTriState.NotSet, null, null, null));
                 bool fIsKhareji = Globals.mdam.Get_IsKhareji(fCID, true);
                 // A new voucher is created when the invoice has none or its voucher no longer
-                // exists. The invoice's own SanadID column is not updated here.
+                // exists. The invoice's own SanadID column is then set to the new voucher.
                 if ((sanadID == 0L) || !Globals.mdas.IsSanadExisting(sanadID))
                 {
                     sanadID = Globals.mdas.SaveSanad(fTarikh, "", hTozih, "", true, MyDataAccess.enmSanadTajmieiType.Factor);
+                    MyDataAccess.ExecuteQuery_NonQuery("Update Factor Set SanadID=@S Where ID=@ID", false, true, DataGridViewTriState.NotSet, null, null, new[] { new SqlParameter("@S", sanadID), new SqlParameter("@ID", factorID) });
                 }
                 // The customer's row carries the whole invoice: goods + services + tax + levies +
                 // special levy + charges − discount. For example, 2900 + 600 + 270 + 30 + 0 + 100
