@@ -19,10 +19,7 @@ public frmAmalkardHesabAzKalaKhadamat()
 :base()
 {
 InitializeComponent();
-// The designer adds the filter panel and splitter to the form; from here on they are no longer
-// direct children of the form's own control collection.
-this.Controls.Remove(pnlControl);
-this.Controls.Remove(expandableSplitter1);
+// The designer adds the filter panel and splitter to the form.
 // This overrides the designer's false. With a bound source, any data column not already in the
 // designer's list is generated and appended after the designer columns, so Columns.Count can
 // exceed the designer count.
@@ -55,7 +52,7 @@ private void InitForm()
 
     // This repeats the designer value for ListFillType.
     selectionKala1.ListFillType=SelectionKala.enumFillType.Kala;
-    clsCDefaults.fillCombo(cbGroups, rizMoshtariGroupBindingSource,
+    clsCDefaults.fillCombo(cbGroups, kalaBindingSource,
     dalKala.StringConnection);
 
     // The view is upgraded while the form is constructed, before any Fill in btnShow_Click can
