@@ -172,7 +172,10 @@ namespace Fenvonex
             string AnbarName = hdgvMojodiKala.CurrentRow.Cells[cKalaAnbarName.Name].Value.MyToString();
 
             // A user who declines the confirmation is returned with nothing deleted. Deletion is
-            // by item and warehouse pair, and unlike add and edit it does no permission check.
+            // by item and warehouse pair, and it requires the delete permission.
+            if (CheckUserProfilePermission(MyDataAccess.enumUserProfilePermisionTypes.Delete) == false)
+                return;
+
             if (!MyMessageBox.ShowDelQuestionMsg("موجودی اول دوره برای کالای [" + KalaID + "][" + KalaName + "] در انبار [" + AnbarID + "][" + AnbarName + "]"))
             {
                 return;
@@ -340,6 +343,9 @@ namespace Fenvonex
 
             String HID = MyConvert.ToString(hdgvMandeh.CurrentRow.Cells[cMandehHID.Name].Value);
             String HName = MyConvert.ToString(hdgvMandeh.CurrentRow.Cells[cMandehHName.Name].Value);
+
+            if (CheckUserProfilePermission(MyDataAccess.enumUserProfilePermisionTypes.Delete) == false)
+                return;
 
             if (!MyMessageBox.ShowDelQuestionMsg("مانده اول دوره حساب [" + HID + "][" + HName + "]"))
             {
