@@ -61,9 +61,9 @@ public partial class frmChequePrint : FormTemplate
     //تکمیل اطلاعات حسابه بانکی هنگام تغییر آن
     void CbFishHesabeBanki_SelectedIndexChanged(object sender, EventArgs e)
     {
-        // The cast gives null when the selection is not a DataRowView, and the indexers below then
-        // throw.
+        // The cast gives null when the selection is not a DataRowView, and nothing is filled then.
         DataRowView curItem = cbFishHesabeBanki.InnerComboBox.SelectedItem as DataRowView;
+        if (curItem == null) return;
         // Each field keeps its current text when the account row has an empty value for it, so
         // manual entries survive switching to an account with gaps.
         hftbFishBank.Text = curItem["Bank"].MyToString().CoallesceForNEWS(hftbFishBank.Text);
@@ -171,6 +171,7 @@ public partial class frmChequePrint : FormTemplate
     void CbVagzHesabeBanki_SelectedIndexChanged(object sender, EventArgs e)
     {
         DataRowView curItem = cbVagzHesabeBanki.InnerComboBox.SelectedItem as DataRowView;
+        if (curItem == null) return;
         hftbVagzBank.Text = curItem["Bank"].MyToString().CoallesceForNEWS(hftbVagzBank.Text);
         hftbVagzShobeh.Text = curItem["Shobeh"].MyToString().CoallesceForNEWS(hftbVagzShobeh.Text);
         hftbVagzHesabShomareh.Text = curItem["ShHesab"].MyToString().CoallesceForNEWS(hftbVagzHesabShomareh.Text);
@@ -259,6 +260,7 @@ public partial class frmChequePrint : FormTemplate
     void CbPshtHesabeBanki_SelectedIndexChanged(object sender, EventArgs e)
     {
         DataRowView curItem = cbPshtHesabeBanki.InnerComboBox.SelectedItem as DataRowView;
+        if (curItem == null) return;
         hftbPshtBank.Text = curItem["Bank"].MyToString().CoallesceForNEWS(hftbPshtBank.Text);
         hftbPshtShobeh.Text = curItem["Shobeh"].MyToString().CoallesceForNEWS(hftbPshtShobeh.Text);
         hftbPshtHesabShomareh.Text = curItem["ShHesab"].MyToString().CoallesceForNEWS(hftbPshtHesabShomareh.Text);
