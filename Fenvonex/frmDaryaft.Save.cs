@@ -115,11 +115,11 @@ namespace Fenvonex
                         sanadID3 = Globals.mdad.GetSanadID3(id);
                         // Spent and voided cheques are refused before anything is written, so a
                         // refused edit leaves the stored record unchanged.
-                        if (this.cbDaryaftType.SelectedIndex == 1)
+                        if (daryaftType == MyDataAccess.enumDaryaftPardakhtType.Cheque)
                         {
-                            // Spent and voided cheques are blocked only when the edited type is
-                            // still a cheque. Changing such a receipt to another type does not
-                            // pass through these two checks.
+                            // Spent and voided cheques are blocked whatever the edited type is,
+                            // so changing such a receipt to another type also passes through
+                            // these two checks.
                             if ((daryaftType == MyDataAccess.enumDaryaftPardakhtType.Cheque) && (vaziat == MyDataAccess.enumDaryaftPardakhtType.Kharj_Shode))
                             {
                                 MyMessageBox.Shw("این چک خرج شده است . ابتدا رسید پرداخت مربوطه را حذف نموده و سپس نسبت به اصلاح آن اقدام نمایید.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
