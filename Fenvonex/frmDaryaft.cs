@@ -123,9 +123,9 @@ namespace Fenvonex
         }
 
         decimal r = 0;
-        // When the summed days are zero or negative, the average is shown as 0 instead of being
+        // When the summed amounts are zero, the average is shown as 0 instead of being
         // divided out.
-        if (totalDaysRaas <= 0) r = 0;  //چنانچه هنگام نمایش در حال ویرایش باشیم جمع ها همگی صفر هستند
+        if (totalMablagh == 0) r = 0;  //چنانچه هنگام نمایش در حال ویرایش باشیم جمع ها همگی صفر هستند
         else r = Math.Round(validMablagh / totalMablagh, 0);
         // The label's Tag holds the caption prefix, and the rounded day count is appended to it.
         lblRaasAsnad.Text = this.lblRaasAsnad.Tag.MyToString() + r + " روز";
