@@ -433,7 +433,7 @@ namespace Fenvonex
                         , row.Cells[cDarVajh.Name].Value.MyToString()
                         , row.Cells[cTozihat.Name].Value.MyToString()
                         , "", row.Cells[cDestHesab.Name].Value.MyToString(), row.Cells[cDestHesabName.Name].Value.MyToString()
-                        , curProjectID, curProjectName, "", "", swbtnIsPishDarPar.Value, false, true, "", "", "", ""
+                        , curProjectID, curProjectName, "", "", row.Cells[cIsPishDarPar.Name].Value.MyToBoolean(), false, true, "", "", "", ""
                     );
                 }
 
