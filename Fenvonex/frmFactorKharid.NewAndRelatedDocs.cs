@@ -140,11 +140,11 @@ namespace Fenvonex
             decimal MablaghForushi = hftbGhabelePardakht.Text.MyToDecimal();
             decimal MandehHesab = Globals.mdah.GetHesabMojodi(HID, false);
 
-            // The check fails when the distance between the current balance and this invoice's
-            // payable amount exceeds the supplier's credit limit. For example, a balance of
-            // -800,000, an invoice of 300,000 and a limit of 1,000,000 give |-1,100,000| =
+            // The check fails when the creditor balance after this invoice's payable amount
+            // exceeds the supplier's credit limit. For example, a balance of
+            // -800,000, an invoice of 300,000 and a limit of 1,000,000 give 300,000 + 800,000 =
             // 1,100,000, which is over the limit, so the save is refused.
-            if (Math.Abs(MandehHesab - MablaghForushi) > EtebareBestankar)
+            if (MablaghForushi - MandehHesab > EtebareBestankar)
             {
                 string s = "\nمانده بستانکار قبلی :" + Math.Abs(MandehHesab).ToString("N0");
                 s += "\nمانده این فاکتور :" + MablaghForushi.ToString("N0");
@@ -198,7 +198,7 @@ namespace Fenvonex
             for (int i = 0; i < hDataGridView1.Rows.Count; i++)
             {
                 // Line numbers start at 1. The return value of the line save is collected in a,
-                // but the method returns FID, not a.
+                // and the method returns -1 when any save failed.
                 a &= mdaf.SaveFctoreKharidRadifDoVahedi(FID, i + 1, hDataGridView1.Rows[i].Cells[IsKala.Name].Value.MyToBoolean(),
                  hftbTarikh.Text, hDataGridView1.Rows[i].Cells[IDKala.Name].Value.MyToString(), hDataGridView1.Rows[i].Cells[NameKala.Name].Value.MyToString(),
                  hDataGridView1.Rows[i].Cells[AnbarName.Name].Tag.MyToLong(), hDataGridView1.Rows[i].Cells[AnbarName.Name].Value.MyToString(), "",
@@ -216,7 +216,7 @@ namespace Fenvonex
                 Globals.mdak.CalculateKalaLastFeeKharid(hDataGridView1.Rows[i].Cells[IDKala.Name].Value.MyToString());
             }
 
-            return FID;
+            return a ? FID : -1;
         }
 
         bool CheckDuplicated()
