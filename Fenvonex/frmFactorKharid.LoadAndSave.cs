@@ -419,11 +419,11 @@ namespace Fenvonex
 				sanadid = mdaf.GetSanadID( fid );
 				
 				bool result = true;
-				// Results are combined with &=, so one failure marks the whole edit as failed. The
-				// SaveFactor result is not part of this check.
+				// Results are combined, so one failure marks the whole edit as failed and the
+				// later steps are skipped.
 				result &= mdaf.DeleteFactorForUpdate( fid );
-				SaveFactor( fid );
-				result &= mdaf.MakeFactorSanad( ref sanadid, fid, hftbTarikh.Text, hFieldTextBoxMoshtari1.HID,
+				result = result && SaveFactor( fid ) > 0;
+				result = result && mdaf.MakeFactorSanad( ref sanadid, fid, hftbTarikh.Text, hFieldTextBoxMoshtari1.HID,
 				                                (lblJameKala.Tag ?? "0").MyToDecimal(),
 				                                (lblJameKhadamat.Tag ?? "0").MyToDecimal(),
 				                                hftbJameMaliat.NumericValue, hftbJameAvarez.NumericValue, hfAvarezKhas.NumericValue,
@@ -476,6 +476,13 @@ namespace Fenvonex
 				}
 				// Passing -1 makes SaveFactor create a new invoice and return its id.
 				fid = SaveFactor( -1 );
+				// SaveFactor gives -1 (or 0) when the header or a row was not saved; no voucher is
+				// made then.
+				if( fid <= 0 )
+				{
+					MyMessageBox.Shw( "خطایی در ثبت فاکتور خرید رخ داده است" );
+					return;
+				}
 				sanadid = mdaf.MakeFactorSanad( fid, hftbTarikh.Text, hFieldTextBoxMoshtari1.HID,
 				                                (lblJameKala.Tag ?? "0").MyToDecimal(),
 				                                (lblJameKhadamat.Tag ?? "0").MyToDecimal(),
