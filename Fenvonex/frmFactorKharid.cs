@@ -171,18 +171,20 @@ namespace Fenvonex
             decimal JameAvKhas = 0;
             for (int i = 0; i < this.hDataGridView1.Rows.Count; i++)
             {
+                decimal Fee2 = MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[cFeeKala2.Name].Value);
+                decimal Paye = Fee2 > 0 ? Math.Truncate(Fee2 * MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[TedadKala2.Name].Value) - MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[cTakhfif.Name].Value)) : Math.Truncate(MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[TedadKala.Name].Value) * MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[FeeKala.Name].Value) - MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[cTakhfif.Name].Value));
                 // An IsKala cell that is null or empty counts as a service row, as long as
                 // MyConvert.ToBoolean returns false for it.
                 if (MyConvert.ToBoolean(this.hDataGridView1.Rows[i].Cells[this.IsKala.Name].Value))
                 {
                     // The row discount is taken off before truncation, and each row is truncated
-                    // on its own. For example, 3 × 1,250.5 − 100 = 3,651.5 gives 3,651. Note that
-                    // this uses FeeKala × TedadKala even where the row has a second-unit price.
-                    JameKala += Math.Truncate(MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[TedadKala.Name].Value) * MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[FeeKala.Name].Value) - MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[cTakhfif.Name].Value));
+                    // on its own. For example, 3 × 1,250.5 − 100 = 3,651.5 gives 3,651. Where the
+                    // row has a second-unit price, FeeKala2 × TedadKala2 is used instead.
+                    JameKala += Paye;
                 }
                 else
                 {
-                    JameKhadamat += Math.Truncate(MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[TedadKala.Name].Value) * MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[FeeKala.Name].Value) - MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[cTakhfif.Name].Value));
+                    JameKhadamat += Paye;
                 }
                 JameMaliat += MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[cMaliat.Name].Value);
                 JameAvarez += MyConvert.ToDecimal(this.hDataGridView1.Rows[i].Cells[cAvarez.Name].Value);
