@@ -207,7 +207,7 @@ namespace Fenvonex
                 // row just written.
                 Globals.mdak.CalculateKalaLastFeeKharid(hDataGridView1.Rows[i].Cells[cIDKala.Name].Value.MyToString());
             }
-            return FID;
+            return r ? FID : -1;
         }
         /// <summary>
         /// Stops at the first repeated item ID it finds. Whatever the user answers, no further
