@@ -441,6 +441,11 @@ namespace Fenvonex
                 // The old factor rows are deleted before SaveFactor writes them again under the
                 // same ID, so the form's rows replace the stored ones rather than adding to them.
                 success &= mdaf.DeleteFactorForUpdate(_hesabdariID);
+                if (!success)
+                {
+                    MyMessageBox.ShowFainlureMessage("ثبت تغییرات فاکتور خرید");
+                    return;
+                }
                 SaveFactor(_hesabdariID);
 
                 // The existing voucher ID is passed by reference so the voucher is rebuilt under
@@ -506,6 +511,13 @@ namespace Fenvonex
                 // Passing -1 asks SaveFactor for a new factor; the ID it returns is then used for
                 // the voucher and every child record.
                 _hesabdariID = SaveFactor(-1);
+                // SaveFactor gives -1 (or 0) when the header or a row was not saved; no voucher is
+                // made then.
+                if (_hesabdariID <= 0)
+                {
+                    MyMessageBox.Shw("خطایی در ثبت فاکتور خرید رخ داده است");
+                    return;
+                }
                 _SanadID = mdaf.MakeFactorSanad(_hesabdariID, hftbTarikh.Text, MyDataAccess.FactoreKharid.enKharidTypes.EditableRasmi, hFieldTextBoxMoshtari1.HID, MyConvert.ToDecimal(lblJameKala.Tag), MyConvert.ToDecimal(lblJameKhadamat.Tag),
                     hftbJameMaliat.NumericValue, hftbJameAvarez.NumericValue, hfAvarezKhas.NumericValue, hftbTakhfif.NumericValue, hftbEzafat.NumericValue, hftbKosorat.NumericValue,
                     _RelatedDoc, _RelatedDocTable, _RelatedDocID);
