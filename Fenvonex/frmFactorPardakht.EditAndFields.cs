@@ -187,10 +187,11 @@ namespace Fenvonex
             else if (type == MyDataAccess.enumDaryaftPardakhtType.Cheque_Asnadi)
             {
                 tbAsnHftbMablagh.NumericValue = currentRow.Cells[cMablagh.Name].Value.MyToDecimal();
-                // Tag is set as well as Text so the Leave handlers above treat the cheque as
-                // already selected.
-                tbAsnHftbShCheq.Tag = tbAsnHftbShCheq.Text = currentRow.Cells[cShomarehSanad.Name].Value.MyToString();
-                tbAsnHftbShHesab.Tag = tbAsnHftbShHesab.Text = currentRow.Cells[cShomarehHesab.Name].Value.MyToString();
+                // Tag is set to the row's Daryaft ID as well as Text so the Leave handlers above
+                // treat the cheque as already selected.
+                tbAsnHftbShCheq.Text = currentRow.Cells[cShomarehSanad.Name].Value.MyToString();
+                tbAsnHftbShHesab.Text = currentRow.Cells[cShomarehHesab.Name].Value.MyToString();
+                tbAsnHftbShCheq.Tag = tbAsnHftbShHesab.Tag = currentRow.Cells[cDaryaftID.Name].Value;
                 tbAsnHftbSarResid.Text = currentRow.Cells[cTarikheSarResid.Name].Value.MyToString();
                 tbAsnHftbBank.Text = currentRow.Cells[cBank.Name].Value.MyToString();
                 tbAsnHftbShobeh.Text = currentRow.Cells[cShobeh.Name].Value.MyToString();
