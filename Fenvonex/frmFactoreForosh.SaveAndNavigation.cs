@@ -532,9 +532,16 @@ namespace Fenvonex
         {
             // The rounding row is added through the extras form, created if needed. The extras and
             // deductions totals are then read back from it.
-            if (frmKasrEzaf == null)
+            if (frmKasrEzaf == null || frmKasrEzaf.IsDisposed)
             {
-                frmKasrEzaf = new frmFactorKasrEzaf(frmFactorKasrEzaf.enumFormMode.Forosh);
+                if (btnSave.EditModeIsPerforming)
+                {
+                    frmKasrEzaf = new frmFactorKasrEzaf(frmFactorKasrEzaf.enumFormMode.Forosh, MyExtensionMethods.MyToLong(hftbSerial.Tag));
+                }
+                else
+                {
+                    frmKasrEzaf = new frmFactorKasrEzaf(frmFactorKasrEzaf.enumFormMode.Forosh);
+                }
             }
             // The rounding row is based on the current payable amount and the configured rounding
             // amount.
