@@ -199,6 +199,7 @@ namespace Fenvonex
                 // Service rows have no warehouse, purity, profit or wage, so those cells are
                 // locked whenever the goods flag is false.
                 cAnbar.ReadOnly = cAyar.ReadOnly = cMablagheSood.ReadOnly = hDataGridView1.Rows[iRow].Cells[this.cOjratDarsad.Name].ReadOnly = hDataGridView1.Rows[iRow].Cells[this.cOjrat.Name].ReadOnly = !Convert.ToBoolean(hDataGridView1.Rows[iRow].Cells[cIsKala.Name].Value);
+                if (_RelatedDoc.StartsWith("residanbarsadereh-")) cAnbar.ReadOnly = true;
                 // Row sums are computed per row, before the invoice totals below are built from
                 // them.
                 CalcRadifSums(iRow);
