@@ -231,6 +231,7 @@ namespace Fenvonex
                 ShomareFactor = mdaf.SaveFactor(GetFactorIDRangeLow(), GetFactorIDRangeHigh(), hftbTarikh.Text, hftbSarResid.Text, hFieldTextBoxMoshtari1.HID, hFieldTextBoxMoshtari1.HName, hAshkhasInfo1.ValOf_Address,
                                             "", "", hftbJameMablagh.MyToDecimal(), hftbTakhfifeKolli.MyToDecimal(), hftbJameAvarez.MyToDecimal(), hftbJameMaliat.MyToDecimal(), hftbJameEzafat.NumericValue, hftbJameKosorat.NumericValue, 0, hftbGhabelePardakht.MyToDecimal(), hftbSarBarg.Text, hftbTozihat.Text,
                                             lblFtrInfVznKol.Tag.MyToDecimal(), lblFtrInfFacSod.Tag.MyToDecimal(), hftbPayam.Text, "", "", _RelatedDoc, _RelatedDocName, lblFtrInfDafAgh.Tag + "", "", "", 0, "", _FormFactorStyle);
+                DbResult &= ShomareFactor > 0;
 
                 for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                 {
@@ -271,6 +272,7 @@ namespace Fenvonex
                 ShomareSanad = mdaf.MakeFactorSanad(ShomareFactor, hftbTarikh.Text, MyDataAccess.Factor.enForoshTypes.Forosh, hFieldTextBoxMoshtari1.HID, _JameKala, _JameKhadamat,
                                             hftbJameMaliat.NumericValue, hftbJameAvarez.NumericValue, 0, hftbTakhfifeKolli.NumericValue, hftbJameEzafat.NumericValue, hftbJameKosorat.NumericValue, tedadKalaHayeBargashtiBargeForosh
                                               , _RelatedDoc, _RelatedDocTable, _RelatedDocID);
+                DbResult &= ShomareSanad > 0;
                 if (DbResult)
                 {
                     if (frmAshkhas != null)
