@@ -711,7 +711,7 @@ namespace Fenvonex
             if (string.IsNullOrEmpty(IDKala) || Tedad <= decimal.Zero)
                 return decimal.Zero;
 
-            // Service rows subtract their discount, but stock rows do not. Stock rows instead
+            // Service and stock rows both subtract their discount. Stock rows also
             // subtract the finished cost of the quantity taken from this warehouse, which is tied
             // to the row's earlier warehouse document ID.
             if (!IsKala)
@@ -720,7 +720,7 @@ namespace Fenvonex
             }
             else
             {
-                Sood = ((Tedad * VahedFee) + MablagheSood)
+                Sood = ((Tedad * VahedFee) + MablagheSood - Takhfif)
                     - Globals.mdaa.CalcKalaBahayeTamamShode(IDKala, AnbarID, Tedad, PrvSanadAnbarID);
             }
 
