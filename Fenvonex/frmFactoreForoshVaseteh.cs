@@ -193,6 +193,7 @@ namespace Fenvonex
                 // In edit mode the persons dialog is built up front from the stored invoice, so
                 // CalcJameMablagh has rows before the user ever opens it.
                 frmAshkhas = new frmFactorAshkhas(frmFactorAshkhas.enumFormMode.Forosh, FID);
+                frmAshkhas.SetBaskoolMode(); // این تابع باید قبل از ایجاد ردیف های فاکتور فراخوانی شود
                 #endregion
                 // Because the receipts dialog was just disposed, CalcJameDaryafti reads the stored
                 // receipt total from the database.
@@ -236,7 +237,7 @@ namespace Fenvonex
         {
             // Skipped while the form loads, when controls and child dialogs are not ready yet.
             if (FormIsLoading) return;
-            hftbAshkhas.NumericValue = (frmAshkhas == null) || frmAshkhas.IsDisposed ? 0m : frmAshkhas.CalcJameMablagh(hftbGhabelePardakht.NumericValue);
+            hftbAshkhas.NumericValue = (frmAshkhas == null) || frmAshkhas.IsDisposed ? 0m : frmAshkhas.CalcJameMablagh(hftbMablagh.NumericValue);
             // Example: 1,000,000 amount + 90,000 tax + 10,000 duty = 1,100,000 payable.
             hftbGhabelePardakht.NumericValue = hftbMablagh.NumericValue + hftbMaliat.NumericValue + hftbAvarez.NumericValue;
             // With automatic settlement on, the received total always mirrors the payable total.
@@ -272,8 +273,9 @@ namespace Fenvonex
         private void frmFactoreForoshVaseteh_Load(object sender, EventArgs e)
         {
             #region Serial Changed
-            // A digit key opens a serial prompt. Cancel or a value of 0 or less does nothing, and
-            // re-entering the shown serial does nothing. Only an existing invoice is loaded.
+            // A digit key opens a serial prompt. Cancel or a value of 0 or less does nothing. An
+            // existing invoice is loaded (the shown one is reloaded); re-entering the shown serial
+            // when no invoice has it gives no warning.
             hftbSerial.KeyPress += (sdr, eva) =>
             {
                 if (char.IsNumber(eva.KeyChar))
