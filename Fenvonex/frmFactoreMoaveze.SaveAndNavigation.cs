@@ -50,8 +50,8 @@ namespace Fenvonex
             long factorID = 0;
             long sanadID = 0;
 
-            // Only the edit branch updates this flag; the insert branch never changes it, so the
-            // insert success path below always runs.
+            // The edit branch sets this flag from the header and voucher results; the insert
+            // branch sets it from the voucher result after checking the new invoice ID.
             bool retVal = true;
             // Row numbers run on across both grids. With 3 outgoing rows and 2 incoming rows, the
             // outgoing rows get 1 to 3 and the incoming rows 4 and 5.
@@ -208,6 +208,12 @@ namespace Fenvonex
                                 hftbJameVaredeh.NumericValue - hftbJameSadereh.NumericValue > decimal.Zero ? hftbJameVaredeh.NumericValue - hftbJameSadereh.NumericValue : decimal.Zero,
                                 "", hftbTozihat.Text);
 
+                if (factorID <= 0)
+                {
+                    MyMessageBox.ShowFainlureMessage("ثبت فاکتور جدید");
+                    return;
+                }
+
                 // Save first datagridview
                 for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                 {
@@ -272,9 +278,9 @@ namespace Fenvonex
 
                 // Saving factors financial transaction
                 sanadID = mdaf.MakeFactorSanad(factorID, hftbTarikh.Text, hFieldTextBoxMoshtari1.HID, hftbJameSadereh.NumericValue, hftbJameVaredeh.NumericValue, jameSadere);
+                retVal = sanadID > 0;
 
-                // The header and voucher results are not checked in this branch, so retVal is
-                // still true here.
+                // The header ID was checked above; the voucher result decides retVal here.
                 if (retVal)
                 {
                     if (Globals.ShowSuccessMessage)
