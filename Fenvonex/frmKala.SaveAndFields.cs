@@ -181,6 +181,7 @@ namespace Fenvonex
                 // SaveKala returns the new item code. An empty code counts as a failed save.
                 kalaID = Globals.mdak.SaveKala(cbGroup.SelectedValue.MyToString(), htbName.Text, false, true, cbVahed1.Text, cbVahed2.Text, htbMahal.Text, !cbVahed2.Text.MyIsNullEmptyWhiteSpace(), cbVahed2.Text, htbTedadDarPack.NumericValue, _fee, htbAyar.NumericValue, htbOjrat.NumericValue, htbVaznVahed.NumericValue, htbAvarez.NumericValue, htbMaliat.NumericValue, htbAvarezKhas.Text.MyToString(), 0, htbBarcode.Text, htbHaddeSefaresh.NumericValue, htbTozihat.Text);
                 doing_Operation_Went_Well &= !kalaID.MyIsNullEmptyWhiteSpace();
+                if (doing_Operation_Went_Well)
                 {
                     string[,] anbarMojodies = (string[,])cbAnbar.Tag;
                     number_of_anbar_mojodi = 0M;
@@ -210,9 +211,12 @@ namespace Fenvonex
                     }
                 }
             }
-            // Fee levels are saved on both paths, whatever the save result, using kalaID as it
-            // stands.
-            mdafe.SaveFeeGroupingInfo(dt, kalaID);
+            // Fee levels are saved on both paths whenever there is an item code, using kalaID as
+            // it stands.
+            if (!kalaID.MyIsNullEmptyWhiteSpace())
+            {
+                mdafe.SaveFeeGroupingInfo(dt, kalaID);
+            }
             MyMessageBox.ShowActionResultMessage(doing_Operation_Went_Well, btnSave.Text, "کد آیتم : " + kalaID, "", false);
             if (fee_of_kala > 0)
             {
@@ -347,6 +351,10 @@ namespace Fenvonex
                 return;
             }
             DataRowView item = cbFee.SelectedItem as DataRowView;
+            if (item == null)
+            {
+                return;
+            }
             cbFee._Busy = true;
             // Each fee typed is written straight into the selected level's row, so the table holds
             // all levels until save.
