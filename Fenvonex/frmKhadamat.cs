@@ -426,7 +426,7 @@ namespace Fenvonex
                     Globals.mdak.AddKalaVahed(this.hftbVahed1.Text);
                     // The base fee saved on the item is the first fee-level row's fee; the other
                     // levels are stored by SaveFeeGroupingInfo below.
-                    decimal fee = dataTable.Rows[0]["Fee"].MyToDecimal();
+                    decimal fee = dataTable.Rows.Count > 0 ? dataTable.Rows[0]["Fee"].MyToDecimal() : this.htbFee.NumericValue;
                     flag &= Globals.mdak.SaveKhadamat(text, this.cbGroup.SelectedValue?.ToString() ?? "", this.htbName.Text, this.hftbVahed1.Text, fee, this.htbAvarez.NumericValue, this.htbMaliat.NumericValue, this.htbAvarezKhas.Text, this.htbEshantion.NumericValue, this.htbKal_DarsadeTakhfif.NumericValue, "", this.htbTozihat.Text);
                 }
                 else
@@ -444,7 +444,7 @@ namespace Fenvonex
                         return;
                     }
                     Globals.mdak.AddKalaVahed(this.hftbVahed1.Text);
-                    decimal fee = dataTable.Rows[0]["Fee"].MyToDecimal();
+                    decimal fee = dataTable.Rows.Count > 0 ? dataTable.Rows[0]["Fee"].MyToDecimal() : this.htbFee.NumericValue;
                     text = Globals.mdak.SaveKhadamat(this.cbGroup.SelectedValue?.ToString() ?? "", this.htbName.Text, this.hftbVahed1.Text, fee, this.htbAvarez.NumericValue, this.htbMaliat.NumericValue, this.htbAvarezKhas.Text, this.htbEshantion.NumericValue, this.htbKal_DarsadeTakhfif.NumericValue, "", this.htbTozihat.Text);
                     // An insert counts as successful only when a non-blank new ID comes back.
                     flag &= !text.MyIsNullEmptyWhiteSpace();
@@ -577,7 +577,10 @@ namespace Fenvonex
                 // _Busy is set around the row write so the combo does not react to its own bound
                 // row changing.
                 this.cbFee._Busy = true;
-                dataRowView.Row["Fee"] = this.htbFee.NumericValue;
+                if (dataRowView != null)
+                {
+                    dataRowView.Row["Fee"] = this.htbFee.NumericValue;
+                }
                 this.cbFee._Busy = false;
                 this.lblFee.Text = this.lblFee.Tag + "(" + this.fenvonexDataSetFeeing.viewKalaFeeInfoForEdit.Compute("Count(FeeGroupingID)", "Fee>0") + "):";
             }
