@@ -77,6 +77,8 @@ namespace Fenvonex
                 this.hftbIDKala.Tag = treeKala1.SelectedItem.ID;
                 this.lblHier.Text = treeKala1.SelectedItem.Hierachy;
             }
+            hftbTedadKala2.Enabled = Globals.mdak.GetKalaHaveVahed2(MyConvert.ToString(hftbIDKala.Tag));
+            if (!hftbTedadKala2.Enabled) hftbTedadKala2.NumericValue = 0;
             this.hComboBox1_SelectedIndexChanged(null, null);
         }
 
