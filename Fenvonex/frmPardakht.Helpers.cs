@@ -127,9 +127,9 @@ namespace Fenvonex
 				}
 			}
 
-			// The guard tests the summed days, not the summed amounts. If the days add up to more
-			// than zero while every amount is zero, the division below fails.
-			if (sumDays <= 0m)
+			// The guard tests the summed days and the summed amounts, so the division below never
+			// divides by zero.
+			if (sumDays <= 0m || sumMablagh == 0m)
 				raas = 0m;
 			else
 				raas = Math.Round(sumWeighted / sumMablagh, 0);
