@@ -201,13 +201,17 @@ namespace Fenvonex
                     hname = tbChqCbHesab.Text;
                     lastShSanad = tbChqHftbShCheq.Text;
 
-                    // Only the cheque branch checks the balance in edit mode. If the balance is
-                    // short and the user declines, the method returns here, after the delete.
+                    // Only the cheque branch checks the balance in edit mode, after the delete so
+                    // the balance no longer counts this payment. If the balance is short and the
+                    // user declines, the voucher rows removed above are made again from the stored
+                    // payment, which is still unchanged, before the method returns.
                     decimal CurSandoughMojodi = 0;
                     if (!CheckMojodiWithMablagh(mablagh, hid, out CurSandoughMojodi))
                     {
                         if (!MyMessageBox.ShowMojodiKafiNistQuestion(hid, hname, mablagh, CurSandoughMojodi))
                         {
+                            if (oldLastSanadID > 0)
+                                Globals.mdap.MakePardakhtSanad(lastPardakhtID, ref oldLastSanadID);
                             return;
                         }
                     }
