@@ -335,8 +335,9 @@ namespace Fenvonex
             if (dts == null || !dts.Any()) return;
             var tblTrks = dts.Select((x, i) => new { Trk = x.TableName, Index = i }).ToList();
             String curItmNam = hftbTarikhDay2Day.Text;
-            // First throws if the text box holds a date with no table. The leave handler only
+            // Nothing moves if the text box holds a date with no table. The leave handler only
             // checks the date's range, not that the exact date exists.
+            if (!tblTrks.Any(x => x.Trk == curItmNam)) return;
             int curIndx = tblTrks.First(x => x.Trk == curItmNam).Index;
             System.Data.DataTable r = dts.ElementAtOrDefault(curIndx - 1);
             if (r == null)
@@ -353,6 +354,7 @@ namespace Fenvonex
             if (dts == null || !dts.Any()) return;
             var tblTrks = dts.Select((x, i) => new { Trk = x.TableName, Index = i }).ToList();
             String curItmNam = hftbTarikhDay2Day.Text;
+            if (!tblTrks.Any(x => x.Trk == curItmNam)) return;
             int curIndx = tblTrks.First(x => x.Trk == curItmNam).Index;
             System.Data.DataTable r = dts.ElementAtOrDefault(curIndx + 1);
             if (r == null)
@@ -408,8 +410,8 @@ namespace Fenvonex
         {
             MyDataAccess.SanadViewStyle curVS = (MyDataAccess.SanadViewStyle)cbViewStyleDay2Day.SelectedValue;
             System.Data.DataTable dt = bsViewFullSanad_Day2Day.DataSource as System.Data.DataTable;
-            // Throws if no table is bound yet, because dt would be null.
-            if (dt.Rows.Count > 0)
+            // Nothing is printed if no table is bound yet, because dt would be null.
+            if (dt != null && dt.Rows.Count > 0)
             {
                 String strTitlePrint = string.Format("خلاصه سند\n{0}", tabControl1.SelectedTab.Tag);
                 hPrinting objPrint = new hPrinting();
