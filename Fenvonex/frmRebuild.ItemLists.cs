@@ -133,7 +133,7 @@ namespace Fenvonex
                 ItemSrcHesab        = (ds.CIDColumn.ColumnName,          " LIKE ", (hftb = cndHftbHidSr    ).HIDOrGID, hftb.CheckedAndNotNews, null);
                 // The target account is not a column of this view. It is taken from the first
                 // linked row of the other table, and TOP 1 keeps the subquery to a single value.
-                ItemDstHesab        = (ds.CIDColumn.ColumnName,          " LIKE ", (hftb = cndHftbHidTg    ).HIDOrGID, hftb.CheckedAndNotNews, $"(SELECT TOP 1 tblCur.CID FROM Pardakht AS tblCur WHERE tblCur.DaryaftID=tblRes.ID) LIKE '{ToSqlText(hft.HID)}'");
+                ItemDstHesab        = (ds.CIDColumn.ColumnName,          " LIKE ", (hftb = cndHftbHidTg    ).HIDOrGID, hftb.CheckedAndNotNews, $"(SELECT TOP 1 tblCur.CID FROM Pardakht AS tblCur WHERE tblCur.DaryaftID=tblRes.ID) LIKE '{ToSqlText(hftb.HIDOrGID)}'");
             }
             else if (TargetTab == stiResPar)
             {
@@ -146,7 +146,7 @@ namespace Fenvonex
                 ItemSarAz           = (ds.TarikheSarResidColumn.ColumnName,          ">=", cndHftbSarAz       .Text, (hft = cndHftbSarAz       ).CheckedAndNotNews, null);
                 ItemSarTa           = (ds.TarikheSarResidColumn.ColumnName,          "<=", cndHftbSarTa       .Text, (hft = cndHftbSarTa       ).EnabledAndNotNews, null);
                 ItemSrcHesab        = (ds.CIDColumn.ColumnName,          " LIKE ", (hftb = cndHftbHidSr    ).HIDOrGID, hftb.CheckedAndNotNews, null);
-                ItemDstHesab        = (ds.CIDColumn.ColumnName,          " LIKE ", (hftb = cndHftbHidTg    ).HIDOrGID, hftb.CheckedAndNotNews, $"(SELECT TOP 1 tblCur.CID FROM Daryaft AS tblCur WHERE tblCur.ID=tblRes.DaryaftID) LIKE '{ToSqlText(hft.HID)}'");
+                ItemDstHesab        = (ds.CIDColumn.ColumnName,          " LIKE ", (hftb = cndHftbHidTg    ).HIDOrGID, hftb.CheckedAndNotNews, $"(SELECT TOP 1 tblCur.CID FROM Daryaft AS tblCur WHERE tblCur.ID=tblRes.DaryaftID) LIKE '{ToSqlText(hftb.HIDOrGID)}'");
             }
             else if (TargetTab == stiFacHaz)
             {
