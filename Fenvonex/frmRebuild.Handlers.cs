@@ -223,16 +223,17 @@ namespace Fenvonex
         /// </summary>
         private void superTabControl1_SelectedTabChanging(object sender, SuperTabStripSelectedTabChangingEventArgs e)
         {
+            if (new SuperTabItem[] { stiTolMnt, stiTolTab }.Contains(e.NewValue))
+            {
+                e.Cancel = true;
+                return;
+            }
+
             sbtnReCalcSanAnbBts4Sad.Visible = btnRegenerateSanad.ShowSubItems =
                 new SuperTabItem[] { stiFacFor, stiMarKhr, stiSanAnb, stiTolMnt, stiTolTab }.Contains(e.NewValue);
 
             btnRegenerateSanad.Enabled =
                 new SuperTabItem[] { stiFacFor, stiFacKhr, stiMarFor, stiMarKhr, stiResDar, stiResPar, stiFacHaz, stiNglEnt, stiSanAnb }.Contains(e.NewValue);
-
-            if (new SuperTabItem[] { stiTolMnt, stiTolTab }.Contains(e.NewValue))
-            {
-                e.Cancel = true;
-            }
         }
         private void btnSanAnbSpc_Tabdil_Click(object sender, EventArgs e)
         {
@@ -300,7 +301,7 @@ namespace Fenvonex
             {
                 var row = tbl0.Rows[iRow];
                 var TolidTolidID = row["ID"].MyToLong();
-                var tbl = MyDataAccess.ExecuteQuery_GetDataTable($"SELECT * FROM [{"TolidTolidRadif"}] WHERE ([TolidID]={TolidTolidID}) ORDER BY Radif");
+                var tbl = MyDataAccess.ExecuteQuery_GetDataTable($"SELECT * FROM [{"TolidTolidRadif"}] WHERE ([ID]={TolidTolidID}) ORDER BY Radif");
                 frmPrgrs.lblInfoText = $"در حال بررسی سریال [{TolidTolidID}]";
                 var SanadAnbarID = row["SanadAnbarID"].MyToLong();
                 // The amount is the sum over the voucher amounts of rows with type 0, minus the
@@ -310,11 +311,11 @@ namespace Fenvonex
                 var sumMablagh = MyDataAccess.ExecuteQuery_Scalar($"SELECT SUM(Mablagh) FROM [SanadAnbar] WHERE (ID IN ({tbl.AsEnumerable().Where(x => x["RadifType"].MyToString() == "0").Select(x => x["SanadAnbarID"].MyToLong()).MyAppendList(",", true)}))").MyToDecimal();
                 var sumFee = tbl.Compute("SUM(Fee)", "([RadifType]='3')").MyToDecimal();
                 var TedadTolid = row["TedadTolid"].MyToDecimal();
-                Globals.mdaa.SetSanadAnbarMablagh(TolidTolidID, sumMablagh - sumFee, TedadTolid <= 0 ? 0 : (sumMablagh - sumFee) / TedadTolid);
+                Globals.mdaa.SetSanadAnbarMablagh(SanadAnbarID, sumMablagh - sumFee, TedadTolid <= 0 ? 0 : (sumMablagh - sumFee) / TedadTolid);
                 TedadTGH++;
                 tbl.Dispose();
             }
-            TedadTGH += MyDataAccess.ExecuteQuery_NonQuery("UPDATE [TolidTolidRadif] AS tblDst SET [Fee]=(SELECT [Mablagh] FROM [SanadAnbar] AS tblSrc WHERE tblSrc.ID=tblDst.SanadAnbarID),tblDst.Fee) WHERE [RadifType]='0'");
+            TedadTGH += MyDataAccess.ExecuteQuery_NonQuery("UPDATE [TolidTolidRadif] AS tblDst SET [Fee]=(SELECT [Mablagh] FROM [SanadAnbar] AS tblSrc WHERE tblSrc.ID=tblDst.SanadAnbarID) WHERE [RadifType]='0' AND EXISTS (SELECT [Mablagh] FROM [SanadAnbar] AS tblSrc WHERE tblSrc.ID=tblDst.SanadAnbarID AND tblSrc.Mablagh IS NOT NULL)");
             tbl0.Dispose();
             frmPrgrs.CloseThenDispose(true, true);
             MyMessageBox.ShowActionResultMessage(true
