@@ -1219,6 +1219,7 @@ namespace Fenvonex
                     // hcndWhereText. Reordering or merging these two calls changes which
                     // production type is left in that table after the second call.
                     this.tolidTolidTableAdapter.FillByFilter(this.fenvonexDataSetTolid.TolidTolid, TolidType.Tabdili, cndHftbTrkAz.Text, cndHftbTrkTa.Text, cndHftbSarAz.Text, cndHftbSarTa.Text, cndHftbKalID.Text, cndCbAnbarHa.SelectedID, cndHftbHidSr.SelectedID, cndHftbHidTg.SelectedID, cndCbKalaGrp.SelectedID, General.IsUltimate);
+                    bndSrcTolTab.DataSource = this.fenvonexDataSetTolid.TolidTolid.Copy();
                     dgvTolTab.Refresh();
                     // This second call runs last on TolidTolid, so its rows are what the table
                     // holds when dgvTolMnt is refreshed.
