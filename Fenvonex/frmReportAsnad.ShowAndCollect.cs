@@ -617,7 +617,7 @@ namespace Fenvonex
                 MyMessageBox.ShowActionResultMessage(!chAutoPrintResid.Tag.MyToString().MyIsNullEmptyWhiteSpace(), btnBargasht.Text);
                 if (chAutoPrintResid.Checked)
                 {
-                    new hPrinting().PrintDaryaftSavabegh(this, chAutoPrintResid.Tag.MyToString());
+                    new hPrinting().PrintPardakhtSavabegh(this, chAutoPrintResid.Tag.MyToString());
                 }
                 //
                 hDataGridView1.LastSavedRowIndex = -1;
