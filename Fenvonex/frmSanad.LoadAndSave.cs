@@ -580,6 +580,8 @@ namespace Fenvonex
             {
                 hftbSerial.Text = mdas.NewSanadID().MyToString();
                 btnSave.Text = "ثبت سند";
+                if (_FormMode == FrmSanadMode.Elhagh)
+                    _FormMode = FrmSanadMode.New;
             }
         }
         private void hftbSerial_OnKeyDown(object sender, KeyEventArgs e)
