@@ -115,6 +115,8 @@ namespace Fenvonex
                 hftbAtf.Text = fenvonexDataSetHesab1.Sanad_Preview[0].Atf;
                 hftbSharh.Text = fenvonexDataSetHesab1.Sanad_Preview[0].Tozihat;
                 btnSave.Text = "ثبت سند";
+                if (_FormMode != FrmSanadMode.NewFromPreview)
+                    _FormMode = FrmSanadMode.New;
                 chDaem.Visible = chDaem.Checked = false;
             }
             else
@@ -204,18 +206,18 @@ namespace Fenvonex
                 strAll = sanadDT.Rows[i]["Hesab"].MyToString();
                 row.Cells[this.Hesab.Name].Value = strAll;
 
-                // Same 3-character level split as the draft loader, with the same exceptions for
-                // codes that are too short.
-                strKol = strAll.Substring(0, 3);
+                // Same 3-character level split as the draft loader; a level cut short keeps only
+                // the characters that are present.
+                strKol = strAll.Substring(0, Math.Min(3, strAll.Length));
                 row.Cells[this.Kol.Name].Value = row.Cells[this.Kol.Name].Tag = strKol;
                 if (strAll.Length > 3)
-                    strMoein = strAll.Substring(3, 3);
+                    strMoein = strAll.Substring(3, Math.Min(3, strAll.Length - 3));
                 row.Cells[this.Moein.Name].Value = row.Cells[this.Moein.Name].Tag = strMoein;
                 if (strAll.Length > 6)
-                    strTafzil = strAll.Substring(6, 3);
+                    strTafzil = strAll.Substring(6, Math.Min(3, strAll.Length - 6));
                 row.Cells[this.Tafzil.Name].Value = row.Cells[this.Tafzil.Name].Tag = strTafzil;
                 if (strAll.Length > 9)
-                    strJoz = strAll.Substring(9, 3);
+                    strJoz = strAll.Substring(9, Math.Min(3, strAll.Length - 9));
                 row.Cells[this.Joz.Name].Value = row.Cells[this.Joz.Name].Tag = strJoz;
 
                 row.Cells[this.Kol.Name].ReadOnly = (strKol == "");
@@ -467,10 +469,13 @@ namespace Fenvonex
                 btnNew.Focus();
             }
             else
+            {
                 MyMessageBox.Shw("خطایی در ثبت سند رخ داده است");
+                return;
+            }
 
-            // Runs on both success and failure, so an unsaved voucher's rows are cleared after the
-            // error message.
+            // Runs only after a successful save; on failure the rows are kept after the error
+            // message.
             btnNew.PerformClick();
         }
         private void btnSave_Enter(object sender, EventArgs e)
@@ -579,6 +584,7 @@ namespace Fenvonex
             // typed.
             hftbSerial.Text = Globals.mdas.NewSanadID().MyToString();
             btnSave.Text = "ثبت سند";
+            _FormMode = FrmSanadMode.New;
         }
 
         private void frmSanad_Shown(object sender, EventArgs e)
