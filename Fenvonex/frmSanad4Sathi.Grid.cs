@@ -119,8 +119,8 @@ namespace Fenvonex
                 {
                     if (i == 0)
                     {
-                        // The result of this call is not added to succ; only the rows after it
-                        // count toward success.
+                        // A returned number of 0 or less means this call failed, and no further
+                        // rows are saved.
                         shomareSanad = mdasp.SaveSanadPreviewRadif(
                                            tarikh,
                                            bedType,
@@ -137,6 +137,11 @@ namespace Fenvonex
                                            MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[Bed.Name].Value),
                                            MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[Bes.Name].Value),
                                            Globals.OperatorInfoForNew);
+                        if (shomareSanad <= 0)
+                        {
+                            succ = false;
+                            break;
+                        }
                     }
                     else
                     {
