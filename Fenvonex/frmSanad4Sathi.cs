@@ -374,6 +374,7 @@ namespace Fenvonex
             this.labelJoz1.Text = this.labelJoz2.Text = this.labelJoz3.Text = "";
 
             this.chDaem.Visible = this.chDaem.Checked = false;
+            this.btnSave.Enabled = true;
         }
         //***********************************************
 
@@ -536,6 +537,7 @@ namespace Fenvonex
                 this.btnSaveAsPishNevis.Text = "ثبت پیش نویس";
                 _FormMode = FrmSanadMode.New;
                 this.chDaem.Visible = this.chDaem.Checked = false;
+                this.btnSave.Enabled = true;
                 return;
             }
 
