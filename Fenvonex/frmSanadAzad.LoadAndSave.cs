@@ -94,9 +94,9 @@ namespace Fenvonex
                     colnm = Hesab.Name;
                     dr.Cells[colnm].Value = Hesabs;
                     // The first three characters form the Kol code and the rest the Moein part;
-                    // e.g. "1101005" gives Kol "110" and Moein "1005". A Hesab shorter than three
-                    // characters makes Substring throw.
-                    KolCode = Hesabs.Substring(0,3);
+                    // e.g. "1101005" gives Kol "110" and Moein "1005". A Hesab of three
+                    // characters or fewer is all Kol code.
+                    KolCode = Hesabs.Substring(0, Math.Min(3, Hesabs.Length));
                     colnm = Kol.Name;
                     // Value and Tag get the same code, so the Tag keeps the imported code
                     // alongside the editable Value.
@@ -350,12 +350,11 @@ namespace Fenvonex
                         btnPrint_Click(null, null);
 
                     btnNew.Focus();
+                    // Runs only after a successful save, so the rows stay on failure.
+                    btnNew.PerformClick();
                 }
                 else
                     MyMessageBox.Shw("خطایی در ثبت سند رخ داده است");
-
-                // Runs whether or not the save succeeded, so the form is cleared even on failure.
-                btnNew.PerformClick();
             }
 
         }
