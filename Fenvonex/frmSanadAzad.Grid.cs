@@ -45,6 +45,11 @@ namespace Fenvonex
                     var2 = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + var;
                     hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = var2;
                 }
+                else
+                {
+                    var2 = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
+                    if (var2 != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = var2;
+                }
             }
             else if (e.ColumnIndex == Hesab.Index)
             {
