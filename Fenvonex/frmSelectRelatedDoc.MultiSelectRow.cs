@@ -130,7 +130,7 @@ namespace Fenvonex
                     case enumDisplayedItems.HavalehForosh:
                         return curItmText = ("havalehforosh-", "حواله فروش", typeof(HavalehForosh));
                     case enumDisplayedItems.HavalehKharid:
-                        return curItmText = ("havalehforosh-", "حواله فروش", typeof(HavalehForosh));
+                        return curItmText = ("havalehforosh-", "حواله خرید", typeof(HavalehForosh));
                     case enumDisplayedItems.SefareshGiris:
                         return curItmText = ("sefaresh-", "سفارش", typeof(Sefaresh));
                     case enumDisplayedItems.BaskoolTozins:
