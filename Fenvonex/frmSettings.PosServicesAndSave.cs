@@ -122,7 +122,7 @@ namespace Fenvonex
             // Same default tuple as the selection handler, so a row with no setting saves cleanly;
             // only the fields of the chosen connection type are overwritten and the other side
             // keeps its old values.
-            var _S = ((bool, int, bool, int, string, int, string, int, Parity, StopBits))(SelectedPOS?["Setting"] ?? (false, 0, false, 5000, "", 0, "", 115200, Parity.None, StopBits.None));
+            var _S = ((bool, int, bool, int, string, int, string, int, Parity, StopBits))((SelectedPOS?["Setting"] is DBNull ? null : SelectedPOS?["Setting"]) ?? (false, 0, false, 5000, "", 0, "", 115200, Parity.None, StopBits.None));
             _S.Item1 = tb8POSConnectionType.SelectedIndex > 0;
             _S.Item2 = tb8POSConnectionType.SelectedIndex;
             if (_S.Item1)
