@@ -56,10 +56,9 @@ namespace Fenvonex
             // are saved instead, so a tagged container still has only its children written.
             if (curCtl is Panel || (new[] { typeof(GroupBox), typeof(DevComponents.DotNetBar.Controls.GroupPanel) }).Contains(cType))
             {
-                // Only ToRegistery and ForCurrentUser are passed down here, so SaveComboBoxText
-                // falls back to false inside containers and combo boxes there are saved by
-                // SelectedIndex, not by value.
-                result &= SaveSettings4Container(curCtl,ToRegistery,ForCurrentUser);
+                // ToRegistery, ForCurrentUser and SaveComboBoxText are all passed down here, so
+                // combo boxes inside containers are saved the same way as those outside.
+                result &= SaveSettings4Container(curCtl,ToRegistery,ForCurrentUser,SaveComboBoxText);
             } //if Box WasGroup then Redirect to the Groups Sub Controls
             else if (curCtl.Tag.MyToStringNEWS())
             {
