@@ -481,7 +481,7 @@ namespace Fenvonex {
                 fid = Math.Abs(fid);
                 if (!isBargashti) {
                     r = hDataGridView1.FindInRows(cID1, fid + "", false, 0);
-                    if (r > 0) {
+                    if (r >= 0) {
                         MyMessageBox.Shw("آیتم ردیف " + (i + 1) + " از لیست امتناع در لیست فاکتورهای فروش در ردیف " + (r + 1) + " تکرار شده است.\n\nفاکتور شماره : " + fid);
                         tabControl1.SelectedTab = this.tbEmtena;
                         hDataGridView1.CurrentRowID = r;
@@ -490,7 +490,7 @@ namespace Fenvonex {
                     }
                 } else {
                     r = hDataGridView2.FindInRows(cID2, fid + "", false, 0);
-                    if (r > 0) {
+                    if (r >= 0) {
                         MyMessageBox.Shw("آیتم ردیف " + (i + 1) + " از لیست امتناع در لیست فاکتورهای مرجوعی فروش در ردیف " + (r + 1) + " تکرار شده است.\n\nفاکتور شماره : " + fid);
                         tabControl1.SelectedTab = this.tbEmtena;
                         hDataGridView2.CurrentRowID = r;
