@@ -288,8 +288,8 @@ namespace Fenvonex
                     + "','" + ToSqlText(this.hDataGridView1[cShEgh1.Name, i].Value.MyCheckStringLength(16))
                     + "','" + ToSqlText(this.hDataGridView1[cShMelli1.Name, i].Value.MyCheckStringLength(11))
                     + "', " + hcKharidarType1Code
-                    + ", " + this.hDataGridView1[cOstanID1.Name, i].Value
-                    + ", " + this.hDataGridView1[cShahrestanID1.Name, i].Value
+                    + ", " + MyConvert.ToLong(this.hDataGridView1[cOstanID1.Name, i].Value)
+                    + ", " + MyConvert.ToLong(this.hDataGridView1[cShahrestanID1.Name, i].Value)
                     + ", " + 0//مشخص نشده
                     + " )";
 
