@@ -581,7 +581,7 @@ namespace Fenvonex
                 if (!IsMarjoei)
                 {
                     RowIndex = hDataGridView1.FindInRows(cID1, curID + "", false, 0, false, false, true, false);
-                    if ((RowIndex > 0))
+                    if ((RowIndex >= 0))
                     {
                         MyMessageBox.Shw("آیتم ردیف " + (r + 1) + " از لیست امتناع در لیست فاکتورهای فروش در ردیف " + (RowIndex + 1) + " تکرار شده است.\n\nفاکتور شماره : " + curID);
                         this.tabControl1.SelectedTab = tbEmtena;
@@ -594,7 +594,7 @@ namespace Fenvonex
                 else
                 {
                     RowIndex = hDataGridView2.FindInRows(cID2, curID.ToString() + "", false, 0, false, false, true, false);
-                    if ((RowIndex > 0))
+                    if ((RowIndex >= 0))
                     {
                         MyMessageBox.Shw("آیتم ردیف " + (r + 1) + " از لیست امتناع در لیست فاکتورهای مرجوعی فروش در ردیف " + (RowIndex + 1) + " تکرار شده است.\n\nفاکتور شماره : " + curID);
                         this.tabControl1.SelectedTab = tbEmtena;
