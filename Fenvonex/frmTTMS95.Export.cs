@@ -150,9 +150,9 @@ namespace Fenvonex
             // The season code is the combo index plus one: the first item gives 1, and no
             // selection gives 0.
             int FaslCode = cbFasl.SelectedIndex + 1;
-            // The month comes from hftbAz, but today's date is used instead when hftbTa is empty.
+            // The month comes from hftbAz, but today's date is used instead when hftbAz is empty.
             // It feeds only the refusal header and the date realignment below.
-            int MounthCode = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(hftbTa.Text)
+            int MounthCode = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(hftbAz.Text)
                 ? ShamsiDate.Emrooz
                 : hftbAz.Text);
             // Counts detail rows only. Header rows in Foroush, Kharid and Emtenae are not included
@@ -245,8 +245,8 @@ namespace Fenvonex
                     "'" + ToSqlText(hDataGridView1[cShEgh1.Name, i].Value.MyCheckStringLength(16, false)) + "'," + // KharidarEconomicNO
                     "'" + ToSqlText(hDataGridView1[cShMelli1.Name, i].Value.MyCheckStringLength(11, false)) + "'," + // KharidarNationalCode
                     ProductType + "," + // HCKharidarType1Code
-                    hDataGridView1[cOstanID1.Name, i].Value + "," + // StateCode
-                    hDataGridView1[cShahrestanID1.Name, i].Value + "," + // CityCode
+                    MyConvert.ToLong(hDataGridView1[cOstanID1.Name, i].Value) + "," + // StateCode
+                    MyConvert.ToLong(hDataGridView1[cShahrestanID1.Name, i].Value) + "," + // CityCode
                     0 + // Sarjam
                     " )";
                 ExecuteQuery(sql);
