@@ -290,7 +290,7 @@ namespace Fenvonex
             //ارسال ردیف های مرجوعی فروش
 
             //ارسال ردیف های خرید
-            if (hDataGridView1.Rows.Count > 0)
+            if (hDataGridView3.Rows.Count > 0)
             {
                 // The Kharid header mirrors the Foroush header, with one row holding the season
                 // code and year for all purchase detail rows.
