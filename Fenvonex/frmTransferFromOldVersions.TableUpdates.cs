@@ -52,11 +52,11 @@ namespace Fenvonex
 			strQRY += "                 ,[" + nameof(MyDataAccess.FactoreMarjoeiKharid) + "].[" + nameof(MyDataAccess.factorkala.FeeKala) + "] ";
 			// For production rows the unit fee is the row's total fee divided by the quantity
 			// consumed. For example, 9000 / 3 gives 3000.
-			strQRY += "                 ,[" + nameof(MyDataAccess.TolidTolidRadif) + "].[" + nameof(MyDataAccess.TolidTolidRadif.Fee) + "]/[" + nameof(MyDataAccess.TolidTolidRadif) + "].[" + nameof(MyDataAccess.TolidTolidRadif.TedadMasrafi) + "] ";
+			strQRY += "                 ,[" + nameof(MyDataAccess.TolidTolidRadif) + "].[" + nameof(MyDataAccess.TolidTolidRadif.Fee) + "]/NULLIF([" + nameof(MyDataAccess.TolidTolidRadif) + "].[" + nameof(MyDataAccess.TolidTolidRadif.TedadMasrafi) + "],0) ";
 			// This is the last fallback, used when no invoice or production row supplies a fee. It
 			// takes the document amount divided by in-quantity plus out-quantity. For example,
 			// Mablagh 1200 with Varedeh 0 and Sadereh 4 gives 300.
-			strQRY += "                 ,[" + nameof(MyDataAccess.SanadAnbar) + "].[" + nameof(MyDataAccess.SanadAnbar.Mablagh) + "]/([" + nameof(MyDataAccess.SanadAnbar) + "].[" + nameof(MyDataAccess.SanadAnbar.Varedeh) + "]+[" + nameof(MyDataAccess.SanadAnbar) + "].[" + nameof(MyDataAccess.SanadAnbar.Sadereh) + "]) ";
+			strQRY += "                 ,[" + nameof(MyDataAccess.SanadAnbar) + "].[" + nameof(MyDataAccess.SanadAnbar.Mablagh) + "]/NULLIF(([" + nameof(MyDataAccess.SanadAnbar) + "].[" + nameof(MyDataAccess.SanadAnbar.Varedeh) + "]+[" + nameof(MyDataAccess.SanadAnbar) + "].[" + nameof(MyDataAccess.SanadAnbar.Sadereh) + "]),0) ";
 			strQRY += "         ) AS MyFee ";
 			strQRY += "     FROM ";
 			strQRY += "                     [" + Globals.CurrentDatabaseName + "].[dbo].[" + nameof(MyDataAccess.SanadAnbar) + "] ";
@@ -998,7 +998,7 @@ namespace Fenvonex
 						decimal curVazn = MyExtensionMethods.MyToDecimal(dt.Rows[i]["" + nameof(VaznKhaliMashin.Vazn) + ""]);
 						// Single quotes are doubled so that names and plates fit inside the N'...'
 						// literals.
-						string curAddStr = $"(N'{curShomarePaelak?.Replace("'", "''")}',  N'{curNameVazn?.Replace("'", "''")}',  {curVazn})";
+						string curAddStr = $"(N'{curShomarePaelak?.Replace("'", "''")}',  N'{curNameVazn?.Replace("'", "''")}',  {curVazn.ToString(System.Globalization.CultureInfo.InvariantCulture)})";
 						QRYDic.Add((curShomarePaelak, curNameVazn, curVazn));
 						QRYValsMy.Add(curAddStr);
 						QRYVals.Add(curShomarePaelak);
@@ -1013,7 +1013,7 @@ namespace Fenvonex
 						// weights of 3200 and 3500 give 3500.
 						string addNameVazn = anotherNameVazn.Length >= curNameVazn.Length ? anotherNameVazn : curNameVazn;
 						decimal addVazn = Math.Max(anotherVazn, curVazn);
-						string curAddStr = $"(N'{curShomarePaelak?.Replace("'", "''")}',  N'{addNameVazn?.Replace("'", "''")}',  {addVazn})";
+						string curAddStr = $"(N'{curShomarePaelak?.Replace("'", "''")}',  N'{addNameVazn?.Replace("'", "''")}',  {addVazn.ToString(System.Globalization.CultureInfo.InvariantCulture)})";
 
 						QRYDic[curShomarePaelakIndex] = (curShomarePaelak, addNameVazn, addVazn);
 						QRYValsMy[curShomarePaelakIndex] = curAddStr;
@@ -1086,8 +1086,9 @@ namespace Fenvonex
 			strQRY += "\n ,tblFac AS (SELECT [ID] AS ID ,[" + nameof(KasrEzafToFactors.Kosorat) + "]   AS vKasr,[" + nameof(KasrEzafToFactors.Hazineh) + "]   AS vEzaf FROM [" + nameof(FactoreKharid) + "]\t\t  WHERE ([" + nameof(KasrEzafToFactors.Hazineh) + "]>0) OR ([" + nameof(KasrEzafToFactors.Kosorat) + "]>0))";
 			strQRY += "\n ,tblJon AS (SELECT [ID], vEzaf,vKasr, sEzaf, sKasr FROM tblFac LEFT OUTER JOIN tblSums ON tblFac.ID=tblSums.FID)";
 			// An invoice is counted as swapped when its lines' summed deductions equal the
-			// header's additions and the summed additions equal the header's deductions.
-			strQRY += "\n ,tblErr AS (SELECT * FROM tblJon WHERE (sKasr=vEzaf) AND (sEzaf=vKasr))";
+			// header's additions and the summed additions equal the header's deductions, and
+			// the header's deductions differ from its additions.
+			strQRY += "\n ,tblErr AS (SELECT * FROM tblJon WHERE (sKasr=vEzaf) AND (sEzaf=vKasr) AND (vKasr<>vEzaf))";
 			strQRY += "\n UPDATE [" + nameof(FactoreKharidKasrEzaf) + "] ";
 			strQRY += "\n SET ";
 			// @TMP holds the old Kasr of each row, so Kasr and Ezaf exchange values. For example,
@@ -1115,7 +1116,7 @@ namespace Fenvonex
 			strQRY += "\n tblSums AS (SELECT [ID] AS FID,SUM([" + nameof(KasrEzafToFactors.Kasr) + "]) AS sKasr,SUM([" + nameof(KasrEzafToFactors.Ezaf) + "]) AS sEzaf FROM [" + nameof(FactorKasrEzaf) + "] WHERE ([RadifTypeID]=0) GROUP BY [ID])";
 			strQRY += "\n ,tblFac AS (SELECT [ID] AS ID ,[" + nameof(KasrEzafToFactors.Kosorat) + "]   AS vKasr,[" + nameof(KasrEzafToFactors.Hazineh) + "]   AS vEzaf FROM [" + nameof(Factor) + "]\t\t   WHERE ([" + nameof(KasrEzafToFactors.Hazineh) + "]>0) OR ([" + nameof(KasrEzafToFactors.Kosorat) + "]>0))";
 			strQRY += "\n ,tblJon AS (SELECT [ID], vEzaf,vKasr, sEzaf, sKasr FROM tblFac LEFT OUTER JOIN tblSums ON tblFac.ID=tblSums.FID)";
-			strQRY += "\n ,tblErr AS (SELECT * FROM tblJon WHERE (sKasr=vEzaf) AND (sEzaf=vKasr))";
+			strQRY += "\n ,tblErr AS (SELECT * FROM tblJon WHERE (sKasr=vEzaf) AND (sEzaf=vKasr) AND (vKasr<>vEzaf))";
 			strQRY += "\n UPDATE [" + nameof(FactorKasrEzaf) + "] ";
 			strQRY += "\n SET ";
 			strQRY += "\n       @TMP=[" + nameof(KasrEzafToFactors.Kasr) + "] ";
