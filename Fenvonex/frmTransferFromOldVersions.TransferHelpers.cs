@@ -269,6 +269,10 @@ namespace Fenvonex
                     try
                     {
                         defVal = Activator.CreateInstance(curDtCol.DataType);
+                        if (defVal is bool)
+                            defVal = "CAST(0 AS bit)";
+                        else if (defVal is Guid)
+                            defVal = "CAST('" + defVal + "' AS uniqueidentifier)";
                     }
                     catch
                     {
