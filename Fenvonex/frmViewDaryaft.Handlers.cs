@@ -42,7 +42,7 @@ $@" SELECT
  FROM 
       [viewFullDaryaft]
  WHERE 
-      {string.Join(" OR ", MyDataAccess.ExecuteQuery_GetDataTable("SELECT TOP 0 * FROM [viewFullDaryaft]", true, true).Columns.Cast<DataColumn>().Select(x => "(CAST([" + x.ColumnName + "] AS NVARCHAR) LIKE N'%" + curValSql + "%')"))}
+      {string.Join(" OR ", MyDataAccess.ExecuteQuery_GetDataTable("SELECT TOP 0 * FROM [viewFullDaryaft]", true, true).Columns.Cast<DataColumn>().Select(x => "(CAST([" + x.ColumnName + "] AS NVARCHAR(MAX)) LIKE N'%" + curValSql + "%')"))}
  ORDER BY 
       [ID]", fenvonexDataSet3.viewFullDaryaft
 				);
