@@ -164,7 +164,7 @@ namespace Fenvonex
 
             AlbeBex.hPrinting hprint = new AlbeBex.hPrinting();
             hprint.PrintMandehAmani(this,
-                this.fenvonexDataSetAmanat.viewMandehAmani,
+                this.fenvonexDataSetAmanat.viewMandehAmaniAzKharid,
                 ((Control)button2).Tag.MyToString());
         }
 
