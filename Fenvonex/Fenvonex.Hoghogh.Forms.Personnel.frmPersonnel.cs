@@ -51,8 +51,9 @@ namespace Fenvonex
                 }
 
                 // On insert, the returned ID is what gets shown and selected below. successFull
-                // stays true on this path.
+                // is true on this path only when a valid ID is returned.
                 curID = mdap.SaveMazaya(hftbMName.Text, chMBeNesbat.Checked, chMKosorat.Checked, chMBimeh.Checked, chMMaliat.Checked, chMAvarez.Checked, hftbMDarsad.NumericValue, hftbMMablagh.NumericValue, "", chMIsDefaul.Checked);
+                successFull = curID > 0;
 
             }
 
