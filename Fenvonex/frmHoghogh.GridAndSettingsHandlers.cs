@@ -184,14 +184,14 @@ namespace Fenvonex
         /// </summary>
         private void hDataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // This guard makes the null branch of the conditional on the next line unreachable.
+            // Header cells are skipped here. The first row has no row above, so its source row is null.
             if (e.RowIndex < 0) return;
             DataGridView dgv = sender as DataGridView;
-            DataGridViewRow row = e.RowIndex < 0 ? null : dgv.Rows[e.RowIndex];
+            DataGridViewRow row = e.RowIndex <= 0 ? null : dgv.Rows[e.RowIndex - 1];
             DataGridViewCell cell = dgv[e.ColumnIndex, e.RowIndex];
             if (st_ChAutoRptAz.Checked && e.ColumnIndex == cAzTarikh.Index)
             {
-                // `row` is the current row, not the one above, so `tr` reads the same cell as `v`.
+                // `row` is the row above, so `tr` reads the source cell for `v`.
                 string tr = row?.Cells[e.ColumnIndex].Value.MyToString();
                 string v = cell.Value.MyToString();
                 string Result = "";
@@ -200,7 +200,7 @@ namespace Fenvonex
                 if (cbBorj.SelectedIndex <= 0 && e.RowIndex > 0)
                 {
                     if (v.MyIsNotNEWS()) return;
-                    if (tr.MyIsNotNEWS()) return;
+                    if (!tr.MyIsNotNEWS()) return;
                     Result = tr;
                 }
                 else if (cbBorj.SelectedIndex > 0 && e.ColumnIndex == cAzTarikh.Index)
@@ -209,7 +209,7 @@ namespace Fenvonex
                     // are used as a two-digit year, and the combo box index is the month number.
                     Result = ShamsiDate.FormatDate(Globals.CurrentSaleMali.Substring(2, 2) + "/" + cbBorj.SelectedIndex + "/01", false, false);
                 }
-                cell.Value = Result;
+                if (Result.MyIsNotNEWS()) cell.Value = Result;
                 return;
             }
             if (st_ChAutoRptTa.Checked && e.ColumnIndex == cTaTarikh.Index)
@@ -220,7 +220,7 @@ namespace Fenvonex
                 if (cbBorj.SelectedIndex <= 0 && e.RowIndex > 0)
                 {
                     if (v.MyIsNotNEWS()) return;
-                    if (tr.MyIsNotNEWS()) return;
+                    if (!tr.MyIsNotNEWS()) return;
                     Result = tr;
                 }
                 else if (cbBorj.SelectedIndex > 0 && e.ColumnIndex == cTaTarikh.Index)
