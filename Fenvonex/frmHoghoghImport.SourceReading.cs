@@ -65,6 +65,11 @@ namespace Fenvonex
                 // next slot's entry. Punches 08:00, 12:00 and 13:00 become Trn1_Vrd=08:00,
                 // Trn1_Krj=12:00 and Trn2_Vrd=13:00.
                 int counter = 1;
+                foreach (var i in trnCntIndex)
+                {
+                    tgtDr[$"Trn{i}_Vrd"] = DBNull.Value;
+                    tgtDr[$"Trn{i}_Krj"] = DBNull.Value;
+                }
                 //--------
                 for (int x = 0; x < trKrTmListForCalcZarib.Count; x++)
                 {
