@@ -156,6 +156,7 @@ namespace Fenvonex
                 {
                     MyMessageBox.Show("مقدار [" + hftbSourceDbPath.Caption + "] خالی است");
                     hftbSourceDbPath.Focus();
+                    __ImportInProgress = false;
                     return false;
                 }
 
@@ -163,6 +164,7 @@ namespace Fenvonex
                 {
                     MyMessageBox.Show("مقدار [" + cbSrcDbNameInServer.Caption + "] خالی است");
                     cbSrcDbNameInServer.Focus();
+                    __ImportInProgress = false;
                     return false;
                 }
 
