@@ -48,7 +48,7 @@ namespace Fenvonex
                 if (cbBorj.SelectedIndex <= 0 && e.RowIndex > 0)
                 {
                     if (CurVal.MyIsNotNEWS()) return;
-                    if (PrevVal.MyIsNotNEWS()) return;
+                    if (!PrevVal.MyIsNotNEWS()) return;
                     azTarikh = PrevVal;
                 }
                 else if (cbBorj.SelectedIndex > 0 && e.ColumnIndex == cAzTarikh.Index)
@@ -59,6 +59,7 @@ namespace Fenvonex
                     string yearCodeVal = (Globals.CurrentSaleMali.Substring(2, 2)) + "/" + cbBorj.SelectedIndex;
                     azTarikh = ShamsiDate.FormatDate(yearCodeVal + "/01");
                 }
+                else return;
                 c.Value = azTarikh;
             }
             else if (st_ChAutoRptTa.Checked && e.ColumnIndex == cTaTarikh.Index)
@@ -70,7 +71,7 @@ namespace Fenvonex
                 if (cbBorj.SelectedIndex <= 0 && e.RowIndex > 0)
                 {
                     if (CurVal.MyIsNotNEWS()) return;
-                    if (PrevVal.MyIsNotNEWS()) return;
+                    if (!PrevVal.MyIsNotNEWS()) return;
                     taTarikh = PrevVal;
                 }
                 else if (cbBorj.SelectedIndex > 0 && e.ColumnIndex == cTaTarikh.Index)
