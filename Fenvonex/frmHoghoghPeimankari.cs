@@ -332,11 +332,11 @@ namespace Fenvonex
 			decimal Kasr = hDataGridView1[cKasrKar.Name, RowIndex].Value.MyToDecimal();
 			decimal NerkhK = hDataGridView1[cNerkhKasrKar.Name, RowIndex].Value.MyToDecimal();
 			
-			// This cell holds only holiday, night and overtime pay minus lost time; base pay is
-			// not part of it. Example: overtime 10×50 = 500, lost time 2×40 = 80, holiday 1×100 =
+			// This cell holds base pay (days × daily wage) plus holiday, night and overtime pay
+			// minus lost time. Example with no base pay: overtime 10×50 = 500, lost time 2×40 = 80, holiday 1×100 =
 			// 100, night 3×20 = 60, so the cell gets 500-80+100+60 = 580. If lost time outweighs
 			// the rest, the value is negative.
-			hDataGridView1[cMablagh.Name, RowIndex].Value = Ezaf * NerkhE - Kasr * NerkhK
+			hDataGridView1[cMablagh.Name, RowIndex].Value = toolDore * dastmozd + Ezaf * NerkhE - Kasr * NerkhK
 				+ Tatil * NerkhT + Shab * NerkhS;
 			
 			// The row sums read cMablagh, so they must be worked out after it is written here, not
