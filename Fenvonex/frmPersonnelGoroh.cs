@@ -145,6 +145,7 @@ namespace Fenvonex
             // The heading is locked while editing because the edit path saves under the existing
             // ID and never changes the parent.
             cbSarfasl.Enabled = false;
+            pnlHesabTree.Enabled = false;
 
             hFieldTextBoxHesab1.HID = MyConvert.ToString(hDataGridView1.CurrentRow.Cells[cLst_ID.Index].Value);
 
@@ -159,6 +160,9 @@ namespace Fenvonex
         {
             if (hDataGridView1.CurrentRow == null)
                 return ;
+
+            if (!this.CheckUserProfilePermission(MyDataAccess.enumUserProfilePermisionTypes.Delete))
+                return;
 
             string HID = MyConvert.ToString(hDataGridView1.CurrentRow.Cells[cLst_ID.Index].Value);
             if (!MyMessageBox.ShowQuestionMessage("حذف گروه کد " + HID))
