@@ -230,9 +230,9 @@ namespace Fenvonex
             { MyMessageBox.Shw("این سهامدار به علت استفاده در اسناد قابل حذف نمیباشد. ابتدا اسناد مربوطه را حذف نمایید"); return; }   
 
             bool res = mdash.DeleteItem(tmpID);
-            // The opening-balance rows are removed whatever DeleteItem returned, so on a failed
-            // delete the shareholder can remain without its opening balances.
-            Globals.mdah.DeleteHesabMandehAvvalDore(tmpID);
+            // The opening-balance rows are removed only when DeleteItem succeeds, so a failed
+            // delete leaves the shareholder with its opening balances.
+            if (res) Globals.mdah.DeleteHesabMandehAvvalDore(tmpID);
             if (res)
             {
                 MyMessageBox.ShowSuccessMessage("حذف سهامدار ");
