@@ -76,7 +76,7 @@ namespace Fenvonex
                 string ID = hDataGridView5.Rows[0].Cells[cBnk_ID.Name].Value.MyToString();
                 string Borj = hDataGridView5.Rows[0].Cells[cBnk_Borj.Name].Value.MyToString();
 
-                string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + string.Format("فایل واریز حقوق[{0}]برای[{1}]از حساب[{2}]سریال[{3}]برج[{4}].csv", Globals.CoName, cbBankDiskTargetBank, SourceHesab, ID, Borj);
+                string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + string.Format("فایل واریز حقوق[{0}]برای[{1}]از حساب[{2}]سریال[{3}]برج[{4}].csv", Globals.CoName, cbBankDiskTargetBank.Text, SourceHesab, ID, Borj);
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
                 System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
@@ -144,7 +144,7 @@ namespace Fenvonex
                 string ID = hDataGridView5.Rows[0].Cells[cBnk_ID.Name].Value.MyToString();
                 string Borj = hDataGridView5.Rows[0].Cells[cBnk_Borj.Name].Value.MyToString();
 
-                string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + string.Format("فایل واریز حقوق[{0}]برای[{1}]از حساب[{2}]سریال[{3}]برج[{4}].txt", Globals.CoName, cbBankDiskTargetBank, SourceHesab, ID, Borj);
+                string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + string.Format("فایل واریز حقوق[{0}]برای[{1}]از حساب[{2}]سریال[{3}]برج[{4}].txt", Globals.CoName, cbBankDiskTargetBank.Text, SourceHesab, ID, Borj);
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
                 System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
@@ -221,7 +221,7 @@ namespace Fenvonex
                 string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + HesabPlusMarhale + ".txt";
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
-                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
+                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, false, System.Text.Encoding.ASCII);
 
                 string SourceHesab = (cbBankDiskSourceHesab.SelectedValue).MyToString().PadLeft(13, '0').MyCheckStringLength(13, true);
 
