@@ -26,7 +26,6 @@ namespace Fenvonex
 		private long SaveFormulRow(hDataGridView curDgv, Int32 DgvRowIdx ,Int32 FormulRadif)
 		{
 			long retVal = 0;
-			FormulRadif = 1;
 			if (curDgv == null)
 			{
 				FormulRadif = 1;
