@@ -350,7 +350,7 @@ namespace Fenvonex
                     Boolean blAnyNerkhDone = false;
                     decNerkh = CalcSelectedNerkhBazar(curKalaID, intI);
 
-                    if (decNerkh <= 0 && blAnyNerkhDone)//cant get now. i will try to get any other way.
+                    if (decNerkh <= 0 && !blAnyNerkhDone)//cant get now. i will try to get any other way.
                         decNerkh = GetSelectedNerkhBazar(curKalaID, 0, intI);
 
                     break;
