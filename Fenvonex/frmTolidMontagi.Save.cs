@@ -108,9 +108,10 @@ namespace Fenvonex
                     // with a document id of 0.
                     if (thisKolMasraf <= 0)
                     {
-                        // radifBTS is not reset on this path, so it still holds the value from the
-                        // previous row and that value is added to the totals again below.
+                        // radifBTS is reset on this path, so a row with no issue adds no cost to
+                        // the totals below.
                         sanadAnbarID = 0;
+                        radifBTS = 0;
                     }
                     else
                     {
@@ -156,6 +157,7 @@ namespace Fenvonex
                     if (tedad1 <= 0)
                     {
                         sanadAnbarID = 0;
+                        radifBTS = 0;
                     }
                     else
                     {
@@ -168,7 +170,7 @@ namespace Fenvonex
                     }
 
                     // Waste value is later taken off the material cost. On the zero-quantity path
-                    // radifBTS still holds the previous row's value, just as in the material loop.
+                    // radifBTS is 0, just as in the material loop.
                     decreaseOnBTS += radifBTS;
                     mdatol.SaveTolidRadif(productionSerial, "3",
                         dgvZayeat[cZIDKala.Name, i].Value.MyToString(), dgvZayeat[cZNameKala.Name, i].Value.MyToString(),
@@ -233,15 +235,15 @@ namespace Fenvonex
                 // totalPardakht instead of totalBTS.
                 var feeFinalBeforeKarfarmaBeforKarfarma = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
                                                           pardakhtByKarfarma;
-                // These divisions by tedad have no zero guard, unlike the warehouse receipt fee
-                // below.
-                var feeTotalBTS = totalBTS / tedad;
-                var feeFinalPlusKarfarmaAfterKarfarma = feeFinalBeforeKarfarmaBeforKarfarma / tedad;
+                // These divisions by tedad give 0 when tedad is zero, like the warehouse receipt
+                // fee below.
+                var feeTotalBTS = tedad > 0 ? totalBTS / tedad : 0;
+                var feeFinalPlusKarfarmaAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0;
 
                 // The selling fee is the market-based unit cost raised by the selling percentage.
                 // Example: 600 over 10 units at 25% gives 60 × 1.25 = 75.
                 var feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma =
-                    (feeFinalBeforeKarfarmaBeforKarfarma / tedad) * (oneDivNerkhForoshDivNerkhForosh + 1); //fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
+                    (tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0) * (oneDivNerkhForoshDivNerkhForosh + 1); //fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
 
                 mdatol.SaveTolidSanadMarkazeHazineh(productionSerial, hftbTarikh.Text,
                     lblNameFormul.Tag.MyToString(), lblNameFormul.Text, feeFinalBeforeKarfarma,
@@ -412,6 +414,7 @@ namespace Fenvonex
                     if (thisKolMasraf <= 0)
                     {
                         sanadAnbarID = 0;
+                        radifBTS = 0;
                     }
                     else
                     {
@@ -422,8 +425,8 @@ namespace Fenvonex
                     var mavad1vahed2 = dgvMavad[cMavadMasraf1Vahed2.Name, i].Value.MyToDecimal();
                     var mavad = dgvMavad[cMavadIDKala.Name, i].Value.MyToString();
 
-                    // The totals use the same rules as in edit mode, and radifBTS carries over on
-                    // rows that were skipped.
+                    // The totals use the same rules as in edit mode, and radifBTS is 0 on rows
+                    // that were skipped.
                     totalBTS += radifBTS;
 
                     totalPardakht += nerkhBazar <= 0
@@ -444,6 +447,7 @@ namespace Fenvonex
                     if (tedad1 <= 0)
                     {
                         sanadAnbarID = 0;
+                        radifBTS = 0;
                     }
                     else
                     {
@@ -499,12 +503,12 @@ namespace Fenvonex
                 var feeFinalBeforeKarfarma = totalBTS - decreaseOnBTS + otherPardakht + sayerXarajat + pardakhtByKarfarma;
                 var feeFinalBeforeKarfarmaBeforKarfarma = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
                                                           pardakhtByKarfarma;
-                // These divisions by tedad have no zero guard either.
-                var feeTotalBTS = totalBTS / tedad;
-                var feeFinalPlusKarfarmaAfterKarfarma = feeFinalBeforeKarfarmaBeforKarfarma / tedad;
+                // These divisions by tedad give 0 when tedad is zero too.
+                var feeTotalBTS = tedad > 0 ? totalBTS / tedad : 0;
+                var feeFinalPlusKarfarmaAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0;
 
                 var feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma =
-                    (feeFinalBeforeKarfarmaBeforKarfarma / tedad) * (oneDivNerkhForoshDivNerkhForosh + 1);//fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
+                    (tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0) * (oneDivNerkhForoshDivNerkhForosh + 1);//fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
 
                 mdatol.SaveTolidSanadMarkazeHazineh(productionSerial, hftbTarikh.Text,
                     lblNameFormul.Tag.MyToString(), lblNameFormul.Text, feeFinalBeforeKarfarma,
