@@ -79,7 +79,8 @@ namespace Fenvonex
                     {
                         NerkheBazar = GetSelectedNerkhZayeat(IDKala);
                     }
-                    r.Cells[cZFee.Name].Value = NerkheBazar;
+                    if (chAutoSetZayeatLastNerkh.Checked)
+                        r.Cells[cZFee.Name].Value = NerkheBazar;
                 }
             }
             _Loading = false;
