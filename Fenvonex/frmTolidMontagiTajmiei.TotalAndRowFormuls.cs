@@ -31,7 +31,7 @@ namespace Fenvonex
                 .Where(x => x.Cells[cTol_FormulID.Name].Value.MyToLong() > 0)
                 .GroupBy(x => x.Cells[cTol_FormulID.Name].Value.MyToLong())
                 .SelectMany(x => x.First().Cells[cTol_Formul.Name].Value is fenvonexDataSetTolid.TolidFormulDataTable TolidFormulDataTable
-                    ? TolidFormulDataTable.AsEnumerable() : null)
+                    ? TolidFormulDataTable.AsEnumerable() : Enumerable.Empty<fenvonexDataSetTolid.TolidFormulRow>())
                 .GroupBy(x => (x.RadifType, x.IDKala));
 
             // The result table takes its schema from the table of the first formula row found. It
