@@ -188,10 +188,12 @@ namespace Fenvonex
             if (DoSetToTgtCells)
             {
                 // The flag is set just around the cell write so that handlers watching
-                // __CalcAndSetTedadMethodsInProgress do not recalculate in response to it. Only
-                // the first-unit cell is written here, although both totals are returned.
+                // __CalcAndSetTedadMethodsInProgress do not recalculate in response to it. The
+                // second-unit cell follows the first through the product's unit ratio, as when
+                // Tedad1 is typed, also while _Loading keeps the grid's handler from doing so.
                 __CalcAndSetTedadMethodsInProgress = true;
                 curDgrTol.Cells[cTol_Tedad1.Name].Tag = curDgrTol.Cells[cTol_Tedad1.Name].Value = RetVal.Tol1;
+                CalcTedad2FromTedad1ForDgvTolid(curDgrTol.Index);
                 __CalcAndSetTedadMethodsInProgress = false;
             }
             return RetVal;
