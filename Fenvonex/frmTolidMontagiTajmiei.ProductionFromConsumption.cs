@@ -68,11 +68,11 @@ namespace Fenvonex
                 // The ratio is this product's quantity over the sum from every formula row linked
                 // to this material row. For example, 4 out of 4 + 6 gives 0.4. Each unit has its
                 // own ratio.
-                decimal curDgrTolFmlRowRatio4Vahed2 = curMasKalaRow.DgvMasRowRelFmlRow4CurTolRowMasRow.TedadKala2 / totalTol2;
+                decimal curDgrTolFmlRowRatio4Vahed2 = totalTol2 == 0 ? 0 : curMasKalaRow.DgvMasRowRelFmlRow4CurTolRowMasRow.TedadKala2 / totalTol2;
 
-                // This overwrites TedadKala and TedadKala2 in every formula row tied to this
-                // material, across all related products, with the computed shares.
-                curMasKalaRow.DgvMasRowRelFmls.ToList().ForEach(curFml =>
+                // This overwrites TedadKala and TedadKala2 in this product's formula rows tied to
+                // this material with the computed shares.
+                curMasKalaRow.DgvMasRowRelFmls.Where(curFml => curFml == curDgrTolFml).ToList().ForEach(curFml =>
                     curFml.Where(curFmlRow => curFmlRow["RelatedMasrafRow"] == curMasKalaRow.x).ToList().ForEach(curFmlRow =>
                     {
                         // This takes this product's share of each formula row tied to the material
@@ -139,7 +139,7 @@ namespace Fenvonex
 
             var RelTolFmls = dgvMas[cMas_RelTolFmls.Name, RowIndex4Mas].Tag;
 
-            (dgvMas[cMas_RelRowsInTol.Name, RowIndex4Mas].Value as List<DataGridViewRow>)
+            (dgvMas[cMas_RelRowsInTol.Name, RowIndex4Mas].Tag as List<DataGridViewRow>)
                 .Select(curDgrTol =>
                 new
                 {
@@ -148,7 +148,7 @@ namespace Fenvonex
                     curDgrTolTed1 = curDgrTol.Cells[cTol_Tedad1.Name].Value.MyToDecimal(),
                     curDgrTolTed2 = curDgrTol.Cells[cTol_Tedad2.Name].Value.MyToDecimal(),
                     curDgrTolFml = curDgrTol.Cells[cTol_Formul.Name].Value as fenvonexDataSetTolid.TolidFormulDataTable,
-                    curDgrTolRelDgvMasRows = curDgrTol.Cells[cTol_RelRowsInMas.Name].Value as List<DataGridViewRow>
+                    curDgrTolRelDgvMasRows = curDgrTol.Cells[cTol_RelRowsInMas.Name].Tag as List<DataGridViewRow>
                 }
             ).Select(curItm =>
 
