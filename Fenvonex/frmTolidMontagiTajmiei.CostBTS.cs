@@ -117,9 +117,9 @@ namespace Fenvonex
             // Allocation truncates each item's share to rial precision, so per-item totals can
             // fall short of the consumed-material totals; the remainder is added to the last
             // formula-bearing item so the item side sums exactly to the material side.
-            if (TolBTS4FmlRel_Total != TolBTS4MasRows || TolBTS4NonRel_Total != curMasBts4RowsNonRel)
+            if (newDgvTolRows.Count > 0 && (TolBTS4FmlRel_Total != TolBTS4MasRows || TolBTS4NonRel_Total != curMasBts4RowsNonRel))
             {
-                // Last() throws if no item row has a formula ID, but that is only reached when a
+                // Last() is only reached when at least one item row has a formula ID and a
                 // total differs from the material sum.
                 var LastTolRow = newDgvTolRows.Last();
 				var TolBTS4FmlRel_Total2 = LastTolRow.Cells[cTol_BTS4Formul.Name].Value.MyToDecimal() + (TolBTS4MasRows - TolBTS4FmlRel_Total);
