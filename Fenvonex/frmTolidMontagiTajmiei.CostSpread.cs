@@ -76,7 +76,7 @@ namespace Fenvonex
             // remainder goes to the last row with a formula so the totals match exactly. For
             // example, 1000 split in three equal shares gives 333 + 333 + 333 = 999, so the last
             // row gets 334.
-            if ((sumBtsToSet4FmlRel != curMasBts4RowsFmlRel || sumBtsToSet4NonRel != curMasBts4RowsNonRel))
+            if (arTolDgrsHaveFml.Count > 0 && (sumBtsToSet4FmlRel != curMasBts4RowsFmlRel || sumBtsToSet4NonRel != curMasBts4RowsNonRel))
             {
                 var cc = arTolDgrsHaveFml.Last();
                 var correctBts4Fml = cc.Cells[cTol_BTS4Formul.Name].Value.MyToDecimal() + (curMasBts4RowsFmlRel - sumBtsToSet4FmlRel);
@@ -197,7 +197,7 @@ namespace Fenvonex
                             // This averages two shares: the row's per-unit formula cost over the
                             // per-unit sum, and the row's quantity over the total quantity. For
                             // example, shares of 0.4 and 0.2 give 0.3 of the non-formula BTS.
-                            decimal pertc0 = ((curTolDgr.Cells[cTol_BTS4Formul.Index].Value.MyToDecimal() / curTedad1 / allTolDgrValidRows_TedSum) + (curTedad1 / allTolDgrValidRows_TedSum0)) / 2;
+                            decimal pertc0 = ((curTedad1 <= 0 ? 0 : curTolDgr.Cells[cTol_BTS4Formul.Index].Value.MyToDecimal() / curTedad1 / allTolDgrValidRows_TedSum) + (curTedad1 / allTolDgrValidRows_TedSum0)) / 2;
                             rVal = allTolDgrValidRows_TedSum <= 0 ? 0 : nonFmlRelRowsTedSum * pertc0;
                         }
                         else if (allTolDgrValidRows_TedSum > 0)
