@@ -66,9 +66,9 @@ namespace Fenvonex
                             if (totalBTSInNonRelGroup > 0 && sumTedad > 0)
                             {
                                 // Divides by tedad1 of the current row; a current row with
-                                // quantity zero throws here, since decimal division by zero is not
-                                // guarded.
-                                var curPercent = (curTolDgr.Cells[cTol_BTS4Formul.Index].Value.MyToDecimal() / tedad1 / totalBTSInNonRelGroup + tedad1 / sumTedad) / 2m;
+                                // quantity zero or less takes 0 for the per-unit part, as in the
+                                // group sum.
+                                var curPercent = ((tedad1 <= 0 ? 0 : curTolDgr.Cells[cTol_BTS4Formul.Index].Value.MyToDecimal() / tedad1) / totalBTSInNonRelGroup + tedad1 / sumTedad) / 2m;
                                 o = totalTedad1 <= 0 ? 0 : totalBTS * curPercent;
                             }
                             else if (totalBTSInNonRelGroup > 0)
