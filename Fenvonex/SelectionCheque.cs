@@ -79,11 +79,11 @@ namespace Fenvonex
                 return this._ListFillExtraIDs;
             }
             // Setting this stamps the Daryaft change time, so the next Daryaft refill does not
-            // skip. A Pardakht list is not forced by this stamp and relies on IsFirstFill or its
-            // own tracker.
+            // skip. It also forces a full reload, so a Pardakht list does not skip either.
             set
             {
                 this._ListFillExtraIDs = value;
+                this.IsFirstFill = true;
                 ChangeTrackr.Daryaft = DateTime.Now;
             }
         }
