@@ -226,8 +226,7 @@ namespace Fenvonex
                 case enumTableToShow.Personnel:
                     // Here the item filter is only tested for being non-empty, and it acts as a
                     // switch. When it is set, all personnel are listed. When it is not, only rows
-                    // where Len(TarikhTarkKar) is 0 are kept. A NULL TarikhTarkKar gives a NULL
-                    // length, so those rows are dropped as well.
+                    // where TarikhTarkKar is NULL or Len(TarikhTarkKar) is 0 are kept.
                     if (IDKalaToFilter.MyToString().MyIsNotNEWS())
                     {
                         strTemp = "SELECT * FROM P_Personnel Order by Name,ID ASC";
@@ -235,7 +234,7 @@ namespace Fenvonex
                     }
                     else
                     {
-                        strTemp = "SELECT * FROM P_Personnel Where Len(TarikhTarkKar)=0 Order by Name,ID ASC";
+                        strTemp = "SELECT * FROM P_Personnel Where (TarikhTarkKar IS NULL Or Len(TarikhTarkKar)=0) Order by Name,ID ASC";
                         this.ListTargetControlHasNewButton = true;
                     }
                     break;
