@@ -726,9 +726,9 @@ namespace Fenvonex
 
                     // On an empty list this yields a default entry, so TheFile2Load becomes null
                     // and nothing new is shown.
-                    if (fileNavigate.File.MyIsNEWS()) { fileNavigate = BackWard ? files.FirstOrDefault() : files.LastOrDefault(); }
+                    if ((fileNavigate?.File).MyIsNEWS()) { fileNavigate = BackWard ? files.FirstOrDefault() : files.LastOrDefault(); }
 
-                    TheFile2Load = fileNavigate.File;
+                    TheFile2Load = fileNavigate?.File;
                 }
             }
 
@@ -906,10 +906,10 @@ namespace Fenvonex
         {
             if (pbxPreview?.Image?.Width > 0 && pbxPreview?.Image?.Height > 0)
             {
-                // The top is kept at 0 or more so a tall image starts at the scroll origin instead
-                // of above it.
+                // The top and left are kept at 0 or more so a large image starts at the scroll
+                // origin instead of before it.
                 pbxPreview.Top = Math.Max(0, pnlImage.Height / 2 - pbxPreview.Height / 2);
-                pbxPreview.Left = pnlImage.Width / 2 - pbxPreview.Width / 2;
+                pbxPreview.Left = Math.Max(0, pnlImage.Width / 2 - pbxPreview.Width / 2);
             }
         }
         #endregion
