@@ -335,7 +335,7 @@ namespace Fenvonex
             float paperHeight = _WorkingDgp.printDocument.DefaultPageSettings.PaperSize.Height;
             // Example: paper 827 wide with 2000 of column width gives 0.41, which is raised to
             // 0.5. A total width of 0 gives infinity, which is lowered to 1.
-            var scaleFactor = _WorkingDgp.printDocument.DefaultPageSettings.Landscape ? paperWidth / fTtlColWidth : paperHeight / fTtlColWidth;
+            var scaleFactor = _WorkingDgp.printDocument.DefaultPageSettings.Landscape ? paperHeight / fTtlColWidth : paperWidth / fTtlColWidth;
 
             if (scaleFactor < 0.5f) { scaleFactor = 0.5f; } else if (scaleFactor > 1) { scaleFactor = 1; }
             return scaleFactor;
@@ -367,11 +367,11 @@ namespace Fenvonex
             if (lstColsLayoutList.Text.StartsWith(LayoutLstDefItmSymChar)) { MyMessageBox.ShowNotDeletableMsg("آیتم ستون بندی", lstColsLayoutList.Text, "این آیتم جزو موارد پیش فرض سیستم است."); return; }
             if (MyMessageBox.ShowDelQuestionMsg("آیتم ستون بندی", lstColsLayoutList.Text))
             {
-                // The old index is reapplied after refilling. Index 0 is not restored.
+                // The old index, kept within the list, is reapplied after refilling. Index 0 is not restored.
                 int SelectIndex = lstColsLayoutList.SelectedIndex;
                 _WorkingDgv.ColLayoutsSavedByName_DeletSavedItm(lstColsLayoutList.Text);
                 FillFormLists(false, false, true, false, false);
-                if (SelectIndex > 0) { lstColsLayoutList.SelectedIndex = SelectIndex; };
+                if (SelectIndex > 0) { lstColsLayoutList.SelectedIndex = Math.Min(SelectIndex, lstColsLayoutList.Items.Count - 1); };
             }
         }
 
