@@ -333,8 +333,9 @@ namespace Fenvonex
                 //If the action hasbeen cancelld in Changing event don't change the value
                 if (((System.ComponentModel.CancelEventArgs)_ChangingArgs).Cancel) return;
 
+                string _oldValue = __HID_Value;
                 __HID_Value = _newValue;
-                if (_ValueChanged) if (HIDChanged != null) HIDChanged(this, new DevComponents.DotNetBar.ValueChangedEventArgs<string, string>(__HID_Value, value ?? ""));
+                if (_ValueChanged) if (HIDChanged != null) HIDChanged(this, new DevComponents.DotNetBar.ValueChangedEventArgs<string, string>(_oldValue, value ?? ""));
                 // Runs on every assignment, changed or not, so setting the same HID again re-reads
                 // the row and refreshes the cells.
                 ReFillItems();
