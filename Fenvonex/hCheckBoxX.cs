@@ -1330,7 +1330,7 @@ namespace Fenvonex
         {
             return (from x in (from x in TargetCtl
                 where x != null
-                select x) select this.SetRelatedControlsProperties4Ctl(x, PropertyName, ValToSet)).Any<bool>(x => !x);
+                select x) select this.SetRelatedControlsProperties4Ctl(x, PropertyName, ValToSet)).ToList<bool>().Any<bool>(x => !x);
         }
 
         public bool SetRelatedControlsProperties4Obj(object TargetCtlOrArray, string PropertyName, object ValToSet)
@@ -1343,8 +1343,8 @@ namespace Fenvonex
         {
             // Does nothing and returns false at design time. At run time the four groups are
             // applied in the order Enabled, inverse Enabled, ReadOnly, Visible, combined with
-            // short-circuit OR on each group's failure result.
-            return !Globals.IsDesignMode && (this.SetRelatedControlsPropertiesEnabled(curCtl, ValToSet) || this.SetRelatedControlsPropertiesDisable(curCtl, ValToSet) || this.SetRelatedControlsPropertiesReadOnly(curCtl, ValToSet) || this.SetRelatedControlsPropertiesVisible(curCtl, ValToSet));
+            // a non-short-circuit OR on each group's failure result, so every group is applied.
+            return !Globals.IsDesignMode && (this.SetRelatedControlsPropertiesEnabled(curCtl, ValToSet) | this.SetRelatedControlsPropertiesDisable(curCtl, ValToSet) | this.SetRelatedControlsPropertiesReadOnly(curCtl, ValToSet) | this.SetRelatedControlsPropertiesVisible(curCtl, ValToSet));
         }
 
         public bool SetRelatedControlsPropertiesEnabled(Control curCtl = null, object ValToSet = null)
