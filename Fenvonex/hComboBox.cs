@@ -545,12 +545,14 @@ namespace Fenvonex
                 else
                 {
                     // _Busy is raised around the base call so that SelectedValueChanged raised
-                    // during it is suppressed and nested index changes are ignored; it must be
-                    // cleared afterwards or every later change would be swallowed.
+                    // during it is held back until the tracking is updated, and nested index
+                    // changes are ignored; it must be cleared afterwards or every later change
+                    // would be swallowed.
                     _Busy = true;
                     base.OnSelectedIndexChanged(e);
                     LastCommitedSelectedIndex = LastIndexAfterSepByPass = SelectedIndex;
                     _Busy = false;
+                    OnSelectedValueChanged(EventArgs.Empty);
                 }
             }
         }
@@ -588,9 +590,9 @@ namespace Fenvonex
                     e.SuppressKeyPress = true;
                     return;
                 }
-                // For an unbound list, Text is null only when no parent form is found or it is
-                // disposed, per the Text getter.
-                if (RequiredField && DataSource == null && Text == null)
+                // For an unbound list, empty or blank text counts as missing (Text is null when no
+                // parent form is found or it is disposed, per the Text getter).
+                if (RequiredField && DataSource == null && Text.MyIsNullEmptyWhiteSpace())
                 {
                     MyMessageBox.Shw("وارد کردن " + Title + " اجباري است و در صورت خالي بودن ، ادامه عمليات امکان پذير نمي باشد. لطفا بررسي نماييد.");
                     DroppedDown = true;
