@@ -134,8 +134,8 @@ namespace Fenvonex
             }
             dataGridView[colIndex, rowIndex].Tag = this.SelectedValue.MyToString(); //store the value in the cell's tag property
             dataGridView[colIndex, rowIndex].Value = this.Text;
-            // Tag here is the control's own Tag, not the cell's.
-            TagBeforeEdit = Tag;
+            // The chosen id is kept so Enter can select it again.
+            TagBeforeEdit = this.SelectedValue;
             ValBeforeEdit = this.SelectedValue;
             TxtBeforeEdit = this.Text;
             valueChanged = true;
@@ -166,7 +166,7 @@ namespace Fenvonex
             }
             dataGridView[colIndex, rowIndex].Tag = this.SelectedValue.MyToString(); //store the value in the cell's tag property
             dataGridView[colIndex, rowIndex].Value = this.Text;
-            TagBeforeEdit = Tag;
+            TagBeforeEdit = this.SelectedValue;
             ValBeforeEdit = this.SelectedValue;
             TxtBeforeEdit = this.Text;
             valueChanged = true;
