@@ -25,8 +25,8 @@ namespace Fenvonex
             // Windows Forms gives a style without a font or text colour the grid's; Mono passes the style's own (none).
             if (e.CellStyle != null && e.CellStyle.Font == null) e.CellStyle.Font = this.Font;
             if (e.CellStyle != null && e.CellStyle.ForeColor.IsEmpty) e.CellStyle.ForeColor = this.ForeColor;
-            // The custom handlers get this copy, so a handler setting Handled on it never changes
-            // e. The base painter and the checks below still see the original e.
+            // The custom handlers get this copy, so a handler setting Handled on it changes e only
+            // where this method copies it back. The base painter and the checks below still see the original e.
             var e1 = new DataGridViewCellPaintingEventArgs(this, e.Graphics, e.ClipBounds, 
                 e.CellBounds, e.RowIndex, e.ColumnIndex, e.State, e.Value, e.FormattedValue, e.ErrorText, 
                 e.CellStyle, e.AdvancedBorderStyle, e.PaintParts);
@@ -37,11 +37,17 @@ namespace Fenvonex
             // drawing happens and the After handlers do not run either.
             __MyEventHandlers_CellPaintingBefore?.Invoke(this, e1);
             if (e1.Handled)
+            {
+                e.Handled = true;
                 return;
+            }
 
             __MyEventHandlers_CellPainting?.Invoke(this, e1);
             if (e1.Handled)
+            {
+                e.Handled = true;
                 return;
+            }
 
             // Row header cells (column index -1) have no entry in Columns, so they are left to the
             // default painter.
@@ -275,6 +281,9 @@ namespace Fenvonex
                                 #endregion
                             }
 
+                            if (brs_ForeColor != Brushes.Gray && brs_ForeColor != _Def_OnCellPainting_Brush_HdrTxt_Ovr)
+                                brs_ForeColor.Dispose();
+
                         }
                         #endregion
 
@@ -345,7 +354,7 @@ namespace Fenvonex
                     Rectangle textRect =
                         padding.Size.IsEmpty ?
                         rect :
-                    new Rectangle(rect.X - padding.Left, rect.Y - padding.Top, rect.Width - padding.Right, rect.Height - padding.Bottom);
+                    new Rectangle(rect.X + padding.Left, rect.Y + padding.Top, rect.Width - padding.Horizontal, rect.Height - padding.Vertical);
 
                     // The alignment flags are combined with RightToLeft for right-to-left text.
                     TextFormatFlags flags = MyFunctionsExtensionMethods.GetTextFormatFlagsFromDataGridViewContentAlignment(e.CellStyle.Alignment, true, TextFormatFlags.RightToLeft);
@@ -366,9 +375,9 @@ namespace Fenvonex
                 else if (ShowDeleteColumn &&
                     CurDisCol == Columns[_DeleteColumnName])
                 {
-                    // Unlike the header, delete cells here fill their background over
-                    // e.ClipBounds.
-                    DoPaintCellBackGroundByColorList(e, curCell, e.ClipBounds, true);
+                    // Like the header, delete cells here fill their background over
+                    // e.CellBounds.
+                    DoPaintCellBackGroundByColorList(e, curCell, e.CellBounds, true);
 
                     var hdr = CurDisCol.HeaderCell;
                     var img = hdr.Tag as Image;
