@@ -192,8 +192,7 @@ namespace Fenvonex
             // A null or empty argument means every column is checked.
             if (arrColsLst is null || arrColsLst.Length == 0)
             {
-                CheckAndSetColStyleForMultiLineHeaderText(ColsAsEnumerable.ToArray());
-                return;
+                arrColsLst = ColsAsEnumerable.ToArray();
             }
 
             var needReloadAllHeaders = false;
