@@ -148,19 +148,18 @@ namespace Fenvonex
 				}
 				var RetVal = 0;
 				// All is used only to visit every row, because the lambda always returns true. The
-				// count is the number of rows whose selection cell converts to true through
-				// MyToBoolean.
+				// count is the number of rows that are highlighted or whose selection cell converts
+				// to true through MyToBoolean.
 				this.Rows.Cast<DataGridViewRow>().All(x=>
 				{
-					if(MyExtensionMethods.MyToBoolean(x.Cells[_SelectionColumnName].Value))
+					if(x.Selected || MyExtensionMethods.MyToBoolean(x.Cells[_SelectionColumnName].Value))
 						RetVal++;
 					return true;
 				}
 				);
-				// When no row is ticked, the count falls back to the highlighted rows. For
-				// example, three highlighted rows and no ticks give three. This means the count
-				// may not match the list from SelectedRowsByBySelectionColumnAndRowSelection,
-				// which joins both sources row by row.
+				// When no row is ticked or highlighted, the count falls back to the highlighted
+				// rows. This keeps the count in line with the list from
+				// SelectedRowsByBySelectionColumnAndRowSelection, which joins both sources row by row.
 				if(!(RetVal>0))
 				{
 					RetVal = SelectedRows.Count;
