@@ -497,10 +497,10 @@ namespace Fenvonex {
 
             // The loop bound l is one past the last row when searching forward and -1 when
             // searching backward, so r != l covers StartRowIndex through the end in either
-            // direction. A StartRowIndex beyond Rows.Count going forward would never meet l, which
-            // is why negative starts are turned away above.
+            // direction. A StartRowIndex beyond Rows.Count going forward is already past l, so no
+            // row is looked at; negative starts are turned away above.
             for (int r = StartRowIndex, l = SearchDirFwd ? Rows.Count : -1,
-                    stepper = SearchDirFwd ? 1 : -1; r != l; r += stepper) {
+                    stepper = SearchDirFwd ? 1 : -1; SearchDirFwd ? r < l : r > l; r += stepper) {
 
                 // The indexer form with true returns null for a missing row, and the null is
                 // skipped the same way as a hidden row.
@@ -558,7 +558,7 @@ namespace Fenvonex {
                 return res;
 
             for (int r = StartRowIndex, l = SearchDirFwd ? Rows.Count : -1,
-                    stepper = SearchDirFwd ? 1 : -1; r != l; r += stepper) {
+                    stepper = SearchDirFwd ? 1 : -1; SearchDirFwd ? r < l : r > l; r += stepper) {
 
                 var curRow = this[r, true];
 
@@ -613,7 +613,7 @@ namespace Fenvonex {
                 return res;
 
             for (int r = StartRowIndex, l = SearchDirFwd ? Rows.Count : -1,
-                  stepper = SearchDirFwd ? 1 : -1; r != l; r += stepper) {
+                  stepper = SearchDirFwd ? 1 : -1; SearchDirFwd ? r < l : r > l; r += stepper) {
 
                 var cur = this[r, true];
 
