@@ -175,18 +175,18 @@ namespace Fenvonex
     {
         public Color HSVSet(Color color, (double H, double S, double V) HsvNewVal = default, (double H, double S, double V) HsvToAdd = default)
         {
+            ColorToHSV(color, out double curH, out double curS, out double curV);
             // A non-zero HsvToAdd wins over HsvNewVal, and its negative parts count as 0. With
             // both tuples left at default, every HsvNewVal part is 0 and passes the >= 0 test, so
             // the result is black.
             if ((HsvToAdd.H != 0) || (HsvToAdd.S != 0) || (HsvToAdd.V != 0))
             {
                 return ColorFromHSV(
-                    (HsvToAdd.H >= 0 ? HsvToAdd.H : 0) + color.GetHue(),
-                    (HsvToAdd.S >= 0 ? HsvToAdd.S : 0) + color.GetSaturation(),
-                     (HsvToAdd.V >= 0 ? HsvToAdd.V : 0) + color.GetBrightness());
+                    (HsvToAdd.H >= 0 ? HsvToAdd.H : 0) + curH,
+                    Math.Min(1d, (HsvToAdd.S >= 0 ? HsvToAdd.S : 0) + curS),
+                     Math.Min(1d, (HsvToAdd.V >= 0 ? HsvToAdd.V : 0) + curV));
 
             }
-            ColorToHSV(color, out double curH, out double curS, out double curV);
             return ColorFromHSV(
                 HsvNewVal.H >= 0 ? HsvNewVal.H : curH,
                 HsvNewVal.S >= 0 ? HsvNewVal.S : curS,
