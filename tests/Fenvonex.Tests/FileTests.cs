@@ -42,6 +42,18 @@ namespace Fenvonex.Tests
             }
         }
 
+        // A grid saved as CSV keeps a description holding a double quote and a line break in one field.
+        [Fact]
+        public void CsvExportKeepsQuotesAndLineBreaksInOneField()
+        {
+            var dt = new DataTable("viewFullKala");
+            dt.Columns.Add("Name", typeof(string));
+            dt.Columns.Add("Sharh", typeof(string));
+            dt.Rows.Add("لوله", "قطر 2\" فولادی\r\nتحویل انبار 1");
+            var path = new MyExcelExport().SaveDataTableToCSVOrTxt(dt, Path.Combine(dir, "kala.csv"), "csv");
+            Assert.Contains("لوله,\"قطر 2\"\" فولادی\r\nتحویل انبار 1\"", File.ReadAllText(path));
+        }
+
         // A backup is compressed with a password (as BackUpRestore.DoBackUp does) and comes back whole.
         [Fact]
         public void CompressedFileRoundTrips()
@@ -57,6 +69,18 @@ namespace Fenvonex.Tests
             string outDir = null;
             Assert.Empty(Dialogs.During(() => outDir = new MyCompression().DoDeCompressFile_SevenZipSharp_7Zip(zip, Path.Combine(dir, "out"), "pass-1403")));
             Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(outDir, "data.bak")));
+        }
+
+        // A backup compressed into a folder that isn't there reports the failure and keeps its source.
+        [Fact]
+        public void CompressionIntoAMissingFolderFailsAndKeepsTheSource()
+        {
+            var src = Path.Combine(dir, "data.bak");
+            File.WriteAllText(src, "سند 1403/01/15 بدهکار 2500000");
+            string zip = null;
+            Dialogs.During(() => zip = new MyCompression().DoCompressFile_SevenZipSharp_7ZipOrFirstPosibbleFormat(src, Path.Combine(dir, "gone", "data.7z"), "pass-1403", true));
+            Assert.True(string.IsNullOrEmpty(zip));
+            Assert.True(File.Exists(src));
         }
 
         // A print job (the instalments list) exported from its report holds the rows it was given.
