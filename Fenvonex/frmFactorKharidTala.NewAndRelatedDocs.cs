@@ -130,10 +130,10 @@ namespace Fenvonex
                 return true;
             decimal JamePardakhti = MyConvert.ToDecimal(hftbGhabelePardakht.Text);
             decimal MojodiKDD = Globals.mdah.GetHesabMojodi(HID, false);
-            // The credit check compares the absolute gap between the supplier's current balance
-            // and this invoice's payable against the limit. With balance 400, payable 1,000 and
-            // limit 500, the gap is 600, so saving is refused.
-            if (Math.Abs(MojodiKDD - JamePardakhti) > HaddeEtebar)
+            // The credit check compares the supplier's creditor balance after this invoice's
+            // payable against the limit. With balance 400, payable 1,000 and limit 500, the
+            // creditor balance is 600, so saving is refused.
+            if (JamePardakhti - MojodiKDD > HaddeEtebar)
             {
                 string Extra = "\nمانده بستانکار قبلی :" + Math.Abs(MojodiKDD).ToString("N0");
                 Extra += "\nمانده این فاکتور :" + JamePardakhti.ToString("N0");
