@@ -446,16 +446,15 @@ namespace Fenvonex
                     MyMessageBox.ShowFainlureMessage("ثبت تغییرات فاکتور خرید");
                     return;
                 }
-                SaveFactor(_hesabdariID);
+                success &= SaveFactor(_hesabdariID) > 0;
 
                 // The existing voucher ID is passed by reference so the voucher is rebuilt under
                 // the same number; the two tagged totals split goods from services for the
                 // accounting entries.
-                success &= mdaf.MakeFactorSanad(ref _SanadID, _hesabdariID, hftbTarikh.Text, MyDataAccess.FactoreKharid.enKharidTypes.EditableRasmi, hFieldTextBoxMoshtari1.HID, MyConvert.ToDecimal(lblJameKala.Tag), MyConvert.ToDecimal(lblJameKhadamat.Tag),
+                success = success && mdaf.MakeFactorSanad(ref _SanadID, _hesabdariID, hftbTarikh.Text, MyDataAccess.FactoreKharid.enKharidTypes.EditableRasmi, hFieldTextBoxMoshtari1.HID, MyConvert.ToDecimal(lblJameKala.Tag), MyConvert.ToDecimal(lblJameKhadamat.Tag),
                     hftbJameMaliat.NumericValue, hftbJameAvarez.NumericValue, hfAvarezKhas.NumericValue, hftbTakhfif.NumericValue, hftbEzafat.NumericValue, hftbKosorat.NumericValue, _RelatedDoc, _RelatedDocTable, _RelatedDocID, false);
 
-                // Only the delete and the voucher call feed this check; the result of SaveFactor
-                // is not part of it.
+                // The delete, SaveFactor and the voucher call all feed this check.
                 if (!success)
                 {
                     MyMessageBox.ShowFainlureMessage("ثبت تغییرات فاکتور خرید");
@@ -521,8 +520,8 @@ namespace Fenvonex
                 _SanadID = mdaf.MakeFactorSanad(_hesabdariID, hftbTarikh.Text, MyDataAccess.FactoreKharid.enKharidTypes.EditableRasmi, hFieldTextBoxMoshtari1.HID, MyConvert.ToDecimal(lblJameKala.Tag), MyConvert.ToDecimal(lblJameKhadamat.Tag),
                     hftbJameMaliat.NumericValue, hftbJameAvarez.NumericValue, hfAvarezKhas.NumericValue, hftbTakhfif.NumericValue, hftbEzafat.NumericValue, hftbKosorat.NumericValue,
                     _RelatedDoc, _RelatedDocTable, _RelatedDocID);
-                // In the insert path nothing assigns false to success, so this branch is reached
-                // only if that changes.
+                // A voucher ID of 0 means the voucher was not written.
+                success &= _SanadID > 0;
                 if (!success)
                 {
                     MyMessageBox.Shw("خطایی در ثبت فاکتور خرید رخ داده است");
