@@ -268,6 +268,7 @@ namespace Fenvonex
                     _RelatedDocName,
                     lblAghsaat.Tag + "",
                     _FormFactorStyle);
+                res &= id > 0;
 
                 // The rows use the id just allocated. Their costs of sales add up into akhSarFasl
                 // in the same way as in edit mode.
@@ -307,6 +308,7 @@ namespace Fenvonex
                 // A new voucher is made and its id is returned. The related document table and id
                 // are passed so the voucher can be linked to its source document.
                 sanadid = mdaf.MakeFactorSanad(id, hftbTarikh.Text, hFieldTextBoxMoshtari1.HID, _JameKala, _JameKhadamat, hftbJameMaliat.NumericValue, hftbJameAvarez.NumericValue, 0, hftbTakhfifeKolli.NumericValue, hftbEzafat.NumericValue, hftbKosorat.NumericValue, akhSarFasl, _RelatedDoc, _RelatedDocTable, _RelatedDocID);
+                res &= sanadid > 0;
                 if (res)
                 {
                     if (frmAshkhas != null)
