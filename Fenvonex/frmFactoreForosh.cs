@@ -557,9 +557,9 @@ namespace Fenvonex
         }
 
         /// <summary>
-        /// Estimated profit for one line, never below zero. Goods lines subtract the finished cost
-        /// from the warehouse, based on the line's previous warehouse document. Service lines
-        /// subtract the line discount.
+        /// Estimated profit for one line, never below zero. Goods and service lines subtract the
+        /// line discount; goods lines also subtract the finished cost from the warehouse, based on
+        /// the line's previous warehouse document.
         /// </summary>
         private decimal CalcRadifSood(int i)
         {
@@ -584,7 +584,7 @@ namespace Fenvonex
             if (!IsKalaRadif)
                 SoodRadif = (Tedad * FeeVahed) - TakhfifRadif;
             else
-                SoodRadif = (Tedad * FeeVahed) - Globals.mdaa.CalcKalaBahayeTamamShode(KalaID, AnbarID, Tedad, SanadAnbarForRadif);
+                SoodRadif = (Tedad * FeeVahed) - TakhfifRadif - Globals.mdaa.CalcKalaBahayeTamamShode(KalaID, AnbarID, Tedad, SanadAnbarForRadif);
 
             #endregion
 
