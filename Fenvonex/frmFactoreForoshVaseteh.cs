@@ -659,6 +659,12 @@ namespace Fenvonex
                 fid = mdaf.SaveFactor(0, 0, hftbTarikh.Text, hftbSarResid.Text, hFieldTextBoxMoshtari1.HID, hFieldTextBoxMoshtari1.HName, "", "", "", hftbMablagh.NumericValue, 0m, hftbAvarez.NumericValue, hftbMaliat.NumericValue, 0m, 0m, 0m,
                     hftbGhabelePardakht.NumericValue,
                     hftbSarBarg.Text, hftbTozihat.Text, 0m, 0m, "", "", "", "", "", "", _FormFactorStyle);
+                // An ID of 0 means the header was not saved; nothing else is written then.
+                if (fid <= 0)
+                {
+                    MyMessageBox.ShowFainlureMessage();
+                    return;
+                }
                 #endregion
                 #region DL - SaveRadif
                 RadifCounter += mdaf.SaveFctorRadifDoVahedi(fid, hftbTarikh.Text, 1, true,
@@ -673,6 +679,13 @@ namespace Fenvonex
                 #region DL - Sanad
                 sanadid = mdaf.MakeFactorSanad(fid, hftbTarikh.Text, hFieldTextBoxMoshtari1.HID, 0, hftbMablagh.NumericValue, hftbMaliat.NumericValue, hftbAvarez.NumericValue, 0m, 0m, 0m, 0m, RadifCounter, "", "", 0);
                 #endregion
+                // A voucher ID of 0 means the voucher was not written; the persons and receipts
+                // are not saved then.
+                if (sanadid <= 0)
+                {
+                    MyMessageBox.ShowFainlureMessage();
+                    return;
+                }
                 #region Save Factor Ashkhas
                 if (frmAshkhas != null) frmAshkhas.SaveFactorAshkhas(fid, sanadid, hftbMablagh.NumericValue);
                 #endregion
