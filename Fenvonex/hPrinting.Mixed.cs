@@ -602,7 +602,9 @@ namespace Fenvonex
 
                 // The report built so far is passed back in, and each invoice is added to the same
                 // report object.
-                curReport = this.PrintFactoreKharid(Owner, curID, PrintOwnerInfo, WithPreview: false, JustInitReportObject: true, curReport);
+                var nextReport = this.PrintFactoreKharid(Owner, curID, PrintOwnerInfo, WithPreview: false, JustInitReportObject: true, curReport);
+                if (nextReport == null) break;
+                curReport = nextReport;
 
                 (from TextObject x in curReport.AllObjects.OfType<TextObject>() where x.Text.ContainsAtLastOne("[TotalPages#]", "[Page#]") select x as TextObject).ToList().ForEach(x => { x.Text = x.Text.Replace("[TotalPages#]", "[TotalPages]").Replace("[Page#]", "[Page]"); });
 
