@@ -576,9 +576,9 @@ namespace Fenvonex
         }
         public bool SetRelatedControlsProperties4Lst(List<Control> TargetCtl, string PropertyName, object ValToSet)
         {
-            // Returns true when some target failed. Any stops at the first failure, so the
-            // controls after it in the list are not set. Null slots are skipped.
-            return TargetCtl.Where(x => x != null).Select(x => SetRelatedControlsProperties4Ctl(x, PropertyName, ValToSet)).Any(x => x == false);
+            // Returns true when some target failed. Every target is set, also after a failure.
+            // Null slots are skipped.
+            return TargetCtl.Where(x => x != null).Select(x => SetRelatedControlsProperties4Ctl(x, PropertyName, ValToSet)).ToList().Any(x => x == false);
         }
         public bool SetRelatedControlsProperties4Obj(object TargetCtlOrArray, string PropertyName, object ValToSet)
         {
@@ -593,10 +593,9 @@ namespace Fenvonex
         {
             if (Globals.IsDesignMode)
                 return false;
-            // The || stops at the first group that returns true. A group returns true when a
-            // target in it failed, so the groups after it are not applied in that call. At design
-            // time nothing is applied.
-            return SetRelatedControlsPropertiesEnabled(curCtl, ValToSet) || SetRelatedControlsPropertiesDisable(curCtl, ValToSet) || SetRelatedControlsPropertiesReadOnly(curCtl, ValToSet) || SetRelatedControlsPropertiesVisible(curCtl, ValToSet);
+            // The | applies every group, also after one that returns true. A group returns true
+            // when a target in it failed. At design time nothing is applied.
+            return SetRelatedControlsPropertiesEnabled(curCtl, ValToSet) | SetRelatedControlsPropertiesDisable(curCtl, ValToSet) | SetRelatedControlsPropertiesReadOnly(curCtl, ValToSet) | SetRelatedControlsPropertiesVisible(curCtl, ValToSet);
         }
         public bool SetRelatedControlsPropertiesEnabled(Control curCtl = null, object ValToSet = null)
         {
