@@ -213,6 +213,19 @@ namespace Fenvonex.Tests
             Assert.Equal(2000000m, Val("SELECT [JameMablagh] FROM [Factor] WHERE [ID]=@id", ("@id", ids[1])).MyToDecimal());
         }
 
+        // The maintenance window's sales invoice rebuild, run twice on an invoice whose voucher was deleted, posts the
+        // invoice once.
+        [Fact]
+        public void MaintenanceRebuildRunTwicePostsAnInvoiceOnce()
+        {
+            var ids = TwoInvoices("117005", "1403/08/05", "1403/08/06");
+            Assert.True(Globals.mdas.DeleteSanadWithoutSanadeEslahi(Val("SELECT [SanadID] FROM [Factor] WHERE [ID]=@id", ("@id", ids[0])).MyToLong()));
+            using (var frm = new MaintenanceForm())
+                for (int i = 0; i < 2; i++)
+                    Dialogs.During(() => Call(frm, "hButton3_Click", null, EventArgs.Empty));
+            Assert.Equal(1L, Val("SELECT COUNT(*) FROM [SanadRadif] WHERE [RelatedDoc]=@r AND [HID]='117005'", ("@r", "factor-" + ids[0])).MyToLong());
+        }
+
         // The SQL commander (menu msiTnzSQLCommander) runs a statement of the kind chosen and shows a query's rows.
         [Fact]
         public void SqlCommanderRunsAQueryAndShowsItsRows()
