@@ -229,7 +229,7 @@ namespace Fenvonex
                     // same two-digit year and month as the start date.
                     Result = Globals.Shamsi.LastDayOfMonth(Globals.CurrentSaleMali.Substring(2, 2) + "/" + cbBorj.SelectedIndex + "/01");
                 }
-                cell.Value = Result;
+                if (Result.MyIsNotNEWS()) cell.Value = Result;
                 return;
             }
 
