@@ -80,6 +80,7 @@ namespace Fenvonex
                     string yearCodeVal = (Globals.CurrentSaleMali.Substring(2, 2)) + "/" + cbBorj.SelectedIndex;
                     taTarikh = d.LastDayOfMonth(yearCodeVal + "/01");
                 }
+                else return;
                 c.Value = taTarikh;
             }
             else if (st_ChAutoRptShabKari.Checked && e.ColumnIndex == cShabKari.Index && e.RowIndex > 0)
