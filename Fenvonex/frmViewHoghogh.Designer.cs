@@ -79,7 +79,7 @@ namespace Fenvonex
                 string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + string.Format("فایل واریز حقوق[{0}]برای[{1}]از حساب[{2}]سریال[{3}]برج[{4}].csv", Globals.CoName, cbBankDiskTargetBank.Text, SourceHesab, ID, Borj);
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
-                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
+                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, false, System.Text.Encoding.ASCII);
 
                 for (int i = 0; i < hDataGridView5.Rows.Count; i++)
                 {
@@ -147,7 +147,7 @@ namespace Fenvonex
                 string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + string.Format("فایل واریز حقوق[{0}]برای[{1}]از حساب[{2}]سریال[{3}]برج[{4}].txt", Globals.CoName, cbBankDiskTargetBank.Text, SourceHesab, ID, Borj);
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
-                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
+                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, false, System.Text.Encoding.ASCII);
 
 
 
@@ -278,7 +278,7 @@ namespace Fenvonex
                 string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + HesabPlusMarhale + ".txt";
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
-                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
+                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, false, System.Text.Encoding.ASCII);
 
                 for (int i = 0; i < hDataGridView5.Rows.Count; i++)
                 {
@@ -335,7 +335,7 @@ namespace Fenvonex
                 string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + (hftbBankDiskMarhale.Text ?? "") + ".txt";
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
-                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
+                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, false, System.Text.Encoding.ASCII);
 
                 string Line;
                 for (int i = 0; i < hDataGridView5.Rows.Count; i++)
@@ -403,7 +403,7 @@ namespace Fenvonex
                 string Path = FolderPath + System.IO.Path.DirectorySeparatorChar + HesabPlusMarhale + ".PAY";
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
-                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
+                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, false, System.Text.Encoding.ASCII);
 
 
 
@@ -486,7 +486,7 @@ namespace Fenvonex
                 Path = FolderPath + System.IO.Path.DirectorySeparatorChar + NameFile + ".txt";
                 ttFrm.lblFooter.Text = "مسیر فایل : [" + Path + "]";
                 ttFrm.Update();
-                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, true, System.Text.Encoding.ASCII);
+                System.IO.StreamWriter fileWriter = new System.IO.StreamWriter(Path, false, System.Text.Encoding.ASCII);
 
 
 
