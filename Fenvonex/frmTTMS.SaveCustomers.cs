@@ -114,9 +114,10 @@ namespace Fenvonex
             fpr.Show(this);
             fpr.Update();
 
-            // Result is overwritten by each row's customer save, so an earlier row's failure is
-            // not kept; only the last row's outcome reaches the result message.
+            // Result is overwritten by each row's customer save; allSaved keeps every row's
+            // outcome, so an earlier row's failure reaches the result message.
             bool Result = true;
+            bool allSaved = true;
             for (int R = 0; R < hDataGridView5.Rows.Count; R++)
             {
                 // Repaints the progress form every 20 rows, because the loop runs on the UI thread
@@ -188,6 +189,7 @@ namespace Fenvonex
                 // keeps a failure from either step, so the final message reports false if anything
                 // in this row failed.
                 Result &= Globals.mdah.UpdateInfo(HID, "Name=N'" + EscapeSqlText(MoshName) + "'");
+                allSaved &= Result;
             }
 
             fpr.Close();
@@ -200,7 +202,7 @@ namespace Fenvonex
             CalcOveralls(null);
             btnSaveMoshtari.Enabled = true;
 
-            MyMessageBox.ShowActionResultMessage(Result);
+            MyMessageBox.ShowActionResultMessage(allSaved);
 
             // Brings the user back to the missing-details tab only when some rows still remain
             // after the reload.
