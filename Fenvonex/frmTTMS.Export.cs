@@ -210,8 +210,8 @@ namespace Fenvonex
             int Year = 1300 + Globals.Shamsi.GetYear(this.hftbAz.Text);
             // Quarter codes are 1 to 4, taken from the combo position 0 to 3.
             int FaslType = cbFasl.SelectedIndex + 1;
-            // The month comes from hftbAz, or from today's date when hftbTa is empty.
-            int Mounth = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(this.hftbTa.Text) ? ShamsiDate.Emrooz : hftbAz.Text);
+            // The month comes from hftbAz, or from today's date when hftbAz is empty.
+            int Mounth = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(this.hftbAz.Text) ? ShamsiDate.Emrooz : hftbAz.Text);
 
 
             #region Send Foroush
