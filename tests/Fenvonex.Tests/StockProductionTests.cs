@@ -71,9 +71,10 @@ namespace Fenvonex.Tests
 
         /// <summary>
         /// A formula of 3 sheets, 12 screws and 0.5 waste per shelf (materials in store 81, shelves to 82), produced
-        /// 4 times on the production screen: the formula typed into its field and taken from the list under it.
+        /// 4 times on the production screen: the formula typed into its field and taken from the list under it;
+        /// with <paramref name="unusedPaint"/> the formula also lists paint at quantity 0, after the screws.
         /// </summary>
-        static (string sheet, string screw, string chip, string shelf, long serial, System.Collections.Generic.List<string> shown) ProduceShelves(string tag)
+        static (string sheet, string screw, string chip, string shelf, long serial, System.Collections.Generic.List<string> shown) ProduceShelves(string tag, bool unusedPaint = false)
         {
             Store("81", "انبار مواد آزمون");
             Store("82", "انبار محصول آزمون");
@@ -92,6 +93,9 @@ namespace Fenvonex.Tests
                 screw, "پیچ", 81, "انبار مواد آزمون", false, false, 12, "عدد", 0, "", 0, MyDataAccess.Tolid.enTolidRadifFeeTypes.Sabet, ""));
             Assert.True(f.SaveFormul(fid, type, "1403/05/01", shelf, "قفسه", 82, "انبار محصول آزمون", 0, "قفسه", 4, MyDataAccess.Tolid.enTolidRadifTypes.Zayeat,
                 chip, "براده", 81, "انبار مواد آزمون", true, false, 0.5m, "عدد", 0, "", 2000, MyDataAccess.Tolid.enTolidRadifFeeTypes.Sabet, ""));
+            if (unusedPaint)
+                Assert.True(f.SaveFormul(fid, type, "1403/05/01", shelf, "قفسه", 82, "انبار محصول آزمون", 0, "قفسه", 5, MyDataAccess.Tolid.enTolidRadifTypes.Masrafi,
+                    Goods("", "رنگ " + tag), "رنگ", 81, "انبار مواد آزمون", false, false, 0, "عدد", 0, "", 0, MyDataAccess.Tolid.enTolidRadifFeeTypes.Sabet, ""));
 
             long serial = 0;
             var shown = On(new frmTolidMontagi(), frm =>
@@ -139,6 +143,16 @@ namespace Fenvonex.Tests
                 reloaded = Get<DataGridView>(frm, "dgvMavad").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
             });
             Assert.Equal(2, reloaded);
+        }
+
+        // A material that the run uses none of (quantity 0, after the screws) adds nothing to the shelves' cost.
+        [Fact]
+        public void UnusedMaterialAddsNoCost()
+        {
+            var p = ProduceShelves("آزمون ماده بی مصرف", unusedPaint: true);
+            Assert.Contains(p.shown, s => s.Contains("ثبت تولید"));
+            Assert.Equal(30200m, MyDataAccess.ExecuteQuery_Scalar("SELECT [Fee] FROM [SanadAnbar] WHERE [IDKala]=@k AND [Varedeh]>0", ThrowExceptionOnErr: true,
+                SqlParams: new[] { new SqlParameter("@k", p.shelf) }).MyToDecimal());
         }
 
         // A saved production opened and saved again leaves the stock as it was (its old store rows go, the shelves stay
