@@ -155,6 +155,28 @@ namespace Fenvonex.Tests
                 SqlParams: new[] { new SqlParameter("@k", p.shelf) }).MyToDecimal());
         }
 
+        // The rebuild's production pass (frmRebuild, store vouchers' production button) sets each material row's fee from
+        // its issue and each production's cost on its own receipt; every other store voucher stays as it was.
+        [Fact]
+        public void ProductionRebuildChangesOnlyItsOwnVouchers()
+        {
+            var p = ProduceShelves("آزمون بازسازی");
+            System.Collections.Generic.List<(long, decimal)> Others() => MyDataAccess.ExecuteQuery_GetDataTable("SELECT [ID],[Mablagh] FROM [SanadAnbar] WHERE [ID] NOT IN " +
+                "(SELECT [SanadAnbarID] FROM [TolidTolid] WHERE [SanadAnbarID] IS NOT NULL) ORDER BY [ID]").AsEnumerable().Select(r => (r[0].MyToLong(), r[1].MyToDecimal())).ToList();
+            var before = Others();
+            using (var frm = new frmRebuild(true))
+                Dialogs.During(() =>
+                {
+                    frm.Show();
+                    Pump(300);
+                    typeof(frmRebuild).GetMethod("btnSanAnbSpc_TolMon_Click", All).Invoke(frm, new[] { Get(frm, "btnSanAnbSpc_TolMon"), EventArgs.Empty });
+                    frm.Close();
+                });
+            Assert.Equal(before, Others());
+            Assert.Equal(120000m, MyDataAccess.ExecuteQuery_Scalar("SELECT [Fee] FROM [TolidTolidRadif] WHERE [ID]=@id AND [IDKala]=@k", ThrowExceptionOnErr: true,
+                SqlParams: new[] { new SqlParameter("@id", p.serial), new SqlParameter("@k", p.sheet) }).MyToDecimal());
+        }
+
         // A saved production opened and saved again leaves the stock as it was (its old store rows go, the shelves stay
         // in their store); deleted (as the delete button does once confirmed), it gives the stock back.
         [Fact]
