@@ -433,8 +433,10 @@ namespace Fenvonex
             else
             {
                 MyMessageBox.Shw("خطایی در ثبت سند رخ داده است");
+                return;
             }
-            // The form always resets to a new voucher, whether the save succeeded or failed.
+            // The form resets to a new voucher only after a successful save; on failure the rows
+            // are kept.
             btnNew.PerformClick();
         }
         private void btnSave_Enter(object sender, EventArgs e)
