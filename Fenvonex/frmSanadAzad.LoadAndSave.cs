@@ -471,6 +471,7 @@ namespace Fenvonex
                     // replaces it.
                     hftbSerial.Text = Globals.mdas.NewSanadID().MyToString();
                     btnSave.Text = "ثبت سند";
+                    _FormMode = FrmSanadMode.New;
                 }
 
             }
