@@ -106,6 +106,7 @@ namespace Fenvonex
                     btnSaveAsPishNevis.Text = "ثبت سنــد\nپیش نویس";
                     _FormMode = FrmSanadMode.New;
                     lblIsDaem.Visible = false;
+                    btnSave.Enabled = true;
                 }
                 else
                 {

@@ -401,6 +401,7 @@ namespace Fenvonex
                 SetFooterHierachyInfo();
 
                 lblIsDaem.Visible = false;
+                btnSave.Enabled = true;
             }
 
         }
@@ -534,6 +535,7 @@ namespace Fenvonex
                 btnSaveAsPishNevis.Text = "ثبت سنــد\nپیش نویس";
                 _FormMode = FrmSanadMode.New;
                 lblIsDaem.Visible = false;
+                btnSave.Enabled = true;
             }
             else if (_FormMode == FrmSanadMode.Edit & ClearBeforeLoad & !AsNewSanad)
             {
@@ -610,7 +612,10 @@ namespace Fenvonex
                 hftbAtf.Text = fenvonexDataSetHesab1.Sanad_Preview[0].Atf;
                 hftbSharh.Text = fenvonexDataSetHesab1.Sanad_Preview[0].Tozihat;
                 btnSave.Text = "ثبت سند";
+                if (_FormMode != FrmSanadMode.NewFromPreview)
+                    _FormMode = FrmSanadMode.New;
                 lblIsDaem.Visible = false;
+                btnSave.Enabled = true;
             }
             else if (ClearBeforeLoad)
             {
