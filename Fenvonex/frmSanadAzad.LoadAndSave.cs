@@ -142,6 +142,7 @@ namespace Fenvonex
 
                 // A newly created voucher hides and unchecks chDaem.
                 chDaem.Visible = chDaem.Checked = false;
+                btnSave.Enabled = true;
 
             }
             else if (ClearBeforeLoad)

@@ -356,6 +356,7 @@ namespace Fenvonex
                 hftbSerial.ReadOnly = false;
                 labelKol1.Text = labelKol2.Text = labelKol3.Text = labelMoein1.Text = labelMoein2.Text = labelMoein3.Text = "";
                 chDaem.Visible = chDaem.Checked = false;
+                btnSave.Enabled = true;
             }
         }
         /// <summary>
@@ -486,6 +487,7 @@ namespace Fenvonex
                 btnSaveAsPishNevis.Text = "ثبت پیش نویس";
                 _FormMode = FrmSanadMode.New;
                 chDaem.Visible = chDaem.Checked = false;
+                btnSave.Enabled = true;
             }
             else if (_FormMode == FrmSanadMode.Edit && ClearBeforeLoad && !AsNewSanad)
             {
@@ -586,7 +588,10 @@ namespace Fenvonex
                 hftbAtf.Text = fenvonexDataSetHesab1.Sanad_Preview[0].Atf;
                 hftbSharh.Text = fenvonexDataSetHesab1.Sanad_Preview[0].Tozihat;
                 btnSave.Text = "ثبت سند";
+                if (_FormMode != FrmSanadMode.NewFromPreview)
+                    _FormMode = FrmSanadMode.New;
                 chDaem.Visible = chDaem.Checked = false;
+                btnSave.Enabled = true;
             }
             else if (ClearBeforeLoad)
             {
