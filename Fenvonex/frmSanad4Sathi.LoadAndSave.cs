@@ -118,6 +118,7 @@ namespace Fenvonex
                 if (_FormMode != FrmSanadMode.NewFromPreview)
                     _FormMode = FrmSanadMode.New;
                 chDaem.Visible = chDaem.Checked = false;
+                btnSave.Enabled = true;
             }
             else
             {
@@ -252,6 +253,7 @@ namespace Fenvonex
                 btnSaveAsPishNevis.Text = "ثبت پیش نویس";
                 _FormMode = FrmSanadMode.New;
                 chDaem.Visible = chDaem.Checked = false;
+                btnSave.Enabled = true;
             }
             else
             {
