@@ -500,13 +500,21 @@ namespace Fenvonex
             for (int i = 0; i < hDataGridView1.Rows.Count; i++)
             {
                 // The first row's call creates the draft and returns its number. Every later row
-                // is saved under that number.
+                // is saved under that number; a number of 0 or less means that call failed, and no
+                // further rows are saved.
                 if (i == 0)
+                {
                     SanadSerial = SP.SaveSanadPreviewRadif(SanadTarikh, BedSum, BesSum, hftbAtf.Text, hftbSharh.Text, "",i+1,1,
                         hDataGridView1.Rows[i].Cells[cTgtHsb.Name].Value.MyToString(), hDataGridView1.Rows[i].Cells[cSharh.Name].Value.MyToString(),
                         MyConvert.ToString(hDataGridView1.Rows[i].Cells[cShomarehPeigiri.Name].Value),
                         0, MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[cBed.Name].Value),
                         MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[cBes.Name].Value), Globals.OperatorInfoForNew);
+                    if (SanadSerial <= 0)
+                    {
+                        MSGResult = false;
+                        break;
+                    }
+                }
                 else
                     MSGResult &= SP.SaveSanadPreviewRadif(SanadSerial, SanadTarikh, BedSum, BesSum, hftbAtf.Text, hftbSharh.Text, "",i+1, 1,
                         hDataGridView1.Rows[i].Cells[cTgtHsb.Name].Value.MyToString(), hDataGridView1.Rows[i].Cells[cSharh.Name].Value.MyToString(),

@@ -563,7 +563,8 @@ namespace Fenvonex
             for (int i = 0; i < hDataGridView1.Rows.Count; i++)
             {
                 // The first row's save creates the draft and returns its ID; later rows attach to
-                // that ID. That first call's result is not combined into res.
+                // that ID. An ID of 0 or less means that first call failed, and no further rows
+                // are saved.
                 if (i == 0)
                 {
                     SanadID = ssp.SaveSanadPreviewRadif(Tarikh, JameHesab, JameTafz,
@@ -577,6 +578,11 @@ namespace Fenvonex
                                                 0,
                                                 MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[Bed.Name].Value),
                                                 MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[Bes.Name].Value), Globals.OperatorInfoForNew);
+                    if (SanadID <= 0)
+                    {
+                        res = false;
+                        break;
+                    }
                 }
                 else
                 {
