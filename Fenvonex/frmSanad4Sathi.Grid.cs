@@ -262,6 +262,12 @@ namespace Fenvonex
 
                     hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kft;
                 }
+                else
+                {
+                    // A cleared Moein leaves the row on its Kol code alone.
+                    kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
+                    if (kol != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kol;
+                }
             }
             //tafzil
             else if (e.ColumnIndex == Tafzil.Index)
@@ -286,6 +292,13 @@ namespace Fenvonex
 
                     hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kfmt2;
                 }
+                else
+                {
+                    // A cleared Tafzil leaves the row on its Kol and Moein codes.
+                    kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
+                        MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value);
+                    if (kol != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kol;
+                }
             }
 
             //joz'
@@ -305,6 +318,14 @@ namespace Fenvonex
 
                     hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kftm;
 
+                }
+                else
+                {
+                    // A cleared Joz leaves the row on its Kol, Moein and Tafzil codes.
+                    kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
+                        MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value) +
+                        MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Tafzil.Name].Value);
+                    if (kol != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kol;
                 }
             }
 
