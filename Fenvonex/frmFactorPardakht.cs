@@ -164,11 +164,10 @@ namespace Fenvonex
                 }
             }
             decimal raas = 0;
-            // The guard tests the summed day counts, not the summed amounts. When it is zero or
-            // less, for example with no cheques or with all due dates on or before _Tarikh, the
-            // result is 0 and the division below is skipped. Past-due rows still count toward the
-            // sums, so a mix of earlier and later dates can pass this guard.
-            if (sumDayCount <= 0)
+            // The guard tests the summed amounts, so with no cheques the result is 0 and the
+            // division below is skipped. Past-due rows still count toward the sums, so a mix of
+            // earlier and later dates gives its weighted average.
+            if (sumMablaghAsnad == 0)
                 raas = 0;
             else
                 raas = Math.Round(((sumDayCountMablaghAsnad / sumMablaghAsnad)) ,0);

@@ -127,9 +127,9 @@ namespace Fenvonex
 				}
 			}
 
-			// The guard tests the summed days and the summed amounts, so the division below never
-			// divides by zero.
-			if (sumDays <= 0m || sumMablagh == 0m)
+			// The guard tests the summed amounts, so the division below never divides by zero,
+			// and a mix of earlier and later due dates still gives its weighted average.
+			if (sumMablagh == 0m)
 				raas = 0m;
 			else
 				raas = Math.Round(sumWeighted / sumMablagh, 0);
