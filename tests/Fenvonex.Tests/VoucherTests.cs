@@ -180,6 +180,36 @@ namespace Fenvonex.Tests
             Assert.Equal(1000, Count("SELECT SUM([Bes]) FROM [SanadRadif] WHERE [ID]=" + id));
         }
 
+        // A serial typed to append to an existing voucher (answered Yes), then changed to one that does not exist, saves the
+        // typed rows as a new voucher, none under voucher 0, and leaves the other voucher as it was.
+        [Fact]
+        public void SerialChangedFromAppendToUnknownSavesANewVoucher()
+        {
+            var existing = SaveVoucher(("1101", 1000, 0), ("2101", 0, 1000));
+            var shown = Dialogs.During(() =>
+            {
+                using (var frm = new frmSanad(frmSanad.FrmSanadMode.New, 0))
+                {
+                    frm.Show(); GridTests.Pump(20);
+                    void Call(string m) => frm.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
+                    Call("btnNew_Click");
+                    var dgv = Get<hDataGridView>(frm, "hDataGridView1");
+                    void Type(string column, int row, string text) { GridTests.ClickCell(dgv, Get<DataGridViewColumn>(frm, column).Index, row); Box(dgv).Text = text; GridTests.Pump(30); GridTests.Key(dgv, Keys.Return); }
+                    Type("cTgtHsb", 0, "101"); Type("cBed", 0, "2000");
+                    Type("cTgtHsb", 1, "102"); Type("cBes", 1, "2000");
+                    var serial = Get<Control>(frm, "hftbSerial");
+                    serial.Text = existing.ToString(); Call("hftbSerial_Leave");
+                    serial.Text = (existing + 1000).ToString(); Call("hftbSerial_Leave");
+                    Get<Button>(frm, "btnSave").PerformClick();
+                    frm.Close();
+                }
+            }, yes: true);
+            Assert.Contains(shown, s => s.Contains("ثبت سند با موفقیت انجام شد"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=0"));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=" + existing));
+            Assert.Equal(2000, Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=(SELECT MAX([ID]) FROM [Sanad])"));
+        }
+
         /// <summary>A new voucher in the voucher window (its New button's work), for the action on its grid and columns.</summary>
         static List<string> InNewVoucher(Action<frmSanad, hDataGridView, Func<string, int>> act) => Dialogs.During(() =>
         {
