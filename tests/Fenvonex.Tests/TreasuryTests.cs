@@ -265,6 +265,24 @@ namespace Fenvonex.Tests
                 });
         }
 
+        // An issued cheque reopened for editing and saved when its account's balance falls short: declining the warning
+        // leaves the payment with its voucher rows as they were.
+        [Fact]
+        public void DeclinedBalanceWarningKeepsTheEditedChequesVoucher()
+        {
+            Accounts();
+            var id = IssueCheque("771901", "900000000000");
+            string Rows() => string.Join(" ", Q("SELECT [HID],[Bed],[Bes] FROM [SanadRadif] WHERE [RelatedDoc]=@r ORDER BY [HID]", ("@r", "pardakht-" + id))
+                .Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1].MyToDecimal().ToString("0") + ":" + r[2].MyToDecimal().ToString("0")));
+            var before = Rows();
+            Assert.Contains("900000000000", before);
+            List<string> shown;
+            using (var f = new frmPardakht(MyDataAccess.enumDaryaftPardakhtType.NamayeshPardakhtShode, frmPardakht.enumFormMode.EditByID, id.ToString()))
+                shown = Dialogs.During(() => { Open(f); Click(f, "btnSave"); f.Close(); });
+            Assert.Contains(shown, s => s.Contains("موجودی حساب انتخابی"));
+            Assert.Equal(before, Rows());
+        }
+
         // An issued cheque is collected, taken back, voided and restored; another bounces and is then collected: each screen lists them only in its state.
         [Fact]
         public void IssuedChequeMovesThroughItsStates()
