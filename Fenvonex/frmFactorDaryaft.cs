@@ -335,8 +335,8 @@ namespace Fenvonex
 
 
             decimal RaasAsnad = 0;
-            // When the summed days are zero or negative, the average is shown as 0.
-            if (tol <= 0)
+            // When the summed amounts are zero, the average is shown as 0.
+            if (mablagh == 0)
                 RaasAsnad = 0;
             else
                 RaasAsnad = Math.Round(jam_istFactor / mablagh, 0);
