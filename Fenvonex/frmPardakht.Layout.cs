@@ -28,6 +28,7 @@ namespace Fenvonex
             this.pnlHID.Controls.Add(this.pnlHidListInf);
             this.pnlHID.Controls.Add(this.hFieldTextBoxMoshtari1);
             this.hFieldTextBoxMoshtari1.Enter += new System.EventHandler(this.hFieldTextBoxMoshtari1_Enter);
+            this.hFieldTextBoxMoshtari1.HesabChanged += new Fenvonex.HesabChanged(this.hFieldTextBoxHesab1_HesabChanged);
             // 
             // pnlHidListInf: "n payees, total" line that opens the list
             // 
