@@ -147,7 +147,7 @@ namespace Fenvonex
                     break;
             }
 
-            // Stamps the global last-check time that ChangeTrackr.IsChanged compares against.
+            // Stamps this list's own last-check time that ChangeTrackr.IsChanged compares against.
             ChangeTrackr.LastCheck=System.DateTime.Now; return true;
         }
 
