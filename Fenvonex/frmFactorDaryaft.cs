@@ -335,8 +335,8 @@ namespace Fenvonex
 
 
             decimal RaasAsnad = 0;
-            // When the summed days are zero or negative, the average is shown as 0.
-            if (tol <= 0)
+            // When the summed amounts are zero, the average is shown as 0.
+            if (mablagh == 0)
                 RaasAsnad = 0;
             else
                 RaasAsnad = Math.Round(jam_istFactor / mablagh, 0);
@@ -433,7 +433,7 @@ namespace Fenvonex
                         , row.Cells[cDarVajh.Name].Value.MyToString()
                         , row.Cells[cTozihat.Name].Value.MyToString()
                         , "", row.Cells[cDestHesab.Name].Value.MyToString(), row.Cells[cDestHesabName.Name].Value.MyToString()
-                        , curProjectID, curProjectName, "", "", swbtnIsPishDarPar.Value, false, true, "", "", "", ""
+                        , curProjectID, curProjectName, "", "", row.Cells[cIsPishDarPar.Name].Value.MyToBoolean(), false, true, "", "", "", ""
                     );
                 }
 

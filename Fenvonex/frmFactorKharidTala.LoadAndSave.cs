@@ -441,16 +441,20 @@ namespace Fenvonex
                 // The old factor rows are deleted before SaveFactor writes them again under the
                 // same ID, so the form's rows replace the stored ones rather than adding to them.
                 success &= mdaf.DeleteFactorForUpdate(_hesabdariID);
-                SaveFactor(_hesabdariID);
+                if (!success)
+                {
+                    MyMessageBox.ShowFainlureMessage("ثبت تغییرات فاکتور خرید");
+                    return;
+                }
+                success &= SaveFactor(_hesabdariID) > 0;
 
                 // The existing voucher ID is passed by reference so the voucher is rebuilt under
                 // the same number; the two tagged totals split goods from services for the
                 // accounting entries.
-                success &= mdaf.MakeFactorSanad(ref _SanadID, _hesabdariID, hftbTarikh.Text, MyDataAccess.FactoreKharid.enKharidTypes.EditableRasmi, hFieldTextBoxMoshtari1.HID, MyConvert.ToDecimal(lblJameKala.Tag), MyConvert.ToDecimal(lblJameKhadamat.Tag),
+                success = success && mdaf.MakeFactorSanad(ref _SanadID, _hesabdariID, hftbTarikh.Text, MyDataAccess.FactoreKharid.enKharidTypes.EditableRasmi, hFieldTextBoxMoshtari1.HID, MyConvert.ToDecimal(lblJameKala.Tag), MyConvert.ToDecimal(lblJameKhadamat.Tag),
                     hftbJameMaliat.NumericValue, hftbJameAvarez.NumericValue, hfAvarezKhas.NumericValue, hftbTakhfif.NumericValue, hftbEzafat.NumericValue, hftbKosorat.NumericValue, _RelatedDoc, _RelatedDocTable, _RelatedDocID, false);
 
-                // Only the delete and the voucher call feed this check; the result of SaveFactor
-                // is not part of it.
+                // The delete, SaveFactor and the voucher call all feed this check.
                 if (!success)
                 {
                     MyMessageBox.ShowFainlureMessage("ثبت تغییرات فاکتور خرید");
@@ -506,11 +510,18 @@ namespace Fenvonex
                 // Passing -1 asks SaveFactor for a new factor; the ID it returns is then used for
                 // the voucher and every child record.
                 _hesabdariID = SaveFactor(-1);
+                // SaveFactor gives -1 (or 0) when the header or a row was not saved; no voucher is
+                // made then.
+                if (_hesabdariID <= 0)
+                {
+                    MyMessageBox.Shw("خطایی در ثبت فاکتور خرید رخ داده است");
+                    return;
+                }
                 _SanadID = mdaf.MakeFactorSanad(_hesabdariID, hftbTarikh.Text, MyDataAccess.FactoreKharid.enKharidTypes.EditableRasmi, hFieldTextBoxMoshtari1.HID, MyConvert.ToDecimal(lblJameKala.Tag), MyConvert.ToDecimal(lblJameKhadamat.Tag),
                     hftbJameMaliat.NumericValue, hftbJameAvarez.NumericValue, hfAvarezKhas.NumericValue, hftbTakhfif.NumericValue, hftbEzafat.NumericValue, hftbKosorat.NumericValue,
                     _RelatedDoc, _RelatedDocTable, _RelatedDocID);
-                // In the insert path nothing assigns false to success, so this branch is reached
-                // only if that changes.
+                // A voucher ID of 0 means the voucher was not written.
+                success &= _SanadID > 0;
                 if (!success)
                 {
                     MyMessageBox.Shw("خطایی در ثبت فاکتور خرید رخ داده است");

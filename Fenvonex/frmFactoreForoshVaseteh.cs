@@ -193,6 +193,7 @@ namespace Fenvonex
                 // In edit mode the persons dialog is built up front from the stored invoice, so
                 // CalcJameMablagh has rows before the user ever opens it.
                 frmAshkhas = new frmFactorAshkhas(frmFactorAshkhas.enumFormMode.Forosh, FID);
+                frmAshkhas.SetBaskoolMode(); // این تابع باید قبل از ایجاد ردیف های فاکتور فراخوانی شود
                 #endregion
                 // Because the receipts dialog was just disposed, CalcJameDaryafti reads the stored
                 // receipt total from the database.
@@ -236,7 +237,7 @@ namespace Fenvonex
         {
             // Skipped while the form loads, when controls and child dialogs are not ready yet.
             if (FormIsLoading) return;
-            hftbAshkhas.NumericValue = (frmAshkhas == null) || frmAshkhas.IsDisposed ? 0m : frmAshkhas.CalcJameMablagh(hftbGhabelePardakht.NumericValue);
+            hftbAshkhas.NumericValue = (frmAshkhas == null) || frmAshkhas.IsDisposed ? 0m : frmAshkhas.CalcJameMablagh(hftbMablagh.NumericValue);
             // Example: 1,000,000 amount + 90,000 tax + 10,000 duty = 1,100,000 payable.
             hftbGhabelePardakht.NumericValue = hftbMablagh.NumericValue + hftbMaliat.NumericValue + hftbAvarez.NumericValue;
             // With automatic settlement on, the received total always mirrors the payable total.
@@ -272,8 +273,9 @@ namespace Fenvonex
         private void frmFactoreForoshVaseteh_Load(object sender, EventArgs e)
         {
             #region Serial Changed
-            // A digit key opens a serial prompt. Cancel or a value of 0 or less does nothing, and
-            // re-entering the shown serial does nothing. Only an existing invoice is loaded.
+            // A digit key opens a serial prompt. Cancel or a value of 0 or less does nothing. An
+            // existing invoice is loaded (the shown one is reloaded); re-entering the shown serial
+            // when no invoice has it gives no warning.
             hftbSerial.KeyPress += (sdr, eva) =>
             {
                 if (char.IsNumber(eva.KeyChar))
@@ -657,6 +659,12 @@ namespace Fenvonex
                 fid = mdaf.SaveFactor(0, 0, hftbTarikh.Text, hftbSarResid.Text, hFieldTextBoxMoshtari1.HID, hFieldTextBoxMoshtari1.HName, "", "", "", hftbMablagh.NumericValue, 0m, hftbAvarez.NumericValue, hftbMaliat.NumericValue, 0m, 0m, 0m,
                     hftbGhabelePardakht.NumericValue,
                     hftbSarBarg.Text, hftbTozihat.Text, 0m, 0m, "", "", "", "", "", "", _FormFactorStyle);
+                // An ID of 0 means the header was not saved; nothing else is written then.
+                if (fid <= 0)
+                {
+                    MyMessageBox.ShowFainlureMessage();
+                    return;
+                }
                 #endregion
                 #region DL - SaveRadif
                 RadifCounter += mdaf.SaveFctorRadifDoVahedi(fid, hftbTarikh.Text, 1, true,
@@ -671,6 +679,13 @@ namespace Fenvonex
                 #region DL - Sanad
                 sanadid = mdaf.MakeFactorSanad(fid, hftbTarikh.Text, hFieldTextBoxMoshtari1.HID, 0, hftbMablagh.NumericValue, hftbMaliat.NumericValue, hftbAvarez.NumericValue, 0m, 0m, 0m, 0m, RadifCounter, "", "", 0);
                 #endregion
+                // A voucher ID of 0 means the voucher was not written; the persons and receipts
+                // are not saved then.
+                if (sanadid <= 0)
+                {
+                    MyMessageBox.ShowFainlureMessage();
+                    return;
+                }
                 #region Save Factor Ashkhas
                 if (frmAshkhas != null) frmAshkhas.SaveFactorAshkhas(fid, sanadid, hftbMablagh.NumericValue);
                 #endregion

@@ -119,8 +119,8 @@ namespace Fenvonex
                 {
                     if (i == 0)
                     {
-                        // The result of this call is not added to succ; only the rows after it
-                        // count toward success.
+                        // A returned number of 0 or less means this call failed, and no further
+                        // rows are saved.
                         shomareSanad = mdasp.SaveSanadPreviewRadif(
                                            tarikh,
                                            bedType,
@@ -137,6 +137,11 @@ namespace Fenvonex
                                            MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[Bed.Name].Value),
                                            MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[Bes.Name].Value),
                                            Globals.OperatorInfoForNew);
+                        if (shomareSanad <= 0)
+                        {
+                            succ = false;
+                            break;
+                        }
                     }
                     else
                     {
@@ -257,6 +262,12 @@ namespace Fenvonex
 
                     hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kft;
                 }
+                else
+                {
+                    // A cleared Moein leaves the row on its Kol code alone.
+                    kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
+                    if (kol != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kol;
+                }
             }
             //tafzil
             else if (e.ColumnIndex == Tafzil.Index)
@@ -281,6 +292,13 @@ namespace Fenvonex
 
                     hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kfmt2;
                 }
+                else
+                {
+                    // A cleared Tafzil leaves the row on its Kol and Moein codes.
+                    kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
+                        MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value);
+                    if (kol != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kol;
+                }
             }
 
             //joz'
@@ -300,6 +318,14 @@ namespace Fenvonex
 
                     hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kftm;
 
+                }
+                else
+                {
+                    // A cleared Joz leaves the row on its Kol, Moein and Tafzil codes.
+                    kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
+                        MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value) +
+                        MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Tafzil.Name].Value);
+                    if (kol != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kol;
                 }
             }
 

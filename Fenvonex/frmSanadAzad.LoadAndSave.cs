@@ -94,9 +94,9 @@ namespace Fenvonex
                     colnm = Hesab.Name;
                     dr.Cells[colnm].Value = Hesabs;
                     // The first three characters form the Kol code and the rest the Moein part;
-                    // e.g. "1101005" gives Kol "110" and Moein "1005". A Hesab shorter than three
-                    // characters makes Substring throw.
-                    KolCode = Hesabs.Substring(0,3);
+                    // e.g. "1101005" gives Kol "110" and Moein "1005". A Hesab of three
+                    // characters or fewer is all Kol code.
+                    KolCode = Hesabs.Substring(0, Math.Min(3, Hesabs.Length));
                     colnm = Kol.Name;
                     // Value and Tag get the same code, so the Tag keeps the imported code
                     // alongside the editable Value.
@@ -142,6 +142,7 @@ namespace Fenvonex
 
                 // A newly created voucher hides and unchecks chDaem.
                 chDaem.Visible = chDaem.Checked = false;
+                btnSave.Enabled = true;
 
             }
             else if (ClearBeforeLoad)
@@ -350,12 +351,11 @@ namespace Fenvonex
                         btnPrint_Click(null, null);
 
                     btnNew.Focus();
+                    // Runs only after a successful save, so the rows stay on failure.
+                    btnNew.PerformClick();
                 }
                 else
                     MyMessageBox.Shw("خطایی در ثبت سند رخ داده است");
-
-                // Runs whether or not the save succeeded, so the form is cleared even on failure.
-                btnNew.PerformClick();
             }
 
         }
@@ -472,6 +472,7 @@ namespace Fenvonex
                     // replaces it.
                     hftbSerial.Text = Globals.mdas.NewSanadID().MyToString();
                     btnSave.Text = "ثبت سند";
+                    _FormMode = FrmSanadMode.New;
                 }
 
             }
@@ -562,7 +563,8 @@ namespace Fenvonex
             for (int i = 0; i < hDataGridView1.Rows.Count; i++)
             {
                 // The first row's save creates the draft and returns its ID; later rows attach to
-                // that ID. That first call's result is not combined into res.
+                // that ID. An ID of 0 or less means that first call failed, and no further rows
+                // are saved.
                 if (i == 0)
                 {
                     SanadID = ssp.SaveSanadPreviewRadif(Tarikh, JameHesab, JameTafz,
@@ -576,6 +578,11 @@ namespace Fenvonex
                                                 0,
                                                 MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[Bed.Name].Value),
                                                 MyConvert.ToDecimal(hDataGridView1.Rows[i].Cells[Bes.Name].Value), Globals.OperatorInfoForNew);
+                    if (SanadID <= 0)
+                    {
+                        res = false;
+                        break;
+                    }
                 }
                 else
                 {

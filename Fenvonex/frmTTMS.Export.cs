@@ -210,8 +210,8 @@ namespace Fenvonex
             int Year = 1300 + Globals.Shamsi.GetYear(this.hftbAz.Text);
             // Quarter codes are 1 to 4, taken from the combo position 0 to 3.
             int FaslType = cbFasl.SelectedIndex + 1;
-            // The month comes from hftbAz, or from today's date when hftbTa is empty.
-            int Mounth = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(this.hftbTa.Text) ? ShamsiDate.Emrooz : hftbAz.Text);
+            // The month comes from hftbAz, or from today's date when hftbAz is empty.
+            int Mounth = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(this.hftbAz.Text) ? ShamsiDate.Emrooz : hftbAz.Text);
 
 
             #region Send Foroush
@@ -288,8 +288,8 @@ namespace Fenvonex
                     + "','" + ToSqlText(this.hDataGridView1[cShEgh1.Name, i].Value.MyCheckStringLength(16))
                     + "','" + ToSqlText(this.hDataGridView1[cShMelli1.Name, i].Value.MyCheckStringLength(11))
                     + "', " + hcKharidarType1Code
-                    + ", " + this.hDataGridView1[cOstanID1.Name, i].Value
-                    + ", " + this.hDataGridView1[cShahrestanID1.Name, i].Value
+                    + ", " + MyConvert.ToLong(this.hDataGridView1[cOstanID1.Name, i].Value)
+                    + ", " + MyConvert.ToLong(this.hDataGridView1[cShahrestanID1.Name, i].Value)
                     + ", " + 0//مشخص نشده
                     + " )";
 
