@@ -295,9 +295,9 @@ namespace Fenvonex
                 else
                 {
                     // A cleared Tafzil leaves the row on its Kol and Moein codes.
-                    kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
+                    var kft = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value);
-                    if (kol != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kol;
+                    if (kft != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kft;
                 }
             }
 
@@ -322,10 +322,10 @@ namespace Fenvonex
                 else
                 {
                     // A cleared Joz leaves the row on its Kol, Moein and Tafzil codes.
-                    kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
+                    var kfmt2 = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value) +
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Tafzil.Name].Value);
-                    if (kol != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kol;
+                    if (kfmt2 != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kfmt2;
                 }
             }
 
