@@ -42,10 +42,8 @@ namespace Fenvonex
                 for (int j = 0; j < arColumns.Length; j++)
                 {
                     var curColName = arColumns[j].Name;
-                    // Only values boxed as decimal count; an int, double or string value in the
-                    // cell is treated as 0 here, unlike the list-based overloads which convert
-                    // through MyToDecimal.
-                    arRes[j] += (Rows[i].Cells[curColName].Value as decimal?) ?? 0;
+                    // Values convert through MyToDecimal, like the list-based overloads.
+                    arRes[j] += Rows[i].Cells[curColName].Value.MyToDecimal();
                 }
             }
             for (int j = 0; j < arColumns.Length; j++)
@@ -179,10 +177,10 @@ namespace Fenvonex
             {
                 // Binding is suspended around the change because a bound row that is the current
                 // position cannot be hidden while the currency manager holds it.
-                var binding = curDgr?.DataGridView?.BindingContext[curDgr.DataGridView.DataSource] as CurrencyManager;
+                var binding = curDgr.DataGridView?.DataSource == null ? null : curDgr.DataGridView.BindingContext?[curDgr.DataGridView.DataSource] as CurrencyManager;
                 binding?.SuspendBinding();
-                curDgr.Visible = IsVis;
-                binding?.ResumeBinding();
+                try { curDgr.Visible = IsVis; }
+                finally { binding?.ResumeBinding(); }
             }
             catch { }
             // Returns the requested visibility, not whether the change took effect.
@@ -330,7 +328,8 @@ namespace Fenvonex
             {
                 LastSavedFirstDisplayedScrollingRowIndex = -1;
             }
-            // Despite the name, this resets the saved indexes to -1 and always returns -1.
+            // A negative value makes the setters save the current indexes (see LastSavedRowIndex);
+            // the call itself returns -1.
             return LastSavedRowIndex = -1;
         }
 
