@@ -499,17 +499,23 @@ namespace Fenvonex
             // Layout is suspended so the temporary loss of the current cell does not cause visible
             // relayout.
             SuspendLayout();
-            var tmpCurCell = base.CurrentCell;
-            // Clearing the current cell forces the pending edit to be committed before
-            // base.EndEdit runs.
-            base.CurrentCell = null;
             var Func3Return = default(bool);
-            Func3Return = base.EndEdit();
-            // The saved cell is put back so the user's position is kept. It is restored through
-            // CurrentCell, not base.CurrentCell.
-            CurrentCell = tmpCurCell;
-            ResumeLayout();
-            _EndEditInProgress = false;
+            try
+            {
+                var tmpCurCell = base.CurrentCell;
+                // Clearing the current cell forces the pending edit to be committed before
+                // base.EndEdit runs.
+                base.CurrentCell = null;
+                Func3Return = base.EndEdit();
+                // The saved cell is put back so the user's position is kept. It is restored through
+                // CurrentCell, not base.CurrentCell.
+                CurrentCell = tmpCurCell;
+            }
+            finally
+            {
+                ResumeLayout();
+                _EndEditInProgress = false;
+            }
 
             return Func3Return;
         }
@@ -524,13 +530,19 @@ namespace Fenvonex
             }
             _EndEditInProgress = true;
             SuspendLayout();
-            var tmpCurCell = base.CurrentCell;
-            base.CurrentCell = null;
             var Func4Return = default(bool);
-            Func4Return = base.EndEdit(context);
-            CurrentCell = tmpCurCell;
-            ResumeLayout();
-            _EndEditInProgress = false;
+            try
+            {
+                var tmpCurCell = base.CurrentCell;
+                base.CurrentCell = null;
+                Func4Return = base.EndEdit(context);
+                CurrentCell = tmpCurCell;
+            }
+            finally
+            {
+                ResumeLayout();
+                _EndEditInProgress = false;
+            }
 
             return Func4Return;
         }
