@@ -60,14 +60,13 @@ namespace Fenvonex
                     {
                         if (aControl.RequiredField) //For validation of jalali date/Time/TimeDuration formats
                         {
-                            // Only the date check passes dontThrowException: true; the time and
-                            // duration checks pass false, so an invalid time value may throw from
-                            // here instead of returning false.
+                            // All checks pass dontThrowException: true, so an invalid value
+                            // returns false here instead of throwing.
                             if (aControl.TextDataType == hTextBox.htbDataType.Tarikh   && !ShamsiDate.IsShamsiDate(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: true, devAssertEnabled: true) || 
-                                aControl.TextDataType == hTextBox.htbDataType.Time_HHMM && !ShamsiDate.IsTime_HM(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: false, devAssertEnabled: true) ||
-                                aControl.TextDataType == hTextBox.htbDataType.Time_HHMMSS && !ShamsiDate.IsTime_HMS(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: false, devAssertEnabled: true) ||
-                                aControl.TextDataType == hTextBox.htbDataType.TimeDuration_HHMM && !ShamsiDate.IsTimeDuration_HM(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: false, devAssertEnabled: true) ||
-                                aControl.TextDataType == hTextBox.htbDataType.TimeDuration_HHMMSS && !ShamsiDate.IsTimeDuration_HMS(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: false, devAssertEnabled: true))
+                                aControl.TextDataType == hTextBox.htbDataType.Time_HHMM && !ShamsiDate.IsTime_HM(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: true, devAssertEnabled: true) ||
+                                aControl.TextDataType == hTextBox.htbDataType.Time_HHMMSS && !ShamsiDate.IsTime_HMS(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: true, devAssertEnabled: true) ||
+                                aControl.TextDataType == hTextBox.htbDataType.TimeDuration_HHMM && !ShamsiDate.IsTimeDuration_HM(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: true, devAssertEnabled: true) ||
+                                aControl.TextDataType == hTextBox.htbDataType.TimeDuration_HHMMSS && !ShamsiDate.IsTimeDuration_HMS(aControl.InnerhTextBox.UnFormattedValue, dontThrowException: true, devAssertEnabled: true))
                                 
                             {
                                 aControl.InnerhTextBox.CheckContentWithDataType(true);
