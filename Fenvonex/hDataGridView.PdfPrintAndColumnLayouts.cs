@@ -384,15 +384,16 @@ namespace Fenvonex
         #region public void SetColumnStyles(DataGridView DgvTgt = null)
         public void SetColumnStyles(DataGridView DgvTgt = null)
         {
+            var Dgv = DgvTgt ?? this;
             if ((DgvTgt ?? this) == this)
                 _ColumnStyleSetComplete = true;
             // Users can resize and reorder columns only when the grid has a DataSource.
-            this.AllowUserToResizeColumns = this.AllowUserToOrderColumns = this.DataSource != null;
+            Dgv.AllowUserToResizeColumns = Dgv.AllowUserToOrderColumns = Dgv.DataSource != null;
             // Auto-sizing is turned off so the restored or user-set widths are not recalculated.
-            this.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            Dgv.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             // All is used only to visit every column. The lambda always returns true, so no column
             // is skipped.
-            this.Columns.Cast<DataGridViewColumn>().All(x =>
+            Dgv.Columns.Cast<DataGridViewColumn>().All(x =>
             {
                 // Fill columns keep their auto-size mode. Only visible, non-Fill columns are made
                 // resizable.
