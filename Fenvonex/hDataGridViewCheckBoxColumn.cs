@@ -155,6 +155,8 @@ namespace Fenvonex
 			c.ShowCheckAllInColumnHeader = this.ShowCheckAllInColumnHeader;
 			c.DefaultFocusColumn = this.DefaultFocusColumn;
 			c.TabStop = this.TabStop;
+			c.DefaultValue = this.DefaultValue;
+			c._CheckAllCheckBoxStatus = this._CheckAllCheckBoxStatus;
 			return c;
 		}
 
