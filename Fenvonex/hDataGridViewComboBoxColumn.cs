@@ -187,6 +187,10 @@ namespace Fenvonex
             srcDataGridViewColumn.AutoCompleteMode = this.AutoCompleteMode;
             srcDataGridViewColumn.AutoCompleteSource = this.AutoCompleteSource;
 
+            srcDataGridViewColumn.DefaultNewRowValueDataSrcIdx = this.DefaultNewRowValueDataSrcIdx;
+            srcDataGridViewColumn.DefaultNewRowValueID = this.DefaultNewRowValueID;
+            srcDataGridViewColumn.DefaultNewRowValueName = this.DefaultNewRowValueName;
+
 
             return srcDataGridViewColumn;
         }
