@@ -356,7 +356,7 @@ namespace Fenvonex
                 // left untouched.
                 for (int i = 6; i < chEnabled.lstRelCtl4PrpEnabled.Count; i++)
                 {
-                    if (chEnabled.lstRelCtl4PrpEnabled[i] == null)
+                    if (chEnabled.lstRelCtl4PrpEnabled[i] != null)
                     {
                         chEnabled.SetRelatedControlsPropertiesEnabled(chEnabled.lstRelCtl4PrpEnabled[i], true);
                         chEnabled.lstRelCtl4PrpEnabled[i] = null;
@@ -468,7 +468,7 @@ namespace Fenvonex
             // Navigation keys are released before the calendar hides, so arrow keys edit the date
             // again.
             this.InnerhTextBox._SuspendTaghvimNavigationKeys = false;
-            _PersianMonthView.Hide();
+            _PersianMonthView?.Hide();
         }
         #endregion
 
