@@ -30,6 +30,7 @@ namespace Fenvonex
             // the plain ShowDialog path all leave the ID empty rather than holding a previous
             // item's ID.
             _NewCreatedItemID = "";
+            string typedText = InnerhTextBox.Text;
             // If the button should not be shown for the current list, nothing is opened and the
             // field is left as it is.
             if (!CheckNewButtonVisiblity())
@@ -64,7 +65,7 @@ namespace Fenvonex
                         string Desvalue = InnerhTextBox.Text;
                         // The field stays empty while the dialog is open, and text is only written
                         // back after the dialog returns. If anything throws from here on, the
-                        // catch leaves the field blank.
+                        // catch puts the typed text back and shows the error.
                         InnerhTextBox.Text = "";
                         // GetMethod with a name alone finds only a public method and throws
                         // AmbiguousMatchException if the form has overloads of it. That case is
@@ -112,6 +113,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else
@@ -157,6 +159,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
             }
@@ -204,6 +207,7 @@ namespace Fenvonex
                 }
                 catch (Exception ex)
                 {
+                    ShowNewItemError(typedText, ex);
                 }
             }
             else if (ListControl is SelectionMoshtari && ((SelectionMoshtari)ListControl).ListFillType == SelectionMoshtari.enumFillType.RizMoshtari)
@@ -246,6 +250,7 @@ namespace Fenvonex
                 }
                 catch (Exception ex)
                 {
+                    ShowNewItemError(typedText, ex);
                     
                 }
             }
@@ -300,6 +305,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesab.enumHesabListType.Kol)
@@ -344,6 +350,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesab.enumHesabListType.Moein)
@@ -386,6 +393,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesab.enumHesabListType.Tafzil)
@@ -429,6 +437,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (MyConvert.Between(SelT.HesabListType, SelectionHesab.enumHesabListType.Joz01, SelectionHesab.enumHesabListType.Joz13, true) == true)
@@ -472,6 +481,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesab.enumHesabListType.AllHesabs)
@@ -514,6 +524,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesab.enumHesabListType.UsableHesabs)
@@ -555,6 +566,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
             }
@@ -607,6 +619,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesabByRadif.SelectionHesabByRadifType.Moein)
@@ -648,6 +661,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesabByRadif.SelectionHesabByRadifType.Tafzil)
@@ -688,6 +702,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesabByRadif.SelectionHesabByRadifType.Joz)
@@ -728,6 +743,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesabByRadif.SelectionHesabByRadifType.UsableHesabFromKol)
@@ -770,6 +786,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.HesabListType == SelectionHesabByRadif.SelectionHesabByRadifType.UsableHesabFromMoein)
@@ -812,6 +829,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
             }
@@ -859,6 +877,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 // 'فرم گزارش هزینه ها کلیه هزینه ها
@@ -902,6 +921,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
 
@@ -947,6 +967,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
 
@@ -994,6 +1015,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                             
@@ -1035,6 +1057,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else if (SelT.TableToShow == SelectionGeneral.enumTableToShow.HaghOlAmalKar)
@@ -1075,6 +1098,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
 
@@ -1117,6 +1141,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
 
@@ -1159,6 +1184,7 @@ namespace Fenvonex
                     }
                     catch (Exception ex)
                     {
+                        ShowNewItemError(typedText, ex);
                     }
                 }
                 else
@@ -1177,6 +1203,13 @@ namespace Fenvonex
         }
 
 
+
+        private void ShowNewItemError(string typedText, Exception ex)
+        {
+            if (InnerhTextBox.Text == "")
+                InnerhTextBox.Text = typedText;
+            MyMessageBox.ShowException(ex.InnerException ?? ex);
+        }
 
         #endregion dot_net_bar_form
     }
