@@ -472,7 +472,7 @@ namespace Fenvonex
             get { return _CheckBoxVisible; }
             // A hidden checkbox forces Checked to true, so the unchecked state exists only while
             // the checkbox is shown.
-            set { chEnabled.Visible = _CheckBoxVisible = value; lblCaption.Visible = !value; chEnabled.Checked = (_CheckBoxVisible ? chEnabled.Checked : true); if (_CheckBoxVisible) { chEnabled.AutoGetValueFromDatabase = AutoGetValueFromRegistery; } }
+            set { chEnabled.Visible = _CheckBoxVisible = value; lblCaption.Visible = !value; chEnabled.Checked = (_CheckBoxVisible ? chEnabled.Checked : true); if (_CheckBoxVisible) { chEnabled.AutoGetValueFromDatabase = AutoGetValueFromRegistery; } CheckCaptionVisiblity(); }
         }
         private bool _CheckBoxVisible;
 
