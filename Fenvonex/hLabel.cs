@@ -306,6 +306,8 @@ namespace Fenvonex
                 ResetTools();
             }
         }
+        Rectangle _ButtonRegionRect;
+        int _ButtonRegionRound = -1;
         int _ButtonPadding;
         [DefaultValue(0)]
         public int ButtonPadding
@@ -359,9 +361,6 @@ namespace Fenvonex
                 // is large enough, the width or height can reach zero or go negative.
                 using (GraphicsPath path = RoundedRectangle.Create(ButtonPadding, ButtonPadding,
                     this.Width - ButtonPadding * 2 - 1, this.Height - ButtonPadding * 2 - 1, ButtonRoundAmount))
-                using (Region region = new Region(RoundedRectangle.Create(ClientRectangle.X + ButtonPadding,
-                    ClientRectangle.Y + ButtonPadding, ClientRectangle.Width - ButtonPadding * 2,
-                    ClientRectangle.Height - ButtonPadding * 2, ButtonRoundAmount)))
                 using (PathGradientBrush pthGrBrush = new PathGradientBrush(path))
                 {
                     // The gradient runs from white at the centre of the client area out to the
@@ -372,11 +371,24 @@ namespace Fenvonex
                     using (Pen pn = new Pen(Color.DarkGray, 2) { Alignment = PenAlignment.Center })
                     using (Pen pn2 = new Pen(Color.Gray, 2) { Alignment = PenAlignment.Center })
                     {
-                        // The control's Region is clipped to the rounded shape on every paint, so
-                        // the square corners outside the button are not drawn. The region is built
+                        // The control's Region is clipped to the rounded shape whenever its size,
+                        // padding or rounding changes, so the square corners outside the button
+                        // are not drawn. The region is built
                         // from ClientRectangle without the -1 that the drawn path uses, so the
                         // 2-pixel border is not cut off on the right and bottom.
-                        this.Region = region;
+                        Rectangle regionRect = new Rectangle(ClientRectangle.X + ButtonPadding,
+                            ClientRectangle.Y + ButtonPadding, ClientRectangle.Width - ButtonPadding * 2,
+                            ClientRectangle.Height - ButtonPadding * 2);
+                        if (this.Region == null || regionRect != _ButtonRegionRect || ButtonRoundAmount != _ButtonRegionRound)
+                        {
+                            _ButtonRegionRect = regionRect;
+                            _ButtonRegionRound = ButtonRoundAmount;
+                            using (GraphicsPath regionPath = RoundedRectangle.Create(regionRect.X, regionRect.Y,
+                                regionRect.Width, regionRect.Height, ButtonRoundAmount))
+                            {
+                                this.Region = new Region(regionPath);
+                            }
+                        }
                         if (this.IsMouseOverControl() == true)
                         {
                             pthGrBrush.SurroundColors = new Color[] { Color.LightGray };
