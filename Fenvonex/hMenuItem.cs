@@ -921,10 +921,10 @@ namespace Fenvonex
 
         [DefaultValue(true), Category("Appearance"), Description("Keeps menu open after checkable Item clicked.")]
         public bool CheckableItemDontCloseOnClick { get; set; } = true;
-        private static bool _CheckableItemDontCloseOnClick_InitDone = false;
+        private bool _CheckableItemDontCloseOnClick_InitDone = false;
         /// <summary>
-        /// The flag is static, so across all instances only the first checkable item clicked
-        /// subscribes a Closing handler, and only once. That handler cancels the close only while
+        /// The flag is per item, so each checkable item subscribes a Closing handler on its first
+        /// click, and only once. That handler cancels the close only while
         /// its own item is selected and the close reason is an item click.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
