@@ -478,6 +478,7 @@ namespace Fenvonex
             {
                 EnableRelatedControl3.Enabled = Checked;
             }
+            SetRelatedControlsProperties();
         }
         private void hRadioButton_Paint(object sender, PaintEventArgs e)
         {
