@@ -649,7 +649,7 @@ namespace Fenvonex
             // take the value.
             return TargetCtl.Where(x => x != null).Select(
                     x => SetRelatedControlsProperties4Ctl(x, PropertyName, ValToSet)
-                ).Any(x => !x);
+                ).ToList().Any(x => !x);
         }//End of SetRelatedControlsProperties4Lst
 
         public bool SetRelatedControlsProperties4Obj(object TargetCtlOrArray, string PropertyName, object ValToSet)
@@ -669,9 +669,9 @@ namespace Fenvonex
             // instead.
             if (Globals.IsDesignMode) { return false; }
             return SetRelatedControlsPropertiesEnabled(curCtl, ValToSet)
-                   || SetRelatedControlsPropertiesDisable(curCtl, ValToSet)
-                   || SetRelatedControlsPropertiesReadOnly(curCtl, ValToSet)
-                   || SetRelatedControlsPropertiesVisible(curCtl, ValToSet);
+                   | SetRelatedControlsPropertiesDisable(curCtl, ValToSet)
+                   | SetRelatedControlsPropertiesReadOnly(curCtl, ValToSet)
+                   | SetRelatedControlsPropertiesVisible(curCtl, ValToSet);
         }//End of SetRelatedControlsProperties
 
         public bool SetRelatedControlsPropertiesEnabled(Control curCtl = null, object ValToSet = null)
