@@ -2373,8 +2373,8 @@ namespace Fenvonex
                 sign = StrVal[0].ToString();
                 StrVal = StrVal.Remove(0, 1);
             }
-            // The split uses the culture decimal separator captured at construction, but the join
-            // below always writes '.'.
+            // The split uses the culture decimal separator captured at construction, and the join
+            // below writes the same separator.
             var spltd = StrVal.Split(DecimalSeprator);
             var xDec = spltd.FirstOrDefault();
             var yDec = spltd.ElementAtOrDefault(1);
@@ -2385,7 +2385,7 @@ namespace Fenvonex
                 if (yDec.Length > DataTypeDecimalPointsMaxCount) {
                     yDec = yDec.Substring(0, DataTypeDecimalPointsMaxCount);
                 }
-                strret += "." + yDec;
+                strret += DecimalSeprator + yDec;
             }
             return strret;
         }
@@ -2725,7 +2725,7 @@ namespace Fenvonex
         /// </summary>
         protected override void OnPreviewKeyDown(PreviewKeyDownEventArgs e)
         {
-            if (e.KeyCode.HasFlag(Keys.Enter) && TextChangedAfter != null && __TextChangedAfterTimerRunnting)
+            if (e.KeyCode == Keys.Enter && TextChangedAfter != null && __TextChangedAfterTimerRunnting)
                 CheckAndCallTextChangedAfterEvent(true);
 
             base.OnPreviewKeyDown(e);
@@ -3251,7 +3251,7 @@ namespace Fenvonex
                     e.SuppressKeyPress = e.Handled = true;
                     return;
                 }
-            } else if (FocusKeys == enumFocusKeys.UpDown || FocusKeys == enumFocusKeys.All) {
+            } else if ((FocusKeys == enumFocusKeys.UpDown || FocusKeys == enumFocusKeys.All) && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)) {
                 if (e.KeyCode == Keys.Down) {
                     _FocusLeaving = true;
                     System.Windows.Forms.SendKeys.Send("{TAB}");
