@@ -1038,6 +1038,8 @@ namespace POS_PC
             }
             catch (TimeoutException ) { POS_PC_Serial_PORT.Close(); return return_codes.ERR_POS_CARD_SWIPE_FAILED; }     //it may be timeout or no response from POS terminal !!
             catch (InvalidOperationException ) { POS_PC_Serial_PORT.Close(); return return_codes.ERR_PC_PORT_OPEN_FAILED; }
+            catch (FormatException ) { POS_PC_Serial_PORT.Close(); return return_codes.ERR_PC_INVALID_REC_SIZE; }
+            catch (ArgumentOutOfRangeException ) { POS_PC_Serial_PORT.Close(); return return_codes.ERR_PC_INVALID_REC_SIZE; }
         }
 
 
