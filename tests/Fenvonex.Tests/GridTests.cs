@@ -345,6 +345,34 @@ namespace Fenvonex.Tests
             });
         }
 
+        // A grid sums a column over a range of rows (CalcColumnSum(start, end, columns)) whatever number its cells hold: an
+        // int, a double and a number's text count as the list-based sums count them (they counted 0).
+        [Fact]
+        public void GridSumsARangeOfIntDoubleAndTextValues()
+        {
+            var g = new hDataGridView { AllowUserToAddRows = false };
+            g.Columns.Add("Mablagh", "مبلغ");
+            foreach (var v in new object[] { 2, 1.5, "3", null }) g.Rows.Add(v);
+            Assert.Equal(6.5m, g.CalcColumnSum(-1, -1, "Mablagh")[g.Columns["Mablagh"]]);
+        }
+
+        // Enter in an empty required time cell of a grid flags the cell, as in a required date cell (the time check threw
+        // a FormatException out of the grid's key handling).
+        [Fact]
+        public void GridEnterInAnEmptyRequiredTimeCellFlagsIt()
+        {
+            using (var f = new Form())
+            {
+                var g = new hDataGridView { Dock = DockStyle.Fill };
+                f.Controls.Add(g);
+                g.Columns.Add(new hDataGridViewColumn { Name = "Saat", DataType = hTextBox.htbDataType.Time_HHMM, RequiredField = true });
+                f.Show(); Pump();
+                var shown = Dialogs.During(() => { ClickCell(g, 0, 0); g.BeginEdit(true); Key(g, Keys.Return); });
+                Assert.Contains(shown, m => m.Contains("هیچ داده معتبری"));
+                f.Close();
+            }
+        }
+
         static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
     }
 }
