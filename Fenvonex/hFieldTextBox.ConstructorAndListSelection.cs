@@ -36,7 +36,7 @@ namespace Fenvonex
             {
                 // Enter acts like Tab when TextAdvaceFocusOnEnterKey is set, and Shift+Enter moves
                 // backward. It applies only while the user control itself holds focus.
-                if (eva.KeyCode.HasFlag(Keys.Return) && base.Focused && TextAdvaceFocusOnEnterKey)
+                if (eva.KeyCode == Keys.Return && base.Focused && TextAdvaceFocusOnEnterKey)
                     SendKeysSendTab(eva.Shift);
             };
 
