@@ -24,6 +24,39 @@ namespace Fenvonex.Tests
             Assert.Equal(FarsiLibrary.Utils.PersianDate.Now.ToString(), ShamsiDate.Emrooz);
         }
 
+        // Under the Persian culture (decimal separator '/', group separator ',') an amount typed with a fraction keeps its
+        // value: the box shows the culture's separators, so its Text reads back the number typed.
+        [Fact]
+        public void NumericFieldKeepsTheFractionUnderThePersianCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fa-IR");
+            try
+            {
+                var tb = new hTextBox { DataType = hTextBox.htbDataType.Numeric, DataTypeDecimalPointsMaxCount = 2 };
+                tb.Text = "1234/5";
+                Assert.Equal("1234/5", tb.Text);
+                Assert.Equal(1234.5m, tb.NumericValue);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        // While the box waits to raise TextChangedAfter, a letter key (M, whose code holds the bits of Enter) does not
+        // raise it early; Enter does.
+        [Fact]
+        public void TextChangedAfterWaitsOnLettersAndFiresOnEnter()
+        {
+            var tb = new hTextBox { TextChangedAfterTimeOut = 60000 };
+            int fired = 0;
+            tb.TextChangedAfter += (s, e) => fired++;
+            tb.Text = "ab";
+            var preview = typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            preview.Invoke(tb, new object[] { new PreviewKeyDownEventArgs(Keys.M) });
+            Assert.Equal(0, fired);
+            preview.Invoke(tb, new object[] { new PreviewKeyDownEventArgs(Keys.Enter) });
+            Assert.Equal(1, fired);
+        }
+
         // A grid sums a column over all rows or over the rows a condition picks (empty cells count as 0).
         [Fact]
         public void GridSumsColumn()
