@@ -1014,10 +1014,12 @@ namespace Fenvonex
                 if (_CheckBoxVisible)
                 {
                     lblCaption.Cursor = Cursors.Hand;
+                    lblCaption.Click -= LblCaptions_ForCheckBox_Click;
                     lblCaption.Click += LblCaptions_ForCheckBox_Click;
                     if (__lblCaptionAfter != null)
                     {
                         __lblCaptionAfter.Cursor = Cursors.Hand;
+                        __lblCaptionAfter.Click -= LblCaptions_ForCheckBox_Click;
                         __lblCaptionAfter.Click += LblCaptions_ForCheckBox_Click;
                     }
                 }
