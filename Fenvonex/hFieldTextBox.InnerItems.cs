@@ -50,7 +50,7 @@ namespace Fenvonex
             {
                 _CheckBoxVisible = value;
                 this.SuspendLayout();
-                lblCaption.Visible = true;
+                lblCaption.Visible = __CaptionVisible;
                 chEnabled.Visible = _CheckBoxVisible;
                 // Hiding the check box forces it back to checked. Related controls are then not
                 // left locked by a box the user can no longer see or change.
