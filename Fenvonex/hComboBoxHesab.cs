@@ -1003,7 +1003,7 @@ namespace Fenvonex
             {
                 _CheckBoxVisible = value;
                 SuspendLayout();
-                lblCaption.Visible = true;
+                lblCaption.Visible = __CaptionVisible;
                 chEnabled.Visible = _CheckBoxVisible;
                 chEnabled.Checked = _CheckBoxVisible ? chEnabled.Checked : true;
                 // Re-applying the current mode registers the combo with the check box as soon as
