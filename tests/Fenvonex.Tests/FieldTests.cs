@@ -70,6 +70,25 @@ namespace Fenvonex.Tests
             Assert.Equal(3500.5m, dgv.CalcColumnSum("Mablagh"));
             Assert.Equal(2500.5m, dgv.CalcColumnSum("Mablagh", r => (string)r.Cells["Name"].Value == "ب"));
         }
+
+        // A field's check box: a click on the caption toggles it once, even when CheckBoxVisible was set twice; a caption
+        // hidden before CheckBoxVisible is set (the designer's order) stays hidden; in read-only mode an unchecked box
+        // leaves the text box enabled (read-only) instead of disabled.
+        [Fact]
+        public void FieldCheckBoxFollowsCaptionAndMode()
+        {
+            var f = new hFieldTextBox { Caption = "از تاریخ", CheckBoxVisible = true };
+            f.CheckBoxVisible = true;
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f.InsidelblCaption, new object[] { System.EventArgs.Empty });
+            Assert.False(f.Checked);
+
+            Assert.False(new hFieldTextBox { Caption = "تا تاریخ", CaptionVisible = false, CheckBoxVisible = true }.InsidelblCaption.Visible);
+            Assert.False(new hFieldTextBoxMoshtari { CaptionVisible = false, CheckBoxVisible = true }.chEnabled.Visible);
+
+            var r = new hFieldTextBox { CheckBoxVisible = true, Checked = false, CheckBoxSetsReadOnly = true };
+            Assert.True(r.InnerhTextBox.Enabled);
+            Assert.True(r.InnerhTextBox.ReadOnly);
+        }
     }
 
     /// <summary>An account field (hFieldTextBoxHesab) finds the account by its code in the company database.</summary>
