@@ -89,6 +89,54 @@ namespace Fenvonex.Tests
             Assert.True(r.InnerhTextBox.Enabled);
             Assert.True(r.InnerhTextBox.ReadOnly);
         }
+
+        // Checking a radio button enables all nine linked controls and disables the reverse-linked ones.
+        [Fact]
+        public void RadioButtonSetsAllLinkedControls()
+        {
+            var rb = new hRadioButton();
+            var linked = new TextBox { Enabled = false };
+            var reverse = new TextBox();
+            rb.EnableRelatedControl4 = linked;
+            rb.ReverseEnableRelatedControl1 = reverse;
+            rb.Checked = true;
+            Assert.True(linked.Enabled);
+            Assert.False(reverse.Enabled);
+        }
+
+        // A switch sets every linked control of every group, though a button of the read-only group has no ReadOnly.
+        [Fact]
+        public void SwitchSetsAllLinkedControls()
+        {
+            var sw = new hSwitchButton();
+            var tb = new TextBox();
+            var lbl = new Label();
+            sw.ReadOnlyRelatedControl1 = new Button();
+            sw.ReadOnlyRelatedControl2 = tb;
+            sw.VisibleRelatedControl1 = lbl;
+            sw.Value = true;
+            Assert.False(tb.ReadOnly);
+            Assert.True(lbl.Visible);
+        }
+
+        // A button-style label keeps a live clip region that follows its size, so it paints again after a resize.
+        [Fact]
+        public void ButtonStyleLabelKeepsItsRegionAcrossResize()
+        {
+            using (var frm = new Form())
+            {
+                var lbl = new hLabel { ButtonStyle = true, Size = new System.Drawing.Size(100, 30) };
+                frm.Controls.Add(lbl);
+                frm.Show();
+                foreach (int width in new[] { 100, 120 })
+                {
+                    lbl.Width = width;
+                    for (int i = 0; i < 25; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    using (var g = lbl.CreateGraphics())
+                        Assert.Equal(width, lbl.Region.GetBounds(g).Width);
+                }
+            }
+        }
     }
 
     /// <summary>An account field (hFieldTextBoxHesab) finds the account by its code in the company database.</summary>
