@@ -1003,7 +1003,7 @@ namespace Fenvonex
             {
                 _CheckBoxVisible = value;
                 SuspendLayout();
-                lblCaption.Visible = true;
+                lblCaption.Visible = __CaptionVisible;
                 chEnabled.Visible = _CheckBoxVisible;
                 chEnabled.Checked = _CheckBoxVisible ? chEnabled.Checked : true;
                 // Re-applying the current mode registers the combo with the check box as soon as
@@ -1014,10 +1014,12 @@ namespace Fenvonex
                 if (_CheckBoxVisible)
                 {
                     lblCaption.Cursor = Cursors.Hand;
+                    lblCaption.Click -= LblCaptions_ForCheckBox_Click;
                     lblCaption.Click += LblCaptions_ForCheckBox_Click;
                     if (__lblCaptionAfter != null)
                     {
                         __lblCaptionAfter.Cursor = Cursors.Hand;
+                        __lblCaptionAfter.Click -= LblCaptions_ForCheckBox_Click;
                         __lblCaptionAfter.Click += LblCaptions_ForCheckBox_Click;
                     }
                 }

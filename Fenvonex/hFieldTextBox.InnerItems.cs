@@ -50,7 +50,7 @@ namespace Fenvonex
             {
                 _CheckBoxVisible = value;
                 this.SuspendLayout();
-                lblCaption.Visible = true;
+                lblCaption.Visible = __CaptionVisible;
                 chEnabled.Visible = _CheckBoxVisible;
                 // Hiding the check box forces it back to checked. Related controls are then not
                 // left locked by a box the user can no longer see or change.
@@ -67,10 +67,12 @@ namespace Fenvonex
                 if (_CheckBoxVisible)
                 {
                     lblCaption.Cursor = Cursors.Hand;
+                    lblCaption.Click -= LblCaptions_ForCheckBox_Click;
                     lblCaption.Click += LblCaptions_ForCheckBox_Click;
                     if (__lblCaptionAfter != null)
                     {
                         __lblCaptionAfter.Cursor = Cursors.Hand;
+                        __lblCaptionAfter.Click -= LblCaptions_ForCheckBox_Click;
                         __lblCaptionAfter.Click += LblCaptions_ForCheckBox_Click;
                     }
                 }

@@ -24,6 +24,39 @@ namespace Fenvonex.Tests
             Assert.Equal(FarsiLibrary.Utils.PersianDate.Now.ToString(), ShamsiDate.Emrooz);
         }
 
+        // Under the Persian culture (decimal separator '/', group separator ',') an amount typed with a fraction keeps its
+        // value: the box shows the culture's separators, so its Text reads back the number typed.
+        [Fact]
+        public void NumericFieldKeepsTheFractionUnderThePersianCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fa-IR");
+            try
+            {
+                var tb = new hTextBox { DataType = hTextBox.htbDataType.Numeric, DataTypeDecimalPointsMaxCount = 2 };
+                tb.Text = "1234/5";
+                Assert.Equal("1234/5", tb.Text);
+                Assert.Equal(1234.5m, tb.NumericValue);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        // While the box waits to raise TextChangedAfter, a letter key (M, whose code holds the bits of Enter) does not
+        // raise it early; Enter does.
+        [Fact]
+        public void TextChangedAfterWaitsOnLettersAndFiresOnEnter()
+        {
+            var tb = new hTextBox { TextChangedAfterTimeOut = 60000 };
+            int fired = 0;
+            tb.TextChangedAfter += (s, e) => fired++;
+            tb.Text = "ab";
+            var preview = typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            preview.Invoke(tb, new object[] { new PreviewKeyDownEventArgs(Keys.M) });
+            Assert.Equal(0, fired);
+            preview.Invoke(tb, new object[] { new PreviewKeyDownEventArgs(Keys.Enter) });
+            Assert.Equal(1, fired);
+        }
+
         // A grid sums a column over all rows or over the rows a condition picks (empty cells count as 0).
         [Fact]
         public void GridSumsColumn()
@@ -36,6 +69,73 @@ namespace Fenvonex.Tests
             dgv.Rows.Add("ج", null);
             Assert.Equal(3500.5m, dgv.CalcColumnSum("Mablagh"));
             Assert.Equal(2500.5m, dgv.CalcColumnSum("Mablagh", r => (string)r.Cells["Name"].Value == "ب"));
+        }
+
+        // A field's check box: a click on the caption toggles it once, even when CheckBoxVisible was set twice; a caption
+        // hidden before CheckBoxVisible is set (the designer's order) stays hidden; in read-only mode an unchecked box
+        // leaves the text box enabled (read-only) instead of disabled.
+        [Fact]
+        public void FieldCheckBoxFollowsCaptionAndMode()
+        {
+            var f = new hFieldTextBox { Caption = "از تاریخ", CheckBoxVisible = true };
+            f.CheckBoxVisible = true;
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f.InsidelblCaption, new object[] { System.EventArgs.Empty });
+            Assert.False(f.Checked);
+
+            Assert.False(new hFieldTextBox { Caption = "تا تاریخ", CaptionVisible = false, CheckBoxVisible = true }.InsidelblCaption.Visible);
+            Assert.False(new hFieldTextBoxMoshtari { CaptionVisible = false, CheckBoxVisible = true }.chEnabled.Visible);
+
+            var r = new hFieldTextBox { CheckBoxVisible = true, Checked = false, CheckBoxSetsReadOnly = true };
+            Assert.True(r.InnerhTextBox.Enabled);
+            Assert.True(r.InnerhTextBox.ReadOnly);
+        }
+
+        // Checking a radio button enables all nine linked controls and disables the reverse-linked ones.
+        [Fact]
+        public void RadioButtonSetsAllLinkedControls()
+        {
+            var rb = new hRadioButton();
+            var linked = new TextBox { Enabled = false };
+            var reverse = new TextBox();
+            rb.EnableRelatedControl4 = linked;
+            rb.ReverseEnableRelatedControl1 = reverse;
+            rb.Checked = true;
+            Assert.True(linked.Enabled);
+            Assert.False(reverse.Enabled);
+        }
+
+        // A switch sets every linked control of every group, though a button of the read-only group has no ReadOnly.
+        [Fact]
+        public void SwitchSetsAllLinkedControls()
+        {
+            var sw = new hSwitchButton();
+            var tb = new TextBox();
+            var lbl = new Label();
+            sw.ReadOnlyRelatedControl1 = new Button();
+            sw.ReadOnlyRelatedControl2 = tb;
+            sw.VisibleRelatedControl1 = lbl;
+            sw.Value = true;
+            Assert.False(tb.ReadOnly);
+            Assert.True(lbl.Visible);
+        }
+
+        // A button-style label keeps a live clip region that follows its size, so it paints again after a resize.
+        [Fact]
+        public void ButtonStyleLabelKeepsItsRegionAcrossResize()
+        {
+            using (var frm = new Form())
+            {
+                var lbl = new hLabel { ButtonStyle = true, Size = new System.Drawing.Size(100, 30) };
+                frm.Controls.Add(lbl);
+                frm.Show();
+                foreach (int width in new[] { 100, 120 })
+                {
+                    lbl.Width = width;
+                    for (int i = 0; i < 25; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    using (var g = lbl.CreateGraphics())
+                        Assert.Equal(width, lbl.Region.GetBounds(g).Width);
+                }
+            }
         }
     }
 
