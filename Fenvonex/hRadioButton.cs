@@ -466,18 +466,6 @@ namespace Fenvonex
                 ForeColor = TextColorForUnchecked;
             }
             //--
-            if (EnableRelatedControl1 != null)
-            {
-                EnableRelatedControl1.Enabled = Checked;
-            }
-            if (EnableRelatedControl2 != null)
-            {
-                EnableRelatedControl2.Enabled = Checked;
-            }
-            if (EnableRelatedControl3 != null)
-            {
-                EnableRelatedControl3.Enabled = Checked;
-            }
             SetRelatedControlsProperties();
         }
         private void hRadioButton_Paint(object sender, PaintEventArgs e)
