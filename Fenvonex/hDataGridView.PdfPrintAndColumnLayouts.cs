@@ -385,7 +385,7 @@ namespace Fenvonex
         public void SetColumnStyles(DataGridView DgvTgt = null)
         {
             var Dgv = DgvTgt ?? this;
-            if ((DgvTgt ?? this) == this)
+            if (Dgv == this)
                 _ColumnStyleSetComplete = true;
             // Users can resize and reorder columns only when the grid has a DataSource.
             Dgv.AllowUserToResizeColumns = Dgv.AllowUserToOrderColumns = Dgv.DataSource != null;
