@@ -43,14 +43,14 @@ namespace PrileTor
 			{
 				// A second argument of "root" sets the root flag for the licence.
 				new License().SetLicOnHDW("please", arArgs.Length >= 2 && strArg2 == "root", null);
-				new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+				new MyFunctions().ApplicationExit(null, true);
 				return;
 			}
 
 			if ((new[] { "licc" }).Contains(strArg1))
 			{
 				new License().SetLicOnDRV("please", arArgs.Length >= 2 && strArg2 == "root", null);
-				new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+				new MyFunctions().ApplicationExit(null, true);
 				return;
 			}
 
@@ -130,7 +130,7 @@ namespace PrileTor
 						if (intBeginAutoUpdateAppInstancesCount <= 1)
 						{
 							System.Diagnostics.Process.Start(Globals.LocalFilePath_Files_Fenvonex);
-							new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+							new MyFunctions().ApplicationExit(null, true);
 						}
 						else
 						{
@@ -150,7 +150,7 @@ namespace PrileTor
 								});
 							}
 
-							new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+							new MyFunctions().ApplicationExit(null, true);
 						}
 					}
 				}
@@ -167,7 +167,7 @@ namespace PrileTor
 				// The optional second argument is passed as-is and is not lower-cased; only .frx
 				// files are checked.
 				new hPrinting().CheckFrxFilesProblems(arArgs.Length >= 2 ? arArgs[1] : null, "*.frx");
-				new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+				new MyFunctions().ApplicationExit(null, true);
 				return;
 			}
 
@@ -187,7 +187,7 @@ namespace PrileTor
 					// handler and logged.
 					if (myargDbName.MyIsNEWS() || myargBackupPath.MyIsNEWS() || System.IO.Path.GetFullPath(myargBackupPath).MyIsNEWS())
 					{
-						new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+						new MyFunctions().ApplicationExit(null, true);
 						return;
 					}
 					else if (myargDbName.Equals("all"))
@@ -228,7 +228,7 @@ namespace PrileTor
 							}
 						}
 
-						new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+						new MyFunctions().ApplicationExit(null, true);
 						return;
 					}
 					else
@@ -255,7 +255,7 @@ namespace PrileTor
 							MyLoggerDoLog(string.Format("PrileTor :: backup :: {0} :: EXCEPTION : {1}", strMyDbName, ex));
 						}
 
-						new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+						new MyFunctions().ApplicationExit(null, true);
 					}
 				}
 				catch (Exception ex)
@@ -323,7 +323,7 @@ namespace PrileTor
 					}
 
 					// An empty or unknown option falls through to exit without any service action.
-					new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+					new MyFunctions().ApplicationExit(null, true);
 				}
 				catch (Exception ex)
 				{
@@ -335,7 +335,7 @@ namespace PrileTor
 				var myfrmUpgrade = new frmDetachAll(arArgs[0]);
 				myfrmUpgrade.DetachAllFenvonex(strArg1, true, true);
 
-				new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+				new MyFunctions().ApplicationExit(null, true);
 				return;
 			}
 			else
