@@ -194,8 +194,6 @@ namespace PrileTor
 					{
 						MyLoggerDoLog("PrileTor :: backup :: all :: Begin");
 
-						var myBackUpPath = myargBackupPath;
-
 						// Points the global connection at master on the chosen server before
 						// listing databases, because the password query below relies on this
 						// global connection.
@@ -218,7 +216,7 @@ namespace PrileTor
 								// inside one bracketed identifier. A missing password row gives
 								// null.
 								var strMyBackupPassword = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [" + strItemName.Replace("]", "]]") + "].[dbo].[Settings] WHERE [Name] LIKE 'BackUpFilePassword'", true, blMyIsNotQuiet: false)?.MyToString();
-								new BackUpRestore().DoBackUp(myBackUpPath, strItemName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
+								new BackUpRestore().DoBackUp(myargBackupPath, strItemName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
 
 								MyLoggerDoLog("PrileTor :: backup :: all :: " + strItemName + " :: Ended");
 							}
@@ -233,26 +231,23 @@ namespace PrileTor
 					}
 					else
 					{
-						var strMyDbName = myargDbName;
-						var strMyBackupPath = myargBackupPath;
-
 						try
 						{
 							MyLoggerDoLog("\r\n");
-							MyLoggerDoLog("PrileTor :: backup :: " + strMyDbName + " :: Begin");
+							MyLoggerDoLog("PrileTor :: backup :: " + myargDbName + " :: Begin");
 
 							var myOutputProgress = new frmProgress();
 							// Unlike the "all" branch, only the connection string is set here;
 							// Globals.SqlConnection is left as it was.
 							Globals.ConnectionString = new MySQLServerClass().GetNewSQLServerConStr(myargSqlServerAddress, "master");
-							var strMyBackupPassword = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [" + strMyDbName.Replace("]", "]]") + "].[dbo].[Settings] WHERE [Name] LIKE 'BackUpFilePassword'", true, blMyIsNotQuiet: false)?.MyToString();
-							new BackUpRestore().DoBackUp(strMyBackupPath, strMyDbName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
+							var strMyBackupPassword = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [" + myargDbName.Replace("]", "]]") + "].[dbo].[Settings] WHERE [Name] LIKE 'BackUpFilePassword'", true, blMyIsNotQuiet: false)?.MyToString();
+							new BackUpRestore().DoBackUp(myargBackupPath, myargDbName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
 
-							MyLoggerDoLog("PrileTor :: backup :: " + strMyDbName + " :: Ended");
+							MyLoggerDoLog("PrileTor :: backup :: " + myargDbName + " :: Ended");
 						}
 						catch (Exception ex)
 						{
-							MyLoggerDoLog(string.Format("PrileTor :: backup :: {0} :: EXCEPTION : {1}", strMyDbName, ex));
+							MyLoggerDoLog(string.Format("PrileTor :: backup :: {0} :: EXCEPTION : {1}", myargDbName, ex));
 						}
 
 						new MyFunctions().ApplicationExit(null, true);
