@@ -25,14 +25,14 @@ namespace Fenvonex
                 }
                 else if (args[0].ToLower() == "autorestore" || args[0].ToLower() == "ar")
                 {
-                        int x = MyExtensionMethods.MyToInt(Settings.GetSettingFromRegistery("SqlServerType", "0", true));
-                        string a = Settings.GetSettingFromRegistery("SqlServerAddress", Globals.BestLocalSqlServerInstance, true) ?? "";
+                        int intSqlServerType = MyExtensionMethods.MyToInt(Settings.GetSettingFromRegistery("SqlServerType", "0", true));
+                        string strSqlServerAddress = Settings.GetSettingFromRegistery("SqlServerAddress", Globals.BestLocalSqlServerInstance, true) ?? "";
                         // A non-zero server type with an address not starting with ".", "local" or
                         // "(local)" marks this machine as a workstation of a network server, so
                         // the upgrade is refused and nothing is restored.
-                        if (x != 0 && !a.StartsWith(".", StringComparison.InvariantCultureIgnoreCase) && !a.StartsWith("local", StringComparison.InvariantCultureIgnoreCase) && !a.StartsWith("(local)", StringComparison.InvariantCultureIgnoreCase))
+                        if (intSqlServerType != 0 && !strSqlServerAddress.StartsWith(".", StringComparison.InvariantCultureIgnoreCase) && !strSqlServerAddress.StartsWith("local", StringComparison.InvariantCultureIgnoreCase) && !strSqlServerAddress.StartsWith("(local)", StringComparison.InvariantCultureIgnoreCase))
                         {
-                            MyMessageBox.Shw("این سیستم به صورت یک ایستگاه کاری نرم افزار حاسب عمل می نماید و بنابراین نیاز به اعمال به روزرسانی دیتابیس برای این سیستم نمی باشد. به روزرسانی دیتابیس فقط برای سرور و سیستم های تک کاربره باید اجرا گردد." + "\n\nنوع اتصال : شبکه" + "\nآدرس سرور : " + a);
+                            MyMessageBox.Shw("این سیستم به صورت یک ایستگاه کاری نرم افزار حاسب عمل می نماید و بنابراین نیاز به اعمال به روزرسانی دیتابیس برای این سیستم نمی باشد. به روزرسانی دیتابیس فقط برای سرور و سیستم های تک کاربره باید اجرا گردد." + "\n\nنوع اتصال : شبکه" + "\nآدرس سرور : " + strSqlServerAddress);
                             return;
                         }
 
