@@ -969,8 +969,7 @@ namespace POS_PC
             //---------------------------------------------------------------------------
             if (CommuType.ToUpper() == "TCP/IP".ToUpper())
             {
-                return_codes DLLRet = TCPSocket_Listen();
-                return DLLRet;
+                return TCPSocket_Listen();
             }
             SerialPort POS_PC_Serial_PORT = new SerialPort(
                                             PC_PORT.PortName,
