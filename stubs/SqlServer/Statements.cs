@@ -220,17 +220,17 @@ namespace SqlServerStandIn
             }
             var rows = RunSql("SELECT params, body FROM __routines WHERE name=@n COLLATE NOCASE AND type='P'", new string[0].Concat(new[] { "@n" }).ToList().Select(x => x), out _, ("@n", name));
             if (rows == null || rows.Rows.Count == 0) throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
-            var v2 = new Dictionary<string, object>(); var types = new Dictionary<string, string>();
-            BindParams((string)rows.Rows[0][0], args, v2, types);
+            var values = new Dictionary<string, object>(); var types = new Dictionary<string, string>();
+            BindParams((string)rows.Rows[0][0], args, values, types);
             var savedV = vars; var savedT = varTypes; bool savedP = inProc; var savedR = returnValue;
-            vars = v2; varTypes = types; inProc = true; returnValue = null;
+            vars = values; varTypes = types; inProc = true; returnValue = null;
             try { var t = Lexer.Lex((string)rows.Rows[0][1]); int i = 0; while (i < t.Count) Stmt(t, ref i); }
             catch (ReturnSignal) { }
             finally { vars = savedV; varTypes = savedT; inProc = savedP; }
-            foreach (var kv in v2) outVars[kv.Key] = kv.Value;
+            foreach (var kv in values) outVars[kv.Key] = kv.Value;
             int rv = returnValue ?? 0; returnValue = savedR; return rv;
         }
-        void BindParams(string paramText, List<(string name, object val)> args, Dictionary<string, object> v2, Dictionary<string, string> types)
+        void BindParams(string paramText, List<(string name, object val)> args, Dictionary<string, object> values, Dictionary<string, string> types)
         {
             var decl = Tr.SplitTop(Lexer.Lex(paramText), ",").Where(x => x.Count > 0).ToList();
             for (int n = 0; n < decl.Count; n++)
@@ -240,7 +240,7 @@ namespace SqlServerStandIn
                 object val = eq < 0 ? null : Eval(d.Skip(eq + 1).Where(x => !x.Is("OUTPUT") && !x.Is("OUT")).ToList());
                 var given = args.FirstOrDefault(a => a.name != null && a.name.Equals(pn, StringComparison.OrdinalIgnoreCase));
                 if (given.name != null) val = given.val; else if (n < args.Count && args[n].name == null) val = args[n].val;
-                v2[pn] = val == null ? null : Fn.Cast(val, types[pn], null, 0);
+                values[pn] = val == null ? null : Fn.Cast(val, types[pn], null, 0);
             }
         }
 
@@ -256,10 +256,10 @@ namespace SqlServerStandIn
         }
         object CallUdf(string ps, string body, string ret, object[] a)
         {
-            var v2 = new Dictionary<string, object>(); var types = new Dictionary<string, string>();
-            BindParams(ps, a.Select(x => ((string)null, x is DBNull ? null : x)).ToList(), v2, types);
+            var values = new Dictionary<string, object>(); var types = new Dictionary<string, string>();
+            BindParams(ps, a.Select(x => ((string)null, x is DBNull ? null : x)).ToList(), values, types);
             var savedV = vars; var savedT = varTypes; bool savedP = inProc; var savedO = returnObj; var savedW = tw;
-            vars = v2; varTypes = types; inProc = true; returnObj = null; tw = new TokenWriter();
+            vars = values; varTypes = types; inProc = true; returnObj = null; tw = new TokenWriter();
             try { var t = Lexer.Lex(body); int i = 0; while (i < t.Count) Stmt(t, ref i); }
             catch (ReturnSignal) { }
             finally { vars = savedV; varTypes = savedT; inProc = savedP; tw = savedW; }

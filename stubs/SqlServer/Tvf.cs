@@ -59,10 +59,10 @@ namespace SqlServerStandIn
             if (q.Count > 0 && q[0].Is("RETURN")) q.RemoveAt(0);
             if (q.Count > 0 && q[0].Is("(") && Lexer.Close(q, 0) == q.Count - 1) q = q.Skip(1).Take(q.Count - 2).ToList();
             if (columnsOnly) q = L("SELECT * FROM (").Concat(q).Concat(L(") AS __tvf WHERE 1 = 0")).ToList();
-            var v2 = new Dictionary<string, object>(); var types = new Dictionary<string, string>();
-            BindParams((string)rows.Rows[0][0], args, v2, types);
+            var values = new Dictionary<string, object>(); var types = new Dictionary<string, string>();
+            BindParams((string)rows.Rows[0][0], args, values, types);
             var savedV = vars; var savedT = varTypes;
-            vars = v2; varTypes = types;
+            vars = values; varTypes = types;
             try { return Run(q, out _); }
             finally { vars = savedV; varTypes = savedT; }
         }
