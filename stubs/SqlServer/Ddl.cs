@@ -65,8 +65,8 @@ namespace SqlServerStandIn
                         int j = NameAt(t, i + 1, out var name);
                         string type = what.StartsWith("PROC") ? "P" : what == "FUNCTION" ? "FN" : "TR";
                         if (verb == "DROP") { foreach (var d in Tr.SplitTop(t.Skip(i + 1).ToList(), ",")) { NameAt(d, d[0].Is("IF") ? 2 : 0, out var n); RunSql("DELETE FROM __routines WHERE name=@n COLLATE NOCASE", new[] { "@n" }, out _, ("@n", n)); } return true; }
-                        int asAt = j; int d0 = 0;
-                        for (; asAt < t.Count; asAt++) { if (t[asAt].Is("(")) d0++; else if (t[asAt].Is(")")) d0--; else if (d0 == 0 && t[asAt].Is("AS") && type != "FN") break; else if (type == "FN" && d0 == 0 && t[asAt].Is("RETURNS")) break; }
+                        int asAt = j; int depth = 0;
+                        for (; asAt < t.Count; asAt++) { if (t[asAt].Is("(")) depth++; else if (t[asAt].Is(")")) depth--; else if (depth == 0 && t[asAt].Is("AS") && type != "FN") break; else if (type == "FN" && depth == 0 && t[asAt].Is("RETURNS")) break; }
                         var ps = t.Skip(j).Take(asAt - j).ToList(); if (ps.Count > 0 && ps[0].Is("(") && Lexer.Close(ps, 0) == ps.Count - 1) ps = ps.Skip(1).Take(ps.Count - 2).ToList();
                         while (ps.Count > 0 && ps.Last().Is("WITH") == false && (ps.Last().Is("RECOMPILE") || ps.Last().Is("ENCRYPTION"))) ps.RemoveAt(ps.Count - 1);
                         if (ps.Count > 0 && ps.Last().Is("WITH")) ps.RemoveAt(ps.Count - 1);
