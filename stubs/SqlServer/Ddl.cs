@@ -73,10 +73,10 @@ namespace SqlServerStandIn
                         var body = t.Skip(asAt + 1).ToList(); string returns = null;
                         if (type == "FN")
                         {
-                            int a2 = body.FindIndex(x => x.Is("AS") || x.Is("BEGIN") || x.Is("RETURN"));
-                            var rt = body.Take(a2).ToList(); int w = rt.FindIndex(x => x.Is("WITH")); if (w >= 0) rt = rt.Take(w).ToList();
+                            int bodyAt = body.FindIndex(x => x.Is("AS") || x.Is("BEGIN") || x.Is("RETURN"));
+                            var rt = body.Take(bodyAt).ToList(); int w = rt.FindIndex(x => x.Is("WITH")); if (w >= 0) rt = rt.Take(w).ToList();
                             returns = string.Join("", rt.Select(x => x.Is(",") ? ", " : x.S));
-                            body = body.Skip(body[a2].Is("AS") ? a2 + 1 : a2).ToList();
+                            body = body.Skip(body[bodyAt].Is("AS") ? bodyAt + 1 : bodyAt).ToList();
                             if (rt.Count > 0 && rt[0].Is("TABLE") || rt.Count > 0 && rt[0].Kind == K.Var) type = "TF";
                         }
                         RunSql("DELETE FROM __routines WHERE name=@n COLLATE NOCASE", new[] { "@n" }, out _, ("@n", name));
