@@ -409,7 +409,7 @@ namespace FastReport.Export.OoXML
                 foreach (var (name, text) in parts)
                     using (var w = new StreamWriter(z.CreateEntry(name).Open(), new UTF8Encoding(false))) w.Write(text);
         }
-        internal static string X(string s) => SecurityElement.Escape(s ?? "");
+        internal static string Esc(string s) => SecurityElement.Escape(s ?? "");
         internal const string Rels = "<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"{0}\"/></Relationships>";
     }
 
@@ -427,7 +427,7 @@ namespace FastReport.Export.OoXML
                 foreach (var cell in line)
                 {
                     bool num = decimal.TryParse(cell.Replace(",", ""), NumberStyles.Number, CultureInfo.InvariantCulture, out var d) && cell.Length < 16;
-                    rows.Append(num ? "<c t=\"n\"><v>" + d.ToString(CultureInfo.InvariantCulture) + "</v></c>" : "<c t=\"inlineStr\"><is><t xml:space=\"preserve\">" + Zip.X(cell) + "</t></is></c>");
+                    rows.Append(num ? "<c t=\"n\"><v>" + d.ToString(CultureInfo.InvariantCulture) + "</v></c>" : "<c t=\"inlineStr\"><is><t xml:space=\"preserve\">" + Zip.Esc(cell) + "</t></is></c>");
                 }
                 rows.Append("</row>");
             }
@@ -458,7 +458,7 @@ namespace FastReport.Export.OoXML
                     for (int k = 0; k < line.Count; k++)
                     {
                         if (k > 0) body.Append("<w:r><w:tab/></w:r>");
-                        body.Append("<w:r>").Append(rtl ? "<w:rPr><w:rtl/></w:rPr>" : "").Append("<w:t xml:space=\"preserve\">").Append(Zip.X(line[k].Text)).Append("</w:t></w:r>");
+                        body.Append("<w:r>").Append(rtl ? "<w:rPr><w:rtl/></w:rPr>" : "").Append("<w:t xml:space=\"preserve\">").Append(Zip.Esc(line[k].Text)).Append("</w:t></w:r>");
                     }
                     body.Append("</w:p>");
                 }
