@@ -112,10 +112,9 @@ namespace Fenvonex
             SuspendLayout();
 
             // q is the default item size from ContextMnu_DefSize4Itm_Calc; q1 is its height and
-            // caps each menu item, and q2 caps each separator.
+            // caps each menu item, and ContextMnu_MaxHeight4Sep caps each separator.
             var q = ContextMnu_DefSize4Itm_Calc;
             int q1 = q.Height;
-            int q2 = ContextMnu_MaxHeight4Sep;
             // Vertical padding of 4 above and below each separator, with none at the sides.
             var q4 = new Padding(0, 4, 0, 4);
 
@@ -153,7 +152,7 @@ namespace Fenvonex
             // DataGridViewTo... methods instead. The label calls these type 1 and type 2.
             miDgvMnuItmExport.DropDownItems.AddRange(new ToolStripItem[]
             {
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = q2, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_XLSX"
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " XLSX ", "\t/ اکسل 2007 به بالا", "\t: تیپ 1" })
                               , ___Symbol_File_XLS
@@ -186,7 +185,7 @@ namespace Fenvonex
                               , ___Symbol_File_XLS
                               , new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.ODSExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = q2, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_XML "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " XML  ", "\t/ فرمت ایـکس ام ال" })
                               , ___Symbol_File_XML
@@ -204,7 +203,7 @@ namespace Fenvonex
                               , ___Symbol_File_HTML
                               , new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.MHTExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = q2, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_Txt "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " Txt  ", "\t/ متن ساده ستون دار", "\t: تیپ 1" })
                               , ___Symbol_File_TXT2
@@ -218,7 +217,7 @@ namespace Fenvonex
                               , ___Symbol_File_JSON
                               , new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.JsonExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = q2, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_PDF "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " PDF  ", "\t/ پی دی اف اکروبات", "\t: تیپ 1" })
                               , ___Symbol_File_PDF
@@ -235,7 +234,7 @@ namespace Fenvonex
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " FPX  ", "\t/ فایل گزارش آماده" })
                               , ___Symbol_File_Doc ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.Prepared, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = q2, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_DOCX"
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " DOCX ", "\t/ ورد 2007 بـه بالا" })
                               , ___Symbol_File_WRD ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.Word2007Export, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
@@ -249,7 +248,7 @@ namespace Fenvonex
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " PPTX ", "\t/ پاور پویـنت 2007" })
                               , ___Symbol_File_PPT ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.PowerPoint2007Export, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = q2, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_DBF "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " DBF  ", "\t/ دیتابیس فرمت DBF" })
                               , ___Symbol_File_DB ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.DBFExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
@@ -266,7 +265,7 @@ namespace Fenvonex
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " LaTeX", "\t/ فرمت داده های چاپ" })
                               , ___Symbol_Print2, new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.LaTeXExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = q2, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_JPeG"
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " JPeG ", "\t/ فرمت تصویری جی پگ", "\t: تیپ 1/کامل"})
                               , ___Symbol_File_IMG
@@ -302,7 +301,7 @@ namespace Fenvonex
                         new hMenuItem("miDgvMnuItmExport_Frp_SVG "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " SVG  ", "\t/ فایل تصویر وکتور" })
                               , ___Symbol_File_IMG ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.SVGExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
-                        new hMenuSeparator() { AutoSize = true, MaximumHeight = q2, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparator() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
 
                         new hMenuItem("miDgvMnuItmExport_Frp_Prvw"
                               , "پیش نمایش قبل از ذخیره لیست\u200A با تیپ 1"
@@ -311,12 +310,12 @@ namespace Fenvonex
 
 
             // Every simple separator below is set up the same way: auto size, dark gray, padding
-            // q4 and height cap q2.
+            // q4 and height cap ContextMnu_MaxHeight4Sep.
             miDgvMnuSepSmplPrint.AutoSize = true;
             miDgvMnuSepSmplPrint.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplPrint.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplPrint)}";
             miDgvMnuSepSmplPrint.Padding = q4;
-            miDgvMnuSepSmplPrint.MaximumHeight = q2;
+            miDgvMnuSepSmplPrint.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
 
@@ -341,7 +340,7 @@ namespace Fenvonex
             // The drop-down order is: the print command, the four title boxes, then the layout
             // commands. ColLayoutsSavedByName_AddAsSubItems fills in the saved layouts each time
             // the drop-down opens, and miDgvMnuItmPrint_Layouts_Sep comes last.
-            miDgvMnuItmPrint.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmPrint_DoPrint, miDgvMnuSepSmplPrintTitles, miDgvMnuItmPrint_TopTitle, miDgvMnuItmPrint_SubTitle, miDgvMnuItmPrint_FoterTop, miDgvMnuItmPrint_FoterSub, new hMenuSeparator() {MaximumHeight = q2 }, miDgvMnuItmPrint_Layouts_Save, miDgvMnuItmPrint_Layouts_Delete, miDgvMnuItmPrint_Layouts_Sep });
+            miDgvMnuItmPrint.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmPrint_DoPrint, miDgvMnuSepSmplPrintTitles, miDgvMnuItmPrint_TopTitle, miDgvMnuItmPrint_SubTitle, miDgvMnuItmPrint_FoterTop, miDgvMnuItmPrint_FoterSub, new hMenuSeparator() {MaximumHeight = ContextMnu_MaxHeight4Sep }, miDgvMnuItmPrint_Layouts_Save, miDgvMnuItmPrint_Layouts_Delete, miDgvMnuItmPrint_Layouts_Sep });
 
 
             miDgvMnuItmPrint_Layouts_Save.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmPrint_Layouts_Save)}";
@@ -368,21 +367,21 @@ namespace Fenvonex
             miDgvMnuItmPrint_Layouts_Delete.Text = "حذف طرح ستون بندی ذخیره شده";
             // The delete drop-down starts with the delete-all item and a separator;
             // ColLayoutsSavedByName_AddAsSubItems adds the saved layouts after them when it opens.
-            miDgvMnuItmPrint_Layouts_Delete.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmPrint_Layouts_DelAll, new hMenuSeparator() {MaximumHeight = q2 } });
+            miDgvMnuItmPrint_Layouts_Delete.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmPrint_Layouts_DelAll, new hMenuSeparator() {MaximumHeight = ContextMnu_MaxHeight4Sep } });
 
 
             miDgvMnuItmPrint_Layouts_Sep.AutoSize = true;
             miDgvMnuItmPrint_Layouts_Sep.ForeColor = Color.DarkGray;
             miDgvMnuItmPrint_Layouts_Sep.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmPrint_Layouts_Sep)}";
             miDgvMnuItmPrint_Layouts_Sep.Padding = q4;
-            miDgvMnuItmPrint_Layouts_Sep.MaximumHeight = q2;
+            miDgvMnuItmPrint_Layouts_Sep.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuSepSmplPrintTitles.AutoSize = true;
             miDgvMnuSepSmplPrintTitles.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplPrintTitles.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplPrintTitles)}";
             miDgvMnuSepSmplPrintTitles.Padding = q4;
-            miDgvMnuSepSmplPrintTitles.MaximumHeight = q2;
+            miDgvMnuSepSmplPrintTitles.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             // Each of the four title boxes gets its own background colour, so the user can tell
@@ -451,7 +450,7 @@ namespace Fenvonex
             miDgvMnuSepSmplRowsChartSum.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplRowsChartSum.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplRowsChartSum)}";
             miDgvMnuSepSmplRowsChartSum.Padding = q4;
-            miDgvMnuSepSmplRowsChartSum.MaximumHeight = q2;
+            miDgvMnuSepSmplRowsChartSum.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmRowGrouping.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmRowGrouping)}";
@@ -477,7 +476,7 @@ namespace Fenvonex
             miDgvMnuSepSmplSums.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplSums.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplSums)}";
             miDgvMnuSepSmplSums.Padding = q4;
-            miDgvMnuSepSmplSums.MaximumHeight = q2;
+            miDgvMnuSepSmplSums.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmSum4AllRowShow.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmSum4AllRowShow)}";
@@ -529,7 +528,7 @@ namespace Fenvonex
             miDgvMnuSepSmplSearch.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplSearch.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplSearch)}";
             miDgvMnuSepSmplSearch.Padding = q4;
-            miDgvMnuSepSmplSearch.MaximumHeight = q2;
+            miDgvMnuSepSmplSearch.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmSearchBoxShow.Enabled = true;
@@ -569,7 +568,7 @@ namespace Fenvonex
             miDgvMnuSepSmplColsManage.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplColsManage.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplColsManage)}";
             miDgvMnuSepSmplColsManage.Padding = q4;
-            miDgvMnuSepSmplColsManage.MaximumHeight = q2;
+            miDgvMnuSepSmplColsManage.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmColsAutoSize.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsAutoSize)}";
@@ -591,7 +590,7 @@ namespace Fenvonex
             miDgvMnuItmColsManage.Text = "مدیریت ستونهای لیست";
             // The column-manage drop-down ends with miDgvMnuSepColsManageItmColsList, and the list
             // of columns goes after it; hmiDGVManageColumns_Opening runs when the drop-down opens.
-            miDgvMnuItmColsManage.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmColsManage_Layouts_Save, miDgvMnuItmColsManage_Layouts_Load, miDgvMnuItmColsManage_Layouts_Delete, new hMenuSeparator() {MaximumHeight = q2 },
+            miDgvMnuItmColsManage.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmColsManage_Layouts_Save, miDgvMnuItmColsManage_Layouts_Load, miDgvMnuItmColsManage_Layouts_Delete, new hMenuSeparator() {MaximumHeight = ContextMnu_MaxHeight4Sep },
                                                                            miDgvMnuItmColsManageItmShowHideAll, miDgvMnuSepSmplColsManageItmLayoutReset, miDgvMnuItmColsManageItmLayoutReset, miDgvMnuSepColsManageItmShowRadifCol, miDgvMnuItmColsManageItmShowRadifCol,  miDgvMnuSepColsManageItmColsList});
 
 
@@ -630,7 +629,7 @@ namespace Fenvonex
             miDgvMnuItmColsManage_Layouts_Delete.MaximumHeight = q1;
             miDgvMnuItmColsManage_Layouts_Delete.Symbol = ___Symbol_Del;
             miDgvMnuItmColsManage_Layouts_Delete.Text = "حذف طرح ستون بندی ذخیره شده";
-            miDgvMnuItmColsManage_Layouts_Delete.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmColsManage_Layouts_DelAll, new hMenuSeparator() {MaximumHeight = q2 } });
+            miDgvMnuItmColsManage_Layouts_Delete.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmColsManage_Layouts_DelAll, new hMenuSeparator() {MaximumHeight = ContextMnu_MaxHeight4Sep } });
 
 
             miDgvMnuItmColsManageItmShowHideAll.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManageItmShowHideAll)}";
@@ -644,7 +643,7 @@ namespace Fenvonex
             miDgvMnuSepSmplColsManageItmLayoutReset.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplColsManageItmLayoutReset.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplColsManageItmLayoutReset)}";
             miDgvMnuSepSmplColsManageItmLayoutReset.Padding = q4;
-            miDgvMnuSepSmplColsManageItmLayoutReset.MaximumHeight = q2;
+            miDgvMnuSepSmplColsManageItmLayoutReset.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmColsManageItmLayoutReset.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManageItmLayoutReset)}";
@@ -658,7 +657,7 @@ namespace Fenvonex
             miDgvMnuSepColsManageItmShowRadifCol.ForeColor = Color.DarkGray;
             miDgvMnuSepColsManageItmShowRadifCol.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepColsManageItmShowRadifCol)}";
             miDgvMnuSepColsManageItmShowRadifCol.Padding = q4;
-            miDgvMnuSepColsManageItmShowRadifCol.MaximumHeight = q2;
+            miDgvMnuSepColsManageItmShowRadifCol.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmColsManageItmShowRadifCol.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManageItmShowRadifCol)}";
@@ -675,7 +674,7 @@ namespace Fenvonex
             miDgvMnuSepColsManageItmColsList.ForeColor = Color.DarkGray;
             miDgvMnuSepColsManageItmColsList.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepColsManageItmColsList)}";
             miDgvMnuSepColsManageItmColsList.Padding = q4;
-            miDgvMnuSepColsManageItmColsList.MaximumHeight = q2;
+            miDgvMnuSepColsManageItmColsList.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             // The caption drop-down holds the reset item and a separator;
@@ -702,14 +701,14 @@ namespace Fenvonex
             miDgvMnuSecColsCaptionColsList.ForeColor = Color.DarkGray;
             miDgvMnuSecColsCaptionColsList.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSecColsCaptionColsList)}";
             miDgvMnuSecColsCaptionColsList.Padding = q4;
-            miDgvMnuSecColsCaptionColsList.MaximumHeight = q2;
+            miDgvMnuSecColsCaptionColsList.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuSepSmplZoom.AutoSize = true;
             miDgvMnuSepSmplZoom.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplZoom.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplZoom)}";
             miDgvMnuSepSmplZoom.Padding = q4;
-            miDgvMnuSepSmplZoom.MaximumHeight = q2;
+            miDgvMnuSepSmplZoom.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmZoomIn.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmZoomIn)}";
@@ -741,7 +740,7 @@ namespace Fenvonex
             miDgvMnuSepSmplMove.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplMove.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplMove)}";
             miDgvMnuSepSmplMove.Padding = q4;
-            miDgvMnuSepSmplMove.MaximumHeight = q2;
+            miDgvMnuSepSmplMove.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmRowsMoveUp.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmRowsMoveUp)}";
@@ -764,7 +763,7 @@ namespace Fenvonex
             miDgvMnuSepSmplRows.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplRows.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplRows)}";
             miDgvMnuSepSmplRows.Padding = q4;
-            miDgvMnuSepSmplRows.MaximumHeight = q2;
+            miDgvMnuSepSmplRows.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmRowsNew.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmRowsNew)}";
@@ -789,7 +788,7 @@ namespace Fenvonex
             miDgvMnuSepDoubleClick.ForeColor = Color.DarkGray;
             miDgvMnuSepDoubleClick.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepDoubleClick)}";
             miDgvMnuSepDoubleClick.Padding = q4;
-            miDgvMnuSepDoubleClick.MaximumHeight = q2;
+            miDgvMnuSepDoubleClick.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
             miDgvMnuItmDblClickBtn.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmDblClickBtn)}";
             miDgvMnuItmDblClickBtn.Padding = Padding.Empty;
@@ -804,7 +803,7 @@ namespace Fenvonex
             miDgvMnuSepFormItems.ForeColor = Color.DarkGray;
             miDgvMnuSepFormItems.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepFormItems)}";
             miDgvMnuSepFormItems.Padding = q4;
-            miDgvMnuSepFormItems.MaximumHeight = q2;
+            miDgvMnuSepFormItems.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
             // When the menu closes, the show-menu button's mouse-leave handler is called with null
             // sender and null arguments, so that handler must not use either one.
