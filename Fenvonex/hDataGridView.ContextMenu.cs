@@ -111,12 +111,12 @@ namespace Fenvonex
             _ContextMenuStrip.SuspendLayout();
             SuspendLayout();
 
-            // q is the default item size from ContextMnu_DefSize4Itm_Calc; q1 is its height and
-            // caps each menu item, and ContextMnu_MaxHeight4Sep caps each separator.
-            var q = ContextMnu_DefSize4Itm_Calc;
-            int q1 = q.Height;
+            // itmDefSize is the default item size from ContextMnu_DefSize4Itm_Calc; itmMaxHeight is
+            // its height and caps each menu item, and ContextMnu_MaxHeight4Sep caps each separator.
+            var itmDefSize = ContextMnu_DefSize4Itm_Calc;
+            int itmMaxHeight = itmDefSize.Height;
             // Vertical padding of 4 above and below each separator, with none at the sides.
-            var q4 = new Padding(0, 4, 0, 4);
+            var sepPadding = new Padding(0, 4, 0, 4);
 
             // The strip's font is set before the title text boxes are set up, because each of them
             // copies _ContextMenuStrip.Font.
@@ -143,7 +143,7 @@ namespace Fenvonex
             // ShortCommand is cleared on every item, so no shortcut text is drawn beside the
             // label.
             miDgvMnuItmExport.ShortCommand = "";
-            miDgvMnuItmExport.MaximumHeight = q1;
+            miDgvMnuItmExport.MaximumHeight = itmMaxHeight;
             miDgvMnuItmExport.Symbol = ___Symbol_Save;
             miDgvMnuItmExport.Text = "ذخیره لیست به صورت فایل";
             // Items whose name holds Frp build a FastReport report from this grid with
@@ -152,7 +152,7 @@ namespace Fenvonex
             // DataGridViewTo... methods instead. The label calls these type 1 and type 2.
             miDgvMnuItmExport.DropDownItems.AddRange(new ToolStripItem[]
             {
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = sepPadding, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_XLSX"
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " XLSX ", "\t/ اکسل 2007 به بالا", "\t: تیپ 1" })
                               , ___Symbol_File_XLS
@@ -185,7 +185,7 @@ namespace Fenvonex
                               , ___Symbol_File_XLS
                               , new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.ODSExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = sepPadding, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_XML "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " XML  ", "\t/ فرمت ایـکس ام ال" })
                               , ___Symbol_File_XML
@@ -203,7 +203,7 @@ namespace Fenvonex
                               , ___Symbol_File_HTML
                               , new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.MHTExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = sepPadding, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_Txt "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " Txt  ", "\t/ متن ساده ستون دار", "\t: تیپ 1" })
                               , ___Symbol_File_TXT2
@@ -217,7 +217,7 @@ namespace Fenvonex
                               , ___Symbol_File_JSON
                               , new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.JsonExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = sepPadding, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_PDF "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " PDF  ", "\t/ پی دی اف اکروبات", "\t: تیپ 1" })
                               , ___Symbol_File_PDF
@@ -234,7 +234,7 @@ namespace Fenvonex
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " FPX  ", "\t/ فایل گزارش آماده" })
                               , ___Symbol_File_Doc ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.Prepared, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = sepPadding, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_DOCX"
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " DOCX ", "\t/ ورد 2007 بـه بالا" })
                               , ___Symbol_File_WRD ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.Word2007Export, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
@@ -248,7 +248,7 @@ namespace Fenvonex
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " PPTX ", "\t/ پاور پویـنت 2007" })
                               , ___Symbol_File_PPT ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.PowerPoint2007Export, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = sepPadding, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_DBF "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " DBF  ", "\t/ دیتابیس فرمت DBF" })
                               , ___Symbol_File_DB ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.DBFExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
@@ -265,7 +265,7 @@ namespace Fenvonex
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " LaTeX", "\t/ فرمت داده های چاپ" })
                               , ___Symbol_Print2, new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.LaTeXExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
 
-                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparatorSimple() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = sepPadding, ForeColor= Color.Gray},
                         new hMenuItem("miDgvMnuItmExport_Frp_JPeG"
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " JPeG ", "\t/ فرمت تصویری جی پگ", "\t: تیپ 1/کامل"})
                               , ___Symbol_File_IMG
@@ -301,7 +301,7 @@ namespace Fenvonex
                         new hMenuItem("miDgvMnuItmExport_Frp_SVG "
                               , MyExtensionMethods.MyAppend("", "", false, new[] { "ذخیره به فرمت", " SVG  ", "\t/ فایل تصویر وکتور" })
                               , ___Symbol_File_IMG ,new Action(() => ((hPrintingBase)new hPrinting()).ExportReport(FindForm(), ExportDataGridviewAsFastReport(this, true, true, true), FastR.PreviewExports.SVGExport, null, ((hMenuItem)miDgvMnuItmExport.DropDownItems["miDgvMnuItmExport_Frp_Prvw"]).Checked))),
-                        new hMenuSeparator() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = q4, ForeColor= Color.Gray},
+                        new hMenuSeparator() { AutoSize = true, MaximumHeight = ContextMnu_MaxHeight4Sep, Padding = sepPadding, ForeColor= Color.Gray},
 
                         new hMenuItem("miDgvMnuItmExport_Frp_Prvw"
                               , "پیش نمایش قبل از ذخیره لیست\u200A با تیپ 1"
@@ -310,11 +310,11 @@ namespace Fenvonex
 
 
             // Every simple separator below is set up the same way: auto size, dark gray, padding
-            // q4 and height cap ContextMnu_MaxHeight4Sep.
+            // sepPadding and height cap ContextMnu_MaxHeight4Sep.
             miDgvMnuSepSmplPrint.AutoSize = true;
             miDgvMnuSepSmplPrint.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplPrint.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplPrint)}";
-            miDgvMnuSepSmplPrint.Padding = q4;
+            miDgvMnuSepSmplPrint.Padding = sepPadding;
             miDgvMnuSepSmplPrint.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
@@ -324,7 +324,7 @@ namespace Fenvonex
             miDgvMnuItmPrint_DoPrint.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmPrint_DoPrint)}";
             miDgvMnuItmPrint_DoPrint.Padding = Padding.Empty;
             miDgvMnuItmPrint_DoPrint.ShortCommand = "";
-            miDgvMnuItmPrint_DoPrint.MaximumHeight = q1;
+            miDgvMnuItmPrint_DoPrint.MaximumHeight = itmMaxHeight;
             miDgvMnuItmPrint_DoPrint.Symbol = ___Symbol_Print2;
             miDgvMnuItmPrint_DoPrint.SymbolSet = eSymbolSet.Material;
             miDgvMnuItmPrint_DoPrint.Text = "چاپ اطلاعات لیست / ارسال به چاپ";
@@ -333,7 +333,7 @@ namespace Fenvonex
             miDgvMnuItmPrint.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmPrint)}";
             miDgvMnuItmPrint.Padding = Padding.Empty;
             miDgvMnuItmPrint.ShortCommand = "";
-            miDgvMnuItmPrint.MaximumHeight = q1;
+            miDgvMnuItmPrint.MaximumHeight = itmMaxHeight;
             miDgvMnuItmPrint.Symbol = ___Symbol_Print2;
             miDgvMnuItmPrint.SymbolSet = eSymbolSet.Material;
             miDgvMnuItmPrint.Text = "چاپ اطلاعات لیست";
@@ -346,7 +346,7 @@ namespace Fenvonex
             miDgvMnuItmPrint_Layouts_Save.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmPrint_Layouts_Save)}";
             miDgvMnuItmPrint_Layouts_Save.Padding = Padding.Empty;
             miDgvMnuItmPrint_Layouts_Save.ShortCommand = "";
-            miDgvMnuItmPrint_Layouts_Save.MaximumHeight = q1;
+            miDgvMnuItmPrint_Layouts_Save.MaximumHeight = itmMaxHeight;
             miDgvMnuItmPrint_Layouts_Save.Symbol = ___Symbol_Save;
             miDgvMnuItmPrint_Layouts_Save.SymbolSet = eSymbolSet.Material;
             miDgvMnuItmPrint_Layouts_Save.Text = "ذخیره طرح ستون بندی جاری";
@@ -355,14 +355,14 @@ namespace Fenvonex
             miDgvMnuItmPrint_Layouts_DelAll.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmPrint_Layouts_DelAll)}";
             miDgvMnuItmPrint_Layouts_DelAll.Padding = Padding.Empty;
             miDgvMnuItmPrint_Layouts_DelAll.ShortCommand = "";
-            miDgvMnuItmPrint_Layouts_DelAll.MaximumHeight = q1;
+            miDgvMnuItmPrint_Layouts_DelAll.MaximumHeight = itmMaxHeight;
             miDgvMnuItmPrint_Layouts_DelAll.Symbol = ___Symbol_Del2;
             miDgvMnuItmPrint_Layouts_DelAll.Text = "حذف همه طرح های ستون بندی ذخیره شده";
 
             miDgvMnuItmPrint_Layouts_Delete.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmPrint_Layouts_Delete)}";
             miDgvMnuItmPrint_Layouts_Delete.Padding = Padding.Empty;
             miDgvMnuItmPrint_Layouts_Delete.ShortCommand = "";
-            miDgvMnuItmPrint_Layouts_Delete.MaximumHeight = q1;
+            miDgvMnuItmPrint_Layouts_Delete.MaximumHeight = itmMaxHeight;
             miDgvMnuItmPrint_Layouts_Delete.Symbol = ___Symbol_Del;
             miDgvMnuItmPrint_Layouts_Delete.Text = "حذف طرح ستون بندی ذخیره شده";
             // The delete drop-down starts with the delete-all item and a separator;
@@ -373,14 +373,14 @@ namespace Fenvonex
             miDgvMnuItmPrint_Layouts_Sep.AutoSize = true;
             miDgvMnuItmPrint_Layouts_Sep.ForeColor = Color.DarkGray;
             miDgvMnuItmPrint_Layouts_Sep.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmPrint_Layouts_Sep)}";
-            miDgvMnuItmPrint_Layouts_Sep.Padding = q4;
+            miDgvMnuItmPrint_Layouts_Sep.Padding = sepPadding;
             miDgvMnuItmPrint_Layouts_Sep.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuSepSmplPrintTitles.AutoSize = true;
             miDgvMnuSepSmplPrintTitles.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplPrintTitles.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplPrintTitles)}";
-            miDgvMnuSepSmplPrintTitles.Padding = q4;
+            miDgvMnuSepSmplPrintTitles.Padding = sepPadding;
             miDgvMnuSepSmplPrintTitles.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
@@ -393,9 +393,9 @@ namespace Fenvonex
             miDgvMnuItmPrint_TopTitle.Overflow = ToolStripItemOverflow.Never;
             miDgvMnuItmPrint_TopTitle.Padding = Padding.Empty;
             miDgvMnuItmPrint_TopTitle.RightToLeft = RightToLeft.Yes;
-            // The boxes are 2 pixels taller than a normal item. For example, if q is 300×22, each
-            // box is 300×24.
-            miDgvMnuItmPrint_TopTitle.Size = q + new Size(0, 2);
+            // The boxes are 2 pixels taller than a normal item. For example, if itmDefSize is
+            // 300×22, each box is 300×24.
+            miDgvMnuItmPrint_TopTitle.Size = itmDefSize + new Size(0, 2);
             // The Tag holds placeholder text. The box shows the saved title, or this placeholder
             // when the title is empty, and the focus handlers below compare the text with the Tag
             // to tell the placeholder from real input.
@@ -413,7 +413,7 @@ namespace Fenvonex
             miDgvMnuItmPrint_SubTitle.Overflow = ToolStripItemOverflow.Never;
             miDgvMnuItmPrint_SubTitle.Padding = Padding.Empty;
             miDgvMnuItmPrint_SubTitle.RightToLeft = RightToLeft.Yes;
-            miDgvMnuItmPrint_SubTitle.Size = q + new Size(0, 2);
+            miDgvMnuItmPrint_SubTitle.Size = itmDefSize + new Size(0, 2);
             miDgvMnuItmPrint_SubTitle.Tag = "توضیحات اضافی زیر تیتر برگ چاپی";
             miDgvMnuItmPrint_SubTitle.Text = PrintTitles_SubTitle.CoallesceForNEWS(miDgvMnuItmPrint_SubTitle.Tag.MyToString());
             miDgvMnuItmPrint_SubTitle.TextBoxTextAlign = HorizontalAlignment.Center;
@@ -426,7 +426,7 @@ namespace Fenvonex
             miDgvMnuItmPrint_FoterTop.Overflow = ToolStripItemOverflow.Never;
             miDgvMnuItmPrint_FoterTop.Padding = Padding.Empty;
             miDgvMnuItmPrint_FoterTop.RightToLeft = RightToLeft.Yes;
-            miDgvMnuItmPrint_FoterTop.Size = q + new Size(0, 2);
+            miDgvMnuItmPrint_FoterTop.Size = itmDefSize + new Size(0, 2);
             miDgvMnuItmPrint_FoterTop.Tag = "متن زیر برگ چاپی / اول";
             miDgvMnuItmPrint_FoterTop.Text = PrintTitles_FooterTop.CoallesceForNEWS(miDgvMnuItmPrint_FoterTop.Tag.MyToString());
             miDgvMnuItmPrint_FoterTop.TextBoxTextAlign = HorizontalAlignment.Center;
@@ -439,7 +439,7 @@ namespace Fenvonex
             miDgvMnuItmPrint_FoterSub.Overflow = ToolStripItemOverflow.Never;
             miDgvMnuItmPrint_FoterSub.Padding = Padding.Empty;
             miDgvMnuItmPrint_FoterSub.RightToLeft = RightToLeft.Yes;
-            miDgvMnuItmPrint_FoterSub.Size = q + new Size(0, 2);
+            miDgvMnuItmPrint_FoterSub.Size = itmDefSize + new Size(0, 2);
             miDgvMnuItmPrint_FoterSub.Tag = "متن زیر برگ چاپی / دوم";
             miDgvMnuItmPrint_FoterSub.Text = PrintTitles_FooterSub.CoallesceForNEWS(miDgvMnuItmPrint_FoterSub.Tag.MyToString());
             miDgvMnuItmPrint_FoterSub.TextBoxTextAlign = HorizontalAlignment.Center;
@@ -449,14 +449,14 @@ namespace Fenvonex
             miDgvMnuSepSmplRowsChartSum.AutoSize = true;
             miDgvMnuSepSmplRowsChartSum.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplRowsChartSum.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplRowsChartSum)}";
-            miDgvMnuSepSmplRowsChartSum.Padding = q4;
+            miDgvMnuSepSmplRowsChartSum.Padding = sepPadding;
             miDgvMnuSepSmplRowsChartSum.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmRowGrouping.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmRowGrouping)}";
             miDgvMnuItmRowGrouping.Padding = Padding.Empty;
             miDgvMnuItmRowGrouping.ShortCommand = "";
-            miDgvMnuItmRowGrouping.MaximumHeight = q1;
+            miDgvMnuItmRowGrouping.MaximumHeight = itmMaxHeight;
             miDgvMnuItmRowGrouping.Symbol = "\uF00B";
             miDgvMnuItmRowGrouping.SymbolColor = Color.Green;
             miDgvMnuItmRowGrouping.Text = "گروه بندی ردیف ها روی ستون انتخابی";
@@ -466,7 +466,7 @@ namespace Fenvonex
             miDgvMnuItmChartShow.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmChartShow)}";
             miDgvMnuItmChartShow.Padding = Padding.Empty;
             miDgvMnuItmChartShow.ShortCommand = "";
-            miDgvMnuItmChartShow.MaximumHeight = q1;
+            miDgvMnuItmChartShow.MaximumHeight = itmMaxHeight;
             miDgvMnuItmChartShow.Symbol = "\uF1FE";
             miDgvMnuItmChartShow.SymbolColor = Color.Green;
             miDgvMnuItmChartShow.Text = "ترسیم نمودار از داده های لیست";
@@ -475,14 +475,14 @@ namespace Fenvonex
             miDgvMnuSepSmplSums.AutoSize = true;
             miDgvMnuSepSmplSums.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplSums.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplSums)}";
-            miDgvMnuSepSmplSums.Padding = q4;
+            miDgvMnuSepSmplSums.Padding = sepPadding;
             miDgvMnuSepSmplSums.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmSum4AllRowShow.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmSum4AllRowShow)}";
             miDgvMnuItmSum4AllRowShow.Padding = Padding.Empty;
             miDgvMnuItmSum4AllRowShow.ShortCommand = "";
-            miDgvMnuItmSum4AllRowShow.MaximumHeight = q1;
+            miDgvMnuItmSum4AllRowShow.MaximumHeight = itmMaxHeight;
             miDgvMnuItmSum4AllRowShow.Symbol = "57930";
             miDgvMnuItmSum4AllRowShow.SymbolColor = Color.DarkGreen;
             miDgvMnuItmSum4AllRowShow.SymbolSet = eSymbolSet.Material;
@@ -493,7 +493,7 @@ namespace Fenvonex
             miDgvMnuItmSum4FstToCurRowShow.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmSum4FstToCurRowShow)}";
             miDgvMnuItmSum4FstToCurRowShow.Padding = Padding.Empty;
             miDgvMnuItmSum4FstToCurRowShow.ShortCommand = "";
-            miDgvMnuItmSum4FstToCurRowShow.MaximumHeight = q1;
+            miDgvMnuItmSum4FstToCurRowShow.MaximumHeight = itmMaxHeight;
             miDgvMnuItmSum4FstToCurRowShow.Symbol = "59605";
             miDgvMnuItmSum4FstToCurRowShow.SymbolColor = Color.Green;
             miDgvMnuItmSum4FstToCurRowShow.SymbolSet = eSymbolSet.Material;
@@ -504,7 +504,7 @@ namespace Fenvonex
             miDgvMnuItmSum4SelRowLstShow.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmSum4SelRowLstShow)}";
             miDgvMnuItmSum4SelRowLstShow.Padding = Padding.Empty;
             miDgvMnuItmSum4SelRowLstShow.ShortCommand = "";
-            miDgvMnuItmSum4SelRowLstShow.MaximumHeight = q1;
+            miDgvMnuItmSum4SelRowLstShow.MaximumHeight = itmMaxHeight;
             miDgvMnuItmSum4SelRowLstShow.Symbol = "59605";
             miDgvMnuItmSum4SelRowLstShow.SymbolColor = Color.Olive;
             miDgvMnuItmSum4SelRowLstShow.SymbolSet = eSymbolSet.Material;
@@ -517,7 +517,7 @@ namespace Fenvonex
             // CheckableItem gives this item a check mark; this method sets no click action for it.
             miDgvMnuItmSumAllwaysCalcFstToCur.CheckableItem = true;
             miDgvMnuItmSumAllwaysCalcFstToCur.ShortCommand = "";
-            miDgvMnuItmSumAllwaysCalcFstToCur.MaximumHeight = q1;
+            miDgvMnuItmSumAllwaysCalcFstToCur.MaximumHeight = itmMaxHeight;
             miDgvMnuItmSumAllwaysCalcFstToCur.SymbolColor = Color.Green;
             miDgvMnuItmSumAllwaysCalcFstToCur.SymbolSet = eSymbolSet.Material;
             miDgvMnuItmSumAllwaysCalcFstToCur.Text = "روش محاسبه جمع همیشه جمع تا ردیف جاری باشد";
@@ -527,7 +527,7 @@ namespace Fenvonex
             miDgvMnuSepSmplSearch.AutoSize = true;
             miDgvMnuSepSmplSearch.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplSearch.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplSearch)}";
-            miDgvMnuSepSmplSearch.Padding = q4;
+            miDgvMnuSepSmplSearch.Padding = sepPadding;
             miDgvMnuSepSmplSearch.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
@@ -535,7 +535,7 @@ namespace Fenvonex
             miDgvMnuItmSearchBoxShow.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmSearchBoxShow)}";
             miDgvMnuItmSearchBoxShow.Padding = Padding.Empty;
             miDgvMnuItmSearchBoxShow.ShortCommand = "";
-            miDgvMnuItmSearchBoxShow.MaximumHeight = q1;
+            miDgvMnuItmSearchBoxShow.MaximumHeight = itmMaxHeight;
             miDgvMnuItmSearchBoxShow.Symbol = "\uF05B";
             miDgvMnuItmSearchBoxShow.SymbolColor = Color.MediumOrchid;
             miDgvMnuItmSearchBoxShow.Text = "جستجو / نمایش کادر جستجو در ردیف های لیست";
@@ -549,7 +549,7 @@ namespace Fenvonex
             miDgvMnuItmSearchBoxUseOrOpForMultiCol.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmSearchBoxUseOrOpForMultiCol)}";
             miDgvMnuItmSearchBoxUseOrOpForMultiCol.Padding = Padding.Empty;
             miDgvMnuItmSearchBoxUseOrOpForMultiCol.ShortCommand = "";
-            miDgvMnuItmSearchBoxUseOrOpForMultiCol.MaximumHeight = q1;
+            miDgvMnuItmSearchBoxUseOrOpForMultiCol.MaximumHeight = itmMaxHeight;
             miDgvMnuItmSearchBoxUseOrOpForMultiCol.Text = "جستجو / ترکیب عبارات با عملگر [یا] در چند ستونی";
             miDgvMnuItmSearchBoxUseOrOpForMultiCol.ToolTipText = "توضیح :" + "\n" + "در صورتی که این آیتم را علامت بزنید در حالت فیلتر چند واژه ای ، عبارات وارد شده با عملگر [یا] جستجو می شوند." + "\n" + " و در غیر این صورت عملگر [و] برای ترکیب عبارات استفاده خواهد شد." + "\n" + "برای مثال عبارت [علی,رضا]در حالت ترکیب عملگر [یا] دنبال ردیف هایی خواهد گشت که دارای عبارات [علی] یا [رضا] باشند." + "\n" + "و در حالت ترکیب عملگر [و] دنبال ردیف هایی خواهد گشت که دارای عبارات [علی] و [رضا] باشند.";
 
@@ -559,7 +559,7 @@ namespace Fenvonex
             miDgvMnuItmSearchBoxUseStartWithMethod.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmSearchBoxUseStartWithMethod)}";
             miDgvMnuItmSearchBoxUseStartWithMethod.Padding = Padding.Empty;
             miDgvMnuItmSearchBoxUseStartWithMethod.ShortCommand = "";
-            miDgvMnuItmSearchBoxUseStartWithMethod.MaximumHeight = q1;
+            miDgvMnuItmSearchBoxUseStartWithMethod.MaximumHeight = itmMaxHeight;
             miDgvMnuItmSearchBoxUseStartWithMethod.Text = "جستجو / جستجو با متد [شروع می شود] برای واژه";
             miDgvMnuItmSearchBoxUseStartWithMethod.ToolTipText = "توضیح :" + "\n" + "در صورتی که این آیتم را علامت بزنید حالت فیلترگذاری به عملگر [شروع می شود با] به جای عملگر [حاوی عبارت] تغییر می یابد." + "\n" + "برای مثال عبارت [علی]در حالت عملگر [شروع می شود با] دنبال ردیف هایی خواهد گشت که مقدار یکی از ستونها با عبارات [علی] شروع شده باشند." + "\n" + "و در حالت عملگر [حاوی عبارت] دنبال ردیف هایی خواهد گشت که مقدار یکی از ستونها حاوی [علی] باشند.";
 
@@ -567,14 +567,14 @@ namespace Fenvonex
             miDgvMnuSepSmplColsManage.AutoSize = true;
             miDgvMnuSepSmplColsManage.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplColsManage.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplColsManage)}";
-            miDgvMnuSepSmplColsManage.Padding = q4;
+            miDgvMnuSepSmplColsManage.Padding = sepPadding;
             miDgvMnuSepSmplColsManage.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmColsAutoSize.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsAutoSize)}";
             miDgvMnuItmColsAutoSize.Padding = Padding.Empty;
             miDgvMnuItmColsAutoSize.ShortCommand = "";
-            miDgvMnuItmColsAutoSize.MaximumHeight = q1;
+            miDgvMnuItmColsAutoSize.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsAutoSize.Symbol = "\uF07E";
             miDgvMnuItmColsAutoSize.SymbolColor = Color.FromArgb(128, 64, 0);
             miDgvMnuItmColsAutoSize.Text = "سایز بندی خودکار ستونها";
@@ -583,7 +583,7 @@ namespace Fenvonex
             miDgvMnuItmColsManage.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManage)}";
             miDgvMnuItmColsManage.Padding = Padding.Empty;
             miDgvMnuItmColsManage.ShortCommand = "";
-            miDgvMnuItmColsManage.MaximumHeight = q1;
+            miDgvMnuItmColsManage.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsManage.Symbol = "59627";
             miDgvMnuItmColsManage.SymbolColor = Color.FromArgb(128, 64, 0);
             miDgvMnuItmColsManage.SymbolSet = eSymbolSet.Material;
@@ -597,7 +597,7 @@ namespace Fenvonex
             miDgvMnuItmColsManage_Layouts_Save.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManage_Layouts_Save)}";
             miDgvMnuItmColsManage_Layouts_Save.Padding = Padding.Empty;
             miDgvMnuItmColsManage_Layouts_Save.ShortCommand = "";
-            miDgvMnuItmColsManage_Layouts_Save.MaximumHeight = q1;
+            miDgvMnuItmColsManage_Layouts_Save.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsManage_Layouts_Save.Symbol = ___Symbol_Save;
             miDgvMnuItmColsManage_Layouts_Save.SymbolSet = eSymbolSet.Material;
             miDgvMnuItmColsManage_Layouts_Save.Text = "ذخیره طرح ستون بندی جاری";
@@ -607,7 +607,7 @@ namespace Fenvonex
             miDgvMnuItmColsManage_Layouts_Load.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManage_Layouts_Load)}";
             miDgvMnuItmColsManage_Layouts_Load.Padding = Padding.Empty;
             miDgvMnuItmColsManage_Layouts_Load.ShortCommand = "";
-            miDgvMnuItmColsManage_Layouts_Load.MaximumHeight = q1;
+            miDgvMnuItmColsManage_Layouts_Load.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsManage_Layouts_Load.Symbol = ___Symbol_Refresh;
             miDgvMnuItmColsManage_Layouts_Load.SymbolSet = eSymbolSet.Material;
             miDgvMnuItmColsManage_Layouts_Load.Text = "فعال سازی طرح ستون بندی";
@@ -619,14 +619,14 @@ namespace Fenvonex
             miDgvMnuItmColsManage_Layouts_DelAll.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManage_Layouts_DelAll)}";
             miDgvMnuItmColsManage_Layouts_DelAll.Padding = Padding.Empty;
             miDgvMnuItmColsManage_Layouts_DelAll.ShortCommand = "";
-            miDgvMnuItmColsManage_Layouts_DelAll.MaximumHeight = q1;
+            miDgvMnuItmColsManage_Layouts_DelAll.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsManage_Layouts_DelAll.Symbol = ___Symbol_Del2;
             miDgvMnuItmColsManage_Layouts_DelAll.Text = "حذف همه طرح های ستون بندی ذخیره شده";
 
             miDgvMnuItmColsManage_Layouts_Delete.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManage_Layouts_Delete)}";
             miDgvMnuItmColsManage_Layouts_Delete.Padding = Padding.Empty;
             miDgvMnuItmColsManage_Layouts_Delete.ShortCommand = "";
-            miDgvMnuItmColsManage_Layouts_Delete.MaximumHeight = q1;
+            miDgvMnuItmColsManage_Layouts_Delete.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsManage_Layouts_Delete.Symbol = ___Symbol_Del;
             miDgvMnuItmColsManage_Layouts_Delete.Text = "حذف طرح ستون بندی ذخیره شده";
             miDgvMnuItmColsManage_Layouts_Delete.DropDownItems.AddRange(new ToolStripItem[] { miDgvMnuItmColsManage_Layouts_DelAll, new hMenuSeparator() {MaximumHeight = ContextMnu_MaxHeight4Sep } });
@@ -635,35 +635,35 @@ namespace Fenvonex
             miDgvMnuItmColsManageItmShowHideAll.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManageItmShowHideAll)}";
             miDgvMnuItmColsManageItmShowHideAll.Padding = Padding.Empty;
             miDgvMnuItmColsManageItmShowHideAll.ShortCommand = "";
-            miDgvMnuItmColsManageItmShowHideAll.MaximumHeight = q1;
+            miDgvMnuItmColsManageItmShowHideAll.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsManageItmShowHideAll.Text = "نمایش همه ستون های لیست";
 
 
             miDgvMnuSepSmplColsManageItmLayoutReset.AutoSize = true;
             miDgvMnuSepSmplColsManageItmLayoutReset.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplColsManageItmLayoutReset.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplColsManageItmLayoutReset)}";
-            miDgvMnuSepSmplColsManageItmLayoutReset.Padding = q4;
+            miDgvMnuSepSmplColsManageItmLayoutReset.Padding = sepPadding;
             miDgvMnuSepSmplColsManageItmLayoutReset.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmColsManageItmLayoutReset.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManageItmLayoutReset)}";
             miDgvMnuItmColsManageItmLayoutReset.Padding = Padding.Empty;
             miDgvMnuItmColsManageItmLayoutReset.ShortCommand = "";
-            miDgvMnuItmColsManageItmLayoutReset.MaximumHeight = q1;
+            miDgvMnuItmColsManageItmLayoutReset.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsManageItmLayoutReset.Text = "ریست کردن ستون بندی به تنظیمات اولیه";
 
 
             miDgvMnuSepColsManageItmShowRadifCol.AutoSize = true;
             miDgvMnuSepColsManageItmShowRadifCol.ForeColor = Color.DarkGray;
             miDgvMnuSepColsManageItmShowRadifCol.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepColsManageItmShowRadifCol)}";
-            miDgvMnuSepColsManageItmShowRadifCol.Padding = q4;
+            miDgvMnuSepColsManageItmShowRadifCol.Padding = sepPadding;
             miDgvMnuSepColsManageItmShowRadifCol.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmColsManageItmShowRadifCol.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsManageItmShowRadifCol)}";
             miDgvMnuItmColsManageItmShowRadifCol.Padding = Padding.Empty;
             miDgvMnuItmColsManageItmShowRadifCol.ShortCommand = "";
-            miDgvMnuItmColsManageItmShowRadifCol.MaximumHeight = q1;
+            miDgvMnuItmColsManageItmShowRadifCol.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsManageItmShowRadifCol.Text = "نمایش / عدم نمایش ستون [ردیف]";
 
 
@@ -673,7 +673,7 @@ namespace Fenvonex
             miDgvMnuSepColsManageItmColsList.DoubleLine = true;
             miDgvMnuSepColsManageItmColsList.ForeColor = Color.DarkGray;
             miDgvMnuSepColsManageItmColsList.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepColsManageItmColsList)}";
-            miDgvMnuSepColsManageItmColsList.Padding = q4;
+            miDgvMnuSepColsManageItmColsList.Padding = sepPadding;
             miDgvMnuSepColsManageItmColsList.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
@@ -683,7 +683,7 @@ namespace Fenvonex
             miDgvMnuItmColsCaptionManage.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsCaptionManage)}";
             miDgvMnuItmColsCaptionManage.Padding = Padding.Empty;
             miDgvMnuItmColsCaptionManage.ShortCommand = "";
-            miDgvMnuItmColsCaptionManage.MaximumHeight = q1;
+            miDgvMnuItmColsCaptionManage.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsCaptionManage.Symbol = "T";
             miDgvMnuItmColsCaptionManage.SymbolColor = Color.FromArgb(128, 64, 0);
             miDgvMnuItmColsCaptionManage.SymbolSet = eSymbolSet.Material;
@@ -693,28 +693,28 @@ namespace Fenvonex
             miDgvMnuItmColsCaptionReset.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmColsCaptionReset)}";
             miDgvMnuItmColsCaptionReset.Padding = Padding.Empty;
             miDgvMnuItmColsCaptionReset.ShortCommand = "";
-            miDgvMnuItmColsCaptionReset.MaximumHeight = q1;
+            miDgvMnuItmColsCaptionReset.MaximumHeight = itmMaxHeight;
             miDgvMnuItmColsCaptionReset.Text = "ریست عنوان سرستون ها به عنوان پیش فرض";
 
 
             miDgvMnuSecColsCaptionColsList.AutoSize = true;
             miDgvMnuSecColsCaptionColsList.ForeColor = Color.DarkGray;
             miDgvMnuSecColsCaptionColsList.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSecColsCaptionColsList)}";
-            miDgvMnuSecColsCaptionColsList.Padding = q4;
+            miDgvMnuSecColsCaptionColsList.Padding = sepPadding;
             miDgvMnuSecColsCaptionColsList.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuSepSmplZoom.AutoSize = true;
             miDgvMnuSepSmplZoom.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplZoom.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplZoom)}";
-            miDgvMnuSepSmplZoom.Padding = q4;
+            miDgvMnuSepSmplZoom.Padding = sepPadding;
             miDgvMnuSepSmplZoom.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmZoomIn.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmZoomIn)}";
             miDgvMnuItmZoomIn.Padding = Padding.Empty;
             miDgvMnuItmZoomIn.ShortCommand = "";
-            miDgvMnuItmZoomIn.MaximumHeight = q1;
+            miDgvMnuItmZoomIn.MaximumHeight = itmMaxHeight;
             miDgvMnuItmZoomIn.Symbol = "\uF00E";
             miDgvMnuItmZoomIn.SymbolColor = Color.MediumOrchid;
             miDgvMnuItmZoomIn.Text = "بزرگ تر کردن اندازه فونت";
@@ -722,7 +722,7 @@ namespace Fenvonex
             miDgvMnuItmZoomOut.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmZoomOut)}";
             miDgvMnuItmZoomOut.Padding = Padding.Empty;
             miDgvMnuItmZoomOut.ShortCommand = "";
-            miDgvMnuItmZoomOut.MaximumHeight = q1;
+            miDgvMnuItmZoomOut.MaximumHeight = itmMaxHeight;
             miDgvMnuItmZoomOut.Symbol = "\uF010";
             miDgvMnuItmZoomOut.SymbolColor = Color.MediumOrchid;
             miDgvMnuItmZoomOut.Text = "کوچک تر کردن اندازه فونت";
@@ -730,7 +730,7 @@ namespace Fenvonex
             miDgvMnuItmZoomReset.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmZoomReset)}";
             miDgvMnuItmZoomReset.Padding = Padding.Empty;
             miDgvMnuItmZoomReset.ShortCommand = "";
-            miDgvMnuItmZoomReset.MaximumHeight = q1;
+            miDgvMnuItmZoomReset.MaximumHeight = itmMaxHeight;
             miDgvMnuItmZoomReset.Symbol = "R";
             miDgvMnuItmZoomReset.SymbolColor = Color.MediumOrchid;
             miDgvMnuItmZoomReset.Text = "ریست اندازه فونت به سایز اولیه";
@@ -739,14 +739,14 @@ namespace Fenvonex
             miDgvMnuSepSmplMove.AutoSize = true;
             miDgvMnuSepSmplMove.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplMove.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplMove)}";
-            miDgvMnuSepSmplMove.Padding = q4;
+            miDgvMnuSepSmplMove.Padding = sepPadding;
             miDgvMnuSepSmplMove.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmRowsMoveUp.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmRowsMoveUp)}";
             miDgvMnuItmRowsMoveUp.Padding = Padding.Empty;
             miDgvMnuItmRowsMoveUp.ShortCommand = "";
-            miDgvMnuItmRowsMoveUp.MaximumHeight = q1;
+            miDgvMnuItmRowsMoveUp.MaximumHeight = itmMaxHeight;
             miDgvMnuItmRowsMoveUp.Symbol = "\uF139";
             miDgvMnuItmRowsMoveUp.Text = "حرکت دادن ردیف جاری به بالا";
 
@@ -754,7 +754,7 @@ namespace Fenvonex
             miDgvMnuItmRowsMoveDn.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmRowsMoveDn)}";
             miDgvMnuItmRowsMoveDn.Padding = Padding.Empty;
             miDgvMnuItmRowsMoveDn.ShortCommand = "";
-            miDgvMnuItmRowsMoveDn.MaximumHeight = q1;
+            miDgvMnuItmRowsMoveDn.MaximumHeight = itmMaxHeight;
             miDgvMnuItmRowsMoveDn.Symbol = "\uF13A";
             miDgvMnuItmRowsMoveDn.Text = "حرکت دادن ردیف جاری به پایین";
 
@@ -762,14 +762,14 @@ namespace Fenvonex
             miDgvMnuSepSmplRows.AutoSize = true;
             miDgvMnuSepSmplRows.ForeColor = Color.DarkGray;
             miDgvMnuSepSmplRows.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepSmplRows)}";
-            miDgvMnuSepSmplRows.Padding = q4;
+            miDgvMnuSepSmplRows.Padding = sepPadding;
             miDgvMnuSepSmplRows.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
 
             miDgvMnuItmRowsNew.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmRowsNew)}";
             miDgvMnuItmRowsNew.Padding = Padding.Empty;
             miDgvMnuItmRowsNew.ShortCommand = "";
-            miDgvMnuItmRowsNew.MaximumHeight = q1;
+            miDgvMnuItmRowsNew.MaximumHeight = itmMaxHeight;
             miDgvMnuItmRowsNew.Symbol = "\uF045";
             miDgvMnuItmRowsNew.SymbolColor = Color.Red;
             miDgvMnuItmRowsNew.Text = "ردیف جدید بعد از ردیف جاری";
@@ -778,7 +778,7 @@ namespace Fenvonex
             miDgvMnuItmRowsDel.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmRowsDel)}";
             miDgvMnuItmRowsDel.Padding = Padding.Empty;
             miDgvMnuItmRowsDel.ShortCommand = "";
-            miDgvMnuItmRowsDel.MaximumHeight = q1;
+            miDgvMnuItmRowsDel.MaximumHeight = itmMaxHeight;
             miDgvMnuItmRowsDel.Symbol = "\uF057";
             miDgvMnuItmRowsDel.SymbolColor = Color.Red;
             miDgvMnuItmRowsDel.Text = "حذف ردیف جاری از لیست";
@@ -787,13 +787,13 @@ namespace Fenvonex
             miDgvMnuSepDoubleClick.DoubleLine = true;
             miDgvMnuSepDoubleClick.ForeColor = Color.DarkGray;
             miDgvMnuSepDoubleClick.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepDoubleClick)}";
-            miDgvMnuSepDoubleClick.Padding = q4;
+            miDgvMnuSepDoubleClick.Padding = sepPadding;
             miDgvMnuSepDoubleClick.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
             miDgvMnuItmDblClickBtn.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuItmDblClickBtn)}";
             miDgvMnuItmDblClickBtn.Padding = Padding.Empty;
             miDgvMnuItmDblClickBtn.ShortCommand = "";
-            miDgvMnuItmDblClickBtn.MaximumHeight = q1;
+            miDgvMnuItmDblClickBtn.MaximumHeight = itmMaxHeight;
             miDgvMnuItmDblClickBtn.Symbol = "\uF16A";
             miDgvMnuItmDblClickBtn.Text = "دکمه پیش فرض دوبل کلیک";
 
@@ -802,7 +802,7 @@ namespace Fenvonex
             miDgvMnuSepFormItems.DoubleLine = true;
             miDgvMnuSepFormItems.ForeColor = Color.DarkGray;
             miDgvMnuSepFormItems.Name = $"{Parent?.Name}.{Name}.{nameof(miDgvMnuSepFormItems)}";
-            miDgvMnuSepFormItems.Padding = q4;
+            miDgvMnuSepFormItems.Padding = sepPadding;
             miDgvMnuSepFormItems.MaximumHeight = ContextMnu_MaxHeight4Sep;
 
             // When the menu closes, the show-menu button's mouse-leave handler is called with null
