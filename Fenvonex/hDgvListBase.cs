@@ -187,7 +187,7 @@ namespace Fenvonex
                             // Lower bound is 1 followed by zeros, with as many digits as
                             // int.MaxValue. That is 1000000000, so each random part has ten digits
                             // and the generated column name is unlikely to clash with a real one.
-                            int minRIndx = ("1" + new string('0', ((int)(int.MaxValue)).ToString().Length - 1)).MyToInt();
+                            int minRIndx = ("1" + new string('0', int.MaxValue.ToString().Length - 1)).MyToInt();
                             int maxRIndx = int.MaxValue;
                             string ukey = $"{RemCol}_{rndIndx.Next(minRIndx, maxRIndx)}_{rndIndx.Next(minRIndx, maxRIndx)}_{rndIndx.Next(minRIndx, maxRIndx)}";
 
