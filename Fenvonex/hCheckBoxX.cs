@@ -167,7 +167,7 @@ namespace Fenvonex
             {
                 // The extra text is joined with " - ". For example, "Active" plus extra "locked"
                 // gives "Active - locked".
-                return (string)HelpTextUnderForm.MyAppend<string, string, string>(" - ", __HelpTextUnderForm_Extra);
+                return HelpTextUnderForm.MyAppend<string, string, string>(" - ", __HelpTextUnderForm_Extra);
             }
         }
 
