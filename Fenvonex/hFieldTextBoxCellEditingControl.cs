@@ -584,7 +584,7 @@ namespace Fenvonex
                                 int c = this.EditingControlDataGridView?.Columns?.GetNextColumn(this.EditingControlDataGridView?.CurrentCell?.OwningColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None)?.Index ?? 0;
                                 if (c >= 0)
                                 {
-                                    var thdCell = this.EditingControlDataGridView.CurrentRow.Cells[(int)c];
+                                    var thdCell = this.EditingControlDataGridView.CurrentRow.Cells[c];
                                     switch (thdCell?.Visible)
                                     {
                                         case true:
@@ -625,7 +625,7 @@ namespace Fenvonex
                                 int c = this.EditingControlDataGridView?.Columns?.GetPreviousColumn(this.EditingControlDataGridView?.CurrentCell?.OwningColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None)?.Index ?? 0;
                                 if (c >= 0)
                                 {
-                                    var thdCell = this.EditingControlDataGridView.CurrentRow.Cells[(int)c];
+                                    var thdCell = this.EditingControlDataGridView.CurrentRow.Cells[c];
                                     switch (thdCell?.Visible)
                                     {
                                         case true:
