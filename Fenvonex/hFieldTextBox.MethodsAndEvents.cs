@@ -325,7 +325,7 @@ namespace Fenvonex
             // is scaled by 1.3 and rounded up, so 12 gives ceil(15.6) = 16.
             int _FenvonexSymbolWidth = (lblCaption.Symbol.MyIsNEWS())
                                     ? 0
-                                    : ((float)lblCaption.SymbolSize ==
+                                    : (lblCaption.SymbolSize ==
                                        0)
                                           ? 20
                                           : (int)Math.Ceiling(lblCaption.SymbolSize * 1.3f);
