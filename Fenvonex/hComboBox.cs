@@ -291,7 +291,7 @@ namespace Fenvonex
         [Browsable(false)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [DefaultValue((int)-1)]
+        [DefaultValue(-1)]
         public int LastSavedIndex
         {
             get
