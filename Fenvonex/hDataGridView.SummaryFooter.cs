@@ -135,7 +135,7 @@ namespace Fenvonex
             }
             else if (Rows.Count == 0)
             {
-                curSummMainColsListAll.ForEach(x => curDgr[x.Index].Value = (object)0);
+                curSummMainColsListAll.ForEach(x => curDgr[x.Index].Value = 0);
             }
             else if (cMainDGVCol != null)
             {
