@@ -531,8 +531,7 @@ namespace Fenvonex
 			get
 			{
 				if (Globals.IsDesignMode) return "";
-				var retval = Settings.GetSettingFromRegistery(_SettingNameForSave, Text);
-				return retval;
+				return Settings.GetSettingFromRegistery(_SettingNameForSave, Text);
 			}
 			set
 			{
@@ -552,8 +551,7 @@ namespace Fenvonex
 			get
 			{
 				if (Globals.IsDesignMode) return "";
-				var retval = Settings.GetSettingFromRegistery(_SettingNameForSave_CurSaleMali, Text);
-				return retval;
+				return Settings.GetSettingFromRegistery(_SettingNameForSave_CurSaleMali, Text);
 			}
 			set
 			{
