@@ -114,8 +114,7 @@ namespace Fenvonex
 					DataColumnCollection columns = dtMerged.Columns;
 					hasOperatorColumn = ((columns != null) ? new bool?(columns.Contains("Operator")) : null);
 				}
-				bool flag4 = true;
-				if (hasOperatorColumn.GetValueOrDefault() == flag4 & hasOperatorColumn != null)
+				if (hasOperatorColumn.GetValueOrDefault() == true & hasOperatorColumn != null)
 				{
 					report.Dictionary.AllObjects.OfType<Column>().Where((Column x) => x.Name == "Operator").ToList<Column>().ForEach(delegate(Column x)
 					{
