@@ -194,11 +194,10 @@ namespace Fenvonex
             // The vertical centre is taken from the clip rectangle, so a partial repaint can
             // centre on a different row.
             var y = (e.ClipRectangle.Bottom) / 2;
-            var y2v = y;
 
             if (DoubleLine == false)
             {
-                e.Graphics.DrawLine(new Pen(ForeColor, 2f), y1, y, y2, y2v);
+                e.Graphics.DrawLine(new Pen(ForeColor, 2f), y1, y, y2, y);
             }
             else
             {
@@ -206,8 +205,8 @@ namespace Fenvonex
                 {
                     // A 3px line overdrawn by a lighter 1px line inset 2px at each end gives a
                     // grooved double-line look.
-                    e.Graphics.DrawLine(new Pen(ForeColor, 3f), y1, y, y2, y2v);
-                    e.Graphics.DrawLine(new Pen(ControlPaint.LightLight(ForeColor), 1f), y1 + 2, y, y2 - 2, y2v);
+                    e.Graphics.DrawLine(new Pen(ForeColor, 3f), y1, y, y2, y);
+                    e.Graphics.DrawLine(new Pen(ControlPaint.LightLight(ForeColor), 1f), y1 + 2, y, y2 - 2, y);
                 }
                 else
                 {
@@ -240,7 +239,7 @@ namespace Fenvonex
 						// line is drawn as well.
 						if ((DoubleLineCount % 2) == 1)
 						{
-							e.Graphics.DrawLine(new Pen(ForeColor, 1f), y1, y, y2, y2v);
+							e.Graphics.DrawLine(new Pen(ForeColor, 1f), y1, y, y2, y);
 						}
 					}
                 }
