@@ -189,15 +189,15 @@ namespace Fenvonex
         protected override void OnPaint(PaintEventArgs e)
         {
             var r = e.ClipRectangle;
-            var y1 = r.Left;
-            var y2 = r.Right;
+            var left = r.Left;
+            var right = r.Right;
             // The vertical centre is taken from the clip rectangle, so a partial repaint can
             // centre on a different row.
             var y = (e.ClipRectangle.Bottom) / 2;
 
             if (DoubleLine == false)
             {
-                e.Graphics.DrawLine(new Pen(ForeColor, 2f), y1, y, y2, y);
+                e.Graphics.DrawLine(new Pen(ForeColor, 2f), left, y, right, y);
             }
             else
             {
@@ -205,8 +205,8 @@ namespace Fenvonex
                 {
                     // A 3px line overdrawn by a lighter 1px line inset 2px at each end gives a
                     // grooved double-line look.
-                    e.Graphics.DrawLine(new Pen(ForeColor, 3f), y1, y, y2, y);
-                    e.Graphics.DrawLine(new Pen(ControlPaint.LightLight(ForeColor), 1f), y1 + 2, y, y2 - 2, y);
+                    e.Graphics.DrawLine(new Pen(ForeColor, 3f), left, y, right, y);
+                    e.Graphics.DrawLine(new Pen(ControlPaint.LightLight(ForeColor), 1f), left + 2, y, right - 2, y);
                 }
                 else
                 {
@@ -228,8 +228,8 @@ namespace Fenvonex
 						// insets are 4, 2 and 0.
 						for (var step = DoubleLineCount - 1; step >= 0; step -= 2)
 						{
-							var x1 = y1 + step;
-							var x2 = y2 - step;
+							var x1 = left + step;
+							var x2 = right - step;
 							var y1s = y - step;
 							var y2s = y + step;
 
@@ -239,7 +239,7 @@ namespace Fenvonex
 						// line is drawn as well.
 						if ((DoubleLineCount % 2) == 1)
 						{
-							e.Graphics.DrawLine(new Pen(ForeColor, 1f), y1, y, y2, y);
+							e.Graphics.DrawLine(new Pen(ForeColor, 1f), left, y, right, y);
 						}
 					}
                 }
