@@ -506,11 +506,11 @@ namespace Fenvonex
 
                         // GetPreviousRow skips hidden rows and gives -1 at the top, so Up on the
                         // first visible row keeps the same cell but the key is still consumed.
-                        int c = this.EditingControlDataGridView.Rows?.GetPreviousRow(this.EditingControlDataGridView?.CurrentRow?.Index ?? -1,
+                        int rowIdx = this.EditingControlDataGridView.Rows?.GetPreviousRow(this.EditingControlDataGridView?.CurrentRow?.Index ?? -1,
                                        DataGridViewElementStates.Visible) ?? -1;
-                        if (c >= 0)
+                        if (rowIdx >= 0)
                         {
-                            var thdCell = this.EditingControlDataGridView[this.EditingControlDataGridView.CurrentCell.ColumnIndex, c];
+                            var thdCell = this.EditingControlDataGridView[this.EditingControlDataGridView.CurrentCell.ColumnIndex, rowIdx];
                             switch (thdCell?.Visible)
                             {
                                 case true:
@@ -550,11 +550,11 @@ namespace Fenvonex
                     
                     if (this.EditingControlDataGridView?.Rows.Count > 0)
                     {
-                        int c = this.EditingControlDataGridView?.Rows?.GetNextRow(this.EditingControlDataGridView?.CurrentRow?.Index ?? -1,
+                        int rowIdx = this.EditingControlDataGridView?.Rows?.GetNextRow(this.EditingControlDataGridView?.CurrentRow?.Index ?? -1,
                                         DataGridViewElementStates.Visible) ?? -1;
-                        if (c >= 0)
+                        if (rowIdx >= 0)
                         {
-                            var thdCell = this.EditingControlDataGridView[this.EditingControlDataGridView.CurrentCell.ColumnIndex, c];
+                            var thdCell = this.EditingControlDataGridView[this.EditingControlDataGridView.CurrentCell.ColumnIndex, rowIdx];
                             switch (thdCell?.Visible)
                             {
                                 case true:
