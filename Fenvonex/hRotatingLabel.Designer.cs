@@ -316,8 +316,8 @@ namespace Fenvonex
 
                 e.Graphics.RotateTransform(RotateAngle);
 
-                float z1 = -(sz.Width / 2.0f);
-                float z2 = -(sz.Height) / 2.0f;
+                float txtLeft = -(sz.Width / 2.0f);
+                float txtTop = -(sz.Height) / 2.0f;
 
                 int jU = 0;
 
@@ -328,7 +328,7 @@ namespace Fenvonex
 
                 using (var drawFormat = new StringFormat(StringFormatFlags.DirectionRightToLeft | StringFormatFlags.NoWrap))
                 {
-                    mybrush = GradientTextColor ? (Brush)(new LinearGradientBrush(new RectangleF(new PointF(z1, z2), sz), ForeColor, ForeColor2, RotateAngle + 45.0f)) : (Brush)(new SolidBrush(ForeColor));
+                    mybrush = GradientTextColor ? (Brush)(new LinearGradientBrush(new RectangleF(new PointF(txtLeft, txtTop), sz), ForeColor, ForeColor2, RotateAngle + 45.0f)) : (Brush)(new SolidBrush(ForeColor));
 
                     using (mybrush)
                     {
@@ -336,7 +336,7 @@ namespace Fenvonex
                         drawFormat.Alignment = StringAlignment.Far;
 
                         e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-                        e.Graphics.DrawString(Text, this.Font, mybrush, z1, z2 + jU, drawFormat);
+                        e.Graphics.DrawString(Text, this.Font, mybrush, txtLeft, txtTop + jU, drawFormat);
                         e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
                     }
                 }
