@@ -1977,19 +1977,19 @@ namespace Fenvonex
                 string[] aaLengths;
                 decimal cl = 0;
                 decimal ln = 0;
-                bool tq = false;
+                bool lnIsPercent = false;
                 if (aaCalibers.Length < 1) return;
                 string strret = "";
                 for (int ic = 0; ic < aaCalibers.Length; ic++)
                 {
-                    tq = false;
+                    lnIsPercent = false;
                     aaLengths = aaCalibers[ic].Split(MyDataAccess.Tircheh.chLengthSplitter);
                     if (aaLengths.Length >= 2)
                     {
                         cl = MyConvert.ToDecimal(aaLengths[0]);
                         if (aaLengths[1].Contains(MyDataAccess.Tircheh.chPercentSign))
                         {
-                            tq = true;
+                            lnIsPercent = true;
                             ln = MyConvert.ToDecimal(aaLengths[1].Replace(MyDataAccess.Tircheh.chPercentSign, ""));
                         }
                         else
@@ -2007,7 +2007,7 @@ namespace Fenvonex
                     // A percent length keeps its sign after the number.
                     if (ln == 0)
                         strret = strret + cl.ToString() + MyDataAccess.Tircheh.chCaliberSplitter[0].MyToString();
-                    else if (tq)
+                    else if (lnIsPercent)
                         strret = strret + cl.ToString() + MyDataAccess.Tircheh.chLengthSplitter[0].MyToString() + ln.ToString() + MyDataAccess.Tircheh.chPercentSign + MyDataAccess.Tircheh.chCaliberSplitter[0].MyToString();
                     else
                         strret = strret + cl.ToString() + MyDataAccess.Tircheh.chLengthSplitter[0].MyToString() + ln.ToString() + MyDataAccess.Tircheh.chCaliberSplitter[0].MyToString();
@@ -2040,19 +2040,19 @@ namespace Fenvonex
                 string[] aaLengths;
                 decimal cl = 0;
                 decimal ln = 0;
-                bool tq = false;
+                bool lnIsPercent = false;
                 if (aaCalibers.Length < 1) return;
                 string strret = "";
                 for (int ic = 0; ic < aaCalibers.Length; ic++)
                 {
-                    tq = false;
+                    lnIsPercent = false;
                     aaLengths = aaCalibers[ic].Split(MyDataAccess.Tircheh.chLengthSplitter);
                     if (aaLengths.Length >= 2)
                     {
                         cl = MyConvert.ToDecimal(aaLengths[0]);
                         if (aaLengths[1].Contains(MyDataAccess.Tircheh.chPercentSign))
                         {
-                            tq = true;
+                            lnIsPercent = true;
                             ln = MyConvert.ToDecimal(aaLengths[1].Replace(MyDataAccess.Tircheh.chPercentSign, ""));
                         }
                         else
@@ -2068,7 +2068,7 @@ namespace Fenvonex
                     if (cl == 0) continue;
                     if (ln == 0)
                         strret = strret + cl.ToString() + MyDataAccess.Tircheh.chCaliberSplitter[0].MyToString();
-                    else if (tq)
+                    else if (lnIsPercent)
                         strret = strret + cl.ToString() + MyDataAccess.Tircheh.chLengthSplitter[0].MyToString() + ln.ToString() + MyDataAccess.Tircheh.chPercentSign + MyDataAccess.Tircheh.chCaliberSplitter[0].MyToString();
                     else
                         strret = strret + cl.ToString() + MyDataAccess.Tircheh.chLengthSplitter[0].MyToString() + ln.ToString() + MyDataAccess.Tircheh.chCaliberSplitter[0].MyToString();
@@ -2093,18 +2093,18 @@ namespace Fenvonex
             string[] aaLengths;
             decimal cl = 0;
             decimal ln = 0;
-            bool tq = false;
+            bool lnIsPercent = false;
             string strret = "";
             for (int ic = 0; ic < aaCalibers.Length; ic++)
             {
-                tq = false;
+                lnIsPercent = false;
                 aaLengths = aaCalibers[ic].Split(MyDataAccess.Tircheh.chLengthSplitter);
                 if (aaLengths.Length >= 2)
                 {
                     cl = MyConvert.ToDecimal(aaLengths[0]);
                     if (aaLengths[1].Contains(MyDataAccess.Tircheh.chPercentSign))
                     {
-                        tq = true;
+                        lnIsPercent = true;
                         ln = MyConvert.ToDecimal(aaLengths[1].Replace(MyDataAccess.Tircheh.chPercentSign, ""));
                     }
                     else
@@ -2122,7 +2122,7 @@ namespace Fenvonex
                 // decimal.ToString, so number formatting may differ between the two paths.
                 if (ln == 0)
                     strret = strret + MyConvert.ToString(cl) + MyDataAccess.Tircheh.chCaliberSplitter[0].ToString();
-                else if (tq)
+                else if (lnIsPercent)
                     strret = strret + MyConvert.ToString(cl) + MyDataAccess.Tircheh.chLengthSplitter[0].ToString() + MyConvert.ToString(ln) + MyDataAccess.Tircheh.chPercentSign + MyDataAccess.Tircheh.chCaliberSplitter[0].ToString();
                 else
                     strret = strret + MyConvert.ToString(cl) + MyDataAccess.Tircheh.chLengthSplitter[0].ToString() + MyConvert.ToString(ln) + MyDataAccess.Tircheh.chCaliberSplitter[0].ToString();
