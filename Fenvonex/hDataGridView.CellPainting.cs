@@ -553,16 +553,16 @@ namespace Fenvonex
                                 TargetRectangle.Height <= 20 ? 5 :
                                 TargetRectangle.Height <= 30 ? 7 :
                                                                         7 ;
-                using (var z0 = new System.Drawing.Drawing2D.LinearGradientBrush(TargetRectangle, c1, c2, a))
-                using (var z1 = new Pen(z0, pmls) { Alignment = System.Drawing.Drawing2D.PenAlignment.Center })
+                using (var gradBrush = new System.Drawing.Drawing2D.LinearGradientBrush(TargetRectangle, c1, c2, a))
+                using (var arrowPen = new Pen(gradBrush, pmls) { Alignment = System.Drawing.Drawing2D.PenAlignment.Center })
                 {
                     // The arrow cap is placed at the start of the line for one direction and at
                     // the end for the other, so the line direction flips with the sort order.
-                    z1.StartCap = Soring_Asc.MyToObject(System.Drawing.Drawing2D.LineCap.NoAnchor, System.Drawing.Drawing2D.LineCap.ArrowAnchor);
-                    z1.EndCap = Soring_Asc.MyToObject(System.Drawing.Drawing2D.LineCap.ArrowAnchor, System.Drawing.Drawing2D.LineCap.NoAnchor);
+                    arrowPen.StartCap = Soring_Asc.MyToObject(System.Drawing.Drawing2D.LineCap.NoAnchor, System.Drawing.Drawing2D.LineCap.ArrowAnchor);
+                    arrowPen.EndCap = Soring_Asc.MyToObject(System.Drawing.Drawing2D.LineCap.ArrowAnchor, System.Drawing.Drawing2D.LineCap.NoAnchor);
 
                     var x = TargetRectangle.X;
-                    e.Graphics.DrawLine(z1, x, TargetRectangle.Y, x, TargetRectangle.Bottom);
+                    e.Graphics.DrawLine(arrowPen, x, TargetRectangle.Y, x, TargetRectangle.Bottom);
                 }
             }
             else if (paintStyle == 0.1f)
