@@ -549,12 +549,12 @@ namespace Fenvonex
                 var c2 = Color.FromArgb(30, c1);
                 var a = Soring_Asc.MyToObject(-90f, 90f);
                 // The pen width is 5 for strips up to 20px high and 7 for anything taller.
-                var pmls = 
+                var penWidth = 
                                 TargetRectangle.Height <= 20 ? 5 :
                                 TargetRectangle.Height <= 30 ? 7 :
                                                                         7 ;
                 using (var gradBrush = new System.Drawing.Drawing2D.LinearGradientBrush(TargetRectangle, c1, c2, a))
-                using (var arrowPen = new Pen(gradBrush, pmls) { Alignment = System.Drawing.Drawing2D.PenAlignment.Center })
+                using (var arrowPen = new Pen(gradBrush, penWidth) { Alignment = System.Drawing.Drawing2D.PenAlignment.Center })
                 {
                     // The arrow cap is placed at the start of the line for one direction and at
                     // the end for the other, so the line direction flips with the sort order.
