@@ -41,8 +41,7 @@ namespace Fenvonex
 			if (dtFirst != null)
 			{
 				int? count = dtFirst.Rows.Count;
-				int num = 0;
-				firstHasRows = (count.GetValueOrDefault() > num & count != null);
+				firstHasRows = (count.GetValueOrDefault() > 0 & count != null);
 			}
 			else
 			{
