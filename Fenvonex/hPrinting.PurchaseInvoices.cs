@@ -43,15 +43,15 @@ namespace Fenvonex
             bool Show2Copy = PaperSize != enPaperSizes.CustomeSize && PaperSize.HasFlag(enPaperSizes.ThermalPaper);
             string repf = String.Empty;
             var frxList = arFrxList_Kharid_FactoreKharid;
-            // rep_isFarsi is always true here and is passed as bException_ThrowIfNotExists.
-            bool rep_isFarsi = true;
+            // Always true, so GetReportFile throws when the report file is missing.
+            bool ThrowIfNotExists = true;
             if (PaperSize.HasFlag(enPaperSizes.ThermalPaper))
             {
-                repf = frxList.GetReportFile(MyDataAccess.enumFactorViewStyle.WithHesabMostaghel, PaperSize, bException_ThrowIfNotExists: rep_isFarsi).fName;
+                repf = frxList.GetReportFile(MyDataAccess.enumFactorViewStyle.WithHesabMostaghel, PaperSize, bException_ThrowIfNotExists: ThrowIfNotExists).fName;
             }
             else
             {
-                repf = frxList.GetReportFile(FactorViewStyle, PaperSize, bException_ThrowIfNotExists: rep_isFarsi).fName;
+                repf = frxList.GetReportFile(FactorViewStyle, PaperSize, bException_ThrowIfNotExists: ThrowIfNotExists).fName;
             }
             // The file must be loaded before any control, parameter or data source below is set,
             // because each of those looks up objects inside the loaded report.
