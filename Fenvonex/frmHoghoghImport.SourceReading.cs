@@ -233,85 +233,73 @@ namespace Fenvonex
                 case "excel31":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 3, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "excel32":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 3, true, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "texts31":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 3, false, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "texts32":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 3, true, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "clpbd31":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 3, false, false, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "clpbd32":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 3, true, false, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_TranTarikh_TranSaat(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "excel51":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 5, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "excel52":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 5, true, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "texts51":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 5, false, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "texts52":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 5, true, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "clpbd51":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 5, false, false, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 case "clpbd52":
                     {
                         DataTable arDataRaw = ImportData_DataSheet_ReadFileDataAsDtTbl(FilePath, 5, true, false, false, true);
-                        DataTable ImportResult_OK = ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
-                        return ImportResult_OK;
+                        return ImportData_DataSheet_VrTr_VrTm_KrTr_KrTm(arDataRaw, TrkAz, TrkTa, ShiftAz, ShiftTa, arrPerNo);
                     }
 
                 default:
