@@ -55,7 +55,7 @@ namespace Fenvonex
                     new frmAsnadAnbar(MyConvert.ToString(hDataGridView1.CurrentRow.Cells[idKalaDataGridViewTextBoxColumn.Index].Value)).Show(this);
             };
             btnMoeinWithRiz.Top = -btnMoeinWithRiz.Height;
-            btnMoeinWithRiz.Click += pu;
+            btnMoeinWithRiz.Click += btnMoeinWithRiz_Click;
             btnRoozNameh.Top = -btnRoozNameh.Height;
             btnRoozNameh.Click += (sdr0, eva0) => OpenfrmViewRooznameh();
             // Loads only group rows into the kala table, which feeds cbGroup, so the combo lists
@@ -579,7 +579,7 @@ namespace Fenvonex
             ((System.ComponentModel.ISupportInitialize)viewJameKalayeMoallaghBindingSource).EndInit();
             ResumeLayout(false);
         }
-        void pu(object sdr0, System.EventArgs eva0)
+        void btnMoeinWithRiz_Click(object sdr0, System.EventArgs eva0)
         {
             // This checks CurrentCell, but the next call reads CurrentRow. A null account cell
             // passes "" on.
