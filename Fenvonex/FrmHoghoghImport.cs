@@ -435,7 +435,7 @@ namespace Fenvonex
             if (arItemToFill.Contains(cbBorj) || arItemToFill == null || arItemToFill.Length == 0)
             {
                 //Value: آخرین ماه --> از یک ماه پیف آف تاریخ امروز ست می شود که همبت معمول ست می شود
-                cbBorj.SelectedValue = Math.Max(1, (int)Globals.Shamsi.GetMonth(ShamsiDate.Emrooz) - 1);
+                cbBorj.SelectedValue = Math.Max(1, Globals.Shamsi.GetMonth(ShamsiDate.Emrooz) - 1);
             }
             //================================
             if (arItemToFill.Contains(dgvSelPer) || arItemToFill == null || arItemToFill.Length == 0)
