@@ -274,13 +274,13 @@ namespace Fenvonex
             }
             else
             {
-                string text = this.hDataGridView1[this.cID.Name, this.hDataGridView1.CurrentRowID].Value.MyToString();
-                string text2 = this.hDataGridView1[this.cName.Name, this.hDataGridView1.CurrentRowID].Value.MyToString();
-                this.hExpandableSplitter1.Caption1 = "سطح بندی فی برای [" + text + "][" + text2 + "]";
-                this.hDataGridView2.HintText = "سطوح\nفی\n[" + text + "]\n[" + text2 + "]";
+                string KalaID = this.hDataGridView1[this.cID.Name, this.hDataGridView1.CurrentRowID].Value.MyToString();
+                string KalaName = this.hDataGridView1[this.cName.Name, this.hDataGridView1.CurrentRowID].Value.MyToString();
+                this.hExpandableSplitter1.Caption1 = "سطح بندی فی برای [" + KalaID + "][" + KalaName + "]";
+                this.hDataGridView2.HintText = "سطوح\nفی\n[" + KalaID + "]\n[" + KalaName + "]";
                 if (IsShown)
                 {
-                    this.viewKalaFeeInfoOnKalaTableAdapter.FillByKID(this.fenvonexDataSetFeeing.viewKalaFeeInfoOnKala, text);
+                    this.viewKalaFeeInfoOnKalaTableAdapter.FillByKID(this.fenvonexDataSetFeeing.viewKalaFeeInfoOnKala, KalaID);
                 }
             }
         }
