@@ -90,7 +90,7 @@ namespace Fenvonex {
             // This row is shown in debug builds, or when Control is held while the form is being
             // constructed. The modifier state is read once here, so pressing Control later does
             // not reveal it.
-            tbloRbldSanAnbSpc.Visible = Globals.IsDebugMode || ((Keys)ModifierKeys).HasFlag(Keys.Control);
+            tbloRbldSanAnbSpc.Visible = Globals.IsDebugMode || ModifierKeys.HasFlag(Keys.Control);
         }
 
         /// <summary>
