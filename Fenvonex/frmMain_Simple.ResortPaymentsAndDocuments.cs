@@ -57,62 +57,62 @@ namespace Fenvonex
             var frmPro = new frmProgress("در حال مرتب سازی [رسیدهای پرداخت] بر حسب تاریخ", "لطفا تا تکمیل عملیات جاری صبور باشید...", "در طول انجام عملیات از دست زدن به صفحه کلید و یا کلیک قسمت های دیگر خودداری نمایید");
             frmPro.Show(this);
             MyFunctions.MyAppDoEvents();
-            var q = @" ";
+            var QueryText = @" ";
             // Put before each statement, this adds the previous statement's @@ROWCOUNT to @RetVal.
             // That makes @RetVal the running total of changed rows.
-            var z = @" SET @RetVal=@RetVal+@@ROWCOUNT; ";
-            q += @" DECLARE @RetVal BIGINT = 0;";
-            q += @" ";
-            q += @" BEGIN TRY";
-            q += @"  BEGIN TRAN TrnSortTblRec1";
+            var QueryNormalCommentPart = @" SET @RetVal=@RetVal+@@ROWCOUNT; ";
+            QueryText += @" DECLARE @RetVal BIGINT = 0;";
+            QueryText += @" ";
+            QueryText += @" BEGIN TRY";
+            QueryText += @"  BEGIN TRAN TrnSortTblRec1";
             // Give every receipt a fresh NewID() key. Until IDs are renumbered, this key is the
             // only link between a receipt and its child rows.
-            q += $"     {z}UPDATE [Pardakht] SET AccessKey=NewID();";
-            q += @"     ";
+            QueryText += $"     {QueryNormalCommentPart}UPDATE [Pardakht] SET AccessKey=NewID();";
+            QueryText += @"     ";
             // Point each child row at the receipt's new AccessKey while the old IDs still match.
             // This must run before the renumbering below, or the links are lost.
-            q += $"     {z}WITH tblTMP AS (SELECT tblTgt.HidLst_AccessKey    AS curAK, tblSrc.AccessKey	AS newAK    FROM [PardakhtHIDList]      AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.ID=tblTgt.HidLst_ID)	UPDATE tblTMP SET curAK=COALESCE(newAK,curAK);";
-            q += $"     {z}WITH tblTMP AS (SELECT tblTgt.AccessKey	        AS curAK, tblSrc.AccessKey	AS newAK    FROM [PardakhtSavabegh]     AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.ID=tblTgt.ID)			UPDATE tblTMP SET curAK=COALESCE(newAK,curAK);";
+            QueryText += $"     {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.HidLst_AccessKey    AS curAK, tblSrc.AccessKey	AS newAK    FROM [PardakhtHIDList]      AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.ID=tblTgt.HidLst_ID)	UPDATE tblTMP SET curAK=COALESCE(newAK,curAK);";
+            QueryText += $"     {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.AccessKey	        AS curAK, tblSrc.AccessKey	AS newAK    FROM [PardakhtSavabegh]     AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.ID=tblTgt.ID)			UPDATE tblTMP SET curAK=COALESCE(newAK,curAK);";
             // Voucher rows store the link as text ending in "-<ID>". Here that ID suffix is
             // swapped for the AccessKey, keeping the table-name prefix.
-            q += $"     {z}WITH tblTMP AS (SELECT tblTgt.RelatedDoc	        AS curRD, tblSrc.AccessKey	AS newAK    FROM [SanadRadif]		    AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblTgt.RelatedDoc LIKE ('{"pardakht-".MyRight(-1)}%-'+CAST(tblSrc.ID AS NVARCHAR))) ";
-            q += @" 					UPDATE tblTMP SET curRD=dbo.MyConcat3(dbo.GetRelDocTblName(curRD),'-',newAK);";
-            q += @"     ";
+            QueryText += $"     {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.RelatedDoc	        AS curRD, tblSrc.AccessKey	AS newAK    FROM [SanadRadif]		    AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblTgt.RelatedDoc LIKE ('{"pardakht-".MyRight(-1)}%-'+CAST(tblSrc.ID AS NVARCHAR))) ";
+            QueryText += @" 					UPDATE tblTMP SET curRD=dbo.MyConcat3(dbo.GetRelDocTblName(curRD),'-',newAK);";
+            QueryText += @"     ";
             // Number rows by date, with ID breaking ties between rows of the same date. The first
             // row gets StartID, so StartID 1000 gives 1000, 1001, 1002 and so on. Existing IDs are
             // overwritten in place.
-            q += $@" {z}WITH tblTMP AS (SELECT ID,ROW_NUMBER() OVER (ORDER BY [Tarikh],[ID]) AS NID FROM [Pardakht]) UPDATE tblTMP SET ID={(StartID - 1)}+NID;";
-            q += @"     ";
-            q += @"     ";
+            QueryText += $@" {QueryNormalCommentPart}WITH tblTMP AS (SELECT ID,ROW_NUMBER() OVER (ORDER BY [Tarikh],[ID]) AS NID FROM [Pardakht]) UPDATE tblTMP SET ID={(StartID - 1)}+NID;";
+            QueryText += @"     ";
+            QueryText += @"     ";
             // After renumbering, switch child rows back from AccessKey to the receipt's new ID.
             // COALESCE keeps the current value when there is no match.
-            q += $"     {z}WITH tblTMP AS (SELECT tblTgt.HidLst_ID	AS curID, tblSrc.ID			AS newSID   FROM [PardakhtHIDList]   AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.AccessKey=tblTgt.HidLst_AccessKey)UPDATE tblTMP SET curID=COALESCE(newSID,curID);";
-            q += $"     {z}WITH tblTMP AS (SELECT tblTgt.ID			AS curID, tblSrc.ID			AS newSID   FROM [PardakhtSavabegh]  AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.AccessKey=tblTgt.AccessKey)	    UPDATE tblTMP SET curID=COALESCE(newSID,curID);";
+            QueryText += $"     {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.HidLst_ID	AS curID, tblSrc.ID			AS newSID   FROM [PardakhtHIDList]   AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.AccessKey=tblTgt.HidLst_AccessKey)UPDATE tblTMP SET curID=COALESCE(newSID,curID);";
+            QueryText += $"     {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.ID			AS curID, tblSrc.ID			AS newSID   FROM [PardakhtSavabegh]  AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.AccessKey=tblTgt.AccessKey)	    UPDATE tblTMP SET curID=COALESCE(newSID,curID);";
             // Voucher rows whose link now ends in an AccessKey get the new ID back. Only links
             // with the receipt prefix also get their display name and description rebuilt.
-            q += $"     {z}WITH tblTMP AS (SELECT tblTgt.RelatedDoc	AS newRD, tblTgt.RelatedDocName AS newRDN, tblTgt.Sharh			 AS newSharh, tblSrc.ID AS newSID	FROM [SanadRadif]	AS tblTgt INNER JOIN [Pardakht] AS tblSrc ON tblTgt.RelatedDoc LIKE ('{"pardakht-".MyRight(-1)}%-'+tblSrc.AccessKey))";
-            q += @" 					UPDATE tblTMP SET newRD   =dbo.MyConcat3(dbo.GetRelDocTblName(newRD),'-',CAST(newSID AS NVARCHAR))";
-            q += @" 									, newRDN  =(CASE WHEN newRD LIKE 'pardakht-%' THEN dbo.MyConcat2(N'رسید پرداخت',CAST(newSID AS NVARCHAR)) ELSE newRDN   END)";
-            q += @" 									, newSharh=(CASE WHEN newRD LIKE 'pardakht-%' THEN dbo.MyConcat2(N'رسید پرداخت',CAST(newSID AS NVARCHAR)) ELSE newSharh END);";
-            q += @"     ";
+            QueryText += $"     {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.RelatedDoc	AS newRD, tblTgt.RelatedDocName AS newRDN, tblTgt.Sharh			 AS newSharh, tblSrc.ID AS newSID	FROM [SanadRadif]	AS tblTgt INNER JOIN [Pardakht] AS tblSrc ON tblTgt.RelatedDoc LIKE ('{"pardakht-".MyRight(-1)}%-'+tblSrc.AccessKey))";
+            QueryText += @" 					UPDATE tblTMP SET newRD   =dbo.MyConcat3(dbo.GetRelDocTblName(newRD),'-',CAST(newSID AS NVARCHAR))";
+            QueryText += @" 									, newRDN  =(CASE WHEN newRD LIKE 'pardakht-%' THEN dbo.MyConcat2(N'رسید پرداخت',CAST(newSID AS NVARCHAR)) ELSE newRDN   END)";
+            QueryText += @" 									, newSharh=(CASE WHEN newRD LIKE 'pardakht-%' THEN dbo.MyConcat2(N'رسید پرداخت',CAST(newSID AS NVARCHAR)) ELSE newSharh END);";
+            QueryText += @"     ";
             // Voucher notes are rewritten only when each receipt has its own voucher. When one
             // voucher covers a day, or a user's day, it is shared by many receipts and its note is
             // left alone.
             if (!Globals.OneSanadForEachDay && !Globals.OneSanadForEachUserDay)
-                q += $" {z}WITH tblTMP AS (SELECT tblTgt.Tozihat			AS newTz, tblSrc.ID			AS newSID   FROM [Sanad]			AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.SanadID=tblTgt.ID)	UPDATE tblTMP SET newTz=dbo.MyConcat2(N'رسید پرداخت',newSID)";
-            q += @"     ";
-            q += @" 	COMMIT	 TRAN TrnSortTblRec1;	";
-            q += $"     {z}SELECT @RetVal;";
-            q += @" END TRY";
+                QueryText += $" {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.Tozihat			AS newTz, tblSrc.ID			AS newSID   FROM [Sanad]			AS tblTgt      INNER JOIN [Pardakht] AS tblSrc ON tblSrc.SanadID=tblTgt.ID)	UPDATE tblTMP SET newTz=dbo.MyConcat2(N'رسید پرداخت',newSID)";
+            QueryText += @"     ";
+            QueryText += @" 	COMMIT	 TRAN TrnSortTblRec1;	";
+            QueryText += $"     {QueryNormalCommentPart}SELECT @RetVal;";
+            QueryText += @" END TRY";
             // Any error inside the batch rolls back every step and returns -1. The caller then
             // treats the run as failed, so no half-renumbered state is kept.
-            q += @" BEGIN CATCH";
-            q += @"     ROLLBACK TRAN TrnSortTblRec1;";
-            q += @"     SELECT -1;";
-            q += @" END CATCH";
-            q += @" ";
+            QueryText += @" BEGIN CATCH";
+            QueryText += @"     ROLLBACK TRAN TrnSortTblRec1;";
+            QueryText += @"     SELECT -1;";
+            QueryText += @" END CATCH";
+            QueryText += @" ";
             var dtStart = DateTime.Now;
-            long RowsAffected = MyDataAccess.ExecuteQuery_Scalar(q, true, true, DataGridViewTriState.NotSet, null, true).MyToLong();
+            long RowsAffected = MyDataAccess.ExecuteQuery_Scalar(QueryText, true, true, DataGridViewTriState.NotSet, null, true).MyToLong();
             // Success means at least one row changed. An empty table, or a rollback returning -1,
             // is reported as failure.
             bool b = RowsAffected > 0;
@@ -158,45 +158,45 @@ namespace Fenvonex
             var frmPro = new frmProgress("در حال مرتب سازی [رسیدهای نقل و انتقال بانک/صندوق] بر حسب تاریخ", "لطفا تا تکمیل عملیات جاری صبور باشید...", "در طول انجام عملیات از دست زدن به صفحه کلید و یا کلیک قسمت های دیگر خودداری نمایید");
             frmPro.Show(this);
             MyFunctions.MyAppDoEvents();
-            var q = @" ";
-            var z = @" SET @RetVal=@RetVal+@@ROWCOUNT; ";
-            q += @" DECLARE @RetVal BIGINT = 0;";
-            q += @" ";
-            q += @" BEGIN TRY";
-            q += @"  BEGIN TRAN TrnSortTblRec1";
-            q += $"     {z}UPDATE [NaglOEnteghalBankSandoogh] SET AccessKey=NewID();";
-            q += @"     ";
+            var QueryText = @" ";
+            var QueryNormalCommentPart = @" SET @RetVal=@RetVal+@@ROWCOUNT; ";
+            QueryText += @" DECLARE @RetVal BIGINT = 0;";
+            QueryText += @" ";
+            QueryText += @" BEGIN TRY";
+            QueryText += @"  BEGIN TRAN TrnSortTblRec1";
+            QueryText += $"     {QueryNormalCommentPart}UPDATE [NaglOEnteghalBankSandoogh] SET AccessKey=NewID();";
+            QueryText += @"     ";
             // For transfers the voucher row's RelatedDoc is overwritten with the bare AccessKey
             // while IDs change. The link string is rebuilt from the new ID below.
-            q += $"     {z}WITH tblTMP AS (SELECT tblTgt.RelatedDoc		    AS curRD, tblSrc.AccessKey	AS newAK    FROM [SanadRadif]     AS tblTgt      INNER JOIN [NaglOEnteghalBankSandoogh] AS tblSrc ON tblTgt.RelatedDoc=('nagloenteghalbankbandoogh-'+CAST(tblSrc.ID AS NVARCHAR)))   UPDATE tblTMP SET curRD=COALESCE(newAK,curRD);";
-            q += @"     ";
-            q += @"     ";
+            QueryText += $"     {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.RelatedDoc		    AS curRD, tblSrc.AccessKey	AS newAK    FROM [SanadRadif]     AS tblTgt      INNER JOIN [NaglOEnteghalBankSandoogh] AS tblSrc ON tblTgt.RelatedDoc=('nagloenteghalbankbandoogh-'+CAST(tblSrc.ID AS NVARCHAR)))   UPDATE tblTMP SET curRD=COALESCE(newAK,curRD);";
+            QueryText += @"     ";
+            QueryText += @"     ";
             // Transfers are ordered by date, then ID, starting from StartID, in the same way as
             // receipts.
-            q += $@" {z}WITH tblTMP AS (SELECT ID,ROW_NUMBER() OVER (ORDER BY [Tarikh],[ID]) AS NID FROM [NaglOEnteghalBankSandoogh]) UPDATE tblTMP SET ID={(StartID - 1)}+NID;";
-            q += @"     ";
-            q += @"     ";
+            QueryText += $@" {QueryNormalCommentPart}WITH tblTMP AS (SELECT ID,ROW_NUMBER() OVER (ORDER BY [Tarikh],[ID]) AS NID FROM [NaglOEnteghalBankSandoogh]) UPDATE tblTMP SET ID={(StartID - 1)}+NID;";
+            QueryText += @"     ";
+            QueryText += @"     ";
             // Matches only voucher rows that still hold the bare AccessKey, meaning exactly the
             // rows the step before the renumbering rewrote.
-            q += $@"     {z}WITH tblTMP AS (SELECT tblTgt.RelatedDoc  AS newRD, tblTgt.RelatedDocName AS newRDN, tblTgt.Sharh AS newSharh, tblSrc.ID AS newSID	FROM [SanadRadif]	AS tblTgt INNER JOIN [NaglOEnteghalBankSandoogh] AS tblSrc ON tblTgt.RelatedDoc=tblSrc.AccessKey) ";
-            q += @"                     UPDATE tblTMP SET ";
-            q += @"                                newRD=   ( 'nagloenteghalbankbandoogh-'   +CAST(newSID AS NVARCHAR))";
-            q += @"                              , newRDN=  (N'نقل و انتقال بانک و صندوق'+CAST(newSID AS NVARCHAR))";
-            q += @"                              , newSharh=(N'نقل و انتقال بانک و صندوق'+CAST(newSID AS NVARCHAR));";
-            q += @"     ";
+            QueryText += $@"     {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.RelatedDoc  AS newRD, tblTgt.RelatedDocName AS newRDN, tblTgt.Sharh AS newSharh, tblSrc.ID AS newSID	FROM [SanadRadif]	AS tblTgt INNER JOIN [NaglOEnteghalBankSandoogh] AS tblSrc ON tblTgt.RelatedDoc=tblSrc.AccessKey) ";
+            QueryText += @"                     UPDATE tblTMP SET ";
+            QueryText += @"                                newRD=   ( 'nagloenteghalbankbandoogh-'   +CAST(newSID AS NVARCHAR))";
+            QueryText += @"                              , newRDN=  (N'نقل و انتقال بانک و صندوق'+CAST(newSID AS NVARCHAR))";
+            QueryText += @"                              , newSharh=(N'نقل و انتقال بانک و صندوق'+CAST(newSID AS NVARCHAR));";
+            QueryText += @"     ";
             // As with receipts, a voucher shared per day or per user-day keeps its note.
             if (!Globals.OneSanadForEachDay && !Globals.OneSanadForEachUserDay)
-                q += $" {z}WITH tblTMP AS (SELECT tblTgt.Tozihat	 AS newTz, tblSrc.ID	   AS newSID FROM [NaglOEnteghalBankSandoogh]     AS tblSrc INNER JOIN [Sanad]	    AS tblTgt ON tblSrc.SanadID=tblTgt.ID)		        UPDATE tblTMP SET newTz=(N'نقل و انتقال بانک و صندوق'+'['+CAST(newSID AS NVARCHAR)+']');";
-            q += @"     ";
-            q += @"     COMMIT	 TRAN TrnSortTblRec1;";
-            q += $"     {z}SELECT @RetVal;";
-            q += @" END TRY";
-            q += @" BEGIN CATCH";
-            q += @"     ROLLBACK TRAN TrnSortTblRec1;";
-            q += @"     SELECT -1;";
-            q += @" END CATCH";
+                QueryText += $" {QueryNormalCommentPart}WITH tblTMP AS (SELECT tblTgt.Tozihat	 AS newTz, tblSrc.ID	   AS newSID FROM [NaglOEnteghalBankSandoogh]     AS tblSrc INNER JOIN [Sanad]	    AS tblTgt ON tblSrc.SanadID=tblTgt.ID)		        UPDATE tblTMP SET newTz=(N'نقل و انتقال بانک و صندوق'+'['+CAST(newSID AS NVARCHAR)+']');";
+            QueryText += @"     ";
+            QueryText += @"     COMMIT	 TRAN TrnSortTblRec1;";
+            QueryText += $"     {QueryNormalCommentPart}SELECT @RetVal;";
+            QueryText += @" END TRY";
+            QueryText += @" BEGIN CATCH";
+            QueryText += @"     ROLLBACK TRAN TrnSortTblRec1;";
+            QueryText += @"     SELECT -1;";
+            QueryText += @" END CATCH";
             var dtStart = DateTime.Now;
-            long RowsAffected = MyDataAccess.ExecuteQuery_Scalar(q, true, true, DataGridViewTriState.NotSet, null, true).MyToLong();
+            long RowsAffected = MyDataAccess.ExecuteQuery_Scalar(QueryText, true, true, DataGridViewTriState.NotSet, null, true).MyToLong();
             bool b = RowsAffected > 0;
             var ts = DateTime.Now.Subtract(dtStart);
             double TotalSecond = ts.TotalSeconds;
