@@ -500,11 +500,11 @@ namespace Fenvonex
             }
             // Each pair adds three columns (entry time, exit time, duration), so the default of 9
             // gives 27 columns after the 14 fixed ones, 41 in all.
-            for (int denIXX = 1; denIXX <= MaxNumOfTrnPerDay; denIXX++)
+            for (int trnIndex = 1; trnIndex <= MaxNumOfTrnPerDay; trnIndex++)
             {
-                dtbl.Columns.Add(string.Format("Trn{0}_Vrd", (denIXX).ToString(FrmtxxxFrom1)), tpDT).Caption = string.Format("ثبت{0}\nورود", (denIXX).ToString());
-                dtbl.Columns.Add(string.Format("Trn{0}_Krj", (denIXX).ToString(FrmtxxxFrom1)), tpDT).Caption = string.Format("ثبت{0}\nخروج", (denIXX).ToString());
-                dtbl.Columns.Add(string.Format("Trn{0}_Len", (denIXX).ToString(FrmtxxxFrom1)), typeof(decimal)).Caption = string.Format("ثبت{0}\nمدت", (denIXX).ToString());
+                dtbl.Columns.Add(string.Format("Trn{0}_Vrd", (trnIndex).ToString(FrmtxxxFrom1)), tpDT).Caption = string.Format("ثبت{0}\nورود", (trnIndex).ToString());
+                dtbl.Columns.Add(string.Format("Trn{0}_Krj", (trnIndex).ToString(FrmtxxxFrom1)), tpDT).Caption = string.Format("ثبت{0}\nخروج", (trnIndex).ToString());
+                dtbl.Columns.Add(string.Format("Trn{0}_Len", (trnIndex).ToString(FrmtxxxFrom1)), typeof(decimal)).Caption = string.Format("ثبت{0}\nمدت", (trnIndex).ToString());
             }
 
             return dtbl;
