@@ -234,7 +234,7 @@ namespace Fenvonex
                 // Open-ended upper bound for the last tax bracket. A last "to" of 9 or more digits
                 // that are all nines is treated as already open-ended and is replaced with this
                 // value instead of getting a new row appended.
-                var sth = (long)99999999999999;
+                var LV = (long)99999999999999;
                 var cr = dgv.Rows[0];
                 var fd_cr_az = cr.Cells[cTnzMalAz.Name].Value.MyToDecimal();
                 var fd_cr_ta = cr.Cells[cTnzMalTa.Name].Value.MyToDecimal();
@@ -267,16 +267,16 @@ namespace Fenvonex
                 {
                     if (fd_lr_ta.MyToString().All(x => x == '9'))
                     {
-                        lr.Cells[cTnzMalTa.Name].Value = sth;
+                        lr.Cells[cTnzMalTa.Name].Value = LV;
                         skipLastAdd = true;
                     }
                 }
                 if (!skipLastAdd)
                 {
-                    var ror = dgv.Rows[dgv.Rows.Add()];
-                    ror.Cells[cTnzMalAz.Name].Value = fd_lr_ta;
-                    ror.Cells[cTnzMalTa.Name].Value = sth;
-                    ror.Cells[cTnzMalDar.Name].Value = fd_lr_dar;
+                    var newR = dgv.Rows[dgv.Rows.Add()];
+                    newR.Cells[cTnzMalAz.Name].Value = fd_lr_ta;
+                    newR.Cells[cTnzMalTa.Name].Value = LV;
+                    newR.Cells[cTnzMalDar.Name].Value = fd_lr_dar;
                 }
             }
             dgv.ResumeLayout();
