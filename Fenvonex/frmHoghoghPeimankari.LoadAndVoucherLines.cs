@@ -234,7 +234,7 @@ namespace Fenvonex
                 // Open-ended upper bound for the last tax bracket. A last "to" of 9 or more digits
                 // that are all nines is treated as already open-ended and is replaced with this
                 // value instead of getting a new row appended.
-                var LV = (long)99999999999999;
+                var LV = 99999999999999;
                 var cr = dgv.Rows[0];
                 var fd_cr_az = cr.Cells[cTnzMalAz.Name].Value.MyToDecimal();
                 var fd_cr_ta = cr.Cells[cTnzMalTa.Name].Value.MyToDecimal();
