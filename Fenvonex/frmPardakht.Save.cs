@@ -171,20 +171,20 @@ namespace Fenvonex
 
                     // Each save adds one row to the history grid with the same fields that were
                     // stored, so the grid shows the payment without reloading it.
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = "";
-                    myrow2.Cells[cShobeh.Name].Value = "";
-                    myrow2.Cells[cSarResid.Name].Value = "";
-                    myrow2.Cells[cDarVajh.Name].Value = "";
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = "";
+                    row.Cells[cShobeh.Name].Value = "";
+                    row.Cells[cSarResid.Name].Value = "";
+                    row.Cells[cDarVajh.Name].Value = "";
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
 
                     // Unless the form was opened from the invoice form, the invoice link kept in
                     // the Tag is dropped after saving.
@@ -252,20 +252,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = tbChqHftbBank.Text;
-                    myrow2.Cells[cShobeh.Name].Value = tbChqHftbShobeh.Text;
-                    myrow2.Cells[cSarResid.Name].Value = tbChqHftbSarResid.Text;
-                    myrow2.Cells[cDarVajh.Name].Value = tbChqHftbDarVajh.Text;
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = tbChqHftbBank.Text;
+                    row.Cells[cShobeh.Name].Value = tbChqHftbShobeh.Text;
+                    row.Cells[cSarResid.Name].Value = tbChqHftbSarResid.Text;
+                    row.Cells[cDarVajh.Name].Value = tbChqHftbDarVajh.Text;
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
 
                     if (!SentFromFactorForm)
                         hftbFactor.Tag = null;
@@ -324,20 +324,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = tbAsnHftbBank.Text;
-                    myrow2.Cells[cShobeh.Name].Value = tbAsnHftbShobeh.Text;
-                    myrow2.Cells[cSarResid.Name].Value = tbAsnHftbSarResid.Text;
-                    myrow2.Cells[cDarVajh.Name].Value = tbAsnHftbDarVajh.Text;
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = tbAsnHftbBank.Text;
+                    row.Cells[cShobeh.Name].Value = tbAsnHftbShobeh.Text;
+                    row.Cells[cSarResid.Name].Value = tbAsnHftbSarResid.Text;
+                    row.Cells[cDarVajh.Name].Value = tbAsnHftbDarVajh.Text;
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
 
                     if (!SentFromFactorForm)
                         hftbFactor.Tag = null;
@@ -389,20 +389,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = tbEntHftbBank.Text;
-                    myrow2.Cells[cShobeh.Name].Value = "";
-                    myrow2.Cells[cSarResid.Name].Value = "";
-                    myrow2.Cells[cDarVajh.Name].Value = "";
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = tbEntHftbBank.Text;
+                    row.Cells[cShobeh.Name].Value = "";
+                    row.Cells[cSarResid.Name].Value = "";
+                    row.Cells[cDarVajh.Name].Value = "";
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
 
                     if (!SentFromFactorForm)
                         hftbFactor.Tag = null;
@@ -453,20 +453,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = "";
-                    myrow2.Cells[cShobeh.Name].Value = "";
-                    myrow2.Cells[cSarResid.Name].Value = "";
-                    myrow2.Cells[cDarVajh.Name].Value = "";
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = "";
+                    row.Cells[cShobeh.Name].Value = "";
+                    row.Cells[cSarResid.Name].Value = "";
+                    row.Cells[cDarVajh.Name].Value = "";
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
 
                     if (!SentFromFactorForm)
                         hftbFactor.Tag = null;
@@ -519,20 +519,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = "";
-                    myrow2.Cells[cShobeh.Name].Value = "";
-                    myrow2.Cells[cSarResid.Name].Value = "";
-                    myrow2.Cells[cDarVajh.Name].Value = "";
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = "";
+                    row.Cells[cShobeh.Name].Value = "";
+                    row.Cells[cSarResid.Name].Value = "";
+                    row.Cells[cDarVajh.Name].Value = "";
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
 
                     if (!SentFromFactorForm)
                         hftbFactor.Tag = null;
@@ -665,20 +665,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = "";
-                    myrow2.Cells[cShobeh.Name].Value = "";
-                    myrow2.Cells[cSarResid.Name].Value = "";
-                    myrow2.Cells[cDarVajh.Name].Value = "";
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = "";
+                    row.Cells[cShobeh.Name].Value = "";
+                    row.Cells[cSarResid.Name].Value = "";
+                    row.Cells[cDarVajh.Name].Value = "";
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
                     #endregion
                 }
                 else if (cbPardakhtType.SelectedIndex == 1)
@@ -743,20 +743,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = tbChqHftbBank.Text;
-                    myrow2.Cells[cShobeh.Name].Value = tbChqHftbShobeh.Text;
-                    myrow2.Cells[cSarResid.Name].Value = tbChqHftbSarResid.Text;
-                    myrow2.Cells[cDarVajh.Name].Value = tbChqHftbDarVajh.Text;
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = tbChqHftbBank.Text;
+                    row.Cells[cShobeh.Name].Value = tbChqHftbShobeh.Text;
+                    row.Cells[cSarResid.Name].Value = tbChqHftbSarResid.Text;
+                    row.Cells[cDarVajh.Name].Value = tbChqHftbDarVajh.Text;
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
                     #endregion
                 }
                 else if (cbPardakhtType.SelectedIndex == 2)
@@ -816,20 +816,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = tbAsnHftbBank.Text;
-                    myrow2.Cells[cShobeh.Name].Value = tbAsnHftbShobeh.Text;
-                    myrow2.Cells[cSarResid.Name].Value = tbAsnHftbSarResid.Text;
-                    myrow2.Cells[cDarVajh.Name].Value = tbAsnHftbDarVajh.Text;
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = tbAsnHftbBank.Text;
+                    row.Cells[cShobeh.Name].Value = tbAsnHftbShobeh.Text;
+                    row.Cells[cSarResid.Name].Value = tbAsnHftbSarResid.Text;
+                    row.Cells[cDarVajh.Name].Value = tbAsnHftbDarVajh.Text;
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
                     #endregion
                 }
                 else if (cbPardakhtType.SelectedIndex == 3)
@@ -894,20 +894,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = tbEntHftbBank.Text;
-                    myrow2.Cells[cShobeh.Name].Value = "";
-                    myrow2.Cells[cSarResid.Name].Value = "";
-                    myrow2.Cells[cDarVajh.Name].Value = "";
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = tbEntHftbBank.Text;
+                    row.Cells[cShobeh.Name].Value = "";
+                    row.Cells[cSarResid.Name].Value = "";
+                    row.Cells[cDarVajh.Name].Value = "";
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
                     #endregion
                 }
                 else if (cbPardakhtType.SelectedIndex == 4)
@@ -958,20 +958,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = "";
-                    myrow2.Cells[cShobeh.Name].Value = "";
-                    myrow2.Cells[cSarResid.Name].Value = "";
-                    myrow2.Cells[cDarVajh.Name].Value = "";
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = "";
+                    row.Cells[cShobeh.Name].Value = "";
+                    row.Cells[cSarResid.Name].Value = "";
+                    row.Cells[cDarVajh.Name].Value = "";
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
                     #endregion
                 }
                 else if (cbPardakhtType.SelectedIndex == 5)
@@ -1035,20 +1035,20 @@ namespace Fenvonex
                             "", "", "", ""
                             );
 
-                    DataGridViewRow myrow2 = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
-                    myrow2.Cells[cID.Name].Value = lastPardakhtID;
-                    myrow2.Cells[cType.Name].Value = type;
-                    myrow2.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
-                    myrow2.Cells[cTarikh.Name].Value = hftbTarikh.Text;
-                    myrow2.Cells[cMablagh.Name].Value = mablagh;
-                    myrow2.Cells[cCName.Name].Value = CName;
-                    myrow2.Cells[cShSanad.Name].Value = lastShSanad;
-                    myrow2.Cells[cBank.Name].Value = "";
-                    myrow2.Cells[cShobeh.Name].Value = "";
-                    myrow2.Cells[cSarResid.Name].Value = "";
-                    myrow2.Cells[cDarVajh.Name].Value = "";
-                    myrow2.Cells[cTozihat.Name].Value = hftbTozihat.Text;
-                    myrow2.Cells[cDestHesab.Name].Value = hname;
+                    DataGridViewRow row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
+                    row.Cells[cID.Name].Value = lastPardakhtID;
+                    row.Cells[cType.Name].Value = type;
+                    row.Cells[cTypeName.Name].Value = MyDataAccess.TranslateDaryaftPardakhtType(type);
+                    row.Cells[cTarikh.Name].Value = hftbTarikh.Text;
+                    row.Cells[cMablagh.Name].Value = mablagh;
+                    row.Cells[cCName.Name].Value = CName;
+                    row.Cells[cShSanad.Name].Value = lastShSanad;
+                    row.Cells[cBank.Name].Value = "";
+                    row.Cells[cShobeh.Name].Value = "";
+                    row.Cells[cSarResid.Name].Value = "";
+                    row.Cells[cDarVajh.Name].Value = "";
+                    row.Cells[cTozihat.Name].Value = hftbTozihat.Text;
+                    row.Cells[cDestHesab.Name].Value = hname;
                     #endregion
                 }
 
