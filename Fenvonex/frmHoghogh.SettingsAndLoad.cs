@@ -74,7 +74,7 @@ namespace Fenvonex
 
         bool LoadMaliat()
         {
-            bool _r = true;
+            bool bRslt = true;
             DataTable dt = mdaho.MaliatBarHoghogh;
             dgvMaliat.Rows.Clear();
             for (int dtIndex = 0; dtIndex < dt.Rows.Count; dtIndex++)
@@ -88,7 +88,7 @@ namespace Fenvonex
                 curRow.Cells[cTnzMalTa.Name].Value = dr[1];
                 curRow.Cells[cTnzMalDar.Name].Value = dr[2];
             }
-            return _r;
+            return bRslt;
         }
 
         bool SaveMaliat()
