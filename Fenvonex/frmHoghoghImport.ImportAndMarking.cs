@@ -342,10 +342,10 @@ namespace Fenvonex
                         // counts.
                         if (dicInt.ContainsKey(curCardID))
                         {
-                            var tstx = dicInt[curCardID];
-                            curDr[cDgvPerWithTrn_RowAl.DataPropertyName] = tstx.curCnt4Al;
-                            curDr[cDgvPerWithTrn_RowEr.DataPropertyName] = tstx.curCnt4Er;
-                            curDr[cDgvPerWithTrn_RowOk.DataPropertyName] = tstx.curCnt4Al - tstx.curCnt4Er;
+                            var curCnts = dicInt[curCardID];
+                            curDr[cDgvPerWithTrn_RowAl.DataPropertyName] = curCnts.curCnt4Al;
+                            curDr[cDgvPerWithTrn_RowEr.DataPropertyName] = curCnts.curCnt4Er;
+                            curDr[cDgvPerWithTrn_RowOk.DataPropertyName] = curCnts.curCnt4Al - curCnts.curCnt4Er;
                         }
                     }
                 }
