@@ -43,20 +43,20 @@ namespace Fenvonex
                       : Type == MyDataAccess.enumHazinehFactorType.HazinehFactorWithRiz ? "فاکتور هزینه با ریز" : "فاکتور هزینه لیستی";
 
             var flow = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(4) };
-            hftbID = F(flow, "شماره", hTextBox.htbDataType.Numeric, 140); hftbID.Enabled = false;
-            hftbTarikh = F(flow, "تاریخ", hTextBox.htbDataType.Tarikh, 170);
-            hftbSarBarg = F(flow, "شماره سربرگ", hTextBox.htbDataType.String, 180);
+            hftbID = AddField(flow, "شماره", hTextBox.htbDataType.Numeric, 140); hftbID.Enabled = false;
+            hftbTarikh = AddField(flow, "تاریخ", hTextBox.htbDataType.Tarikh, 170);
+            hftbSarBarg = AddField(flow, "شماره سربرگ", hTextBox.htbDataType.String, 180);
             hftbSource = new hFieldTextBoxHesab { Caption = "طرف حساب (بستانکار)", Size = new Size(360, 26) };
             flow.Controls.Add(hftbSource);
             hftbHazineh = new hFieldTextBoxHesab { Caption = "هزینه", Size = new Size(360, 26) };
             flow.Controls.Add(hftbHazineh);
-            hftbMablagh = F(flow, "مبلغ", hTextBox.htbDataType.Numeric, 200);
-            hftbMaliat = F(flow, "مالیات", hTextBox.htbDataType.Numeric, 180);
-            hftbAvarez = F(flow, "عوارض", hTextBox.htbDataType.Numeric, 180);
+            hftbMablagh = AddField(flow, "مبلغ", hTextBox.htbDataType.Numeric, 200);
+            hftbMaliat = AddField(flow, "مالیات", hTextBox.htbDataType.Numeric, 180);
+            hftbAvarez = AddField(flow, "عوارض", hTextBox.htbDataType.Numeric, 180);
             var lbl = new Label { Text = "مرکز هزینه", AutoSize = true, Margin = new Padding(3, 8, 3, 3) };
             cbMarkaz = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 180, DisplayMember = "Name", ValueMember = "ID" };
             flow.Controls.Add(lbl); flow.Controls.Add(cbMarkaz);
-            hftbTozihat = F(flow, "توضیحات", hTextBox.htbDataType.String, 520);
+            hftbTozihat = AddField(flow, "توضیحات", hTextBox.htbDataType.String, 520);
             bool taki = Type == MyDataAccess.enumHazinehFactorType.HazinehFactorTaki;
             hftbHazineh.Visible = Type != MyDataAccess.enumHazinehFactorType.HazinehFactorListi;
             hftbMablagh.Visible = hftbMaliat.Visible = hftbAvarez.Visible = lbl.Visible = cbMarkaz.Visible = taki;
@@ -82,11 +82,11 @@ namespace Fenvonex
 
             lblJam = new Label { Dock = DockStyle.Bottom, Height = 22, TextAlign = ContentAlignment.MiddleRight };
             var pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, Padding = new Padding(4) };
-            btnNew = B(pnlButtons, "جدید", PrepareNew);
-            btnSave = B(pnlButtons, "ذخیره", Save);
-            btnDelete = B(pnlButtons, "حذف", Delete);
-            btnPrint = B(pnlButtons, "چاپ", () => { if (_ID > 0) new hPrinting().PrintListeHazinehFactor(this, _ID); });
-            btnExit = B(pnlButtons, "خروج", () => this.Close());
+            btnNew = AddButton(pnlButtons, "جدید", PrepareNew);
+            btnSave = AddButton(pnlButtons, "ذخیره", Save);
+            btnDelete = AddButton(pnlButtons, "حذف", Delete);
+            btnPrint = AddButton(pnlButtons, "چاپ", () => { if (_ID > 0) new hPrinting().PrintListeHazinehFactor(this, _ID); });
+            btnExit = AddButton(pnlButtons, "خروج", () => this.Close());
 
             this.Controls.Add(dgvRows);
             this.Controls.Add(flow);
@@ -107,14 +107,14 @@ namespace Fenvonex
             this.ResumeLayout(false);
         }
 
-        private static hFieldTextBox F(Control Parent, string Caption, hTextBox.htbDataType Type, int Width)
+        private static hFieldTextBox AddField(Control Parent, string Caption, hTextBox.htbDataType Type, int Width)
         {
             var f = new hFieldTextBox { Caption = Caption, TextDataType = Type, Size = new Size(Width, 26) };
             Parent.Controls.Add(f);
             return f;
         }
 
-        private static hButton B(Control Parent, string Text, Action Click)
+        private static hButton AddButton(Control Parent, string Text, Action Click)
         {
             var b = new hButton { Text = Text, Size = new Size(110, 30) };
             b.Click += (s, e) => Click();
