@@ -15,8 +15,8 @@ namespace Fenvonex
         {
             #region تغییر ردیف در جدول بالانس
             if (_Loading) return;
-            string var = "";
-            string var2 = "";
+            string cellValue = "";
+            string hesab = "";
 
 
             // The grid raises this event for header cells with RowIndex -1, and the Rows[...]
@@ -25,53 +25,53 @@ namespace Fenvonex
             if (e.ColumnIndex == Kol.Index)
             {
                 if (_Loading) return;
-                var = hDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value + "";
+                cellValue = hDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value + "";
                 // Changing Kol clears MoeinNahayi, so a sub-account chosen under the previous Kol
                 // cannot stay in the row.
                 hDataGridView1.Rows[e.RowIndex].Cells[MoeinNahayi.Index].Value = "";
                 // The row's account becomes the bare Kol code until a MoeinNahayi part is added.
-                if (var != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = var;
+                if (cellValue != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = cellValue;
             }
             else if (e.ColumnIndex == MoeinNahayi.Index)
             {
                 if (_Loading) return;
-                var = hDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value + "";
-                if (var != "")
+                cellValue = hDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value + "";
+                if (cellValue != "")
                 {
                     // The full account code is the three-character Kol code followed by the
                     // MoeinNahayi part. For example, Kol "101" with MoeinNahayi "05" gives Hesab
                     // "10105". Writing Hesab raises this event again, and the Hesab branch then
                     // refreshes the labels.
-                    var2 = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + var;
-                    hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = var2;
+                    hesab = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + cellValue;
+                    hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = hesab;
                 }
                 else
                 {
-                    var2 = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
-                    if (var2 != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = var2;
+                    hesab = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
+                    if (hesab != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = hesab;
                 }
             }
             else if (e.ColumnIndex == Hesab.Index)
             {
                 if (_Loading) return;
                 labelKol1.Text = labelKol2.Text = labelKol3.Text = labelMoein1.Text = labelMoein2.Text = labelMoein3.Text = "";
-                var2 = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Index].Value);
+                hesab = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Index].Value);
                 // Kol labels are filled only for a three-character code. Any other length leaves
                 // them blank.
-                if (var2.Length == 3)
+                if (hesab.Length == 3)
                 {
-                    labelKol1.Text = Globals.mdah.GetHesabName(var2, true);
-                    labelKol2.Text = Globals.mdah.GetHesabTashkhis(var2);
-                    labelKol3.Text = MyFunctions.Format(Globals.mdah.GetHesabMandeh(var2));
+                    labelKol1.Text = Globals.mdah.GetHesabName(hesab, true);
+                    labelKol2.Text = Globals.mdah.GetHesabTashkhis(hesab);
+                    labelKol3.Text = MyFunctions.Format(Globals.mdah.GetHesabMandeh(hesab));
                 }
-                var2 = var2 + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[MoeinNahayi.Name].Value);
+                hesab = hesab + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[MoeinNahayi.Name].Value);
                 // A length over 3 means a MoeinNahayi part is present, so the combined code is
                 // looked up as a sub-account.
-                if (var2.Length > 3)
+                if (hesab.Length > 3)
                 {
-                    labelMoein1.Text = Globals.mdah.GetHesabName(var2, true);
-                    labelMoein2.Text = Globals.mdah.GetHesabTashkhis(var2);
-                    labelMoein3.Text = MyFunctions.Format(Globals.mdah.GetHesabMandeh(var2));
+                    labelMoein1.Text = Globals.mdah.GetHesabName(hesab, true);
+                    labelMoein2.Text = Globals.mdah.GetHesabTashkhis(hesab);
+                    labelMoein3.Text = MyFunctions.Format(Globals.mdah.GetHesabMandeh(hesab));
                 }
             }
             else if (e.ColumnIndex == Bed.Index)
@@ -138,12 +138,12 @@ namespace Fenvonex
         private void hDataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (_Loading) return;
-            string var = "";
+            string kol = "";
             if (e.ColumnIndex == MoeinNahayi.Index)
             {
-                var = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
+                kol = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
                 // The second picker offers only children of the row's Kol code.
-                selectionHesabByRadif2.ParentHesabID = var;
+                selectionHesabByRadif2.ParentHesabID = kol;
             }
             #region AutoComplete for Sharh
             else if (e.ColumnIndex == Sharh.Index)
@@ -194,18 +194,18 @@ namespace Fenvonex
             #endregion
             else if (e.KeyCode == Keys.F3)
             {
-                string var = "";
+                string typedText = "";
                 // EditingControl is read inside a try because there may be no cell being edited
                 // when F3 is pressed.
-                try { var = hDataGridView1.EditingControl.Text; }
+                try { typedText = hDataGridView1.EditingControl.Text; }
                 catch { }
 
                 // F3 opens account creation as a Kol or a Tafzil account, depending on the column,
                 // with the typed text passed in.
                 if (hDataGridView1.CurrentCell.ColumnIndex == Kol.Index)
-                    new frmCreateHesabs(HesabCreateType.Kol, var).ShowDialog(this);
+                    new frmCreateHesabs(HesabCreateType.Kol, typedText).ShowDialog(this);
                 else if (hDataGridView1.CurrentCell.ColumnIndex == MoeinNahayi.Index)
-                    new frmCreateHesabs(HesabCreateType.Tafzil, var).ShowDialog(this);
+                    new frmCreateHesabs(HesabCreateType.Tafzil, typedText).ShowDialog(this);
 
                 // After the dialog closes, both code cells are cleared and editing restarts on
                 // Kol, so the user picks the account again.
@@ -385,18 +385,18 @@ namespace Fenvonex
         private void hDataGridView1_EditingControlListItemSelected(object sender, ListItemSelectedEventArgs e)
         {
             if (_Loading) return;
-            string var = "";
+            string kol = "";
 
             if (e.RowIndex < 0) return;
             if (e.ColumnIndex == Kol.Index)
             {
                 if (_Loading) return;
-                var = e.SelectedItem + "";
-                if (var != "")
+                kol = e.SelectedItem + "";
+                if (kol != "")
                 {
                     // A Kol with no children cannot take a MoeinNahayi part, so that cell is
                     // locked and the second picker gets no parent.
-                    if (Globals.mdah.HasChild(var) == false)
+                    if (Globals.mdah.HasChild(kol) == false)
                     {
                         hDataGridView1.Rows[e.RowIndex].Cells[MoeinNahayi.Index].ReadOnly = true;
                         selectionHesabByRadif2.ParentHesabID = "";
@@ -404,7 +404,7 @@ namespace Fenvonex
                     else
                     {
                         hDataGridView1.Rows[e.RowIndex].Cells[MoeinNahayi.Index].ReadOnly = false;
-                        selectionHesabByRadif2.ParentHesabID = var;
+                        selectionHesabByRadif2.ParentHesabID = kol;
                     }
 
                 }
