@@ -415,8 +415,8 @@ namespace Fenvonex
             hDataGridView1.SuspendLayout();
 
             DataGridViewRow row;
-            string temp1;
-            string temp2;
+            string colName;
+            string kol;
             string hid1;
             string hid2;
             for (int j = 0; j < fenvonexDataSetHesab1.SanadRadif.Rows.Count; j++)
@@ -426,31 +426,31 @@ namespace Fenvonex
                 row = hDataGridView1.Rows[hDataGridView1.Rows.Add()];
                 hid2 = "";
                 hid1 = fenvonexDataSetHesab1.SanadRadif.Rows[j]["HID"].MyToString();
-                temp1 = Hesab.Name;
-                row.Cells[temp1].Value = hid1;
+                colName = Hesab.Name;
+                row.Cells[colName].Value = hid1;
                 // The first three characters of HID are the Kol part and the rest is MoeinNahayi.
                 // Substring(0, 3) requires HID to have at least three characters. Each part is
                 // also stored in the cell's Tag.
-                temp2 = hid1.Substring(0, 3);
-                temp1 = Kol.Name;
-                row.Cells[temp1].Value = row.Cells[temp1].Tag = temp2;
+                kol = hid1.Substring(0, 3);
+                colName = Kol.Name;
+                row.Cells[colName].Value = row.Cells[colName].Tag = kol;
                 if (hid1.Length > 3)
                     hid2 = hid1.Substring(3);
-                temp1 = MoeinNahayi.Name;
-                row.Cells[temp1].Value = row.Cells[temp1].Tag = hid2;
+                colName = MoeinNahayi.Name;
+                row.Cells[colName].Value = row.Cells[colName].Tag = hid2;
                 // A part that comes out empty makes its cell read-only.
-                row.Cells[Kol.Name].ReadOnly = temp2 == "" ? true : false;
+                row.Cells[Kol.Name].ReadOnly = kol == "" ? true : false;
                 row.Cells[MoeinNahayi.Name].ReadOnly = hid2 == "" ? true : false;
-                temp1 = Sharh.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][temp1];
-                temp1 = ShomarehPeigiri.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][temp1];
-                temp1 = Bed.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][temp1];
-                temp1 = Bes.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][temp1];
-                temp1 = RelatedDoc.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][temp1];
+                colName = Sharh.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][colName];
+                colName = ShomarehPeigiri.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][colName];
+                colName = Bed.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][colName];
+                colName = Bes.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][colName];
+                colName = RelatedDoc.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.SanadRadif.Rows[j][colName];
                 frmProgress.progressBar1.Value++;
             }
             Application.DoEvents();
@@ -540,8 +540,8 @@ namespace Fenvonex
 
             hDataGridView1.SuspendLayout();
             DataGridViewRow row;
-            string temp1;
-            string temp2;
+            string colName;
+            string kol;
             string hid1;
             string hid2;
 
@@ -554,25 +554,25 @@ namespace Fenvonex
 
                 hid2 = "";
                 hid1 = fenvonexDataSetHesab1.Sanad_Preview[j].HID;
-                temp1 = Hesab.Name;
-                row.Cells[temp1].Value = hid1;
-                temp2 = hid1.Substring(0, 3);
-                temp1 = Kol.Name;
-                row.Cells[temp1].Value = row.Cells[temp1].Tag = temp2;
+                colName = Hesab.Name;
+                row.Cells[colName].Value = hid1;
+                kol = hid1.Substring(0, 3);
+                colName = Kol.Name;
+                row.Cells[colName].Value = row.Cells[colName].Tag = kol;
                 if (hid1.Length > 3)
                     hid2 = hid1.Substring(3);
-                temp1 = MoeinNahayi.Name;
-                row.Cells[temp1].Value = row.Cells[temp1].Tag = hid2;
-                row.Cells[Kol.Name].ReadOnly = temp2 == "" ? true : false;
+                colName = MoeinNahayi.Name;
+                row.Cells[colName].Value = row.Cells[colName].Tag = hid2;
+                row.Cells[Kol.Name].ReadOnly = kol == "" ? true : false;
                 row.Cells[MoeinNahayi.Name].ReadOnly = hid2 == "" ? true : false;
-                temp1 = ShomarehPeigiri.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.Sanad_Preview.Rows[j][temp1];
-                temp1 = Sharh.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.Sanad_Preview.Rows[j][temp1];
-                temp1 = Bed.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.Sanad_Preview.Rows[j][temp1];
-                temp1 = Bes.Name;
-                row.Cells[temp1].Value = fenvonexDataSetHesab1.Sanad_Preview.Rows[j][temp1];
+                colName = ShomarehPeigiri.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.Sanad_Preview.Rows[j][colName];
+                colName = Sharh.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.Sanad_Preview.Rows[j][colName];
+                colName = Bed.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.Sanad_Preview.Rows[j][colName];
+                colName = Bes.Name;
+                row.Cells[colName].Value = fenvonexDataSetHesab1.Sanad_Preview.Rows[j][colName];
             }
             Application.DoEvents();
             hDataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
