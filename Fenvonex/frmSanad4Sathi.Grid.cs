@@ -255,12 +255,12 @@ namespace Fenvonex
                     // The full code is built by joining the levels. For example, Kol "101" and
                     // Moein "002" give "101002", which is also used as the parent filter for the
                     // Tafzil picker.
-                    var kft = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + moein;
+                    var hesab = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + moein;
 
-                    selectionHesabByRadif3.ParentHesabID = kft;
+                    selectionHesabByRadif3.ParentHesabID = hesab;
 
 
-                    hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kft;
+                    hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = hesab;
                 }
                 else
                 {
@@ -283,21 +283,21 @@ namespace Fenvonex
                 {
                     // Three levels joined together. For example, "101" + "002" + "003" gives
                     // "101002003", which becomes the parent filter for the Joz picker.
-                    string kfmt2 =
+                    string hesab =
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value) + tafzil;
 
-                    selectionHesabByRadif4.ParentHesabID = kfmt2;
+                    selectionHesabByRadif4.ParentHesabID = hesab;
 
 
-                    hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kfmt2;
+                    hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = hesab;
                 }
                 else
                 {
                     // A cleared Tafzil leaves the row on its Kol and Moein codes.
-                    var kft = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
+                    var hesab = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value);
-                    if (kft != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kft;
+                    if (hesab != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = hesab;
                 }
             }
 
@@ -311,21 +311,21 @@ namespace Fenvonex
 
                 if (joz != "")
                 {
-                    string kftm =
+                    string hesab =
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value)
                         + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Tafzil.Name].Value) + joz;
 
-                    hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kftm;
+                    hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = hesab;
 
                 }
                 else
                 {
                     // A cleared Joz leaves the row on its Kol, Moein and Tafzil codes.
-                    var kfmt2 = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
+                    var hesab = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) +
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value) +
                         MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Tafzil.Name].Value);
-                    if (kfmt2 != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = kfmt2;
+                    if (hesab != "") hDataGridView1.Rows[e.RowIndex].Cells[Hesab.Index].Value = hesab;
                 }
             }
 
@@ -491,25 +491,25 @@ namespace Fenvonex
 
             if (_Loading)
                 return;
-            string mfkt = "";
+            string parentHesabID = "";
             if (e.ColumnIndex == Moein.Index) //moein
             {
-                mfkt = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
-                selectionHesabByRadif2.ParentHesabID = mfkt;
+                parentHesabID = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value);
+                selectionHesabByRadif2.ParentHesabID = parentHesabID;
 
 
             }
             else if (e.ColumnIndex == Tafzil.Index) //tafzil
             {
-                mfkt = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value);
-                selectionHesabByRadif3.ParentHesabID = mfkt;
+                parentHesabID = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value);
+                selectionHesabByRadif3.ParentHesabID = parentHesabID;
             }
 
             else if (e.ColumnIndex == Joz.Index) //joz
             {
-                mfkt = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value)
+                parentHesabID = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Kol.Name].Value) + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Moein.Name].Value)
                     + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[Tafzil.Name].Value);
-                selectionHesabByRadif4.ParentHesabID = mfkt;
+                selectionHesabByRadif4.ParentHesabID = parentHesabID;
 
             }
 
