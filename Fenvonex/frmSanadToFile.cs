@@ -91,7 +91,7 @@ namespace Fenvonex
             }
             if (num == 0)
             {
-                int num2 = (int)MyMessageBox.Shw("هیچ سندی انتخاب نشده است.");
+                MyMessageBox.Shw("هیچ سندی انتخاب نشده است.");
             }
             else
             {
@@ -137,7 +137,7 @@ namespace Fenvonex
                 // Close, reading Length throws, so this order must stay.
                 if (fileStream.Length > 0L)
                 {
-                    int num2 = (int)MyMessageBox.Shw("عملیات با موفقیت انجام شد.\nتعداد سند : " + num.ToString() + "\nطول فایل اطلاعاتی : " + fileStream.Length.ToString() + "بایت.\n\n مسیر فایل اطلاعاتی :\n" + fileStream.Name);
+                    MyMessageBox.Shw("عملیات با موفقیت انجام شد.\nتعداد سند : " + num.ToString() + "\nطول فایل اطلاعاتی : " + fileStream.Length.ToString() + "بایت.\n\n مسیر فایل اطلاعاتی :\n" + fileStream.Name);
                 }
                 else
                 {
