@@ -111,13 +111,13 @@ namespace Fenvonex
                 // The activity flag is raised only around this query and lowered once the
                 // connection closes.
                 MyDataAccess.SetSqlActivityFlag(true, 0);
-                SqlConnection selectCommand = new SqlConnection(Globals.ConnectionString);
-                selectCommand.Open();
+                SqlConnection con = new SqlConnection(Globals.ConnectionString);
+                con.Open();
                 // Orders the rows by id so that the lines of each voucher sit together in the
                 // file.
-                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("select * from viewfullsanad where id in(" + str3 + ") order by id", selectCommand);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("select * from viewfullsanad where id in(" + str3 + ") order by id", con);
                 sqlDataAdapter.Fill((DataTable)fullSanadDataTable);
-                selectCommand.Close();
+                con.Close();
                 MyDataAccess.SetSqlActivityFlag(false, 0);
                 for (int index = 0; index < fullSanadDataTable.Count; ++index)
                 {
