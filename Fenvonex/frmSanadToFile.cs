@@ -75,32 +75,32 @@ namespace Fenvonex
             // current ticks. For example, 1399/01/14 gives
             // "13990114-<ticks>.FenvonexSanadExport.xml", so exports made on the same day get
             // different names.
-            string str1 = saveFileDialog.InitialDirectory + "\\" + ShamsiDate.Emrooz.Replace("/", "") + "-" + DateTime.Now.Ticks.ToString() + ".FenvonexSanadExport.xml";
-            saveFileDialog.FileName = str1;
+            string defaultFileName = saveFileDialog.InitialDirectory + "\\" + ShamsiDate.Emrooz.Replace("/", "") + "-" + DateTime.Now.Ticks.ToString() + ".FenvonexSanadExport.xml";
+            saveFileDialog.FileName = defaultFileName;
             if (saveFileDialog.ShowDialog() == DialogResult.Cancel)
                 return;
-            int num = 0;
-            string str2 = "";
+            int selectedCount = 0;
+            string selectedIDs = "";
             for (int index = 0; index < this.hDataGridView1.Rows.Count; ++index)
             {
                 if (MyConvert.ToBoolean(this.hDataGridView1.Rows[index].Cells[this.Entekhab.Name].Value))
                 {
-                    str2 = str2 + MyExtensionMethods.MyToLong(this.hDataGridView1.Rows[index].Cells[this.iDDataGridViewTextBoxColumn.Name].Value).ToString() + ",";
-                    ++num;
+                    selectedIDs = selectedIDs + MyExtensionMethods.MyToLong(this.hDataGridView1.Rows[index].Cells[this.iDDataGridViewTextBoxColumn.Name].Value).ToString() + ",";
+                    ++selectedCount;
                 }
             }
-            if (num == 0)
+            if (selectedCount == 0)
             {
                 MyMessageBox.Shw("هیچ سندی انتخاب نشده است.");
             }
             else
             {
-                frmProgress frmProgress = new frmProgress("در حال انتقال اسناد انتخابی     تعداد انتخاب شده : " + num.ToString(), "لطفا تا تکمیل عملیات جاری صبور باشید...", "در طول انجام عملیات از دست زدن به صفحه کلید و یا کلیک قسمت های دیگر خودداری نمایید", false, false, (Form)null, false, "", 0);
+                frmProgress frmProgress = new frmProgress("در حال انتقال اسناد انتخابی     تعداد انتخاب شده : " + selectedCount.ToString(), "لطفا تا تکمیل عملیات جاری صبور باشید...", "در طول انجام عملیات از دست زدن به صفحه کلید و یا کلیک قسمت های دیگر خودداری نمایید", false, false, (Form)null, false, "", 0);
                 frmProgress.Show(this);
                 frmProgress.Update();
-                // Drops the trailing comma from the ID list. Because num is above zero, str2 is
-                // never empty here. For example, "12,15," becomes "12,15".
-                string str3 = str2.Substring(0, str2.Length - 1);
+                // Drops the trailing comma from the ID list. Because selectedCount is above zero,
+                // selectedIDs is never empty here. For example, "12,15," becomes "12,15".
+                string idList = selectedIDs.Substring(0, selectedIDs.Length - 1);
                 AlbeBex._MyDataSets.fenvonexDataSetHesab.ViewFullSanadDataTable fullSanadDataTable = new AlbeBex._MyDataSets.fenvonexDataSetHesab.ViewFullSanadDataTable();
                 // The typed table's constraints are turned off before Fill loads the view rows
                 // into it.
@@ -115,7 +115,7 @@ namespace Fenvonex
                 con.Open();
                 // Orders the rows by id so that the lines of each voucher sit together in the
                 // file.
-                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("select * from viewfullsanad where id in(" + str3 + ") order by id", con);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("select * from viewfullsanad where id in(" + idList + ") order by id", con);
                 sqlDataAdapter.Fill((DataTable)fullSanadDataTable);
                 con.Close();
                 MyDataAccess.SetSqlActivityFlag(false, 0);
@@ -137,7 +137,7 @@ namespace Fenvonex
                 // Close, reading Length throws, so this order must stay.
                 if (fileStream.Length > 0L)
                 {
-                    MyMessageBox.Shw("عملیات با موفقیت انجام شد.\nتعداد سند : " + num.ToString() + "\nطول فایل اطلاعاتی : " + fileStream.Length.ToString() + "بایت.\n\n مسیر فایل اطلاعاتی :\n" + fileStream.Name);
+                    MyMessageBox.Shw("عملیات با موفقیت انجام شد.\nتعداد سند : " + selectedCount.ToString() + "\nطول فایل اطلاعاتی : " + fileStream.Length.ToString() + "بایت.\n\n مسیر فایل اطلاعاتی :\n" + fileStream.Name);
                 }
                 else
                 {
