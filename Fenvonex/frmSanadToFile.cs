@@ -161,17 +161,17 @@ namespace Fenvonex
                 pNewPattern = MyExtensionMethods.MyToString(this.hftbHesab.Tag).Replace("'", "''") + "%";
             if (this.rdAzSanad.Checked)
             {
-                long num1 = 0L;
+                long myMinValue = 0L;
                 long myMaxValue = long.MaxValue;
-                long num2 = MyExtensionMethods.MyToLong(this.hftbSanadAz.Text);
+                long sanadAz = MyExtensionMethods.MyToLong(this.hftbSanadAz.Text);
                 // A blank or zero bound falls back to 0 or long.MaxValue. For example, an empty
                 // "from" with "to" set to 50 gives the inclusive range 0 to 50.
-                if (num2 > 0L)
-                    num1 = num2;
-                long num3 = MyExtensionMethods.MyToLong(this.hftbSanadTa.Text);
-                if (num3 > 0L)
-                    myMaxValue = num3;
-                MyDataAccess.ExecuteQuery_FillDataTable(string.Format("SELECT * FROM [Sanad] WHERE (ID BETWEEN '{0}' AND '{1}') AND (ID IN (SELECT ID FROM SanadRadif WHERE HID LIKE '{2}'))", num1, myMaxValue, pNewPattern), (DataTable)this.fenvonexDataSetHesab.Sanad, true, true, true, DataGridViewTriState.NotSet, (SqlConnection)null);
+                if (sanadAz > 0L)
+                    myMinValue = sanadAz;
+                long sanadTa = MyExtensionMethods.MyToLong(this.hftbSanadTa.Text);
+                if (sanadTa > 0L)
+                    myMaxValue = sanadTa;
+                MyDataAccess.ExecuteQuery_FillDataTable(string.Format("SELECT * FROM [Sanad] WHERE (ID BETWEEN '{0}' AND '{1}') AND (ID IN (SELECT ID FROM SanadRadif WHERE HID LIKE '{2}'))", myMinValue, myMaxValue, pNewPattern), (DataTable)this.fenvonexDataSetHesab.Sanad, true, true, true, DataGridViewTriState.NotSet, (SqlConnection)null);
             }
             else
             {
