@@ -210,7 +210,7 @@ namespace Fenvonex
             }
             // The opening debit and credit balances are fetched here, but the returned values are
             // not used by this handler.
-            Globals.mdah.GetHesabMandehAvvalDore(tmpID, out decimal bes, out decimal bed);
+            Globals.mdah.GetHesabMandehAvvalDore(tmpID, out decimal bed, out decimal bes);
             // Edit mode must be set after a successful load, so that btnSave takes the Edit branch
             // and checks the Edit permission rather than Addition.
             btnSave.EditModeIsPerforming = true;
