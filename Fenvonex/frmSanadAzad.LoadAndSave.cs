@@ -515,8 +515,8 @@ namespace Fenvonex
             bool res = true;
             // Debit and credit totals are read from the total boxes as shown and stored on every
             // draft row.
-            decimal JameHesab = MyConvert.ToDecimal(htbJameBed.Text);
-            decimal JameTafz = MyConvert.ToDecimal(htbJameBes.Text);
+            decimal JameBed = MyConvert.ToDecimal(htbJameBed.Text);
+            decimal JameBes = MyConvert.ToDecimal(htbJameBes.Text);
 
             string Tarikh = hftbTarikh.Text;
             long SanadID = this._SanadID;
@@ -532,7 +532,7 @@ namespace Fenvonex
                 SanadID = _SanadID;
                 for (int i = 0; i < hDataGridView1.Rows.Count; i++)
                 {
-                    res &= ssp.SaveSanadPreviewRadif(SanadID, Tarikh, JameHesab, JameTafz,
+                    res &= ssp.SaveSanadPreviewRadif(SanadID, Tarikh, JameBed, JameBes,
                                 hftbAtf.Text,
                                 hftbSharh.Text,
                                 "",
@@ -567,7 +567,7 @@ namespace Fenvonex
                 // are saved.
                 if (i == 0)
                 {
-                    SanadID = ssp.SaveSanadPreviewRadif(Tarikh, JameHesab, JameTafz,
+                    SanadID = ssp.SaveSanadPreviewRadif(Tarikh, JameBed, JameBes,
                                 hftbAtf.Text,
                                 hftbSharh.Text,
                                 "",
@@ -586,7 +586,7 @@ namespace Fenvonex
                 }
                 else
                 {
-                    res &= ssp.SaveSanadPreviewRadif(SanadID, Tarikh, JameHesab, JameTafz,
+                    res &= ssp.SaveSanadPreviewRadif(SanadID, Tarikh, JameBed, JameBes,
                                 hftbAtf.Text,
                                 hftbSharh.Text,
                                 "",
