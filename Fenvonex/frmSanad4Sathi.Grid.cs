@@ -36,8 +36,8 @@ namespace Fenvonex
 
             // The debit and credit totals come from the total boxes, not from the rows, and the
             // same pair is stored on every row, so CalcSums must have run before this point.
-            var bedType = MyConvert.ToDecimal(htbJameBed.Text);
-            var besType = MyConvert.ToDecimal(htbJameBes.Text);
+            var jameBed = MyConvert.ToDecimal(htbJameBed.Text);
+            var jameBes = MyConvert.ToDecimal(htbJameBes.Text);
             var tarikh = hftbTarikh.Text;
             var shomareSanad = _SanadID;
 
@@ -65,8 +65,8 @@ namespace Fenvonex
                     succ &= mdasp.SaveSanadPreviewRadif(
                                        shomareSanad,
                                        tarikh,
-                                       bedType,
-                                       besType,
+                                       jameBed,
+                                       jameBes,
                                        hftbAtf.Text,
                                        hftbSharh.Text,
                                        "", // 1 =>shomareskhe,
@@ -123,8 +123,8 @@ namespace Fenvonex
                         // rows are saved.
                         shomareSanad = mdasp.SaveSanadPreviewRadif(
                                            tarikh,
-                                           bedType,
-                                           besType,
+                                           jameBed,
+                                           jameBes,
                                            hftbAtf.Text,
                                            hftbSharh.Text,
                                            "", // 1 =>shomareskhe,
@@ -148,8 +148,8 @@ namespace Fenvonex
                         succ &= mdasp.SaveSanadPreviewRadif(
                                            shomareSanad,
                                            tarikh,
-                                           bedType,
-                                           besType,
+                                           jameBed,
+                                           jameBes,
                                            hftbAtf.Text,
                                            hftbSharh.Text,
                                            "", // 1 =>shomareskhe,
