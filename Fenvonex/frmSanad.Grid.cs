@@ -147,11 +147,11 @@ namespace Fenvonex
                 var mycel_AzJozz = hDataGridView1.CurrentRow.Cells[cAzJozz.Name];
                 var mycel_AzMNhy = hDataGridView1.CurrentRow.Cells[cAzMNhy.Name];
 
-                var mycel_ktgh = hDataGridView1.CurrentRow.Cells[cTgtHsb.Name];
+                var mycel_TgtHsb = hDataGridView1.CurrentRow.Cells[cTgtHsb.Name];
                 // Clearing every level and the target cell after the dialog closes forces the user
                 // to pick the account again from the first level, so no stale partial code
                 // survives on the row.
-                mycel_AzKoll.Value = mycel_AzMoen.Value = mycel_AzTfzl.Value = mycel_AzJozz.Value = mycel_AzMNhy.Value = mycel_ktgh.Value = "";
+                mycel_AzKoll.Value = mycel_AzMoen.Value = mycel_AzTfzl.Value = mycel_AzJozz.Value = mycel_AzMNhy.Value = mycel_TgtHsb.Value = "";
                 // The editor may already be gone after the modal dialog, so clearing its text is
                 // allowed to fail silently.
                 try
