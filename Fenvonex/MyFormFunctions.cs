@@ -1234,7 +1234,7 @@ namespace Fenvonex
             {
                 for (i = 0; i < dgvToCheck.Rows.Count; i++)
                 {
-                    if (!arCols.All(x => pf(dgvToCheck[x.Column, i], x.Datatype)))
+                    if (!arCols.All(x => IsCellFilled(dgvToCheck[x.Column, i], x.Datatype)))
                         dgvToCheck.Rows.Remove(dgvToCheck.Rows[i--]);
                 }
             }
@@ -1281,7 +1281,7 @@ namespace Fenvonex
                 return SetMainFormFooterHelpText(TextToSet, DoClear);
         }
 
-        internal static bool pf(DataGridViewCell curCell, Type valType)
+        internal static bool IsCellFilled(DataGridViewCell curCell, Type valType)
         {
             if (curCell.Value is null)
                 return false;
