@@ -774,13 +774,13 @@ namespace Fenvonex
             {
                 case object _ when curItm is string:
                     {
-                        Result = (string)curItm.MyToString();
+                        Result = curItm.MyToString();
                         break;
                     }
 
                 case object _ when curItm is IFenvonexTextControls:
                     {
-                        Result = (string)(curItm as IFenvonexTextControls).HID;
+                        Result = (curItm as IFenvonexTextControls).HID;
                         break;
                     }
 
@@ -790,13 +790,13 @@ namespace Fenvonex
                         if (curCMB.DataSource is null)
                             Result = curCMB.Text;
                         else
-                            Result = (string)curCMB.SelectedValue.MyToString();
+                            Result = curCMB.SelectedValue.MyToString();
                         break;
                     }
 
                 case object _ when curItm is Control:
                     {
-                        Result = (string)(curItm as Control).Text;
+                        Result = (curItm as Control).Text;
                         break;
                     }
 
@@ -815,7 +815,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Value.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Value.MyToString();
                         }
                         else
                         {
@@ -823,7 +823,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Tag.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Tag.MyToString();
                         }
 
                         break;
@@ -844,7 +844,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Value.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Value.MyToString();
                         }
                         else
                         {
@@ -852,7 +852,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Tag.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Tag.MyToString();
                         }
 
                         break;
@@ -872,7 +872,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Value.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Value.MyToString();
                         }
 
                         break;
@@ -1090,7 +1090,7 @@ namespace Fenvonex
                 var dr = OwnerFrm == null ? f.ShowDialog() : f.ShowDialog(OwnerFrm);
                 if (dr == DialogResult.Cancel)
                     return false;
-                else if ((string)f.InputValue == answer)
+                else if (f.InputValue == answer)
                     return true;
                 else
                 {
@@ -1119,7 +1119,7 @@ namespace Fenvonex
                 var dr = OwnerFrm == null ? f.ShowDialog() : f.ShowDialog(OwnerFrm);
                 if (dr == DialogResult.Cancel)
                     return false;
-                else if ((string)f.InputValue == answer)
+                else if (f.InputValue == answer)
                     return true;
                 else
                 {
