@@ -354,9 +354,9 @@ namespace Fenvonex
 
         public Dictionary<string, (bool IsOk, bool KeyIsExisting, object Value)> GetSettingList_WithStat(string ColumnNameToGet = null, string DataBaseName = null, string TableName = null, params (string Name, object DefaultValue, bool IsForCurrentUser)[] arItems)
         {
-            string ColNameToGet = ((string)ColumnNameToGet).CoallesceForNEWS(_CurClassMainTableValCol1);
+            string ColNameToGet = ColumnNameToGet.CoallesceForNEWS(_CurClassMainTableValCol1);
 
-            var ArItems_2 = arItems.Select(x => (x.Name, x.DefaultValue, x.IsForCurrentUser, ((string)(x.IsForCurrentUser ? GetSettingName4User(x.Name) : x.Name)) ));
+            var ArItems_2 = arItems.Select(x => (x.Name, x.DefaultValue, x.IsForCurrentUser, (x.IsForCurrentUser ? GetSettingName4User(x.Name) : x.Name) ));
 
             string strQry = "";
             strQry += "  SELECT [Name],[" + ColNameToGet + "] ";
@@ -368,13 +368,13 @@ namespace Fenvonex
             var dt = FillDtRes.dt;
             var curDct = dt.AsEnumerable().ToLookup(x => x["Name"].MyToString(), x => (x[ColNameToGet]));
 
-            return ArItems_2.ToDictionary(keySelector: x => (string)x.Name, elementSelector: x => (IsOk: FillDtRes.IsOk, KeyIsExisting: (curDct?.Contains(x.Item4)) == true, Value: curDct[x.Item4]?.FirstOrDefault() ?? x.Item2));
+            return ArItems_2.ToDictionary(keySelector: x => x.Name, elementSelector: x => (IsOk: FillDtRes.IsOk, KeyIsExisting: (curDct?.Contains(x.Item4)) == true, Value: curDct[x.Item4]?.FirstOrDefault() ?? x.Item2));
         }
         public static Dictionary<string, object> GetSettingList(string ColumnNameToGet = null, string DataBaseName = null, string TableName = null, params (string Name, object DefaultValue, bool IsForCurrentUser)[] arItems)
         {
-            string ColNameToGet = ((string)ColumnNameToGet).CoallesceForNEWS(_CurClassMainTableValCol1);
+            string ColNameToGet = ColumnNameToGet.CoallesceForNEWS(_CurClassMainTableValCol1);
 
-            var ArItems_2 = arItems.Select(x => (x.Name, x.DefaultValue, x.IsForCurrentUser, ((string)(x.IsForCurrentUser ? GetSettingName4User(x.Name) : x.Name))));
+            var ArItems_2 = arItems.Select(x => (x.Name, x.DefaultValue, x.IsForCurrentUser, (x.IsForCurrentUser ? GetSettingName4User(x.Name) : x.Name)));
 
             string strQry = "";
             strQry += "  SELECT [Name],[" + ColNameToGet + "] ";
@@ -385,11 +385,11 @@ namespace Fenvonex
             var dt = ExecuteQuery4Settings_GetDataTable(strQry).dt;
             var curDct = dt.AsEnumerable().ToLookup(x => x["Name"].MyToString(), x => (x[ColNameToGet]));
 
-            return ArItems_2.ToDictionary(keySelector: x => (string)x.Name, elementSelector: x => curDct.MyTryGetValue(x.Item4, x.Item2));
+            return ArItems_2.ToDictionary(keySelector: x => x.Name, elementSelector: x => curDct.MyTryGetValue(x.Item4, x.Item2));
         }
         public static Dictionary<string, object> GetSettingList(string ColumnNameToGet = null, string DataBaseName = null, string TableName = null, params string[] arrWhereClause)
         {
-            string ColNameToGet = ((string)ColumnNameToGet).CoallesceForNEWS(_CurClassMainTableValCol1);
+            string ColNameToGet = ColumnNameToGet.CoallesceForNEWS(_CurClassMainTableValCol1);
 
             string strQry = "";
             strQry += "  SELECT [Name],[" + ColNameToGet + "] ";
@@ -401,7 +401,7 @@ namespace Fenvonex
         }
         public Dictionary<string, object> GetSettingListByQry(out bool IsOk, string ColumnNameToGet = null, string DataBaseName = null, string TableName = null, string strQry = null)
         {
-            string ColNameToGet = ((string)ColumnNameToGet).CoallesceForNEWS(_CurClassMainTableValCol1);
+            string ColNameToGet = ColumnNameToGet.CoallesceForNEWS(_CurClassMainTableValCol1);
 
             var FillDtRes = ExecuteQuery4Settings_GetDataTable(strQry);
             var res = FillDtRes.dt.AsEnumerable().ToDictionary(x => x["Name"].MyToString(), x => x[ColNameToGet]);
@@ -872,14 +872,14 @@ namespace Fenvonex
             if (Name.MyIsNullEmptyWhiteSpace()) { return DefaultVal; }
             if (!InRoot && (Globals.CurrentSherkatID.MyIsNullEmptyWhiteSpace() || Globals.CurrentSaleMali.MyIsNullEmptyWhiteSpace())) { return DefaultVal; }
             if (InRoot)
-                return (string)(Registry.GetValue(RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, InnerFolderName.MyToString()), Name, DefaultVal) ?? DefaultVal).MyToString();
+                return (Registry.GetValue(RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, InnerFolderName.MyToString()), Name, DefaultVal) ?? DefaultVal).MyToString();
             else
-                return (string)(Registry.GetValue(RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, Globals.CurrentSherkatID, InnerFolderName.MyToString()), Name, DefaultVal) ?? DefaultVal).MyToString();
+                return (Registry.GetValue(RegistryKeyPath((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name, _RegisteryKeyTitle, Globals.CurrentSherkatID, InnerFolderName.MyToString()), Name, DefaultVal) ?? DefaultVal).MyToString();
         }
         public static string GetSettingFromRegistery(string Name, string DefaultVal, RegistryKey RegisteryRootKey = null)
         {
             if (Name.MyIsNullEmptyWhiteSpace()) { return DefaultVal; }
-            return (string)(Registry.GetValue((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name + "\\" + _RegisteryKeyTitle + "\\" + Globals.CurrentSherkatID, Name, DefaultVal) ?? DefaultVal).MyToString();
+            return (Registry.GetValue((RegisteryRootKey ?? SettingsInRegistery_RootRegisteryKey).Name + "\\" + _RegisteryKeyTitle + "\\" + Globals.CurrentSherkatID, Name, DefaultVal) ?? DefaultVal).MyToString();
         }
         public static decimal GetSettingFromRegistery(string Name, decimal DefaultVal, RegistryKey RegisteryRootKey = null)
         {
