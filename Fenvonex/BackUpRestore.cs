@@ -115,7 +115,7 @@ namespace Fenvonex
             catch (Exception ex)
             {
 
-                decimal DatabaseSize = (decimal)(MyDataAccess.ExecuteQuery_Scalar("SELECT SUM(size)*8 FROM [" + CurrentDatabaseName.Replace("]", "]]") + "].sys.database_files")).MyToDecimal();
+                decimal DatabaseSize = MyDataAccess.ExecuteQuery_Scalar("SELECT SUM(size)*8 FROM [" + CurrentDatabaseName.Replace("]", "]]") + "].sys.database_files").MyToDecimal();
                 decimal DatabaseSizeInK = DatabaseSize / 1024M;
                 string BackUpFileDriveRoot = Directory.GetDirectoryRoot(BackUpFilePath);
                 decimal DestinationDriveFreeSize = (decimal)(new DriveInfo(BackUpFileDriveRoot).AvailableFreeSpace / 1024L);
@@ -286,7 +286,7 @@ namespace Fenvonex
             }
             catch (Exception ex)
             {
-                decimal DatabaseSize = (decimal)(MyDataAccess.ExecuteQuery_Scalar("SELECT SUM(size)*8 FROM [" + DatabaseTitle.Replace("]", "]]") + "].sys.database_files")).MyToDecimal();
+                decimal DatabaseSize = MyDataAccess.ExecuteQuery_Scalar("SELECT SUM(size)*8 FROM [" + DatabaseTitle.Replace("]", "]]") + "].sys.database_files").MyToDecimal();
                 decimal DatabaseSizeInK = DatabaseSize / 1024M;
                 string BackUpFileDriveRoot = Directory.GetDirectoryRoot(BackUpFilePath);
                 decimal DestinationDriveFreeSize = (decimal)(new DriveInfo(BackUpFileDriveRoot).AvailableFreeSpace / 1024L);
