@@ -126,7 +126,7 @@ namespace Fenvonex
                 // Subtracting 1 first makes A-Z map to 1-26, with no zero digit.
                 modulo = (dividend - 1) % 26;
                 columnName = Convert.ToChar(65 + modulo).ToString() + columnName;
-                dividend = (int)((dividend - modulo) / 26);
+                dividend = (dividend - modulo) / 26;
             }
 
             return columnName;
