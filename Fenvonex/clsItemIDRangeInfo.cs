@@ -150,14 +150,14 @@ namespace Fenvonex
                             // neither bound of series one lies in 20..30, but Range2Min 20 lies in
                             // 1..100 and the third test fails. With 1..100 and 50..200, the second
                             // test fails on Range1Max 100.
-                            if (((long)Range1Min).Between((long)Range2Min, (long)Range2Max))
+                            if (Range1Min.Between(Range2Min, Range2Max))
                                 return (IsOk: false, Reason = "همپوشانی حد پایین سری اول با محدوده سری دوم");
-                            else if (((long)Range1Max).Between((long)Range2Min, (long)Range2Max))
+                            else if (Range1Max.Between(Range2Min, Range2Max))
                                 return (IsOk: false, Reason = "همپوشانی حد بـالای سری اول با محدوده سری دوم");
 
-                            else if (((long)Range2Min).Between((long)Range1Min, (long)Range1Max))
+                            else if (Range2Min.Between(Range1Min, Range1Max))
                                 return (IsOk: false, Reason = "همپوشانی حد پایین سری دوم با محدوده سری اول");
-                            else if (((long)Range2Max).Between((long)Range1Min, (long)Range1Max))
+                            else if (Range2Max.Between(Range1Min, Range1Max))
                                 return (IsOk: false, Reason = "همپوشانی حد بـالای سری دوم با محدوده سری اول");
 
                             else
@@ -410,9 +410,9 @@ namespace Fenvonex
             /// </summary>
             public bool? GetIsRasmi4Id(long ID)
             {
-                if (((long)ID).Between((long)Range1.IdMin, (long)Range1.IdMax))
+                if (ID.Between(Range1.IdMin, Range1.IdMax))
                     return Range1.Rasmi;
-                else if (((long)ID).Between((long)Range2.IdMin, (long)Range2.IdMax))
+                else if (ID.Between(Range2.IdMin, Range2.IdMax))
                     return Range2.Rasmi;
                 else
                     return null;
