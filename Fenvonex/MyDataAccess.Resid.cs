@@ -204,8 +204,8 @@ namespace Fenvonex
         {
             /// <summary>Saves the payment ID (inserted, or updated when it exists) with its state set from its type; true when saved.</summary>
             public bool SavePardakht(long ID, string CID, string CName, bool HIDList, long HIDListCount, string Tarikh, enumDaryaftPardakhtType Type, string ItmGroupingID,
-                string ItmGroupingName, decimal Mablagh, decimal Takhfif, decimal Hazineh, string s13, string s14, decimal n15, decimal n16, string HesabID, string HesabName,
-                string s19, string ShomarehCheq, string s21, string ShomarehHesab, string s23, string s24, string TarikhSarResid, string Bank, string Shobeh, string s28,
+                string ItmGroupingName, decimal Mablagh, decimal Takhfif, decimal Hazineh, string s13, string s14, decimal DaryaftID, decimal n16, string HesabID, string HesabName,
+                string DastehCheqID, string ShomarehCheq, string s21, string ShomarehHesab, string s23, string s24, string TarikhSarResid, string Bank, string Shobeh, string s28,
                 string s29, string DarVajh, string Tozihat, string s32, long ProjectID, string ProjectName, string s35, string s36, bool IsPishDarPar, bool b38,
                 bool HasFactor, string s40, string s41, string s42, string s43)
             {
@@ -218,7 +218,7 @@ namespace Fenvonex
                     P("@Vaziat", PardakhtVaziat(Type).ToString()), P("@VaziatName", TranslateDaryaftPardakhtType(PardakhtVaziat(Type))),
                     P("@WhereIs", Type == enumDaryaftPardakhtType.Cheque ? (object)enumDaryaftPardakhtType.Khorooj.ToString() : DBNull.Value),
                     P("@WhereIsName", Type == enumDaryaftPardakhtType.Cheque ? (object)TranslateDaryaftPardakhtType(enumDaryaftPardakhtType.Khorooj) : DBNull.Value),
-                    P("@DaryaftID", n15 > 0 ? (object)n15.ToString() : DBNull.Value), P("@DastehCheqID", s19 ?? ""),
+                    P("@DaryaftID", DaryaftID > 0 ? (object)DaryaftID.ToString() : DBNull.Value), P("@DastehCheqID", DastehCheqID ?? ""),
                 };
                 const string cols = "[CID]=@CID,[CName]=@CName,[HIDList]=@HIDList,[HIDListCount]=@HIDListCount,[Tarikh]=@Tarikh,[Type]=@Type,[TypeName]=@TypeName,[ItemGroupingID]=@g," +
                     "[ItemGroupingName]=@gn,[Mablagh]=@Mablagh,[Takhfif]=@Takhfif,[Hazineh]=@Hazineh,[HesabID]=@HesabID,[HesabName]=@HesabName,[ShomarehCheq]=@shcheq,[ShomarehHesab]=@ShHesab," +
@@ -229,8 +229,8 @@ namespace Fenvonex
                     "[ShomarehCheq],[ShomarehHesab],[TarikhSarResid],[ShomarehSanad],[TarikheSarResid],[Bank],[Shobeh],[DarVajh],[Tozihat],[ProjectID],[ProjectName],[IsPishDarPar],[Vaziat],[VaziatName],[WhereIs],[WhereIsName],[DaryaftID],[SourceHesab],[SourceHesabName],[DastehCheqID],[FactorID]) " +
                     "VALUES(@ID,@CID,@CName,@HIDList,@HIDListCount,@Tarikh,@Type,@TypeName,@g,@gn,@Mablagh,@Takhfif,@Hazineh,@HesabID,@HesabName,@shcheq,@ShHesab,@sarresid,@shcheq,@sarresid,@Bank,@Shobeh,@DarVajh,@Tozihat,@ProjectID,@ProjectName,@Pish,@Vaziat,@VaziatName,@WhereIs,@WhereIsName,@DaryaftID,@HesabID,@HesabName,@DastehCheqID,'0')",
                     SqlParams: prms) > 0;
-                // A received cheque passed on by this payment (n15: its receipt) leaves the cash box as spent.
-                if (ok && n15 > 0) ok = new Daryaft().UpdateVaziatWhereIs((long)n15, enumDaryaftPardakhtType.Kharj_Shode, enumDaryaftPardakhtType.Khorooj, Tarikh);
+                // A received cheque passed on by this payment (DaryaftID: its receipt) leaves the cash box as spent.
+                if (ok && DaryaftID > 0) ok = new Daryaft().UpdateVaziatWhereIs((long)DaryaftID, enumDaryaftPardakhtType.Kharj_Shode, enumDaryaftPardakhtType.Khorooj, Tarikh);
                 DBChangeTracker.Pardakht = DateTime.Now;
                 return ok;
             }
@@ -240,14 +240,14 @@ namespace Fenvonex
 
             /// <summary>Saves a new payment under the next number; gives the number (0 when not saved).</summary>
             public long SavePardakht(string CID, string CName, bool HIDList, long HIDListCount, string Tarikh, enumDaryaftPardakhtType Type, string ItmGroupingID,
-                string ItmGroupingName, decimal Mablagh, decimal Takhfif, decimal Hazineh, string s13, string s14, decimal n15, decimal n16, string HesabID, string HesabName,
-                string s19, string ShomarehCheq, string s21, string ShomarehHesab, string s23, string s24, string TarikhSarResid, string Bank, string Shobeh, string s28,
+                string ItmGroupingName, decimal Mablagh, decimal Takhfif, decimal Hazineh, string s13, string s14, decimal DaryaftID, decimal n16, string HesabID, string HesabName,
+                string DastehCheqID, string ShomarehCheq, string s21, string ShomarehHesab, string s23, string s24, string TarikhSarResid, string Bank, string Shobeh, string s28,
                 string s29, string DarVajh, string Tozihat, string s32, long ProjectID, string ProjectName, string s35, string s36, bool IsPishDarPar, bool b38,
                 bool HasFactor, string s40, string s41, string s42, string s43)
             {
                 var id = NewPardakhtID();
-                return SavePardakht(id, CID, CName, HIDList, HIDListCount, Tarikh, Type, ItmGroupingID, ItmGroupingName, Mablagh, Takhfif, Hazineh, s13, s14, n15, n16, HesabID, HesabName,
-                    s19, ShomarehCheq, s21, ShomarehHesab, s23, s24, TarikhSarResid, Bank, Shobeh, s28, s29, DarVajh, Tozihat, s32, ProjectID, ProjectName, s35, s36, IsPishDarPar, b38,
+                return SavePardakht(id, CID, CName, HIDList, HIDListCount, Tarikh, Type, ItmGroupingID, ItmGroupingName, Mablagh, Takhfif, Hazineh, s13, s14, DaryaftID, n16, HesabID, HesabName,
+                    DastehCheqID, ShomarehCheq, s21, ShomarehHesab, s23, s24, TarikhSarResid, Bank, Shobeh, s28, s29, DarVajh, Tozihat, s32, ProjectID, ProjectName, s35, s36, IsPishDarPar, b38,
                     HasFactor, s40, s41, s42, s43) ? id : 0;
             }
         }
