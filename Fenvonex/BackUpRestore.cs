@@ -814,13 +814,13 @@ namespace Fenvonex
 
                         if (h)
                         {
-                            string xx = AutoBackUpDirPath + @"\" + n1 + @"\" + n2;
-                            string nf = xx + @"\" + (fi.Name);
+                            string destDirPath = AutoBackUpDirPath + @"\" + n1 + @"\" + n2;
+                            string destFilePath = destDirPath + @"\" + (fi.Name);
                             try
                             {
-                                if (Directory.Exists(xx) == false) Directory.CreateDirectory(xx);
+                                if (Directory.Exists(destDirPath) == false) Directory.CreateDirectory(destDirPath);
 
-                                File.Move(item, nf);
+                                File.Move(item, destFilePath);
                                 retVal++;
                             }
                             catch { }
