@@ -38,9 +38,7 @@ namespace Fenvonex
 
         public string DoCompressFile_7Zipa(string strSrFile, string strDstFile, string strFilePassword, bool DoDeletePrimerFileAfterCompress = false, frmProgress frmPrgrs = null)
         {
-            string strRetVal = "";
-
-            return strRetVal;
+            return "";
         }
 
         /// <summary>
