@@ -64,7 +64,7 @@ namespace Fenvonex
         // fMode 14 is DM_IN_BUFFER | DM_PROMPT | DM_OUT_BUFFER (8 + 4 + 2). The driver reads the
         // current DEVMODE from buffer, shows its settings dialog owned by frm, and writes the
         // edited DEVMODE into modeBuffer.
-        DocumentProperties(frm.Handle, IntPtr.Zero, printerSettings.PrinterName, modeBuffer, buffer, 14); // Open Printer Settings Dialog box
+        DocumentProperties(frm.Handle, IntPtr.Zero, printerSettings.PrinterName, modeBuffer, buffer, DM_IN_BUFFER | DM_PROMPT | DM_OUT_BUFFER); // Open Printer Settings Dialog box
 
         // This runs only after the dialog call has returned, because buffer points into handle's
         // memory and that call reads it.
@@ -93,7 +93,7 @@ namespace Fenvonex
         // This uses the same fMode 14 as OpenPrinterPropertiesDialog. With DM_PROMPT the call
         // returns 1 (IDOK) when the user confirms, 2 (IDCANCEL) on cancel, and a negative value on
         // failure.
-        var dlg = DocumentProperties(frm.Handle, IntPtr.Zero, printerSettings.PrinterName, modeBuffer, buffer, 14); // Open Printer Settings Dialog box
+        var dlg = DocumentProperties(frm.Handle, IntPtr.Zero, printerSettings.PrinterName, modeBuffer, buffer, DM_IN_BUFFER | DM_PROMPT | DM_OUT_BUFFER); // Open Printer Settings Dialog box
         // Only an OK result is applied. Cancel and failure leave printerSettings untouched and
         // return DialogResult.Cancel.
         if (dlg == 1L)
