@@ -357,7 +357,7 @@ namespace Fenvonex
                 if (KeyToTran.HasFlag(Keys.Shift))
                     Result = Result.MyAppend("+", true, "Shift");
                 string curKeyCode = "";
-                switch ((Keys)(KeyToTran & Keys.KeyCode))
+                switch (KeyToTran & Keys.KeyCode)
                 {
                     case Keys.Escape:
                         {
@@ -541,7 +541,7 @@ namespace Fenvonex
 
                     default:
                         {
-                            foreach (string curKey in ((Keys)(KeyToTran & Keys.KeyCode)).MyToString().Split(new char[] { ',' }))
+                            foreach (string curKey in (KeyToTran & Keys.KeyCode).MyToString().Split(new char[] { ',' }))
                             {
                                 if ((curKey.ToLower().Contains("control") == false & curKey.ToLower().Contains("alt") == false & curKey.ToLower().Contains("shift") == false) && curKey.MyIsNullEmptyWhiteSpace() == false)
                                 {
@@ -564,7 +564,7 @@ namespace Fenvonex
                 if (KeyToTran.HasFlag(Keys.Shift))
                     Result = Result.MyAppend("+", true, "Shift");
                 string curKeyCode = "";
-                switch ((Keys)(KeyToTran & Keys.KeyCode))
+                switch (KeyToTran & Keys.KeyCode)
                 {
                     case Keys.Escape:
                         {
@@ -748,7 +748,7 @@ namespace Fenvonex
 
                     default:
                         {
-                            foreach (string curKey in ((Keys)(KeyToTran & Keys.KeyCode)).MyToString().Split(new char[] { ',' }))
+                            foreach (string curKey in (KeyToTran & Keys.KeyCode).MyToString().Split(new char[] { ',' }))
                             {
                                 if ((curKey.ToLower().Contains("control") == false & curKey.ToLower().Contains("alt") == false & curKey.ToLower().Contains("shift") == false) && curKey.MyIsNullEmptyWhiteSpace() == false)
                                 {
