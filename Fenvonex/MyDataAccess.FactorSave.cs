@@ -140,7 +140,7 @@ namespace Fenvonex
             }
 
             /// <summary>Cost of the quantity issued from the store (0 for services), taken before the issue.</summary>
-            private static decimal Bts(bool IsKala, string IDKala, long AnbarID, decimal Tedad)
+            private static decimal BahayeTamamShode(bool IsKala, string IDKala, long AnbarID, decimal Tedad)
                 => IsKala && !string.IsNullOrEmpty(IDKala) ? new Anbar().CalcKalaBahayeTamamShode(IDKala, AnbarID.ToString(), Tedad, 0) : 0;
 
             /// <summary>
@@ -152,7 +152,7 @@ namespace Fenvonex
                 decimal TakhfifDarsad, decimal Takhfif, decimal MablaghMenhaTakhfif, decimal AvarezDarsad, decimal Avarez, decimal MaliatDarsad, decimal Maliat, decimal n26,
                 decimal JameMablagh, string Tozihat, bool ControlMojodi)
             {
-                var bts = Bts(IsKala, IDKala, AnbarID, TedadKala);
+                var bts = BahayeTamamShode(IsKala, IDKala, AnbarID, TedadKala);
                 var sa = SaveAnbarRow(FactorID, Tarikh, IsKala, IDKala, NameKala, AnbarID, AnbarName, 0, TedadKala, 0, TedadKala2, TedadKala == 0 ? 0 : bts / TedadKala, enumActions.Forosh);
                 InsertRadif(("FactorID", FactorID), ("RadifeFactor", Radif), ("IDKala", IDKala), ("NameKala", NameKala), ("AnbarID", AnbarID.ToString()), ("TM_Moddat", Moddat),
                     ("TedadKala", TedadKala), ("Vahed", Vahed), ("TedadKala2", TedadKala2), ("Vahed2", Vahed2), ("FeeKala", FeeKala), ("FeeKala2", FeeKala2), ("Mablagh", Mablagh),
@@ -167,7 +167,7 @@ namespace Fenvonex
                 decimal T_OjratGeramDarsad, decimal T_OjratGeram, decimal T_Ojrat, decimal T_Sood, decimal FeeKala, decimal TedadFee, decimal TakhfifDarsad, decimal Takhfif,
                 decimal MablaghMenhaTakhfif, decimal AvarezDarsad, decimal Avarez, decimal MaliatDarsad, decimal Maliat, decimal JameMablagh, string Tozihat, bool ControlMojodi)
             {
-                var bts = Bts(IsKala, IDKala, AnbarID, TedadKala);
+                var bts = BahayeTamamShode(IsKala, IDKala, AnbarID, TedadKala);
                 var sa = SaveAnbarRow(FactorID, Tarikh, IsKala, IDKala, NameKala, AnbarID, AnbarName, 0, TedadKala, 0, TedadKala2, TedadKala == 0 ? 0 : bts / TedadKala, enumActions.Forosh);
                 InsertRadif(("FactorID", FactorID), ("RadifeFactor", Radif), ("IDKala", IDKala), ("NameKala", NameKala), ("AnbarID", AnbarID.ToString()),
                     ("TedadKala", TedadKala), ("Vahed", Vahed), ("TedadKala2", TedadKala2), ("Vahed2", Vahed2), ("T_Ayar", T_Ayar), ("T_FeeTala", T_FeeTala),
