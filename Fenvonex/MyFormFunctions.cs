@@ -1102,7 +1102,6 @@ namespace Fenvonex
             {
                 var answer = "";
                 var code = new Random().Next(100000, 999999).ToString();
-                var drr = code;
                 for (int index = 0, loopTo = code.Length - 1; index <= loopTo; index++)
                 {
                     int x = (index == code.Length - 1 ? code[0] : code[index + 1]).MyToInt();
@@ -1110,7 +1109,7 @@ namespace Fenvonex
                     answer += res.ToString();
                 }
                 string sTitle = Title.MyIsNEWS() ? $"لطفا رمز ویژه برای کد چالش را وارد نمایید. کد چالش : [{code}]" : $"{Title}[کد چالش : [{code}]]";
-                string sCaption = Caption.MyIsNEWS() ? $"رمز ویژه برای کد [{drr}]" : $"{Caption} [کد : [{drr}]]";
+                string sCaption = Caption.MyIsNEWS() ? $"رمز ویژه برای کد [{code}]" : $"{Caption} [کد : [{code}]]";
                 var f = new frmInputBox(sTitle, sCaption, hTextBox.htbDataType.String, null, false, null, "ID", "Name", true)
                 {
                     InputValue = "",
