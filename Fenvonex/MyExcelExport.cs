@@ -221,13 +221,13 @@ namespace Fenvonex
 
                 // Every column is created as TEXT, named from its caption or else its column name,
                 // so Excel receives all values as text.
-                string[] v = (from x in curDataTable.Columns.Cast<DataColumn>().Select(x => x.Caption.CoallesceForNEWS(x.ColumnName)).Select(x => CheckExportName4Column(x)).Select(x => "[" + x + "] TEXT") select x).ToArray();
-                string v2 = string.Join(",", v);
+                string[] arColumnDefs = (from x in curDataTable.Columns.Cast<DataColumn>().Select(x => x.Caption.CoallesceForNEWS(x.ColumnName)).Select(x => CheckExportName4Column(x)).Select(x => "[" + x + "] TEXT") select x).ToArray();
+                string strColumnDefs = string.Join(",", arColumnDefs);
 
                 // If the driver rejects the sheet name, it retries once with "Sheet1"; a second
                 // failure reaches the outer catch and the method returns "".
-                try { funExecSql(xlsxConnection, "CREATE TABLE [" + curSheet + "](" + v2 + ");"); }
-                catch (Exception) { curSheet = "Sheet1"; funExecSql(xlsxConnection, "CREATE TABLE [" + curSheet + "](" + v2 + ");"); }
+                try { funExecSql(xlsxConnection, "CREATE TABLE [" + curSheet + "](" + strColumnDefs + ");"); }
+                catch (Exception) { curSheet = "Sheet1"; funExecSql(xlsxConnection, "CREATE TABLE [" + curSheet + "](" + strColumnDefs + ");"); }
 
                 for (int i = 0; i < curDataTable.Rows.Count; i++)
                 {
