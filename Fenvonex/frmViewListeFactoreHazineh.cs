@@ -84,14 +84,14 @@ namespace Fenvonex
         {
             #region Get Controls Datas
 
-            string a, b, ah_txt, tt, t;
+            string az, ta, ah_txt, ta4Show, az4Show;
             // An unchecked date bound falls back to the min/max sentinel. Line 113 and line 114
             // compare against these same sentinels to drop the date condition. The 4Show variants
             // are used only in the printed header.
-            if (!hftbAz.CheckedAndNotNews) { a = ShamsiDate.MinShamsiDate; t = ShamsiDate.MinShamsiDate4Show; }
-            else t = a = hftbAz.Text;
-            if (!hftbTa.CheckedAndNotNews) { b = ShamsiDate.MaxShamsiDate; tt = ShamsiDate.MaxShamsiDate4Show; }
-            else tt = b = hftbTa.Text;
+            if (!hftbAz.CheckedAndNotNews) { az = ShamsiDate.MinShamsiDate; az4Show = ShamsiDate.MinShamsiDate4Show; }
+            else az4Show = az = hftbAz.Text;
+            if (!hftbTa.CheckedAndNotNews) { ta = ShamsiDate.MaxShamsiDate; ta4Show = ShamsiDate.MaxShamsiDate4Show; }
+            else ta4Show = ta = hftbTa.Text;
 
             string hid, hname;
             // "%" marks an unused filter. The query decides whether to filter by the name (hname),
@@ -116,8 +116,8 @@ namespace Fenvonex
             // PrintTozihat, so the list print and the grid print describe the same filters. Unset
             // filters contribute empty parts.
             DGVLSTPrintTozihat.Tag = dgvLst.PrintTozihat = new string[] {
-                "از[" + t + "]",
-                "تا[" + tt + "]",
+                "از[" + az4Show + "]",
+                "تا[" + ta4Show + "]",
                 (hname.MyIsNotNEWS() ? "کدهزینه [" + hname + "]" : ""),
                 (mhname.MyIsNotNEWS() ? "مرکزهزینه [" + mhname + "]" : ""),
                 (shname.MyIsNotNEWS() ? "به\u200Cحساب [" + shname + "]" : ""),
@@ -129,8 +129,8 @@ namespace Fenvonex
             ah_txt = "";
             ah_txt += " SELECT * FROM [viewFactoreHazinehWithPardakhti]";
             ah_txt += " WHERE (1=1)";
-            if (!a.MyIsNEWS(ShamsiDate.MinShamsiDate)) ah_txt += "  AND ([Tarikh]>='" + EscapeSql(a) + "')";
-            if (!b.MyIsNEWS(ShamsiDate.MaxShamsiDate)) ah_txt += "  AND ([Tarikh]<='" + EscapeSql(b) + "')";
+            if (!az.MyIsNEWS(ShamsiDate.MinShamsiDate)) ah_txt += "  AND ([Tarikh]>='" + EscapeSql(az) + "')";
+            if (!ta.MyIsNEWS(ShamsiDate.MaxShamsiDate)) ah_txt += "  AND ([Tarikh]<='" + EscapeSql(ta) + "')";
             // The appended % makes this a prefix match on the expense code, so a parent code also
             // selects all codes that start with it, e.g. 12 matches 12, 121 and 1205.
             if (!hname.MyIsNEWS("%")) ah_txt += "  AND ([HazinehID]        LIKE '" + EscapeSql(hid) + "%')";
