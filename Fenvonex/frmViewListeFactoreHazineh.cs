@@ -111,11 +111,10 @@ namespace Fenvonex
             if (!hftbPardakhtAz.CheckedAndNotNews) vh = "%"; else vh = hftbPardakhtAz.HID;
             if (!hftbPardakhtAz.CheckedAndNotNews) vhname = ""; else vhname = hftbPardakhtAz.HName;
 
-            var DGVLSTPrintTozihat = btnPrintList;
             // The same header text is stored on the print button's Tag and on the grid's
             // PrintTozihat, so the list print and the grid print describe the same filters. Unset
             // filters contribute empty parts.
-            DGVLSTPrintTozihat.Tag = dgvLst.PrintTozihat = new string[] {
+            btnPrintList.Tag = dgvLst.PrintTozihat = new string[] {
                 "از[" + az4Show + "]",
                 "تا[" + ta4Show + "]",
                 (hname.MyIsNotNEWS() ? "کدهزینه [" + hname + "]" : ""),
