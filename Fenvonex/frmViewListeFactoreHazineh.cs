@@ -85,8 +85,8 @@ namespace Fenvonex
             #region Get Controls Datas
 
             string az, ta, ah_txt, ta4Show, az4Show;
-            // An unchecked date bound falls back to the min/max sentinel. Line 113 and line 114
-            // compare against these same sentinels to drop the date condition. The 4Show variants
+            // An unchecked date bound falls back to the min/max sentinel. The query's two date
+            // conditions compare against these same sentinels to drop the date condition. The 4Show variants
             // are used only in the printed header.
             if (!hftbAz.CheckedAndNotNews) { az = ShamsiDate.MinShamsiDate; az4Show = ShamsiDate.MinShamsiDate4Show; }
             else az4Show = az = hftbAz.Text;
@@ -199,12 +199,12 @@ namespace Fenvonex
         }
         private void btnPrintList_Click(object sender, EventArgs e)
         {
-            // This guard is required. With no rows, fcids would stay empty and the Substring(1) on
-            // line 169 would throw.
+            // This guard is required. With no rows, fcids would stay empty and the Substring(1)
+            // below would throw.
             if (fenvonexDataSetHazineh.viewFactoreHazinehWithPardakhti.Count <= 0) return;
 
             string fcids = "";
-            // This builds a comma-separated ID list with a leading comma, which line 169 strips.
+            // This builds a comma-separated ID list with a leading comma, which Substring(1) strips.
             // For example, IDs 5 and 9 give ",5,9" and then "5,9".
             for (int i = 0; i < fenvonexDataSetHazineh.viewFactoreHazinehWithPardakhti.Count; i++) fcids += "," + fenvonexDataSetHazineh.viewFactoreHazinehWithPardakhti[i].ID.ToString();
             fcids = fcids.Substring(1);
