@@ -29,8 +29,8 @@ namespace Fenvonex
 
             string KalaToTolid_ID = dtFormul[0].IDKalaToTolid;
             DataRow drKala = Globals.mdak.GetKalaInfoAsDataRow(KalaToTolid_ID);
-            // The quantity field is cleared here, before mTedadTolid1 is read on line 46. So the
-            // loop's total-usage cells come from the cleared value, and CalcMasraf on line 155
+            // The quantity field is cleared here, before mTedadTolid1 is read below. So the
+            // loop's total-usage cells come from the cleared value, and CalcMasraf at the end
             // recomputes them afterwards.
             hftbTedadTolid1.Text = lblNerkhForosh.Text = "";
             lblNameFormul.Text = Globals.mdak.GetKalaInfo(ref drKala, KalaToTolid_ID, "Name").MyToString();
