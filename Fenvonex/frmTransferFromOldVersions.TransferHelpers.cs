@@ -461,7 +461,7 @@ namespace Fenvonex
                 var lstIntCols = lstDstTblColsNames.Intersect(lstSrcTblColsNames).Select(x => "[" + x + "]").ToList();
                 string strIntCols = string.Join(",", lstIntCols);
                 // The disabling statement goes before the DELETE and INSERT, and the re-enabling
-                // statement at line 424 comes after them. Together they bracket the copy.
+                // statement at the end comes after them. Together they bracket the copy.
                 strRetQry += " " + new MySQLServerClass().GetQry4DisableDBConstraints4IdentityInsert(true, curSmoDbDst.Name, curSmoTblDst.Name, blDstHasIdentity, blSrcHasIdentity);
                 if (blJustTruncate)
                 {
