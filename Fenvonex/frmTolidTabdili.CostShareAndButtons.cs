@@ -120,8 +120,7 @@ namespace Fenvonex
             {
                 tolDr.Cells[cTol_BTS4Formul.Index].Value = BTSFormul;
             }
-            var o = arCurTolRowGroup.Select(x => x.dgvTolDr).ToList();
-            return o;
+            return arCurTolRowGroup.Select(x => x.dgvTolDr).ToList();
         }
 
         /// <summary>
