@@ -95,8 +95,7 @@ namespace Fenvonex
         private List<DataRow> AddRizValues_GetRelDocRows_AsDr(enRadifType ItmType, long ItmID)
         {
             if (!curLstRelDocRows.TryGetValue(ItmType, out IEnumerable<DataRow> FullLst)) { return new List<DataRow>(); }
-            var ret = FullLst.Where(x => x["ID"].MyToLong() == ItmID).ToList();
-            return ret;
+            return FullLst.Where(x => x["ID"].MyToLong() == ItmID).ToList();
         }
 
     }
