@@ -115,8 +115,7 @@ namespace Fenvonex
         private decimal CalcBTS4DgvMasraf()
         {
 
-            var BTS = dgvMas.RowsAsList.Sum(x => CalcBTS4DgvMasrafRow(x.Index));
-            return BTS;
+            return dgvMas.RowsAsList.Sum(x => CalcBTS4DgvMasrafRow(x.Index));
         }
 
         private decimal CalcBTS4DgvMasrafRow(int i)
