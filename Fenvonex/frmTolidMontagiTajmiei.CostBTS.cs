@@ -151,8 +151,7 @@ namespace Fenvonex
 				// The item's formula share equals the quantity the formula draws from this
 				// material times that material's unit cost. For example, 4 units drawn at 250 per
 				// unit gives 1,000.
-				var curRelDgrMasRowBts4FmlRelOfDgrTol = x["FmlResTedad1"].MyToDecimal() * curDgrMasRatio;
-				return curRelDgrMasRowBts4FmlRelOfDgrTol;
+				return x["FmlResTedad1"].MyToDecimal() * curDgrMasRatio;
 			});
 			return RetVal.TruncForRial();
 		}
