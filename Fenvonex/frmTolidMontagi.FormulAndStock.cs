@@ -46,10 +46,9 @@ namespace Fenvonex
             hftbTedadTolid2.Visible = Globals.mdak.GetKalaHaveVahed2(ref drKala, KalaToTolid_ID);
 
             decimal mTedadTolid1 = hftbTedadTolid1.NumericValue;
-            hDataGridView _dgvMavad = dgvMavad, _dgvMoallefe = dgvMoallefe, _dgvSayer = dgvSayer, _dgvZayeat = dgvZayeat, _dgvPeimankar = dgvPeimankar;
             // Auto-sizing is turned off while rows are added, so columns are not re-measured for
             // every row. It is restored to AllCells at the end of the method.
-            _dgvMavad.AutoSizeColumnsMode = _dgvMoallefe.AutoSizeColumnsMode = _dgvSayer.AutoSizeColumnsMode = _dgvZayeat.AutoSizeColumnsMode = _dgvPeimankar.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            dgvMavad.AutoSizeColumnsMode = dgvMoallefe.AutoSizeColumnsMode = dgvSayer.AutoSizeColumnsMode = dgvZayeat.AutoSizeColumnsMode = dgvPeimankar.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             string radifType = "";
             // The flag stays set only while the grids are being filled. It is cleared before
             // CalcMasraf runs.
