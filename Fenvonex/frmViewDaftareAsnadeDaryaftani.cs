@@ -435,9 +435,8 @@ namespace Fenvonex
                 return;
             }
             {
-                var withBlock = hDataGridView1;
                 // With no current row, ID falls back to 0, and the query then filters on [ID]=0.
-                long ID = withBlock.CurrentRow?.Cells[cID.Name].Value.MyToLong() ?? 0L;
+                long ID = hDataGridView1.CurrentRow?.Cells[cID.Name].Value.MyToLong() ?? 0L;
                 // The filter string is built from a long, so it can only hold digits and a sign.
                 // History rows are ordered by ID and then by Radif.
                 MyDataAccess.ExecuteQuery_FillDataTable4Table(fenvonexDataSet3.DaryaftSavabegh, "DaryaftSavabegh", $"[ID]={ID.ToString()}", "*", "[ID], [Radif]");
