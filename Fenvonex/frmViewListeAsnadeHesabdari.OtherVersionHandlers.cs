@@ -698,9 +698,8 @@ namespace Fenvonex
 
             clsProperty _Up = s.GetPropertyObject("order", "Up");
             _Up.IsBulkProperty = false;
-            clsProperty moveUpOrDown = _Up;
 
-            s.AddPropertyToSearch(moveUpOrDown);
+            s.AddPropertyToSearch(_Up);
 
             s.Find_And_GetAllMatchRows();
 
