@@ -450,15 +450,15 @@ namespace Fenvonex
             }
             else
             {
-                var lstDstTblCols = curSmoTblSrc.Columns.Cast<Column>();
-                var lstSrcTblCols = curSmoTblDst.Columns.Cast<Column>();
-                bool blSrcHasIdentity = lstSrcTblCols.Any(x => x.Identity);
-                bool blDstHasIdentity = lstSrcTblCols.Any(x => x.Identity);
-                var lstDstTblColsNames = lstDstTblCols.Select(x => x.Name);
+                var lstSrcTblCols = curSmoTblSrc.Columns.Cast<Column>();
+                var lstDstTblCols = curSmoTblDst.Columns.Cast<Column>();
+                bool blSrcHasIdentity = lstDstTblCols.Any(x => x.Identity);
+                bool blDstHasIdentity = lstDstTblCols.Any(x => x.Identity);
                 var lstSrcTblColsNames = lstSrcTblCols.Select(x => x.Name);
+                var lstDstTblColsNames = lstDstTblCols.Select(x => x.Name);
                 // Copies only the columns whose names appear in both tables, listed in the same
                 // order for INSERT and SELECT. Extra columns on either side are left out.
-                var lstIntCols = lstDstTblColsNames.Intersect(lstSrcTblColsNames).Select(x => "[" + x + "]").ToList();
+                var lstIntCols = lstSrcTblColsNames.Intersect(lstDstTblColsNames).Select(x => "[" + x + "]").ToList();
                 string strIntCols = string.Join(",", lstIntCols);
                 // The disabling statement goes before the DELETE and INSERT, and the re-enabling
                 // statement at the end comes after them. Together they bracket the copy.
