@@ -339,13 +339,13 @@ SELECT * FROM [TolidTolidAshkhas] WHERE [ID]=" + curTID + @"
                             if (chAutoSetLastNerkh.Checked)
                             {
                                 string id = dtTolid[i].IDKala;
-                                decimal xd = dtTolid[i].NerkheBazar;
+                                decimal nerkheBazar = dtTolid[i].NerkheBazar;
                                 // A stored market rate of zero or less counts as unset. When
                                 // auto-set is checked, it is replaced with the rate picked by the
                                 // source selected in cbNerkhToSetAsNerkhBazar. A positive stored
                                 // rate is always kept.
-                                if (xd <= 0) { xd = GetSelectedNerkhBazar(id, cbNerkhToSetAsNerkhBazar.SelectedIndex); }
-                                row.Cells[cMavadNerkheBazar.Name].Value = xd;
+                                if (nerkheBazar <= 0) { nerkheBazar = GetSelectedNerkhBazar(id, cbNerkhToSetAsNerkhBazar.SelectedIndex); }
+                                row.Cells[cMavadNerkheBazar.Name].Value = nerkheBazar;
                             }
                             else
                             { row.Cells[cMavadNerkheBazar.Name].Value = dtTolid[i].NerkheBazar; }
