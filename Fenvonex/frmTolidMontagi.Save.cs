@@ -53,7 +53,7 @@ namespace Fenvonex
             // Turns the percentage stored in the selling-rate label's Tag into a fraction.
             // Example: a Tag of 25 gives 0.25, so the selling fee later becomes the unit cost
             // times 1.25.
-            decimal oneDivNerkhForoshDivNerkhForosh = lblNerkhForosh.Tag.MyToDecimal() / 100;
+            decimal soodRatio = lblNerkhForosh.Tag.MyToDecimal() / 100;
 
             decimal totalBTS = 0,
                 decreaseOnBTS = 0,
@@ -233,17 +233,17 @@ namespace Fenvonex
                 var feeFinalBeforeKarfarma = totalBTS - decreaseOnBTS + otherPardakht + sayerXarajat + pardakhtByKarfarma;
                 // This is the same total but with materials at market rate, so it uses
                 // totalPardakht instead of totalBTS.
-                var feeFinalBeforeKarfarmaBeforKarfarma = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
+                var feeFinalBeforeKarfarmaOnNerkhBazar = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
                                                           pardakhtByKarfarma;
                 // These divisions by tedad give 0 when tedad is zero, like the warehouse receipt
                 // fee below.
                 var feeTotalBTS = tedad > 0 ? totalBTS / tedad : 0;
-                var feeFinalPlusKarfarmaAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0;
+                var feeAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaOnNerkhBazar / tedad : 0;
 
                 // The selling fee is the market-based unit cost raised by the selling percentage.
                 // Example: 600 over 10 units at 25% gives 60 × 1.25 = 75.
-                var feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma =
-                    (tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0) * (oneDivNerkhForoshDivNerkhForosh + 1); //fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
+                var feeFinal =
+                    (tedad > 0 ? feeFinalBeforeKarfarmaOnNerkhBazar / tedad : 0) * (soodRatio + 1); //fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
 
                 mdatol.SaveTolidSanadMarkazeHazineh(productionSerial, hftbTarikh.Text,
                     lblNameFormul.Tag.MyToString(), lblNameFormul.Text, feeFinalBeforeKarfarma,
@@ -266,7 +266,7 @@ namespace Fenvonex
                 // fees worked out above.
                 Globals.mdak.UpdateLastFeeKharid(lblNameFormul.Tag.MyToString(), lblFinalBTSOnLNB.NumericValue);
 
-                mdatol.SetTolidFeeInfo(productionSerial, feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma, feeTotalBTS, feeFinalPlusKarfarmaAfterKarfarma);
+                mdatol.SetTolidFeeInfo(productionSerial, feeFinal, feeTotalBTS, feeAfterKarfarma);
                 decimal tempVar,
                     tempVar1;
                 var desc = "";
@@ -501,14 +501,14 @@ namespace Fenvonex
 
                 var tedad = hftbTedadTolid1.NumericValue;
                 var feeFinalBeforeKarfarma = totalBTS - decreaseOnBTS + otherPardakht + sayerXarajat + pardakhtByKarfarma;
-                var feeFinalBeforeKarfarmaBeforKarfarma = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
+                var feeFinalBeforeKarfarmaOnNerkhBazar = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
                                                           pardakhtByKarfarma;
                 // These divisions by tedad give 0 when tedad is zero too.
                 var feeTotalBTS = tedad > 0 ? totalBTS / tedad : 0;
-                var feeFinalPlusKarfarmaAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0;
+                var feeAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaOnNerkhBazar / tedad : 0;
 
-                var feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma =
-                    (tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0) * (oneDivNerkhForoshDivNerkhForosh + 1);//fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
+                var feeFinal =
+                    (tedad > 0 ? feeFinalBeforeKarfarmaOnNerkhBazar / tedad : 0) * (soodRatio + 1);//fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
 
                 mdatol.SaveTolidSanadMarkazeHazineh(productionSerial, hftbTarikh.Text,
                     lblNameFormul.Tag.MyToString(), lblNameFormul.Text, feeFinalBeforeKarfarma,
@@ -521,7 +521,7 @@ namespace Fenvonex
 
                 Globals.mdak.UpdateLastFeeKharid(lblNameFormul.Tag.MyToString(), lblFinalBTSOnLNB.NumericValue);
 
-                mdatol.SetTolidFeeInfo(productionSerial, feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma, feeTotalBTS, feeFinalPlusKarfarmaAfterKarfarma);
+                mdatol.SetTolidFeeInfo(productionSerial, feeFinal, feeTotalBTS, feeAfterKarfarma);
                 // A new sheet starts with no voucher. It gets one only when the condition below
                 // holds; otherwise it stays 0 and no voucher id is stored.
                 var tolidSanadID = 0L;
