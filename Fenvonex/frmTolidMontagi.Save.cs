@@ -267,8 +267,8 @@ namespace Fenvonex
                 Globals.mdak.UpdateLastFeeKharid(lblNameFormul.Tag.MyToString(), lblFinalBTSOnLNB.NumericValue);
 
                 mdatol.SetTolidFeeInfo(productionSerial, feeFinal, feeTotalBTS, feeAfterKarfarma);
-                decimal tempVar,
-                    tempVar1;
+                decimal bedehkar,
+                    bestankar;
                 var desc = "";
                 var sanadShomareh = "تولید شماره " + productionSerial;
                 var tag = "tolid-" + productionSerial;
@@ -290,17 +290,17 @@ namespace Fenvonex
                     for (var i = 0; i < dgvPeimankar.Rows.Count; i++)
                     {
                         desc = Hesab.DefaultHesabs[enumDefaultHesabs.KarmozdPardakhtaniPeymankaran];
-                        tempVar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
-                        tempVar1 = 0;
-                        if (tempVar + tempVar1 != 0)
+                        bedehkar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
+                        bestankar = 0;
+                        if (bedehkar + bestankar != 0)
                             Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "",
-                                tempVar, tempVar1, tag, 0);
+                                bedehkar, bestankar, tag, 0);
                         desc = dgvPeimankar[cShakhsID.Name, i].Value.MyToString();
-                        tempVar = 0;
-                        tempVar1 = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
-                        if (tempVar + tempVar1 != 0)
+                        bedehkar = 0;
+                        bestankar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
+                        if (bedehkar + bestankar != 0)
                             Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "",
-                                tempVar, tempVar1, tag, 0);
+                                bedehkar, bestankar, tag, 0);
                     }
                 }
 
@@ -316,10 +316,10 @@ namespace Fenvonex
                     sanadShomareh = "تولید شماره " + productionSerial + " - دریافت مواد اولیه تولید";
                     // Step 0 debits raw materials with the issued cost of materials.
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavadeAvalie];
-                    tempVar = totalBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = totalBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
 
                     //1
@@ -327,19 +327,19 @@ namespace Fenvonex
                                     " - ارسال مواد اولیه به وضعیت در جریان ساخت";
                     // Step 1 credits work in progress with the same amount.
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                     sanadShomareh = "تولید شماره " + productionSerial + " - ساخت کالا";
                     // The finished-goods account is debited here and credited in step 4 with the
                     // same totalBTS.
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.SakhtKala];
-                    tempVar = totalBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = totalBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
 
                     sanadShomareh = "تولید شماره " + productionSerial +
@@ -347,38 +347,38 @@ namespace Fenvonex
                     // The raw-material account is credited with totalBTS, which matches its step 0
                     // debit.
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavadeAvalie];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                     //2
                     sanadShomareh = "تولید شماره " + productionSerial +
                                     " - انتقال کالای ساخته شده مفید به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
                     // Step 2 takes the useful product part: issued cost less waste.
-                    tempVar = totalBTS - decreaseOnBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = totalBTS - decreaseOnBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                     //3
                     sanadShomareh = "تولید شماره " + productionSerial +
                                     " - انتقال ضایعات  حاصل از تولید به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
                     // Step 3 takes the waste part. Steps 2 and 3 together add up to totalBTS.
-                    tempVar = decreaseOnBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = decreaseOnBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                     //4
                     sanadShomareh = "تولید شماره " + productionSerial + " - انتقال کالای ساخته شده به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.SakhtKala];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                 }
 
@@ -525,8 +525,8 @@ namespace Fenvonex
                 // A new sheet starts with no voucher. It gets one only when the condition below
                 // holds; otherwise it stays 0 and no voucher id is stored.
                 var tolidSanadID = 0L;
-                decimal tempVar,
-                    tempVar1;
+                decimal bedehkar,
+                    bestankar;
                 var desc = "";
                 var sanadShomareh = "تولید شماره " + productionSerial;
                 var tag = "tolid-" + productionSerial;
@@ -543,15 +543,15 @@ namespace Fenvonex
                     for (var i = 0; i < dgvPeimankar.Rows.Count; i++)
                     {
                         desc = Hesab.DefaultHesabs[enumDefaultHesabs.KarmozdPardakhtaniPeymankaran];
-                        tempVar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
-                        tempVar1 = 0;
-                        if (tempVar + tempVar1 != 0)
-                            Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                        bedehkar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
+                        bestankar = 0;
+                        if (bedehkar + bestankar != 0)
+                            Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                         desc = dgvPeimankar[cShakhsID.Name, i].Value.MyToString();
-                        tempVar = 0;
-                        tempVar1 = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
-                        if (tempVar + tempVar1 != 0)
-                            Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                        bedehkar = 0;
+                        bestankar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
+                        if (bedehkar + bestankar != 0)
+                            Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                     }
                 }
 
@@ -562,55 +562,55 @@ namespace Fenvonex
                     //0
                     sanadShomareh = "تولید شماره " + productionSerial + " - دریافت مواد اولیه تولید";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavadeAvalie];
-                    tempVar = totalBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = totalBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
 
                     //1
                     sanadShomareh = "تولید شماره " + productionSerial + " - ارسال مواد اولیه به وضعیت در جریان ساخت";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
 
                     sanadShomareh = "تولید شماره " + productionSerial + " - ساخت کالا";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.SakhtKala];
-                    tempVar = totalBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = totalBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
 
                     sanadShomareh = "تولید شماره " + productionSerial +
                                     " - ساخت کالا و انتقال به وضعیت ساخته شده";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavadeAvalie];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                     //2
                     sanadShomareh = "تولید شماره " + productionSerial + " - انتقال کالای ساخته شده مفید به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
-                    tempVar = totalBTS - decreaseOnBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = totalBTS - decreaseOnBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                     //3
                     sanadShomareh = "تولید شماره " + productionSerial +
                                     " - انتقال ضایعات  حاصل از تولید به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
-                    tempVar = decreaseOnBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = decreaseOnBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                     //4
                     sanadShomareh = "تولید شماره " + productionSerial + " - انتقال کالای ساخته شده به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.SakhtKala];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
 
                     //add sanadid
                     mdatol.SetSanadID(productionSerial, tolidSanadID);
