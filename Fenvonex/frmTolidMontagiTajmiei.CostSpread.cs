@@ -59,10 +59,10 @@ namespace Fenvonex
                 decimal set_BTS4Formul = (curMasBts4RowsFmlRel * pFmlRel).TruncForRial();
                 decimal set_BTS4NonFormul = (curMasBts4RowsNonRel * pFmlRel).TruncForRial();
                 decimal set_BTS = set_BTS4Formul + set_BTS4NonFormul;
-                decimal cure = curDgrTol.Cells[cTol_Tedad1.Name].Value.MyToDecimal();
+                decimal curDgrTolTed1 = curDgrTol.Cells[cTol_Tedad1.Name].Value.MyToDecimal();
                 // The unit fee is BTS divided by the quantity, and a zero quantity gives a fee of
                 // 0 instead of a division.
-                decimal set_Fee1 = cure == 0 ? 0 : set_BTS / cure;
+                decimal set_Fee1 = curDgrTolTed1 == 0 ? 0 : set_BTS / curDgrTolTed1;
                 curDgrTol.Cells[cTol_BTS4Formul.Index].Value = set_BTS4Formul;
                 curDgrTol.Cells[cTol_BTS4NonFormul.Index].Value = set_BTS4NonFormul;
                 curDgrTol.Cells[cTol_BTS.Index].Value = set_BTS;
@@ -78,18 +78,18 @@ namespace Fenvonex
             // row gets 334.
             if (arTolDgrsHaveFml.Count > 0 && (sumBtsToSet4FmlRel != curMasBts4RowsFmlRel || sumBtsToSet4NonRel != curMasBts4RowsNonRel))
             {
-                var cc = arTolDgrsHaveFml.Last();
-                var correctBts4Fml = cc.Cells[cTol_BTS4Formul.Name].Value.MyToDecimal() + (curMasBts4RowsFmlRel - sumBtsToSet4FmlRel);
-                var correctBts4NonRel = cc.Cells[cTol_BTS4NonFormul.Name].Value.MyToDecimal() + (curMasBts4RowsNonRel - sumBtsToSet4NonRel);
+                var lastTolDgr = arTolDgrsHaveFml.Last();
+                var correctBts4Fml = lastTolDgr.Cells[cTol_BTS4Formul.Name].Value.MyToDecimal() + (curMasBts4RowsFmlRel - sumBtsToSet4FmlRel);
+                var correctBts4NonRel = lastTolDgr.Cells[cTol_BTS4NonFormul.Name].Value.MyToDecimal() + (curMasBts4RowsNonRel - sumBtsToSet4NonRel);
                 var correctBts = correctBts4Fml + correctBts4NonRel;
-                var ccTed1 = cc.Cells[cTol_Tedad1.Name].Value.MyToDecimal();
+                var lastTolDgrTed1 = lastTolDgr.Cells[cTol_Tedad1.Name].Value.MyToDecimal();
                 // The fee for the corrected row is recalculated from the corrected BTS so it stays
                 // consistent with the new total.
-                var correctFee1 = ccTed1 == 0 ? 0 : correctBts / ccTed1;
-                cc.Cells[cTol_BTS4Formul.Index].Value = correctBts4Fml;
-                cc.Cells[cTol_BTS4NonFormul.Index].Value = correctBts4NonRel;
-                cc.Cells[cTol_BTS.Index].Value = correctBts;
-                cc.Cells[cTol_Fee1.Name].Value = correctFee1;
+                var correctFee1 = lastTolDgrTed1 == 0 ? 0 : correctBts / lastTolDgrTed1;
+                lastTolDgr.Cells[cTol_BTS4Formul.Index].Value = correctBts4Fml;
+                lastTolDgr.Cells[cTol_BTS4NonFormul.Index].Value = correctBts4NonRel;
+                lastTolDgr.Cells[cTol_BTS.Index].Value = correctBts;
+                lastTolDgr.Cells[cTol_Fee1.Name].Value = correctFee1;
             }
 
             // This total is summed before the remainder correction, so it can differ from the
