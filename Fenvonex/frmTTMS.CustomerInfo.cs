@@ -194,12 +194,12 @@ namespace Fenvonex {
             // The new row is passed through the grid's value-changed handler for its IsSherkat
             // cell, just as if the cell had been edited by hand.
             hDataGridView5_CellValueChanged(hDataGridView5, new DataGridViewCellEventArgs(cIsSherkat5.Index, row.Index));
-            string G = Globals.mdam.GetMoshtariParent(curCID);
+            string groupID = Globals.mdam.GetMoshtariParent(curCID);
             // A customer with no parent falls back to the ID of the first moshtari row, so that
             // table must not be empty.
-            if (string.IsNullOrEmpty(G)) G = fenvonexDataSet1.moshtari[0].ID;
-            row.Cells[cGroup5.Name].Tag = G;
-            row.Cells[cGroup5.Name].Value = Globals.mdam.GetGroupName(G);
+            if (string.IsNullOrEmpty(groupID)) groupID = fenvonexDataSet1.moshtari[0].ID;
+            row.Cells[cGroup5.Name].Tag = groupID;
+            row.Cells[cGroup5.Name].Value = Globals.mdam.GetGroupName(groupID);
         }
 
         /// <summary>
