@@ -27,11 +27,11 @@ namespace Fenvonex
         /// </summary>
         List<DataGridViewRow> _OBS_SetBTSFormul4DgvTolidRow(List<(DataGridViewRow dgvTolRow, decimal curBts)> arCurTolRowGroup, long curFID)
         {
-            foreach (var dgvREstBts in arCurTolRowGroup)
+            foreach (var tolRowBts in arCurTolRowGroup)
             {
-                var dgvREst = dgvREstBts.dgvTolRow;
-                decimal curBts = dgvREstBts.curBts;
-                dgvREst.Cells[cTol_BTS4Formul.Index].Value = curBts;
+                var tolDr = tolRowBts.dgvTolRow;
+                decimal curBts = tolRowBts.curBts;
+                tolDr.Cells[cTol_BTS4Formul.Index].Value = curBts;
             }
             return arCurTolRowGroup.Select(x => x.dgvTolRow).ToList();
         }
