@@ -17,20 +17,20 @@ namespace Fenvonex
         /// </summary>
         public void SetUpdatesForTablesAfterFirstLogOn(frmProgress frmPrgrs = null)
         {
-            var frmPrgrs_0001 = frmPrgrs ?? new frmProgress();
+            var curFrmPrgrs = frmPrgrs ?? new frmProgress();
             if (frmPrgrs == null)
-                frmPrgrs_0001.Show();
-            frmPrgrs_0001.Update();
-            SetUpdatesForTables(frmPrgrs_0001);
-            frmPrgrs_0001.lblInfo.Text = "در حال انجام عملیات بازسازی حساب ها";
-            frmPrgrs_0001.lblCaption.Text = "در حال انجام عملیات بازسازی مانده حساب های سیستم";
-            frmPrgrs_0001.Update();
+                curFrmPrgrs.Show();
+            curFrmPrgrs.Update();
+            SetUpdatesForTables(curFrmPrgrs);
+            curFrmPrgrs.lblInfo.Text = "در حال انجام عملیات بازسازی حساب ها";
+            curFrmPrgrs.lblCaption.Text = "در حال انجام عملیات بازسازی مانده حساب های سیستم";
+            curFrmPrgrs.Update();
             long intCount = MyConvert.ToLong(MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM [" + Globals.CurrentDatabaseName + "].[dbo].[Hesab]"));
-            frmPrgrs_0001.lblInfo.Text = string.Format("تعداد حسابهای موجود در سیستم : {0}", intCount);
-            frmPrgrs_0001.Update();
-            intCount = new MyDataAccess.ResetRebuildDatabase().RebuildHesabValues(this, frmPrgrs_0001.progressBar1, true, frmPrgrs_0001.lblInfo);
+            curFrmPrgrs.lblInfo.Text = string.Format("تعداد حسابهای موجود در سیستم : {0}", intCount);
+            curFrmPrgrs.Update();
+            intCount = new MyDataAccess.ResetRebuildDatabase().RebuildHesabValues(this, curFrmPrgrs.progressBar1, true, curFrmPrgrs.lblInfo);
             if (frmPrgrs == null)
-                frmPrgrs_0001.Close();
+                curFrmPrgrs.Close();
         }
 
         /// <summary>
