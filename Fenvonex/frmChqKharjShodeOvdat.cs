@@ -228,15 +228,14 @@ namespace Fenvonex
 
         private void btnAction_Click(object sender, EventArgs e)
         {
-            hButton btn = btnAction;
 
             if (hDataGridView1.Rows.Count == 0)
                 return;
 
 
-            // btn.Tag holds the count set by CountSelectedItemsByCheckBox, so the question shows
+            // btnAction.Tag holds the count set by CountSelectedItemsByCheckBox, so the question shows
             // how many items will be processed.
-            if (!MyMessageBox.ShowQuestionMessage(btn.Text + string.Format(" برای [{0}] فقره ", btn.Tag)))
+            if (!MyMessageBox.ShowQuestionMessage(btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag)))
                 return;
 
 
@@ -348,7 +347,7 @@ namespace Fenvonex
                 str += "\n" + string.Format("تعداد کل چکها : {0}", count);
                 str += "\n" + string.Format("تعداد مـــوفق : {0}", success_count);
                 str += "\n" + string.Format("تعداد نامـوفق : {0}", field_count);
-                MyMessageBox.ShowActionResultMessage(isSuccess, btn.Text + string.Format(" برای [{0}] فقره ", btn.Tag), str);
+                MyMessageBox.ShowActionResultMessage(isSuccess, btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag), str);
                 if (isSuccess && chAutoPrintResid.Checked)
                     this.btnPrintResid.PerformClick();
 
@@ -384,7 +383,7 @@ namespace Fenvonex
             str_ += "\n" + string.Format("تعداد کل چکها : {0}", count_);
             str_ += "\n" + string.Format("تعداد مـــوفق : {0}", success_count_);
             str_ += "\n" + string.Format("تعداد نامـوفق : {0}", field_count_);
-            MyMessageBox.ShowActionResultMessage(isSuccess__, btn.Text + string.Format(" برای [{0}] فقره ", btn.Tag), str_);
+            MyMessageBox.ShowActionResultMessage(isSuccess__, btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag), str_);
             if (isSuccess__ && chAutoPrintResid.Checked)
                 this.btnPrintResid.PerformClick();
 
