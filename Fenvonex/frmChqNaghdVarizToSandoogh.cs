@@ -110,11 +110,10 @@ namespace Fenvonex
 
         private void btnAction_Click(object sender, EventArgs e)
         {
-            hButton btnAct = btnAction;
             if (hDataGridView1.Rows.Count == 0) return;
 
             // Tag holds the count last written by CountSelectedItemsByCheckBox.
-            if (!MyMessageBox.ShowQuestionMessage(btnAct.Text + String.Format(" برای [{0}] فقره ", btnAct.Tag)))
+            if (!MyMessageBox.ShowQuestionMessage(btnAction.Text + String.Format(" برای [{0}] فقره ", btnAction.Tag)))
             {
                 return;
             }
@@ -149,7 +148,7 @@ namespace Fenvonex
             rq += "\n" + String.Format("تعداد کل چکها : {0}", count_all);
             rq += "\n" + String.Format("تعداد مـــوفق : {0}", count_ok);
             rq += "\n" + String.Format("تعداد نامـوفق : {0}", count_wrong);
-            MyMessageBox.ShowActionResultMessage(ActionIsOK, btnAct.Text + String.Format(" برای [{0}] فقره ", btnAct.Tag), rq, "", false);
+            MyMessageBox.ShowActionResultMessage(ActionIsOK, btnAction.Text + String.Format(" برای [{0}] فقره ", btnAction.Tag), rq, "", false);
             if (ActionIsOK && chAutoPrintResid.Checked)
             {
                 // The receipt prints before the refresh, while the Tag still holds this batch.
