@@ -114,13 +114,12 @@ namespace Fenvonex
         
         private void btnAction_Click(object sender, EventArgs e)
         {
-            var cButton = this.btnAction;
 
             // An empty list returns before the confirmation question is shown.
             if (this.hDataGridView1.Rows.Count == 0)
                 return;
 
-            if (!MyMessageBox.ShowQuestionMessage(string.Format("{0} برای [{1}] فقره ", cButton.Text, cButton.Tag)))
+            if (!MyMessageBox.ShowQuestionMessage(string.Format("{0} برای [{1}] فقره ", this.btnAction.Text, this.btnAction.Tag)))
                 return;
 
             var ar_Result = new List<string>();
@@ -154,7 +153,7 @@ namespace Fenvonex
             structResult += "\n" + string.Format("تعداد مـــوفق : {0}", mozafaghCount);
             structResult += "\n" + string.Format("تعداد نامـوفق : {0}", namozafaghCount);
 
-            MyMessageBox.ShowActionResultMessage(isAllMozafagh, string.Format("{0} برای [{1}] فقره ", cButton.Text, cButton.Tag), structResult);
+            MyMessageBox.ShowActionResultMessage(isAllMozafagh, string.Format("{0} برای [{1}] فقره ", this.btnAction.Text, this.btnAction.Tag), structResult);
             if (isAllMozafagh && this.chAutoPrintResid.Checked)
                 this.btnPrintResid.PerformClick();
 
