@@ -87,12 +87,11 @@ namespace Fenvonex
 
         private void btnAction_Click(object sender, EventArgs e)
         {
-            hButton btnAction2 = btnAction;
             if (hDataGridView1.Rows.Count == 0) return; // nothing to do
             // Tag holds the count last written by CountSelectedItemsByCheckBox, so the prompt
             // shows the ticked count as of the last selection change or refresh, not a fresh
             // recount.
-            if (!MyMessageBox.ShowQuestionMessage(btnAction2.Text + string.Format(" برای [{0}] فقره ", btnAction2.Tag))) return;
+            if (!MyMessageBox.ShowQuestionMessage(btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag))) return;
             List<string> lst_R = new List<string>();
             List<long> longList = hDataGridView1.SelectedRowsBySelectionColumn.Cast<DataGridViewRow>()
                         .Select(x => x.Cells[iDDataGridViewTextBoxColumn.Name].Value.MyToLong()).ToList();
@@ -116,7 +115,7 @@ namespace Fenvonex
             str = str + "\n" + string.Format("تعداد کل چکها : {0}", n_All);
             str = str + "\n" + string.Format("تعداد مـــوفق : {0}", n_OK);
             str = str + "\n" + string.Format("تعداد نامـوفق : {0}", n_Fail);
-            MyMessageBox.ShowActionResultMessage(resultIsTrue, btnAction2.Text + string.Format(" برای [{0}] فقره ", btnAction2.Tag), str);
+            MyMessageBox.ShowActionResultMessage(resultIsTrue, btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag), str);
             if (resultIsTrue && chAutoPrintResid.Checked) btnPrintResid.PerformClick();
             // The refresh runs only when at least one cheque succeeded. Restored cheques then
             // leave the list, and the button count is reset.
