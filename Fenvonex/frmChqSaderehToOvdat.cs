@@ -116,12 +116,11 @@ namespace Fenvonex
 
         private void btnAction_Click(object sender, EventArgs e)
         {
-            hButton Btn = btnAction;
 
             if (hDataGridView1.Rows.Count  == 0)
                 return;
 
-            if (!MyMessageBox.ShowQuestionMessage(Btn.Text + string.Format(" برای [{0}] فقره ", Btn.Tag)))
+            if (!MyMessageBox.ShowQuestionMessage(btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag)))
                 return;
 
             List<string> arPishNevisGardeshTrackings = new List<string>();
@@ -160,7 +159,7 @@ namespace Fenvonex
 
             MyMessageBox.ShowActionResultMessage(
                  ResultIsTrue
-                , Btn.Text + string.Format(" برای [{0}] فقره ", Btn.Tag)
+                , btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag)
                 , ResultMessage);
 
 
