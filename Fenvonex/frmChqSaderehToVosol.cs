@@ -169,12 +169,11 @@ namespace Fenvonex
 
         private void btnAction_Click(object sender, EventArgs e)
         {
-            hButton btn = btnAction;
 
             // Returns without asking when the list is empty. The confirmation message shows the
             // count stored in Tag.
             if (hDataGridView1.Rows.Count == 0) return;
-            if (!MyMessageBox.ShowQuestionMessage(btn.Text + string.Format(" برای [{0}] فقره ", btn.Tag))) return;
+            if (!MyMessageBox.ShowQuestionMessage(btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag))) return;
 
             List<string> arRet = new List<string>();
             // The IDs are collected before any update, because the refresh that follows a success
@@ -207,7 +206,7 @@ namespace Fenvonex
             // The run counts as a success if at least one cheque succeeded. Only then are the
             // receipts printed and the list reloaded.
             bool isSuccess = infiniteCount > 0;
-            string actionDescription = btn.Text + string.Format(" برای [{0}] فقره ", btn.Tag);
+            string actionDescription = btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag);
             string actionResult = "";
             actionResult += "\n" + string.Format("تعداد کل چکها : {0}", sucessCount);
             actionResult += "\n" + string.Format("تعداد مـــوفق : {0}", infiniteCount);
