@@ -151,11 +151,10 @@ namespace Fenvonex
 
         private void btnAction_Click(object sender, EventArgs e)
         {
-            var btn = btnAction;
             // An empty grid exits before the confirmation prompt, so no empty batch is processed.
             if (hDataGridView1.Rows.Count == 0)
                 return;
-            if (!MyMessageBox.ShowQuestionMessage(btn.Text + string.Format(" برای [{0}] فقره ", btn.Tag)))
+            if (!MyMessageBox.ShowQuestionMessage(btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag)))
                 return;
             List<string> ar_str_PardakhtRid = new List<string>();
 
@@ -192,7 +191,7 @@ namespace Fenvonex
             strMsg += "\n" + string.Format("تعداد مـــوفق : {0}", cSussesCount);
             strMsg += "\n" + string.Format("تعداد نامـوفق : {0}", cUnSussesCount);
 
-            MyMessageBox.ShowActionResultMessage(Susses, btn.Text + string.Format(" برای [{0}] فقره ", btn.Tag), strMsg);
+            MyMessageBox.ShowActionResultMessage(Susses, btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag), strMsg);
 
             // Receipts print before the refresh, while the Tag still holds this batch. Both steps
             // are skipped when nothing succeeded, so the list and the receipts stay as they were.
