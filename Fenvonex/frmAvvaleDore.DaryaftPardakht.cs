@@ -24,7 +24,7 @@ namespace Fenvonex
 
             long preID = 0;
             bool r = true;
-            decimal d1 = hftbDarMablagh.NumericValue;
+            decimal mablagh = hftbDarMablagh.NumericValue;
 
             if (btnDarSave.EditModeIsPerforming)
             {
@@ -33,11 +33,11 @@ namespace Fenvonex
                 // This keeps preID stable, so the voucher lines keyed "daryaft-" + preID and the
                 // grid reselection at the end keep working.
                 Globals.mdad.DeleteDaryaftForUpdate(preID);
-                r &= Globals.mdad.SaveDaryaft(enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره, preID, hftbDarTarikh.Text, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), hftbDarMoshtari.HID, hftbDarMoshtari.HName, chDarIsCheqKhodash.Checked, hftbDarPoshNomreh.Text, hftbDarShCheq.Text, hftbDarSarResid.Text, d1, 0m, 0, "", "", hftbDarBank.Text, hftbDarShobeh.Text, hftbDarShobehAddress.Text, hftbDarShobehTel.Text, hftbDarShHesab.Text, "", "", hftbDarDarVajh.Text, hftbDarTozihat.Text, "", MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], Globals.mdah.GetHesabName(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], true), 0, "", "", "", false, false, false, "", "", "", "");
+                r &= Globals.mdad.SaveDaryaft(enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره, preID, hftbDarTarikh.Text, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), hftbDarMoshtari.HID, hftbDarMoshtari.HName, chDarIsCheqKhodash.Checked, hftbDarPoshNomreh.Text, hftbDarShCheq.Text, hftbDarSarResid.Text, mablagh, 0m, 0, "", "", hftbDarBank.Text, hftbDarShobeh.Text, hftbDarShobehAddress.Text, hftbDarShobehTel.Text, hftbDarShHesab.Text, "", "", hftbDarDarVajh.Text, hftbDarTozihat.Text, "", MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], Globals.mdah.GetHesabName(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], true), 0, "", "", "", false, false, false, "", "", "", "");
             }
             else
             {
-                preID = Globals.mdad.SaveDaryaft(enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره, hftbDarTarikh.Text, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), hftbDarMoshtari.HID, hftbDarMoshtari.HName, chDarIsCheqKhodash.Checked, hftbDarPoshNomreh.Text, hftbDarShCheq.Text, hftbDarSarResid.Text, d1, 0m, 0, "", "", hftbDarBank.Text, hftbDarShobeh.Text, hftbDarShobehAddress.Text, hftbDarShobehTel.Text, hftbDarShHesab.Text, "", "", hftbDarDarVajh.Text, ("اسناد دریافتنی اول دوره - " + hftbDarTozihat.Text).Trim(new char[] { '-', ' ' }), "", MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], Globals.mdah.GetHesabName(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], true), 0, "", "", "", false, false, false, "", "", "", "");
+                preID = Globals.mdad.SaveDaryaft(enumDaryaftPardakhtType.اسناد_دریافتنی_اول_دوره, hftbDarTarikh.Text, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), hftbDarMoshtari.HID, hftbDarMoshtari.HName, chDarIsCheqKhodash.Checked, hftbDarPoshNomreh.Text, hftbDarShCheq.Text, hftbDarSarResid.Text, mablagh, 0m, 0, "", "", hftbDarBank.Text, hftbDarShobeh.Text, hftbDarShobehAddress.Text, hftbDarShobehTel.Text, hftbDarShHesab.Text, "", "", hftbDarDarVajh.Text, ("اسناد دریافتنی اول دوره - " + hftbDarTozihat.Text).Trim(new char[] { '-', ' ' }), "", MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], Globals.mdah.GetHesabName(MyDataAccess.Hesab.DefaultHesabs[enumDefaultHesabs.اسناد_دریافتنی_اول_دوره], true), 0, "", "", "", false, false, false, "", "", "", "");
             }
 
             // Both the new and the edit path tag the row the same way: factor ID -1 and opening
@@ -51,15 +51,15 @@ namespace Fenvonex
             // selected status.
             if (tbDarCbVaziat.SelectedIndex == 0)
             {
-                var t1 = enumDaryaftPardakhtType.خرج_شده;
-                var t2 = enumDaryaftPardakhtType.خرج_شده;
-                Globals.mdad.UpdateVaziatWhereIsWithAvvalDore(preID, t1, t2);
+                var vaziat = enumDaryaftPardakhtType.خرج_شده;
+                var whereIs = enumDaryaftPardakhtType.خرج_شده;
+                Globals.mdad.UpdateVaziatWhereIsWithAvvalDore(preID, vaziat, whereIs);
             }
             else
             {
-                var t1 = enumDaryaftPardakhtType.SendDaryaftBRI;
-                var t2 = tbDarCbVaziat.SelectedValue.MyToString();
-                Globals.mdad.UpdateVaziatWhereIsWithAvvalDore(preID, t1, t2);
+                var vaziat = enumDaryaftPardakhtType.SendDaryaftBRI;
+                var whereIs = tbDarCbVaziat.SelectedValue.MyToString();
+                Globals.mdad.UpdateVaziatWhereIsWithAvvalDore(preID, vaziat, whereIs);
             }
 
 
@@ -249,16 +249,16 @@ namespace Fenvonex
             bool r = true;
             // The amount stored on the record is parsed from the text, while the voucher lines
             // below use NumericValue.
-            decimal d1 = hftbParMablagh.Text.MyToDecimal();
+            decimal mablagh = hftbParMablagh.Text.MyToDecimal();
             if (btnParSave.EditModeIsPerforming)
             {
                 preID = (long)hftbParSerial.NumericValue;
                 Globals.mdap.DeletePardakhtForUpdate(preID);
-                r &= Globals.mdap.SavePardakht(preID, hftbParMoshtari.HID, hftbParMoshtari.HName, false, 0, hftbParTarikh.Text, enumDaryaftPardakhtType.SendPardakhtNaghdi, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), d1, 0m, 0m, "", "", 0, 0, cbParBank.SelectedValue.MyToString(), cbParBank.Text, "", hftbParShCheq.Text, "", hftbParShHesab.Text, "", "", hftbParSarResid.Text, hftbParBank.Text, hftbParShobeh.Text, "", "", hftbParDarVajh.Text, hftbParTozihat.Text, "", 0, "", "", "", false, false, false, "", "", "", "");
+                r &= Globals.mdap.SavePardakht(preID, hftbParMoshtari.HID, hftbParMoshtari.HName, false, 0, hftbParTarikh.Text, enumDaryaftPardakhtType.SendPardakhtNaghdi, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), mablagh, 0m, 0m, "", "", 0, 0, cbParBank.SelectedValue.MyToString(), cbParBank.Text, "", hftbParShCheq.Text, "", hftbParShHesab.Text, "", "", hftbParSarResid.Text, hftbParBank.Text, hftbParShobeh.Text, "", "", hftbParDarVajh.Text, hftbParTozihat.Text, "", 0, "", "", "", false, false, false, "", "", "", "");
             }
             else
             {
-                preID = Globals.mdap.SavePardakht(hftbParMoshtari.HID, hftbParMoshtari.HName, false, 0, hftbParTarikh.Text, enumDaryaftPardakhtType.SendPardakhtNaghdi, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), d1, 0m, 0m, "", "", 0, 0, cbParBank.SelectedValue.MyToString(), cbParBank.Text, "", hftbParShCheq.Text, "", hftbParShHesab.Text, "", "", hftbParSarResid.Text, hftbParBank.Text, hftbParShobeh.Text, "", "", hftbParDarVajh.Text, ("اسناد پرداختنی اول دوره - " + hftbParTozihat.Text).Trim(new char[] { '-', ' ' }),"", 0, "", "", "", false, false, false, "", "", "", "");
+                preID = Globals.mdap.SavePardakht(hftbParMoshtari.HID, hftbParMoshtari.HName, false, 0, hftbParTarikh.Text, enumDaryaftPardakhtType.SendPardakhtNaghdi, enumActions.افتتاحيه.ToString(), Globals.mdaa.TranslateActions(enumActions.افتتاحيه), mablagh, 0m, 0m, "", "", 0, 0, cbParBank.SelectedValue.MyToString(), cbParBank.Text, "", hftbParShCheq.Text, "", hftbParShHesab.Text, "", "", hftbParSarResid.Text, hftbParBank.Text, hftbParShobeh.Text, "", "", hftbParDarVajh.Text, ("اسناد پرداختنی اول دوره - " + hftbParTozihat.Text).Trim(new char[] { '-', ' ' }),"", 0, "", "", "", false, false, false, "", "", "", "");
             }
 
             Globals.mdap.SetFactorID(preID, -1);
@@ -270,15 +270,15 @@ namespace Fenvonex
             // is not passed on.
             if (tbParCbVaziat.SelectedIndex == 0)
             {
-                var t1 = enumDaryaftPardakhtType.پاس_شده;
-                var t2 = enumDaryaftPardakhtType.پاس_شده;
-                Globals.mdap.UpdateVaziatWhereIsWithAvvalDore(preID, t1, t2);
+                var vaziat = enumDaryaftPardakhtType.پاس_شده;
+                var whereIs = enumDaryaftPardakhtType.پاس_شده;
+                Globals.mdap.UpdateVaziatWhereIsWithAvvalDore(preID, vaziat, whereIs);
             }
             else
             {
-                var t1 = enumDaryaftPardakhtType.SendPardakhtNaghdiBRI;
-                var t2 = enumDaryaftPardakhtType.پاس_شده;
-                Globals.mdap.UpdateVaziatWhereIsWithAvvalDore(preID, t1, t2);
+                var vaziat = enumDaryaftPardakhtType.SendPardakhtNaghdiBRI;
+                var whereIs = enumDaryaftPardakhtType.پاس_شده;
+                Globals.mdap.UpdateVaziatWhereIsWithAvvalDore(preID, vaziat, whereIs);
             }
 
 
