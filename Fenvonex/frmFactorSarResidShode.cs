@@ -124,16 +124,16 @@ namespace Fenvonex
             btnMoeinWithRiz.Top = -btnMoeinWithRiz.Height;
             btnMoeinWithRiz.Click += (s, ea) =>
             {
-                string s2 = "";
+                string hesabID = "";
                 // Takes the account code (CID) of the current row on the active tab. It is an
                 // empty string when the grid has no current row.
                 if (tabControl1.SelectedTabIndex == 0)
-                    s2 = (hDataGridView1.CurrentRow == null ? "" : hDataGridView1.CurrentRow.Cells[cIDDataGridViewTextBoxColumn.Index].Value.MyToString());
+                    hesabID = (hDataGridView1.CurrentRow == null ? "" : hDataGridView1.CurrentRow.Cells[cIDDataGridViewTextBoxColumn.Index].Value.MyToString());
                 else if (tabControl1.SelectedTabIndex == 1)
-                    s2 = (hDataGridView2.CurrentRow == null ? "" : hDataGridView2.CurrentRow.Cells[cIDDataGridViewTextBoxColumn1.Index].Value.MyToString());
+                    hesabID = (hDataGridView2.CurrentRow == null ? "" : hDataGridView2.CurrentRow.Cells[cIDDataGridViewTextBoxColumn1.Index].Value.MyToString());
                 else if (tabControl1.SelectedTabIndex == 2)
-                    s2 = (hDataGridView3.CurrentRow == null ? "" : hDataGridView3.CurrentRow.Cells[cIDDataGridViewTextBoxColumn2.Index].Value.MyToString());
-                OpenfrmViewGardeshWithRiz(s2);
+                    hesabID = (hDataGridView3.CurrentRow == null ? "" : hDataGridView3.CurrentRow.Cells[cIDDataGridViewTextBoxColumn2.Index].Value.MyToString());
+                OpenfrmViewGardeshWithRiz(hesabID);
             };
 
             hftbSMS.Text = "تاریخ تسویه فاکتور خریداری شده توسط شما از %CoName% به شماره سریال %ID% فرارسیده است. لطفا نسبت به تسویه فاکتور اقدام نمایید.";
