@@ -341,12 +341,12 @@ namespace Fenvonex
                 // A run counts as successful if at least one receipt was produced. Printing and
                 // refreshing happen only then, so a fully failed run leaves the list as it was.
                 int success_count = resids.Count(x => x.MyIsNotNEWS());
-                int field_count = count - success_count;
+                int failed_count = count - success_count;
                 bool isSuccess = success_count > 0;
                 string str = "";
                 str += "\n" + string.Format("تعداد کل چکها : {0}", count);
                 str += "\n" + string.Format("تعداد مـــوفق : {0}", success_count);
-                str += "\n" + string.Format("تعداد نامـوفق : {0}", field_count);
+                str += "\n" + string.Format("تعداد نامـوفق : {0}", failed_count);
                 MyMessageBox.ShowActionResultMessage(isSuccess, btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag), str);
                 if (isSuccess && chAutoPrintResid.Checked)
                     this.btnPrintResid.PerformClick();
@@ -377,12 +377,12 @@ namespace Fenvonex
 
             int count_ = resids_.Count();
             int success_count_ = resids_.Count(x => x.MyIsNotNEWS());
-            int field_count_ = count_ - success_count_;
+            int failed_count_ = count_ - success_count_;
             bool isSuccess__ = success_count_ > 0;
             string str_ = "";
             str_ += "\n" + string.Format("تعداد کل چکها : {0}", count_);
             str_ += "\n" + string.Format("تعداد مـــوفق : {0}", success_count_);
-            str_ += "\n" + string.Format("تعداد نامـوفق : {0}", field_count_);
+            str_ += "\n" + string.Format("تعداد نامـوفق : {0}", failed_count_);
             MyMessageBox.ShowActionResultMessage(isSuccess__, btnAction.Text + string.Format(" برای [{0}] فقره ", btnAction.Tag), str_);
             if (isSuccess__ && chAutoPrintResid.Checked)
                 this.btnPrintResid.PerformClick();
