@@ -113,9 +113,9 @@ namespace Fenvonex
 
           if (hDataGridView1[cType.Name, i].Value.MyToString() != MyDataAccess.enumDaryaftPardakhtType.Asnad.MyToString()) continue;
 
-          string sarrasidJdate = hDataGridView1[cTarikh.Index, i].Value.MyToString();
-          string valueJdate = hDataGridView1[cSarResid.Index, i].Value.MyToString();
-          decimal daysRaas = (decimal)Globals.Shamsi.DateDiffAsDays(sarrasidJdate, valueJdate);
+          string tarikhJdate = hDataGridView1[cTarikh.Index, i].Value.MyToString();
+          string sarresidJdate = hDataGridView1[cSarResid.Index, i].Value.MyToString();
+          decimal daysRaas = (decimal)Globals.Shamsi.DateDiffAsDays(tarikhJdate, sarresidJdate);
           decimal mablagh = hDataGridView1[cMablagh.Name, i].Value.MyToDecimal();
           totalMablagh += mablagh;
           totalDaysRaas += daysRaas;
@@ -155,9 +155,9 @@ namespace Fenvonex
         long FactorID = (long)hftbFactor.NumericValue;
         if (FactorID <= 0) return true;    //اگر عددی در شماره فاکتور وارد نشده باشد، می توان نتیجه گرفت که کدپروژه آن هم نمی خواهد آن را تنظیم کند
 
-        long projectOfApplication = mdaf.GetProjectID(FactorID);
-        long projectOfInvoice = (cbProject.SelectedValue).MyToLong();
-        if (projectOfApplication != projectOfInvoice)
+        long projectOfFactor = mdaf.GetProjectID(FactorID);
+        long projectOfResid = (cbProject.SelectedValue).MyToLong();
+        if (projectOfFactor != projectOfResid)
         {
           return false;      //چون که فاکتور برای پروژه دیگری صادر شده است
         }
