@@ -319,11 +319,11 @@ namespace Fenvonex
                 // save, so they must not be counted.
                 if (hDataGridView1.Rows[i].Visible && hDataGridView1[cType.Name, i].Value.MyToString() == MyDataAccess.enumDaryaftPardakhtType.Asnad.MyToString())
                 {
-                    string TasSarresid = hDataGridView1.Rows[i].Cells[cTarikheSarResid.Index].Value.MyToString();
+                    string TarikhSarresid = hDataGridView1.Rows[i].Cells[cTarikheSarResid.Index].Value.MyToString();
 
                     // Days are counted from the receipt date _Tarikh, not from today, to each
                     // cheque's due date.
-                    decimal rooz = (decimal)Globals.Shamsi.DateDiffAsDays(_Tarikh, TasSarresid);
+                    decimal rooz = (decimal)Globals.Shamsi.DateDiffAsDays(_Tarikh, TarikhSarresid);
                     decimal mab = hDataGridView1.Rows[i].Cells[cDaryaftMablagh.Name].Value.MyToDecimal();
 
                     tol += rooz;
