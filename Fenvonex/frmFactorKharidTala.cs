@@ -388,8 +388,8 @@ namespace Fenvonex
                 var Mojodi = Globals.mdah.GetHesabMojodi(this.hFieldTextBoxMoshtari1.HID, false);
                 // A balance of zero or more gets the debtor prefix and a negative one the creditor
                 // prefix, and the absolute value is shown.
-                var xx = (Mojodi >= 0 ? "بد" : "بس");
-                lblMandehHesab.Text = xx + Math.Abs(Mojodi).ToString("N0");
+                var sBedBes = (Mojodi >= 0 ? "بد" : "بس");
+                lblMandehHesab.Text = sBedBes + Math.Abs(Mojodi).ToString("N0");
             }
             lblAddress.Parent.ResumeLayout();
         }
