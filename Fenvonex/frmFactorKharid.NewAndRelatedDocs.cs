@@ -160,7 +160,7 @@ namespace Fenvonex
 
         long SaveFactor(long FID = -1)
         {
-            bool a = true;
+            bool bActionSucceed = true;
 
             bool doSepid = true;
             // When the linked document is a warehouse receipt, doSepid is false, and that flag is
@@ -177,7 +177,7 @@ namespace Fenvonex
             if (btnSave.EditModeIsPerforming)
             {
                 //انجام عملیات ثبت فاکتور خرید بدون توجه به وضعیت بودن و یا نبودن سند مرتبط
-                a &= mdaf.SaveFactoreKharid(FID, hftbTarikh.Text, hftbSarResid.Text, hFieldTextBoxMoshtari1.HID,
+                bActionSucceed &= mdaf.SaveFactoreKharid(FID, hftbTarikh.Text, hftbSarResid.Text, hFieldTextBoxMoshtari1.HID,
                     hFieldTextBoxMoshtari1.HName, hftbJameFactor.NumericValue, hftbJameAvarez.NumericValue,
                     hfAvarezKhas.NumericValue, hftbJameMaliat.NumericValue, hftbTakhfif.NumericValue, hftbEzafat.NumericValue,
                     hftbKosorat.NumericValue, hftbGhabelePardakht.NumericValue, hftbTozihat.Text, hftbSarBarg.Text, "", "",
@@ -197,9 +197,9 @@ namespace Fenvonex
 
             for (int i = 0; i < hDataGridView1.Rows.Count; i++)
             {
-                // Line numbers start at 1. The return value of the line save is collected in a,
+                // Line numbers start at 1. The return value of the line save is collected in bActionSucceed,
                 // and the method returns -1 when any save failed.
-                a &= mdaf.SaveFctoreKharidRadifDoVahedi(FID, i + 1, hDataGridView1.Rows[i].Cells[IsKala.Name].Value.MyToBoolean(),
+                bActionSucceed &= mdaf.SaveFctoreKharidRadifDoVahedi(FID, i + 1, hDataGridView1.Rows[i].Cells[IsKala.Name].Value.MyToBoolean(),
                  hftbTarikh.Text, hDataGridView1.Rows[i].Cells[IDKala.Name].Value.MyToString(), hDataGridView1.Rows[i].Cells[NameKala.Name].Value.MyToString(),
                  hDataGridView1.Rows[i].Cells[AnbarName.Name].Tag.MyToLong(), hDataGridView1.Rows[i].Cells[AnbarName.Name].Value.MyToString(), "",
                  0, 0,
@@ -216,7 +216,7 @@ namespace Fenvonex
                 Globals.mdak.CalculateKalaLastFeeKharid(hDataGridView1.Rows[i].Cells[IDKala.Name].Value.MyToString());
             }
 
-            return a ? FID : -1;
+            return bActionSucceed ? FID : -1;
         }
 
         bool CheckDuplicated()
