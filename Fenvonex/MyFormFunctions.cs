@@ -357,7 +357,7 @@ namespace Fenvonex
                 if (KeyToTran.HasFlag(Keys.Shift))
                     Result = Result.MyAppend("+", true, "Shift");
                 string curKeyCode = "";
-                switch ((Keys)(KeyToTran & Keys.KeyCode))
+                switch (KeyToTran & Keys.KeyCode)
                 {
                     case Keys.Escape:
                         {
@@ -541,7 +541,7 @@ namespace Fenvonex
 
                     default:
                         {
-                            foreach (string curKey in ((Keys)(KeyToTran & Keys.KeyCode)).MyToString().Split(new char[] { ',' }))
+                            foreach (string curKey in (KeyToTran & Keys.KeyCode).MyToString().Split(new char[] { ',' }))
                             {
                                 if ((curKey.ToLower().Contains("control") == false & curKey.ToLower().Contains("alt") == false & curKey.ToLower().Contains("shift") == false) && curKey.MyIsNullEmptyWhiteSpace() == false)
                                 {
@@ -564,7 +564,7 @@ namespace Fenvonex
                 if (KeyToTran.HasFlag(Keys.Shift))
                     Result = Result.MyAppend("+", true, "Shift");
                 string curKeyCode = "";
-                switch ((Keys)(KeyToTran & Keys.KeyCode))
+                switch (KeyToTran & Keys.KeyCode)
                 {
                     case Keys.Escape:
                         {
@@ -748,7 +748,7 @@ namespace Fenvonex
 
                     default:
                         {
-                            foreach (string curKey in ((Keys)(KeyToTran & Keys.KeyCode)).MyToString().Split(new char[] { ',' }))
+                            foreach (string curKey in (KeyToTran & Keys.KeyCode).MyToString().Split(new char[] { ',' }))
                             {
                                 if ((curKey.ToLower().Contains("control") == false & curKey.ToLower().Contains("alt") == false & curKey.ToLower().Contains("shift") == false) && curKey.MyIsNullEmptyWhiteSpace() == false)
                                 {
@@ -774,13 +774,13 @@ namespace Fenvonex
             {
                 case object _ when curItm is string:
                     {
-                        Result = (string)curItm.MyToString();
+                        Result = curItm.MyToString();
                         break;
                     }
 
                 case object _ when curItm is IFenvonexTextControls:
                     {
-                        Result = (string)(curItm as IFenvonexTextControls).HID;
+                        Result = (curItm as IFenvonexTextControls).HID;
                         break;
                     }
 
@@ -790,13 +790,13 @@ namespace Fenvonex
                         if (curCMB.DataSource is null)
                             Result = curCMB.Text;
                         else
-                            Result = (string)curCMB.SelectedValue.MyToString();
+                            Result = curCMB.SelectedValue.MyToString();
                         break;
                     }
 
                 case object _ when curItm is Control:
                     {
-                        Result = (string)(curItm as Control).Text;
+                        Result = (curItm as Control).Text;
                         break;
                     }
 
@@ -815,7 +815,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Value.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Value.MyToString();
                         }
                         else
                         {
@@ -823,7 +823,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Tag.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Tag.MyToString();
                         }
 
                         break;
@@ -844,7 +844,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Value.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Value.MyToString();
                         }
                         else
                         {
@@ -852,7 +852,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Tag.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Tag.MyToString();
                         }
 
                         break;
@@ -872,7 +872,7 @@ namespace Fenvonex
                             if (drrCur is null)
                                 Result = null;
                             else
-                                Result = (string)drrCur.Cells[curClm.Name].Value.MyToString();
+                                Result = drrCur.Cells[curClm.Name].Value.MyToString();
                         }
 
                         break;
@@ -1090,7 +1090,7 @@ namespace Fenvonex
                 var dr = OwnerFrm == null ? f.ShowDialog() : f.ShowDialog(OwnerFrm);
                 if (dr == DialogResult.Cancel)
                     return false;
-                else if ((string)f.InputValue == answer)
+                else if (f.InputValue == answer)
                     return true;
                 else
                 {
@@ -1102,7 +1102,6 @@ namespace Fenvonex
             {
                 var answer = "";
                 var code = new Random().Next(100000, 999999).ToString();
-                var drr = code;
                 for (int index = 0, loopTo = code.Length - 1; index <= loopTo; index++)
                 {
                     int x = (index == code.Length - 1 ? code[0] : code[index + 1]).MyToInt();
@@ -1110,7 +1109,7 @@ namespace Fenvonex
                     answer += res.ToString();
                 }
                 string sTitle = Title.MyIsNEWS() ? $"لطفا رمز ویژه برای کد چالش را وارد نمایید. کد چالش : [{code}]" : $"{Title}[کد چالش : [{code}]]";
-                string sCaption = Caption.MyIsNEWS() ? $"رمز ویژه برای کد [{drr}]" : $"{Caption} [کد : [{drr}]]";
+                string sCaption = Caption.MyIsNEWS() ? $"رمز ویژه برای کد [{code}]" : $"{Caption} [کد : [{code}]]";
                 var f = new frmInputBox(sTitle, sCaption, hTextBox.htbDataType.String, null, false, null, "ID", "Name", true)
                 {
                     InputValue = "",
@@ -1119,7 +1118,7 @@ namespace Fenvonex
                 var dr = OwnerFrm == null ? f.ShowDialog() : f.ShowDialog(OwnerFrm);
                 if (dr == DialogResult.Cancel)
                     return false;
-                else if ((string)f.InputValue == answer)
+                else if (f.InputValue == answer)
                     return true;
                 else
                 {
@@ -1234,7 +1233,7 @@ namespace Fenvonex
             {
                 for (i = 0; i < dgvToCheck.Rows.Count; i++)
                 {
-                    if (!arCols.All(x => pf(dgvToCheck[x.Column, i], x.Datatype)))
+                    if (!arCols.All(x => IsCellFilled(dgvToCheck[x.Column, i], x.Datatype)))
                         dgvToCheck.Rows.Remove(dgvToCheck.Rows[i--]);
                 }
             }
@@ -1281,7 +1280,7 @@ namespace Fenvonex
                 return SetMainFormFooterHelpText(TextToSet, DoClear);
         }
 
-        internal static bool pf(DataGridViewCell curCell, Type valType)
+        internal static bool IsCellFilled(DataGridViewCell curCell, Type valType)
         {
             if (curCell.Value is null)
                 return false;

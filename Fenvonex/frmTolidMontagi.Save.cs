@@ -53,7 +53,7 @@ namespace Fenvonex
             // Turns the percentage stored in the selling-rate label's Tag into a fraction.
             // Example: a Tag of 25 gives 0.25, so the selling fee later becomes the unit cost
             // times 1.25.
-            decimal oneDivNerkhForoshDivNerkhForosh = lblNerkhForosh.Tag.MyToDecimal() / 100;
+            decimal soodRatio = lblNerkhForosh.Tag.MyToDecimal() / 100;
 
             decimal totalBTS = 0,
                 decreaseOnBTS = 0,
@@ -233,17 +233,17 @@ namespace Fenvonex
                 var feeFinalBeforeKarfarma = totalBTS - decreaseOnBTS + otherPardakht + sayerXarajat + pardakhtByKarfarma;
                 // This is the same total but with materials at market rate, so it uses
                 // totalPardakht instead of totalBTS.
-                var feeFinalBeforeKarfarmaBeforKarfarma = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
+                var feeFinalBeforeKarfarmaOnNerkhBazar = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
                                                           pardakhtByKarfarma;
                 // These divisions by tedad give 0 when tedad is zero, like the warehouse receipt
                 // fee below.
                 var feeTotalBTS = tedad > 0 ? totalBTS / tedad : 0;
-                var feeFinalPlusKarfarmaAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0;
+                var feeAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaOnNerkhBazar / tedad : 0;
 
                 // The selling fee is the market-based unit cost raised by the selling percentage.
                 // Example: 600 over 10 units at 25% gives 60 × 1.25 = 75.
-                var feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma =
-                    (tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0) * (oneDivNerkhForoshDivNerkhForosh + 1); //fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
+                var feeFinal =
+                    (tedad > 0 ? feeFinalBeforeKarfarmaOnNerkhBazar / tedad : 0) * (soodRatio + 1); //fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
 
                 mdatol.SaveTolidSanadMarkazeHazineh(productionSerial, hftbTarikh.Text,
                     lblNameFormul.Tag.MyToString(), lblNameFormul.Text, feeFinalBeforeKarfarma,
@@ -266,9 +266,9 @@ namespace Fenvonex
                 // fees worked out above.
                 Globals.mdak.UpdateLastFeeKharid(lblNameFormul.Tag.MyToString(), lblFinalBTSOnLNB.NumericValue);
 
-                mdatol.SetTolidFeeInfo(productionSerial, feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma, feeTotalBTS, feeFinalPlusKarfarmaAfterKarfarma);
-                decimal tempVar,
-                    tempVar1;
+                mdatol.SetTolidFeeInfo(productionSerial, feeFinal, feeTotalBTS, feeAfterKarfarma);
+                decimal bedehkar,
+                    bestankar;
                 var desc = "";
                 var sanadShomareh = "تولید شماره " + productionSerial;
                 var tag = "tolid-" + productionSerial;
@@ -290,17 +290,17 @@ namespace Fenvonex
                     for (var i = 0; i < dgvPeimankar.Rows.Count; i++)
                     {
                         desc = Hesab.DefaultHesabs[enumDefaultHesabs.KarmozdPardakhtaniPeymankaran];
-                        tempVar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
-                        tempVar1 = 0;
-                        if (tempVar + tempVar1 != 0)
+                        bedehkar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
+                        bestankar = 0;
+                        if (bedehkar + bestankar != 0)
                             Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "",
-                                tempVar, tempVar1, tag, 0);
+                                bedehkar, bestankar, tag, 0);
                         desc = dgvPeimankar[cShakhsID.Name, i].Value.MyToString();
-                        tempVar = 0;
-                        tempVar1 = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
-                        if (tempVar + tempVar1 != 0)
+                        bedehkar = 0;
+                        bestankar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
+                        if (bedehkar + bestankar != 0)
                             Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "",
-                                tempVar, tempVar1, tag, 0);
+                                bedehkar, bestankar, tag, 0);
                     }
                 }
 
@@ -316,10 +316,10 @@ namespace Fenvonex
                     sanadShomareh = "تولید شماره " + productionSerial + " - دریافت مواد اولیه تولید";
                     // Step 0 debits raw materials with the issued cost of materials.
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavadeAvalie];
-                    tempVar = totalBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = totalBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
 
                     //1
@@ -327,19 +327,19 @@ namespace Fenvonex
                                     " - ارسال مواد اولیه به وضعیت در جریان ساخت";
                     // Step 1 credits work in progress with the same amount.
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                     sanadShomareh = "تولید شماره " + productionSerial + " - ساخت کالا";
                     // The finished-goods account is debited here and credited in step 4 with the
                     // same totalBTS.
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.SakhtKala];
-                    tempVar = totalBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = totalBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
 
                     sanadShomareh = "تولید شماره " + productionSerial +
@@ -347,38 +347,38 @@ namespace Fenvonex
                     // The raw-material account is credited with totalBTS, which matches its step 0
                     // debit.
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavadeAvalie];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                     //2
                     sanadShomareh = "تولید شماره " + productionSerial +
                                     " - انتقال کالای ساخته شده مفید به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
                     // Step 2 takes the useful product part: issued cost less waste.
-                    tempVar = totalBTS - decreaseOnBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = totalBTS - decreaseOnBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                     //3
                     sanadShomareh = "تولید شماره " + productionSerial +
                                     " - انتقال ضایعات  حاصل از تولید به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
                     // Step 3 takes the waste part. Steps 2 and 3 together add up to totalBTS.
-                    tempVar = decreaseOnBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = decreaseOnBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                     //4
                     sanadShomareh = "تولید شماره " + productionSerial + " - انتقال کالای ساخته شده به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.SakhtKala];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag,
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag,
                             0);
                 }
 
@@ -501,14 +501,14 @@ namespace Fenvonex
 
                 var tedad = hftbTedadTolid1.NumericValue;
                 var feeFinalBeforeKarfarma = totalBTS - decreaseOnBTS + otherPardakht + sayerXarajat + pardakhtByKarfarma;
-                var feeFinalBeforeKarfarmaBeforKarfarma = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
+                var feeFinalBeforeKarfarmaOnNerkhBazar = totalPardakht - decreaseOnBTS + otherPardakht + sayerXarajat +
                                                           pardakhtByKarfarma;
                 // These divisions by tedad give 0 when tedad is zero too.
                 var feeTotalBTS = tedad > 0 ? totalBTS / tedad : 0;
-                var feeFinalPlusKarfarmaAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0;
+                var feeAfterKarfarma = tedad > 0 ? feeFinalBeforeKarfarmaOnNerkhBazar / tedad : 0;
 
-                var feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma =
-                    (tedad > 0 ? feeFinalBeforeKarfarmaBeforKarfarma / tedad : 0) * (oneDivNerkhForoshDivNerkhForosh + 1);//fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
+                var feeFinal =
+                    (tedad > 0 ? feeFinalBeforeKarfarmaOnNerkhBazar / tedad : 0) * (soodRatio + 1);//fee  bargozari albate avard gerdi khata ast chon benabar hisob nemisavad
 
                 mdatol.SaveTolidSanadMarkazeHazineh(productionSerial, hftbTarikh.Text,
                     lblNameFormul.Tag.MyToString(), lblNameFormul.Text, feeFinalBeforeKarfarma,
@@ -521,12 +521,12 @@ namespace Fenvonex
 
                 Globals.mdak.UpdateLastFeeKharid(lblNameFormul.Tag.MyToString(), lblFinalBTSOnLNB.NumericValue);
 
-                mdatol.SetTolidFeeInfo(productionSerial, feeFinalPlusKarfarmaPlusKarfarmaPlusKarfarma, feeTotalBTS, feeFinalPlusKarfarmaAfterKarfarma);
+                mdatol.SetTolidFeeInfo(productionSerial, feeFinal, feeTotalBTS, feeAfterKarfarma);
                 // A new sheet starts with no voucher. It gets one only when the condition below
                 // holds; otherwise it stays 0 and no voucher id is stored.
                 var tolidSanadID = 0L;
-                decimal tempVar,
-                    tempVar1;
+                decimal bedehkar,
+                    bestankar;
                 var desc = "";
                 var sanadShomareh = "تولید شماره " + productionSerial;
                 var tag = "tolid-" + productionSerial;
@@ -543,15 +543,15 @@ namespace Fenvonex
                     for (var i = 0; i < dgvPeimankar.Rows.Count; i++)
                     {
                         desc = Hesab.DefaultHesabs[enumDefaultHesabs.KarmozdPardakhtaniPeymankaran];
-                        tempVar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
-                        tempVar1 = 0;
-                        if (tempVar + tempVar1 != 0)
-                            Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                        bedehkar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
+                        bestankar = 0;
+                        if (bedehkar + bestankar != 0)
+                            Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                         desc = dgvPeimankar[cShakhsID.Name, i].Value.MyToString();
-                        tempVar = 0;
-                        tempVar1 = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
-                        if (tempVar + tempVar1 != 0)
-                            Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                        bedehkar = 0;
+                        bestankar = dgvPeimankar[cJameDastMozad.Name, i].Value.MyToDecimal();
+                        if (bedehkar + bestankar != 0)
+                            Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                     }
                 }
 
@@ -562,55 +562,55 @@ namespace Fenvonex
                     //0
                     sanadShomareh = "تولید شماره " + productionSerial + " - دریافت مواد اولیه تولید";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavadeAvalie];
-                    tempVar = totalBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = totalBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
 
                     //1
                     sanadShomareh = "تولید شماره " + productionSerial + " - ارسال مواد اولیه به وضعیت در جریان ساخت";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
 
                     sanadShomareh = "تولید شماره " + productionSerial + " - ساخت کالا";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.SakhtKala];
-                    tempVar = totalBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = totalBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
 
                     sanadShomareh = "تولید شماره " + productionSerial +
                                     " - ساخت کالا و انتقال به وضعیت ساخته شده";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavadeAvalie];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                     //2
                     sanadShomareh = "تولید شماره " + productionSerial + " - انتقال کالای ساخته شده مفید به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
-                    tempVar = totalBTS - decreaseOnBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = totalBTS - decreaseOnBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                     //3
                     sanadShomareh = "تولید شماره " + productionSerial +
                                     " - انتقال ضایعات  حاصل از تولید به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.MavaddJaryaneSakht];
-                    tempVar = decreaseOnBTS;
-                    tempVar1 = 0;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = decreaseOnBTS;
+                    bestankar = 0;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
                     //4
                     sanadShomareh = "تولید شماره " + productionSerial + " - انتقال کالای ساخته شده به انبار";
                     desc = Hesab.DefaultHesabs[enumDefaultHesabs.SakhtKala];
-                    tempVar = 0;
-                    tempVar1 = totalBTS;
-                    if (tempVar + tempVar1 != 0)
-                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", tempVar, tempVar1, tag, 0);
+                    bedehkar = 0;
+                    bestankar = totalBTS;
+                    if (bedehkar + bestankar != 0)
+                        Globals.mdas.SaveSanadRadif(tolidSanadID, desc, sanadShomareh, "", bedehkar, bestankar, tag, 0);
 
                     //add sanadid
                     mdatol.SetSanadID(productionSerial, tolidSanadID);

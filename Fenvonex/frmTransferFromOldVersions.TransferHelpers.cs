@@ -17,20 +17,20 @@ namespace Fenvonex
         /// </summary>
         public void SetUpdatesForTablesAfterFirstLogOn(frmProgress frmPrgrs = null)
         {
-            var frmPrgrs_0001 = frmPrgrs ?? new frmProgress();
+            var curFrmPrgrs = frmPrgrs ?? new frmProgress();
             if (frmPrgrs == null)
-                frmPrgrs_0001.Show();
-            frmPrgrs_0001.Update();
-            SetUpdatesForTables(frmPrgrs_0001);
-            frmPrgrs_0001.lblInfo.Text = "در حال انجام عملیات بازسازی حساب ها";
-            frmPrgrs_0001.lblCaption.Text = "در حال انجام عملیات بازسازی مانده حساب های سیستم";
-            frmPrgrs_0001.Update();
+                curFrmPrgrs.Show();
+            curFrmPrgrs.Update();
+            SetUpdatesForTables(curFrmPrgrs);
+            curFrmPrgrs.lblInfo.Text = "در حال انجام عملیات بازسازی حساب ها";
+            curFrmPrgrs.lblCaption.Text = "در حال انجام عملیات بازسازی مانده حساب های سیستم";
+            curFrmPrgrs.Update();
             long intCount = MyConvert.ToLong(MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM [" + Globals.CurrentDatabaseName + "].[dbo].[Hesab]"));
-            frmPrgrs_0001.lblInfo.Text = string.Format("تعداد حسابهای موجود در سیستم : {0}", intCount);
-            frmPrgrs_0001.Update();
-            intCount = new MyDataAccess.ResetRebuildDatabase().RebuildHesabValues(this, frmPrgrs_0001.progressBar1, true, frmPrgrs_0001.lblInfo);
+            curFrmPrgrs.lblInfo.Text = string.Format("تعداد حسابهای موجود در سیستم : {0}", intCount);
+            curFrmPrgrs.Update();
+            intCount = new MyDataAccess.ResetRebuildDatabase().RebuildHesabValues(this, curFrmPrgrs.progressBar1, true, curFrmPrgrs.lblInfo);
             if (frmPrgrs == null)
-                frmPrgrs_0001.Close();
+                curFrmPrgrs.Close();
         }
 
         /// <summary>
@@ -450,18 +450,18 @@ namespace Fenvonex
             }
             else
             {
-                var lstDstTblCols = curSmoTblSrc.Columns.Cast<Column>();
-                var lstSrcTblCols = curSmoTblDst.Columns.Cast<Column>();
-                bool blSrcHasIdentity = lstSrcTblCols.Any(x => x.Identity);
-                bool blDstHasIdentity = lstSrcTblCols.Any(x => x.Identity);
-                var lstDstTblColsNames = lstDstTblCols.Select(x => x.Name);
+                var lstSrcTblCols = curSmoTblSrc.Columns.Cast<Column>();
+                var lstDstTblCols = curSmoTblDst.Columns.Cast<Column>();
+                bool blSrcHasIdentity = lstDstTblCols.Any(x => x.Identity);
+                bool blDstHasIdentity = lstDstTblCols.Any(x => x.Identity);
                 var lstSrcTblColsNames = lstSrcTblCols.Select(x => x.Name);
+                var lstDstTblColsNames = lstDstTblCols.Select(x => x.Name);
                 // Copies only the columns whose names appear in both tables, listed in the same
                 // order for INSERT and SELECT. Extra columns on either side are left out.
-                var lstIntCols = lstDstTblColsNames.Intersect(lstSrcTblColsNames).Select(x => "[" + x + "]").ToList();
+                var lstIntCols = lstSrcTblColsNames.Intersect(lstDstTblColsNames).Select(x => "[" + x + "]").ToList();
                 string strIntCols = string.Join(",", lstIntCols);
                 // The disabling statement goes before the DELETE and INSERT, and the re-enabling
-                // statement at line 424 comes after them. Together they bracket the copy.
+                // statement at the end comes after them. Together they bracket the copy.
                 strRetQry += " " + new MySQLServerClass().GetQry4DisableDBConstraints4IdentityInsert(true, curSmoDbDst.Name, curSmoTblDst.Name, blDstHasIdentity, blSrcHasIdentity);
                 if (blJustTruncate)
                 {

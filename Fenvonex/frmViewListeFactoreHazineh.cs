@@ -84,14 +84,14 @@ namespace Fenvonex
         {
             #region Get Controls Datas
 
-            string a, b, ah_txt, tt, t;
-            // An unchecked date bound falls back to the min/max sentinel. Line 113 and line 114
-            // compare against these same sentinels to drop the date condition. The 4Show variants
+            string az, ta, ah_txt, ta4Show, az4Show;
+            // An unchecked date bound falls back to the min/max sentinel. The query's two date
+            // conditions compare against these same sentinels to drop the date condition. The 4Show variants
             // are used only in the printed header.
-            if (!hftbAz.CheckedAndNotNews) { a = ShamsiDate.MinShamsiDate; t = ShamsiDate.MinShamsiDate4Show; }
-            else t = a = hftbAz.Text;
-            if (!hftbTa.CheckedAndNotNews) { b = ShamsiDate.MaxShamsiDate; tt = ShamsiDate.MaxShamsiDate4Show; }
-            else tt = b = hftbTa.Text;
+            if (!hftbAz.CheckedAndNotNews) { az = ShamsiDate.MinShamsiDate; az4Show = ShamsiDate.MinShamsiDate4Show; }
+            else az4Show = az = hftbAz.Text;
+            if (!hftbTa.CheckedAndNotNews) { ta = ShamsiDate.MaxShamsiDate; ta4Show = ShamsiDate.MaxShamsiDate4Show; }
+            else ta4Show = ta = hftbTa.Text;
 
             string hid, hname;
             // "%" marks an unused filter. The query decides whether to filter by the name (hname),
@@ -111,13 +111,12 @@ namespace Fenvonex
             if (!hftbPardakhtAz.CheckedAndNotNews) vh = "%"; else vh = hftbPardakhtAz.HID;
             if (!hftbPardakhtAz.CheckedAndNotNews) vhname = ""; else vhname = hftbPardakhtAz.HName;
 
-            var DGVLSTPrintTozihat = btnPrintList;
             // The same header text is stored on the print button's Tag and on the grid's
             // PrintTozihat, so the list print and the grid print describe the same filters. Unset
             // filters contribute empty parts.
-            DGVLSTPrintTozihat.Tag = dgvLst.PrintTozihat = new string[] {
-                "از[" + t + "]",
-                "تا[" + tt + "]",
+            btnPrintList.Tag = dgvLst.PrintTozihat = new string[] {
+                "از[" + az4Show + "]",
+                "تا[" + ta4Show + "]",
                 (hname.MyIsNotNEWS() ? "کدهزینه [" + hname + "]" : ""),
                 (mhname.MyIsNotNEWS() ? "مرکزهزینه [" + mhname + "]" : ""),
                 (shname.MyIsNotNEWS() ? "به\u200Cحساب [" + shname + "]" : ""),
@@ -129,8 +128,8 @@ namespace Fenvonex
             ah_txt = "";
             ah_txt += " SELECT * FROM [viewFactoreHazinehWithPardakhti]";
             ah_txt += " WHERE (1=1)";
-            if (!a.MyIsNEWS(ShamsiDate.MinShamsiDate)) ah_txt += "  AND ([Tarikh]>='" + EscapeSql(a) + "')";
-            if (!b.MyIsNEWS(ShamsiDate.MaxShamsiDate)) ah_txt += "  AND ([Tarikh]<='" + EscapeSql(b) + "')";
+            if (!az.MyIsNEWS(ShamsiDate.MinShamsiDate)) ah_txt += "  AND ([Tarikh]>='" + EscapeSql(az) + "')";
+            if (!ta.MyIsNEWS(ShamsiDate.MaxShamsiDate)) ah_txt += "  AND ([Tarikh]<='" + EscapeSql(ta) + "')";
             // The appended % makes this a prefix match on the expense code, so a parent code also
             // selects all codes that start with it, e.g. 12 matches 12, 121 and 1205.
             if (!hname.MyIsNEWS("%")) ah_txt += "  AND ([HazinehID]        LIKE '" + EscapeSql(hid) + "%')";
@@ -200,12 +199,12 @@ namespace Fenvonex
         }
         private void btnPrintList_Click(object sender, EventArgs e)
         {
-            // This guard is required. With no rows, fcids would stay empty and the Substring(1) on
-            // line 169 would throw.
+            // This guard is required. With no rows, fcids would stay empty and the Substring(1)
+            // below would throw.
             if (fenvonexDataSetHazineh.viewFactoreHazinehWithPardakhti.Count <= 0) return;
 
             string fcids = "";
-            // This builds a comma-separated ID list with a leading comma, which line 169 strips.
+            // This builds a comma-separated ID list with a leading comma, which Substring(1) strips.
             // For example, IDs 5 and 9 give ",5,9" and then "5,9".
             for (int i = 0; i < fenvonexDataSetHazineh.viewFactoreHazinehWithPardakhti.Count; i++) fcids += "," + fenvonexDataSetHazineh.viewFactoreHazinehWithPardakhti[i].ID.ToString();
             fcids = fcids.Substring(1);

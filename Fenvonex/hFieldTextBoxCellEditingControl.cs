@@ -506,11 +506,11 @@ namespace Fenvonex
 
                         // GetPreviousRow skips hidden rows and gives -1 at the top, so Up on the
                         // first visible row keeps the same cell but the key is still consumed.
-                        int c = this.EditingControlDataGridView.Rows?.GetPreviousRow(this.EditingControlDataGridView?.CurrentRow?.Index ?? -1,
+                        int rowIdx = this.EditingControlDataGridView.Rows?.GetPreviousRow(this.EditingControlDataGridView?.CurrentRow?.Index ?? -1,
                                        DataGridViewElementStates.Visible) ?? -1;
-                        if (c >= 0)
+                        if (rowIdx >= 0)
                         {
-                            var thdCell = this.EditingControlDataGridView[this.EditingControlDataGridView.CurrentCell.ColumnIndex, c];
+                            var thdCell = this.EditingControlDataGridView[this.EditingControlDataGridView.CurrentCell.ColumnIndex, rowIdx];
                             switch (thdCell?.Visible)
                             {
                                 case true:
@@ -550,11 +550,11 @@ namespace Fenvonex
                     
                     if (this.EditingControlDataGridView?.Rows.Count > 0)
                     {
-                        int c = this.EditingControlDataGridView?.Rows?.GetNextRow(this.EditingControlDataGridView?.CurrentRow?.Index ?? -1,
+                        int rowIdx = this.EditingControlDataGridView?.Rows?.GetNextRow(this.EditingControlDataGridView?.CurrentRow?.Index ?? -1,
                                         DataGridViewElementStates.Visible) ?? -1;
-                        if (c >= 0)
+                        if (rowIdx >= 0)
                         {
-                            var thdCell = this.EditingControlDataGridView[this.EditingControlDataGridView.CurrentCell.ColumnIndex, c];
+                            var thdCell = this.EditingControlDataGridView[this.EditingControlDataGridView.CurrentCell.ColumnIndex, rowIdx];
                             switch (thdCell?.Visible)
                             {
                                 case true:
@@ -584,7 +584,7 @@ namespace Fenvonex
                                 int c = this.EditingControlDataGridView?.Columns?.GetNextColumn(this.EditingControlDataGridView?.CurrentCell?.OwningColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None)?.Index ?? 0;
                                 if (c >= 0)
                                 {
-                                    var thdCell = this.EditingControlDataGridView.CurrentRow.Cells[(int)c];
+                                    var thdCell = this.EditingControlDataGridView.CurrentRow.Cells[c];
                                     switch (thdCell?.Visible)
                                     {
                                         case true:
@@ -625,7 +625,7 @@ namespace Fenvonex
                                 int c = this.EditingControlDataGridView?.Columns?.GetPreviousColumn(this.EditingControlDataGridView?.CurrentCell?.OwningColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None)?.Index ?? 0;
                                 if (c >= 0)
                                 {
-                                    var thdCell = this.EditingControlDataGridView.CurrentRow.Cells[(int)c];
+                                    var thdCell = this.EditingControlDataGridView.CurrentRow.Cells[c];
                                     switch (thdCell?.Visible)
                                     {
                                         case true:

@@ -41,8 +41,7 @@ namespace Fenvonex
 			if (dtFirst != null)
 			{
 				int? count = dtFirst.Rows.Count;
-				int num = 0;
-				firstHasRows = (count.GetValueOrDefault() > num & count != null);
+				firstHasRows = (count.GetValueOrDefault() > 0 & count != null);
 			}
 			else
 			{
@@ -114,8 +113,7 @@ namespace Fenvonex
 					DataColumnCollection columns = dtMerged.Columns;
 					hasOperatorColumn = ((columns != null) ? new bool?(columns.Contains("Operator")) : null);
 				}
-				bool flag4 = true;
-				if (hasOperatorColumn.GetValueOrDefault() == flag4 & hasOperatorColumn != null)
+				if (hasOperatorColumn.GetValueOrDefault() == true & hasOperatorColumn != null)
 				{
 					report.Dictionary.AllObjects.OfType<Column>().Where((Column x) => x.Name == "Operator").ToList<Column>().ForEach(delegate(Column x)
 					{

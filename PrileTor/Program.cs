@@ -43,14 +43,14 @@ namespace PrileTor
 			{
 				// A second argument of "root" sets the root flag for the licence.
 				new License().SetLicOnHDW("please", arArgs.Length >= 2 && strArg2 == "root", null);
-				new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+				new MyFunctions().ApplicationExit(null, true);
 				return;
 			}
 
 			if ((new[] { "licc" }).Contains(strArg1))
 			{
 				new License().SetLicOnDRV("please", arArgs.Length >= 2 && strArg2 == "root", null);
-				new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+				new MyFunctions().ApplicationExit(null, true);
 				return;
 			}
 
@@ -130,7 +130,7 @@ namespace PrileTor
 						if (intBeginAutoUpdateAppInstancesCount <= 1)
 						{
 							System.Diagnostics.Process.Start(Globals.LocalFilePath_Files_Fenvonex);
-							new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+							new MyFunctions().ApplicationExit(null, true);
 						}
 						else
 						{
@@ -150,7 +150,7 @@ namespace PrileTor
 								});
 							}
 
-							new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+							new MyFunctions().ApplicationExit(null, true);
 						}
 					}
 				}
@@ -167,7 +167,7 @@ namespace PrileTor
 				// The optional second argument is passed as-is and is not lower-cased; only .frx
 				// files are checked.
 				new hPrinting().CheckFrxFilesProblems(arArgs.Length >= 2 ? arArgs[1] : null, "*.frx");
-				new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+				new MyFunctions().ApplicationExit(null, true);
 				return;
 			}
 
@@ -187,14 +187,12 @@ namespace PrileTor
 					// handler and logged.
 					if (myargDbName.MyIsNEWS() || myargBackupPath.MyIsNEWS() || System.IO.Path.GetFullPath(myargBackupPath).MyIsNEWS())
 					{
-						new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+						new MyFunctions().ApplicationExit(null, true);
 						return;
 					}
 					else if (myargDbName.Equals("all"))
 					{
 						MyLoggerDoLog("PrileTor :: backup :: all :: Begin");
-
-						var myBackUpPath = myargBackupPath;
 
 						// Points the global connection at master on the chosen server before
 						// listing databases, because the password query below relies on this
@@ -218,7 +216,7 @@ namespace PrileTor
 								// inside one bracketed identifier. A missing password row gives
 								// null.
 								var strMyBackupPassword = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [" + strItemName.Replace("]", "]]") + "].[dbo].[Settings] WHERE [Name] LIKE 'BackUpFilePassword'", true, blMyIsNotQuiet: false)?.MyToString();
-								new BackUpRestore().DoBackUp(myBackUpPath, strItemName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
+								new BackUpRestore().DoBackUp(myargBackupPath, strItemName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
 
 								MyLoggerDoLog("PrileTor :: backup :: all :: " + strItemName + " :: Ended");
 							}
@@ -228,34 +226,31 @@ namespace PrileTor
 							}
 						}
 
-						new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+						new MyFunctions().ApplicationExit(null, true);
 						return;
 					}
 					else
 					{
-						var strMyDbName = myargDbName;
-						var strMyBackupPath = myargBackupPath;
-
 						try
 						{
 							MyLoggerDoLog("\r\n");
-							MyLoggerDoLog("PrileTor :: backup :: " + strMyDbName + " :: Begin");
+							MyLoggerDoLog("PrileTor :: backup :: " + myargDbName + " :: Begin");
 
 							var myOutputProgress = new frmProgress();
 							// Unlike the "all" branch, only the connection string is set here;
 							// Globals.SqlConnection is left as it was.
 							Globals.ConnectionString = new MySQLServerClass().GetNewSQLServerConStr(myargSqlServerAddress, "master");
-							var strMyBackupPassword = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [" + strMyDbName.Replace("]", "]]") + "].[dbo].[Settings] WHERE [Name] LIKE 'BackUpFilePassword'", true, blMyIsNotQuiet: false)?.MyToString();
-							new BackUpRestore().DoBackUp(strMyBackupPath, strMyDbName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
+							var strMyBackupPassword = MyDataAccess.ExecuteQuery_Scalar("SELECT [Value] FROM [" + myargDbName.Replace("]", "]]") + "].[dbo].[Settings] WHERE [Name] LIKE 'BackUpFilePassword'", true, blMyIsNotQuiet: false)?.MyToString();
+							new BackUpRestore().DoBackUp(myargBackupPath, myargDbName, true, BackUpCompressedFilePasswordOverride: strMyBackupPassword, frmPrgrs: myOutputProgress);
 
-							MyLoggerDoLog("PrileTor :: backup :: " + strMyDbName + " :: Ended");
+							MyLoggerDoLog("PrileTor :: backup :: " + myargDbName + " :: Ended");
 						}
 						catch (Exception ex)
 						{
-							MyLoggerDoLog(string.Format("PrileTor :: backup :: {0} :: EXCEPTION : {1}", strMyDbName, ex));
+							MyLoggerDoLog(string.Format("PrileTor :: backup :: {0} :: EXCEPTION : {1}", myargDbName, ex));
 						}
 
-						new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+						new MyFunctions().ApplicationExit(null, true);
 					}
 				}
 				catch (Exception ex)
@@ -323,7 +318,7 @@ namespace PrileTor
 					}
 
 					// An empty or unknown option falls through to exit without any service action.
-					new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+					new MyFunctions().ApplicationExit(null, true);
 				}
 				catch (Exception ex)
 				{
@@ -335,7 +330,7 @@ namespace PrileTor
 				var myfrmUpgrade = new frmDetachAll(arArgs[0]);
 				myfrmUpgrade.DetachAllFenvonex(strArg1, true, true);
 
-				new MyFunctions().ApplicationExit((CancelEventArgs)null, true);
+				new MyFunctions().ApplicationExit(null, true);
 				return;
 			}
 			else
