@@ -19,18 +19,18 @@ namespace Fenvonex
     {
         #region Constants Definitions
         public const int WM_USER = 0x400;
-        public const int WM_CAP_CONNECT = 0x400 + 10;
-        public const int WM_CAP_DISCONNECT = 0x400 + 11;
-        public const int WM_CAP_GET_FRAME = 0x400 + 60;
-        public const int WM_CAP_COPY = 0x400 + 30;
-        public const int WM_CAP_START = 0x400;
-        public const int WM_CAP_DLG_VIDEOFORMAT = 0x400 + 41;
-        public const int WM_CAP_DLG_VIDEOSOURCE = 0x400 + 42;
-        public const int WM_CAP_DLG_VIDEODISPLAY = 0x400 + 43;
-        public const int WM_CAP_GET_VIDEOFORMAT = 0x400 + 44;
-        public const int WM_CAP_SET_VIDEOFORMAT = 0x400 + 45;
-        public const int WM_CAP_DLG_VIDEOCOMPRESSION = 0x400 + 46;
-        public const int WM_CAP_SET_PREVIEW = 0x400 + 50;
+        public const int WM_CAP_CONNECT = WM_USER + 10;
+        public const int WM_CAP_DISCONNECT = WM_USER + 11;
+        public const int WM_CAP_GET_FRAME = WM_USER + 60;
+        public const int WM_CAP_COPY = WM_USER + 30;
+        public const int WM_CAP_START = WM_USER;
+        public const int WM_CAP_DLG_VIDEOFORMAT = WM_USER + 41;
+        public const int WM_CAP_DLG_VIDEOSOURCE = WM_USER + 42;
+        public const int WM_CAP_DLG_VIDEODISPLAY = WM_USER + 43;
+        public const int WM_CAP_GET_VIDEOFORMAT = WM_USER + 44;
+        public const int WM_CAP_SET_VIDEOFORMAT = WM_USER + 45;
+        public const int WM_CAP_DLG_VIDEOCOMPRESSION = WM_USER + 46;
+        public const int WM_CAP_SET_PREVIEW = WM_USER + 50;
         #endregion
 
         #region MyWebCam functions
