@@ -188,12 +188,13 @@ namespace Fenvonex
 
             var sc = new SmtpClient("mail.reports.example")
             {
-                EnableSsl = false
+                EnableSsl = true
             };
 
             var mafrom = new MailAddress("ex@reports.example", $"[Fenvonex][XCP][fenvonex-tala][{Globals.ComputerName}][{ShamsiDate.Emrooz}][{ShamsiDate.Now}]", Encoding.UTF8);
 
-            sc.Credentials = new NetworkCredential(mafrom.Address, "<SMTP_PASSWORD>");
+            // The account's password: the ExceptionMailPassword setting (environment variable), else the built-in one.
+            sc.Credentials = new NetworkCredential(mafrom.Address, Environment.GetEnvironmentVariable("ExceptionMailPassword").CoallesceForNEWS("<SMTP_PASSWORD>"));
 
             var mato = new MailAddress("ex@reports.example", $"[Fenvonex][XCP][fenvonex-tala][{Globals.ComputerName}][{ShamsiDate.Emrooz}][{ShamsiDate.Now}]", Encoding.UTF8);
 
