@@ -471,7 +471,7 @@ namespace Fenvonex
                 else
                 {
                     MyCryptographySymm mySymm = new MyCryptographySymm();
-                    string strRandomFN = siv.TempFolderPath + "[" + BitConverter.ToString(mySymm.CurClassCryptKey).Replace("-", "") + "][" + BitConverter.ToString(mySymm.CurClassCryptIV).Replace("-", "") + "][" + BitConverter.ToString(mySymm.MySymmEnc(strFilePassword)).Replace("-", "") + "]";
+                    string strRandomFN = siv.TempFolderPath + "[" + BitConverter.ToString(mySymm.CurClassCryptKey).Replace("-", "") + "][" + BitConverter.ToString(mySymm.CurClassCryptIV).Replace("-", "") + "]";
                     File.WriteAllText(strRandomFN, "");
                     siv.DirectoryStructure = false;
                     siv.CompressFilesEncrypted(strDstFile, strFilePassword, strSrcFile, strRandomFN);
