@@ -123,7 +123,7 @@ namespace Fenvonex
             else
             {
                 MyCryptographySymm mySymm = new MyCryptographySymm();
-                string strRandomFN = Path.GetTempFileName() + "[" + BitConverter.ToString(mySymm.CurClassCryptKey).Replace("-", "") + "][" + BitConverter.ToString(mySymm.CurClassCryptIV).Replace("-", "") + "][" + BitConverter.ToString(mySymm.MySymmEnc(strFilePassword)).Replace("-", "") + "]";
+                string strRandomFN = Path.GetTempFileName() + "[" + BitConverter.ToString(mySymm.CurClassCryptKey).Replace("-", "") + "][" + BitConverter.ToString(mySymm.CurClassCryptIV).Replace("-", "") + "]";
 
                 File.WriteAllText(strRandomFN, "");
 
