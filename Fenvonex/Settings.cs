@@ -694,10 +694,24 @@ namespace Fenvonex
             (bool IsOk, bool KeyIsExisting, object Value) res = (RawResult.IsOk, RawResult.KeyIsExisting, DefaultValue);
             try
             {
-                res.Value = (RawResult.KeyIsExisting && RawResult.Value is byte[] RawValAsBytes) ? new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new System.IO.MemoryStream(RawValAsBytes)) : DefaultValue;
+                res.Value = (RawResult.KeyIsExisting && RawResult.Value is byte[] RawValAsBytes) ? new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter() { Binder = new StoredObjectBinder() }.Deserialize(new System.IO.MemoryStream(RawValAsBytes)) : DefaultValue;
             }
             catch { res.Value = DefaultValue; }
             return res;
+        }
+        /// <summary>
+        /// The kinds of value that the Object column of the settings table holds (the invoice watermark
+        /// image, and the plain values of InDatabase); a stored value of any other type is refused, so
+        /// reading it gives the default.
+        /// </summary>
+        private class StoredObjectBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            private static readonly Type[] StoredTypes = { typeof(System.Drawing.Bitmap), typeof(bool), typeof(int), typeof(long), typeof(float), typeof(double), typeof(decimal) };
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                return StoredTypes.FirstOrDefault(x => x.FullName == typeName && x.Assembly.GetName().Name == new System.Reflection.AssemblyName(assemblyName).Name)
+                       ?? throw new System.Runtime.Serialization.SerializationException("A setting of type " + typeName + " is not read.");
+            }
         }
 
         #endregion Functions - Get/Save, Sql - Setting
