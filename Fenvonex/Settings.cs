@@ -1643,7 +1643,7 @@ namespace Fenvonex
 
                     object ResVal2;
                     if (AsDeSerializedObject)
-                        try { ResVal2 = (ResVal is byte[] ResValAsBytes) ? new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new System.IO.MemoryStream(ResValAsBytes)) : null; } catch { ResVal2 = null; }
+                        try { ResVal2 = (ResVal is byte[] ResValAsBytes) ? new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter() { Binder = new StoredObjectBinder() }.Deserialize(new System.IO.MemoryStream(ResValAsBytes)) : null; } catch { ResVal2 = null; }
                     else
                         ResVal2 = ResVal;
 
