@@ -312,5 +312,26 @@ namespace Fenvonex.Tests
             var added = string.Concat(Log().Select(x => x.Value.Substring(before.TryGetValue(x.Key, out var b) ? b.Length : 0)));
             Assert.DoesNotContain("SqlException", added);
         }
+
+        // The settings table's Object column: the invoice watermark (Settings > print, PrintInfo.PrintWaterMark) comes back
+        // from it after the settings cache is emptied, and a value of a kind it doesn't hold (a list, saved there through
+        // SaveSettingObjectField) reads as the default given instead of being built.
+        [Fact]
+        public void StoredSettingObjectsLoadOnlyTheKindsTheColumnHolds()
+        {
+            var old = Globals.PrintInfo.PrintWaterMark;
+            try
+            {
+                Globals.PrintInfo.PrintWaterMark = new System.Drawing.Bitmap(70, 100);
+                Settings.InCache.ClearCache();
+                Assert.Equal(new System.Drawing.Size(70, 100), Globals.PrintInfo.PrintWaterMark?.Size);
+            }
+            finally { Globals.PrintInfo.PrintWaterMark = old; }
+
+            var s = new Settings();
+            Assert.True(s.SaveSettingObjectField("ListOfAnotherClient", new List<string> { "فاکتور 1403" }));
+            try { Assert.Equal("پیش فرض", s.GetSettingObjectField("ListOfAnotherClient", DefaultValue: "پیش فرض").Value); }
+            finally { s.SaveSettingObjectField("ListOfAnotherClient", null); }
+        }
     }
 }
