@@ -33,7 +33,7 @@ namespace Fenvonex
             // cChanged is left unset.
             if (btnSave.EditModeIsPerforming)
             {
-                if (!CheckUserProfilePermission(MyDataAccess.enumUserProfilePermisionTypes.Insert_Update_PardakhtDaryaft))
+                if (!CheckUserProfilePermission(MyDataAccess.enumUserProfilePermisionTypes.Update_PardakhtDaryaft))
                     return;
                 // The row to overwrite is the grid index stored in btnEdit.Tag, not the current
                 // row taken above.
@@ -213,7 +213,7 @@ namespace Fenvonex
             else
             {
 
-                if (!CheckUserProfilePermission(MyDataAccess.enumUserProfilePermisionTypes.Update_PardakhtDaryaft))
+                if (!CheckUserProfilePermission(MyDataAccess.enumUserProfilePermisionTypes.Insert_Update_PardakhtDaryaft))
                     return;
                 if (tabControl1.SelectedTabIndex == 0)//نقدی
                 {
