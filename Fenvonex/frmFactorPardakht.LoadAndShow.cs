@@ -46,7 +46,7 @@ namespace Fenvonex
                                                 :
                                                 tbEnteghal.IsSelected ? tbEntHftbShFish
                                                 :
-                                                tbEhaleh.IsSelected ? tbEntHftbShFish
+                                                tbEhaleh.IsSelected ? tbEhlHftbShSanad
                                                 :
                                                 tbTankhah.IsSelected ? tbTanHftbShSanad
                                                 :
