@@ -299,7 +299,7 @@ namespace Fenvonex
 				: tbSodorCheq.IsSelected ? tbChqHftbShCheq
 				: tbAsnad.IsSelected ? null
 				: tbEnteghal.IsSelected ? tbEntHftbShFish
-				: tbEhaleh.IsSelected ? tbEntHftbShFish
+				: tbEhaleh.IsSelected ? tbEhlHftbShSanad
 				: tbTankhah.IsSelected ? tbTanHftbShSanad
 				: null;
 			string shomareh = hftbShomareh?.Text;
