@@ -134,14 +134,14 @@ namespace Fenvonex
     /// </summary>
     public PaperSize PaperSize_A4 => new PaperSize() { RawKind = (int)PaperKind.A4 };
     /// <summary>
-    /// The name is the enum name. Width and height are the millimetre values from
-    /// GetPaperDimensionFromPaperKind, truncated by the int cast, so Letter's 215.9 by 279.4
-    /// becomes 215 by 279. Kinds without a case give 0 by 0.
+    /// The name is the enum name. Width and height are in hundredths of an inch, as PaperSize
+    /// takes them: the inch values from GetPaperDimensionFromPaperKind times 100, rounded, so
+    /// Letter is 850 by 1100 and A4 827 by 1169. Kinds without a case give 0 by 0.
     /// </summary>
     public PaperSize GetPaperSizeFromKind(PaperKind val)
     {
-        var dimension = GetPaperDimensionFromPaperKind(val);
-        return new PaperSize(val.ToString(), (int)dimension.Width, (int)dimension.Height) { RawKind = (int)val };
+        var dimension = GetPaperDimensionFromPaperKind(val, true);
+        return new PaperSize(val.ToString(), (int)Math.Round(dimension.Width * 100), (int)Math.Round(dimension.Height * 100)) { RawKind = (int)val };
     }
     /// <summary>
     /// Returns millimetres, or inches when AsInch is set. For example, Letter gives 8.5 × 25.4 =
