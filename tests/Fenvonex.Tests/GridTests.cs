@@ -374,5 +374,14 @@ namespace Fenvonex.Tests
         }
 
         static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
+
+        // The paper size that the grid print's window builds for a kind the printer does not list (MyPrint.GetPaperSizeFromKind)
+        // is in hundredths of an inch, as PaperSize takes it: A4 and Letter have their real size (they had their millimetres).
+        [Fact]
+        public void PaperSizeBuiltFromItsKindIsInHundredthsOfAnInch()
+        {
+            var sizes = new[] { System.Drawing.Printing.PaperKind.A4, System.Drawing.Printing.PaperKind.Letter }.Select(k => new MyPrint().GetPaperSizeFromKind(k)).Select(p => p.Width + "x" + p.Height);
+            Assert.Equal(new[] { "827x1169", "850x1100" }, sizes);
+        }
     }
 }
