@@ -1422,10 +1422,10 @@ namespace Fenvonex
                     try
                     {
                         if (DbInfo_Old.DBName.MyIsNEWS())
-                            smoSrvObj.AttachDatabase(curDbNameOld, new System.Collections.Specialized.StringCollection { DbInfo_Old.FileMdf, DbInfo_Old.FileLdf });
+                            smoSrvObj.AttachDatabase(curDbNameOld, new System.Collections.Specialized.StringCollection { DbInfo_Old.Root.PathCombine(DbInfo_Old.FileMdf), DbInfo_Old.Root.PathCombine(DbInfo_Old.FileLdf) });
 
                         if (DbInfo_New.DBName.MyIsNEWS())
-                            smoSrvObj.AttachDatabase(curDbNameNew, new System.Collections.Specialized.StringCollection { DbInfo_New.FileMdf, DbInfo_New.FileLdf });
+                            smoSrvObj.AttachDatabase(curDbNameNew, new System.Collections.Specialized.StringCollection { DbInfo_New.Root.PathCombine(DbInfo_New.FileMdf), DbInfo_New.Root.PathCombine(DbInfo_New.FileLdf) });
                     }
                     catch
                     { return bHasDifference = false; }
