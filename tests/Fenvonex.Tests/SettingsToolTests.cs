@@ -333,5 +333,19 @@ namespace Fenvonex.Tests
             try { Assert.Equal("پیش فرض", s.GetSettingObjectField("ListOfAnotherClient", DefaultValue: "پیش فرض").Value); }
             finally { s.SaveSettingObjectField("ListOfAnotherClient", null); }
         }
+
+        // The structure check of the update (MySQLServerClass.CompareDbFileStructure, as PrileTor's update calls it) of a
+        // detached company against the open one: the detached one is attached from its files in its folder for the check,
+        // found alike, and detached again (its attach was given the bare file names, so the check failed and said "differs").
+        [Fact]
+        public void StructureCheckAttachesADetachedCompanyFromItsFolder()
+        {
+            string data = Globals.LocalPath_Dir_FenvonexData, db = Company.MakeDetached("119", "شرکت مقایسه");
+            foreach (var name in new[] { db, Company.DBName })   // the log files that SQL Server keeps beside the data files
+                if (!File.Exists(Path.Combine(data, name + "_log.ldf"))) File.WriteAllBytes(Path.Combine(data, name + "_log.ldf"), new byte[0]);
+            Assert.True(new MySQLServerClass().CompareDbFileStructure(("", data, db + ".mdf", db + "_log.ldf"), (Company.DBName, data, Company.DBName + ".mdf", Company.DBName + "_log.ldf"), DoCmpRoutines: false, DoCmpColumns: false));
+            using (var con = new MySQLServerClass().GetNewSQLServerCon(Globals.SQLServerAddress, "master"))
+                Assert.Equal(0, MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM sys.databases WHERE [name]=@n", false, true, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", db) }).MyToInt());
+        }
     }
 }
