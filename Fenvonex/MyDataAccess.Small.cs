@@ -124,12 +124,12 @@ namespace Fenvonex
 
         public partial class DaryafteKala
         {
-            /// <summary>Adds Count to the print count (PrintCount) of the receipts whose IDs are given.</summary>
+            /// <summary>Adds Count to the print count (PrintCount) of the receipt rows given as (ID, Radif).</summary>
             public bool SetPrintCount(int Count, (long, long)[] IDs)
             {
                 bool ok = true;
                 foreach (var x in IDs ?? new (long, long)[0])
-                    ok &= ExecuteQuery_NonQuery("UPDATE [DaryafteKala] SET [PrintCount]=ISNULL([PrintCount],0)+@c WHERE [ID]=@ID", SqlParams: new[] { P("@c", Count), P("@ID", x.Item1) }) >= 0;
+                    ok &= ExecuteQuery_NonQuery("UPDATE [DaryafteKala] SET [PrintCount]=ISNULL([PrintCount],0)+@c WHERE [ID]=@ID AND [Radif]=@R", SqlParams: new[] { P("@c", Count), P("@ID", x.Item1), P("@R", x.Item2) }) >= 0;
                 return ok;
             }
         }
