@@ -575,7 +575,7 @@ namespace Fenvonex
                 // again, and the existing voucher number is passed by ref to MakeFactorSanad.
                 mdaf.DeleteFactorForUpdate(fid);
                 #region DL - SetHeaders
-                mdaf.SaveFactor(fid, hftbTarikh.Text, hftbSarResid.Text, hFieldTextBoxMoshtari1.HID, hFieldTextBoxMoshtari1.HName, "", "", "", hftbMablagh.NumericValue, 0m, hftbAvarez.NumericValue,
+                DidntLeftCheck &= mdaf.SaveFactor(fid, hftbTarikh.Text, hftbSarResid.Text, hFieldTextBoxMoshtari1.HID, hFieldTextBoxMoshtari1.HName, "", "", "", hftbMablagh.NumericValue, 0m, hftbAvarez.NumericValue,
                     hftbMaliat.NumericValue, 0m, 0m, 0m,
                     hftbGhabelePardakht.NumericValue, hftbSarBarg.Text,
                     hftbTozihat.Text, 0m, 0m, "", "", "", "", "", "",
