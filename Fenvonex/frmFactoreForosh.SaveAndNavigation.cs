@@ -269,6 +269,8 @@ namespace Fenvonex
                     lblAghsaat.Tag + "",
                     _FormFactorStyle);
                 res &= id > 0;
+                // An ID of 0 means the header was not saved; no row or voucher is written then.
+                if (id <= 0) { MyMessageBox.ShowFainlureMessage("ثبت فاکتور جدید"); return; }
 
                 // The rows use the id just allocated. Their costs of sales add up into akhSarFasl
                 // in the same way as in edit mode.
