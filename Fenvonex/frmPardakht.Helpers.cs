@@ -307,10 +307,10 @@ namespace Fenvonex
 				return result;
 
 			MyDataAccess.enumDaryaftPardakhtType type = tbNaghdi.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Naghdi
-				: tbSodorCheq.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.SodorCheq
+				: tbSodorCheq.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Cheque
 				: tbAsnad.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Asnad
-				: tbEnteghal.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Enteghal
-				: tbEhaleh.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Ehaleh
+				: tbEnteghal.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Fish
+				: tbEhaleh.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Ehlali
 				: tbTankhah.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Tankhah
 				: MyDataAccess.enumDaryaftPardakhtType.Naghdi;
 			long currentID = btnSave.EditModeIsPerforming ? (long)hftbSerial.NumericValue : 0L;
