@@ -58,20 +58,20 @@ namespace Fenvonex
             if (_ShSanad.MyIsNEWS()) return fResult;
 
 
-            // The type must follow the same tab as the two selections above. A document number
+            // The type must follow the same tab as the two selections above (the type the save gives that tab). A document number
             // only counts as a repeat within the same payment type. The Naghdi fallback is reached
             // only when no listed tab is selected.
-            MyDataAccess.enumDaryaftPardakhtType _enumDaryaftPardakhtType = tbNaghdi.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Naghdi
+            MyDataAccess.enumDaryaftPardakhtType _enumDaryaftPardakhtType = tbNaghdi.IsSelected ? MyDataAccess.enumDaryaftPardakhtType._Naqd
                 :
-                tbSodorCheq.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Cheq
+                tbSodorCheq.IsSelected ? MyDataAccess.enumDaryaftPardakhtType._Cheque
                 :
-                tbAsnad.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Asnad
+                tbAsnad.IsSelected ? MyDataAccess.enumDaryaftPardakhtType._AsnadDaryafti
                 :
-                tbEnteghal.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.EntqalVajh
+                tbEnteghal.IsSelected ? MyDataAccess.enumDaryaftPardakhtType._Internet
                 :
-                tbEhaleh.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.EhalehVajh
+                tbEhaleh.IsSelected ? MyDataAccess.enumDaryaftPardakhtType._Etebari
                 :
-                tbTankhah.IsSelected ? MyDataAccess.enumDaryaftPardakhtType.Tankhah
+                tbTankhah.IsSelected ? MyDataAccess.enumDaryaftPardakhtType._Tankhah
                 :
                 MyDataAccess.enumDaryaftPardakhtType.Naghdi;
 
