@@ -524,5 +524,23 @@ namespace Fenvonex.Tests
                 });
             Assert.Equal(3, Q("SELECT * FROM [TashilatRadif] WHERE [ID]=@ID", ("@ID", id)).Rows.Count);
         }
+
+        // A payment assigned to another party (tab "واگذار به دیگری / احاله") with the repeat check ticked: a second one under the
+        // same document number is questioned, naming the first (the check looked under a type that the save never gives).
+        [Fact]
+        public void RepeatedEhalehDocumentNumberIsQuestioned()
+        {
+            Accounts();
+            var shown = new List<string>();
+            foreach (var amount in new[] { "100000", "200000" })
+                using (var f = new frmPardakht(MyDataAccess.enumDaryaftPardakhtType.Havalejat, frmPardakht.enumFormMode.Pardakht))
+                    shown = Answering(() =>
+                    {
+                        Open(f); Set(f, "hFieldTextBoxMoshtari1", "HID", Person); Set(f, "tbEhlHftbMoshtari", "HID", Bank);
+                        Text(f, "tbEhlHftbMablagh", amount); Text(f, "tbEhlHftbShSanad", "9177"); Set(f, "tbEhlChControlTekrarShSanad", "Checked", true);
+                        Click(f, "btnSave"); Set(f, "tbEhlChControlTekrarShSanad", "Checked", false); f.Close();
+                    });
+            Assert.Contains(shown, x => x.Contains("[9177]"));
+        }
     }
 }
