@@ -268,7 +268,6 @@ namespace Fenvonex
                     _RelatedDocName,
                     lblAghsaat.Tag + "",
                     _FormFactorStyle);
-                res &= id > 0;
                 // An ID of 0 means the header was not saved; no row or voucher is written then.
                 if (id <= 0) { MyMessageBox.ShowFainlureMessage("ثبت فاکتور جدید"); return; }
 

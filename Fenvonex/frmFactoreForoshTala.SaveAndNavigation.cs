@@ -231,7 +231,6 @@ namespace Fenvonex
                 ShomareFactor = mdaf.SaveFactor(GetFactorIDRangeLow(), GetFactorIDRangeHigh(), hftbTarikh.Text, hftbSarResid.Text, hFieldTextBoxMoshtari1.HID, hFieldTextBoxMoshtari1.HName, hAshkhasInfo1.ValOf_Address,
                                             "", "", hftbJameMablagh.MyToDecimal(), hftbTakhfifeKolli.MyToDecimal(), hftbJameAvarez.MyToDecimal(), hftbJameMaliat.MyToDecimal(), hftbJameEzafat.NumericValue, hftbJameKosorat.NumericValue, 0, hftbGhabelePardakht.MyToDecimal(), hftbSarBarg.Text, hftbTozihat.Text,
                                             lblFtrInfVznKol.Tag.MyToDecimal(), lblFtrInfFacSod.Tag.MyToDecimal(), hftbPayam.Text, "", "", _RelatedDoc, _RelatedDocName, lblFtrInfDafAgh.Tag + "", "", "", 0, "", _FormFactorStyle);
-                DbResult &= ShomareFactor > 0;
                 // An ID of 0 means the header was not saved; no row or voucher is written then.
                 if (ShomareFactor <= 0) { MyMessageBox.ShowFainlureMessage("ثبت فاکتور جدید"); return; }
 
