@@ -273,5 +273,25 @@ namespace Fenvonex.Tests
                 Assert.Equal(222000m, Cell(row, "Mablagh").MyToDecimal());
             });
         }
+
+        // The rebuild window's problem list of bank/cash transfers (frmRebuild, tab stiNglEnt) does not report a posted
+        // transfer as lacking voucher rows.
+        [Fact]
+        public void PostedTransferIsNotListedAsLackingVoucherRows()
+        {
+            long id = MyDataAccess.ExecuteQuery_Scalar("SELECT ISNULL(MAX([ID]),0)+1 FROM [NaglOEnteghalBankSandoogh]").MyToLong();
+            MyDataAccess.ExecuteQuery_NonQuery("INSERT INTO [NaglOEnteghalBankSandoogh]([ID],[Tarikh],[SrcHesab],[SrcHesabName],[DstHesab],[DstHesabName],[Mablagh],[Tozihat],[UserID]) " +
+                "VALUES(@id,'1403/09/10','741001',N'صندوق آزمون اسناد','741002',N'مشتری آزمون اسناد',150000,N'',@u)", ThrowExceptionOnErr: true,
+                SqlParams: new[] { new SqlParameter("@id", id), new SqlParameter("@u", Globals.CurrentUserID.ToString()) });
+            Assert.True(new MyDataAccess.ResetRebuildDatabase().ReGenerateSanadeHesabdari_NaghlOEnteghalBankSandoogh(null, new[] { id }).RsltTamam);
+            List<string> reasons = null;
+            On(new frmRebuild(true), frm =>
+            {
+                frm.GetType().GetMethod("FillItemProblemList4CurTab", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new[] { Fld(frm, "stiNglEnt") });
+                reasons = Rows(frm, "dgvNglEntProblems").Select(r => (DataRowView)r.DataBoundItem).Where(r => r["ItemID"].MyToLong() == id).Select(r => r["Reason"].MyToString()).ToList();
+            });
+            Assert.NotNull(reasons);
+            Assert.DoesNotContain("فـاقد ردیف سند حسابداری", reasons);
+        }
     }
 }
