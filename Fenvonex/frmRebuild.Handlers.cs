@@ -315,7 +315,7 @@ namespace Fenvonex
                 TedadTGH++;
                 tbl.Dispose();
             }
-            TedadTGH += MyDataAccess.ExecuteQuery_NonQuery("UPDATE [TolidTolidRadif] AS tblDst SET [Fee]=(SELECT [Mablagh] FROM [SanadAnbar] AS tblSrc WHERE tblSrc.ID=tblDst.SanadAnbarID) WHERE [RadifType]='0' AND EXISTS (SELECT [Mablagh] FROM [SanadAnbar] AS tblSrc WHERE tblSrc.ID=tblDst.SanadAnbarID AND tblSrc.Mablagh IS NOT NULL)");
+            TedadTGH += MyDataAccess.ExecuteQuery_NonQuery("UPDATE tblDst SET [Fee]=(SELECT [Mablagh] FROM [SanadAnbar] AS tblSrc WHERE tblSrc.ID=tblDst.SanadAnbarID) FROM [TolidTolidRadif] AS tblDst WHERE [RadifType]='0' AND EXISTS (SELECT [Mablagh] FROM [SanadAnbar] AS tblSrc WHERE tblSrc.ID=tblDst.SanadAnbarID AND tblSrc.Mablagh IS NOT NULL)");
             tbl0.Dispose();
             frmPrgrs.CloseThenDispose(true, true);
             MyMessageBox.ShowActionResultMessage(true
