@@ -293,5 +293,33 @@ namespace Fenvonex.Tests
             Assert.NotNull(reasons);
             Assert.DoesNotContain("فـاقد ردیف سند حسابداری", reasons);
         }
+
+        // The profit-and-loss report (frmSoodZianNew) in a cost mode by formula (FeFm...) takes its closing-stock row
+        // from the account of stock at the period's close, which the default accounts can set apart from the opening one.
+        [Fact]
+        public void ProfitAndLossClosingStockReadsTheClosePeriodAccount()
+        {
+            const string key = "DefaultHesab_MojodiKalaAndKhadamat_ClosePeriod";
+            var old = Settings.GetSetting(key, "");
+            Assert.True(Settings.SaveSetting(key, "741001"));
+            MyDataAccess.Hesab.ResetDefaultHesabs();
+            try
+            {
+                string closing = null;
+                On(new frmSoodZianNew(MyDataAccess.enumHesabLevel.Kol), frm =>
+                {
+                    ((hComboBoxHesab)Fld(frm, "cbType4MojKal")).SelectedValue = "FeFmAvKh";
+                    Click(frm, "btnShow");
+                    closing = Rows(frm, "dgvBts").Single(r => Cell(r, "Name").MyToString() == "موجودی آخر دوره کالاها").Cells.Cast<DataGridViewCell>()
+                        .First(c => c.OwningColumn.DataPropertyName == "ID").Value.MyToString();
+                });
+                Assert.Equal("741001", closing);
+            }
+            finally
+            {
+                Settings.SaveSetting(key, old);
+                MyDataAccess.Hesab.ResetDefaultHesabs();
+            }
+        }
     }
 }
