@@ -259,7 +259,7 @@ namespace Fenvonex
                     DataRow DrBts3 = dtBTS.NewRow();
                     dtBTS.Rows.Add(DrBts3);
 
-                    string vBts3ID = MyDataAccess.Hesab.DefaultHesabs[MyDataAccess.enumDefaultHesabs.SadErae_DidarAmval];
+                    string vBts3ID = MyDataAccess.Hesab.DefaultHesabs[MyDataAccess.enumDefaultHesabs.MojodiKalaAndKhadamat_ClosePeriod];
                     string vBts3Name = "موجودی آخر دوره کالاها";
                     decimal vBts3_GarBed, vBts3_GarBes, vBts3_ManBed, vBts3_ManBes;
                     SelectResultRows(vBts3ID, out vBts3_GarBed, out vBts3_GarBes, out vBts3_ManBed, out vBts3_ManBes);
