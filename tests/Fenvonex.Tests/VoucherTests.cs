@@ -372,5 +372,35 @@ namespace Fenvonex.Tests
                 }));
             }
         }
+
+        // A serial typed to append to an existing voucher (answered Yes), then cleared (the window asks for a number and
+        // gives a fresh one), saves the typed rows as a new voucher, none under voucher 0.
+        [Fact]
+        public void SerialClearedAfterAppendSavesANewVoucher()
+        {
+            var existing = SaveVoucher(("1101", 1000, 0), ("2101", 0, 1000));
+            var shown = Dialogs.During(() =>
+            {
+                using (var frm = new frmSanad(frmSanad.FrmSanadMode.New, 0))
+                {
+                    frm.Show(); GridTests.Pump(20);
+                    void Call(string m) => frm.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
+                    Call("btnNew_Click");
+                    var dgv = Get<hDataGridView>(frm, "hDataGridView1");
+                    void Type(string column, int row, string text) { GridTests.ClickCell(dgv, Get<DataGridViewColumn>(frm, column).Index, row); Box(dgv).Text = text; GridTests.Pump(30); GridTests.Key(dgv, Keys.Return); }
+                    Type("cTgtHsb", 0, "101"); Type("cBed", 0, "3000");
+                    Type("cTgtHsb", 1, "102"); Type("cBes", 1, "3000");
+                    var serial = Get<Control>(frm, "hftbSerial");
+                    serial.Text = existing.ToString(); Call("hftbSerial_Leave");
+                    serial.Text = ""; Call("hftbSerial_Leave");
+                    Get<Button>(frm, "btnSave").PerformClick();
+                    frm.Close();
+                }
+            }, yes: true);
+            Assert.Contains(shown, s => s.Contains("ثبت سند با موفقیت انجام شد"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=0"));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=" + existing));
+            Assert.Equal(3000, Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=(SELECT MAX([ID]) FROM [Sanad])"));
+        }
     }
 }
