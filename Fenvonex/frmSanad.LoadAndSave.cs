@@ -559,6 +559,8 @@ namespace Fenvonex
                 MyMessageBox.Shw("لطفا شماره سند را وارد نمایید.");
                 hftbSerial.Text = mdas.NewSanadID().MyToString();
                 btnSave.Text = "ثبت سند";
+                if (_FormMode == FrmSanadMode.Elhagh)
+                    _FormMode = FrmSanadMode.New;
                 return;
             }
             IsSanadExisting = mdas.IsSanadExisting(FrmSerial);
@@ -581,6 +583,8 @@ namespace Fenvonex
                     {
                         hftbSerial.Text = mdas.NewSanadID().MyToString();
                         btnSave.Text = "ثبت سند";
+                        if (_FormMode == FrmSanadMode.Elhagh)
+                            _FormMode = FrmSanadMode.New;
                         return;
                     }
                 }
