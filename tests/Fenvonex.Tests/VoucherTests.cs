@@ -435,5 +435,38 @@ namespace Fenvonex.Tests
             Assert.Equal(2, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=" + existing));
             Assert.Equal(4000, Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=(SELECT MAX([ID]) FROM [Sanad])"));
         }
+
+        // The free voucher window (frmSanadAzad): a serial typed to append to an existing voucher (answered Yes), then
+        // cleared, saves the rows as a new voucher, none under voucher 0.
+        [Fact]
+        public void FreeVoucherSerialClearedAfterAppendSavesANewVoucher()
+        {
+            var existing = SaveVoucher(("1101", 1000, 0), ("2101", 0, 1000));
+            var shown = Dialogs.During(() =>
+            {
+                using (var frm = new frmSanadAzad(frmSanadAzad.FrmSanadMode.New, 0))
+                {
+                    frm.Show(); GridTests.Pump(20);
+                    void Call(string m) => frm.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
+                    Call("btnNew_Click");
+                    var dgv = Get<DataGridView>(frm, "hDataGridView1");
+                    string c(string name) => Get<DataGridViewColumn>(frm, name).Name;
+                    foreach (var (hid, bed, bes) in new[] { ("101", 5000m, 0m), ("102", 0m, 5000m) })
+                    {
+                        var r = dgv.Rows[dgv.Rows.Add()];
+                        r.Cells[c("Hesab")].Value = hid; r.Cells[c("Kol")].Value = hid; r.Cells[c("Bed")].Value = bed; r.Cells[c("Bes")].Value = bes;
+                    }
+                    var serial = Get<Control>(frm, "hftbSerial");
+                    serial.Text = existing.ToString(); Call("hFieldTextBox1_Leave");
+                    serial.Text = ""; Call("hFieldTextBox1_Leave");
+                    Get<Button>(frm, "btnSave").PerformClick();
+                    frm.Close();
+                }
+            }, yes: true);
+            Assert.Contains(shown, s => s.Contains("ثبت سند با موفقیت انجام شد"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=0"));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=" + existing));
+            Assert.Equal(5000, Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=(SELECT MAX([ID]) FROM [Sanad])"));
+        }
     }
 }
