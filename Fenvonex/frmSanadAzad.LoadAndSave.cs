@@ -436,6 +436,8 @@ namespace Fenvonex
                 MyMessageBox.Shw("لطفا شماره سند را وارد نمایید.");
                 hftbSerial.Text = Globals.mdas.NewSanadID().MyToString();
                 btnSave.Text = "ثبت سند";
+                if (_FormMode == FrmSanadMode.Elhagh)
+                    _FormMode = FrmSanadMode.New;
             }
             else
             {
@@ -459,6 +461,8 @@ namespace Fenvonex
                         {
                             hftbSerial.Text = Globals.mdas.NewSanadID().MyToString();
                             btnSave.Text = "ثبت سند";
+                            if (_FormMode == FrmSanadMode.Elhagh)
+                                _FormMode = FrmSanadMode.New;
                             return;
                         }
                     }
