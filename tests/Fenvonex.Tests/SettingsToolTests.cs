@@ -347,5 +347,22 @@ namespace Fenvonex.Tests
             using (var con = new MySQLServerClass().GetNewSQLServerCon(Globals.SQLServerAddress, "master"))
                 Assert.Equal(0, MyDataAccess.ExecuteQuery_Scalar("SELECT COUNT(*) FROM sys.databases WHERE [name]=@n", false, true, DataGridViewTriState.False, con, SqlParams: new[] { new SqlParameter("@n", db) }).MyToInt());
         }
+
+        // The warnings tab's groups (settings window): one group's header clicked, then another's, closes the first; its
+        // header still follows the window's width when the window is widened, as the open group's header does.
+        [Fact]
+        public void GroupClosedByAnotherHeaderStillFollowsTheWindowsWidth()
+        {
+            using (var frm = new frmSettings(0))
+            {
+                frm.Show(); Pump();
+                Control first = F<Control>(frm, "tb2lblGrpHeaderSanad"), second = F<Control>(frm, "tb2lblGrpHeaderBackUp");
+                Call(frm, "lbltb2GroupsHeader_Click", first, EventArgs.Empty); Pump();
+                Call(frm, "lbltb2GroupsHeader_Click", second, EventArgs.Empty); Pump();
+                frm.Width += 200; Pump();
+                Assert.Equal(second.Width, first.Width);
+                frm.Close();
+            }
+        }
     }
 }
