@@ -494,12 +494,8 @@ namespace Fenvonex
 				grpLastTb2Grp.AutoSize = false;
 				grpLastTb2Grp.Height = 35;
 
-				// The tracking fields are swapped before ResumeLayout and EndUpdate. The calls
-				// below are therefore paired by object, not by variable name: both groups and both
-				// labels still get resumed.
-				grpLastTb2Grp = grpPnl;
-				lblLastTb2Lbl = lab;
-
+				// The tracking fields still hold the old group and label here, so both groups and
+				// both labels get resumed and repainted; they are swapped afterwards.
 				grpLastTb2Grp.ResumeLayout();
 				grpPnl.ResumeLayout();
 				tb2Hoshdar.AttachedControl.ResumeLayout();
@@ -510,6 +506,9 @@ namespace Fenvonex
 				lblLastTb2Lbl.Invalidate();
 				grpPnl.Invalidate();
 				grpLastTb2Grp.Invalidate();
+
+				grpLastTb2Grp = grpPnl;
+				lblLastTb2Lbl = lab;
 			}
 			else
 			{
