@@ -358,14 +358,14 @@ namespace Fenvonex
             MyDataAccess.SetSqlActivityFlag(false);
 
 
-            // Month to quarter: months 1..3 and 4, 5 give 0, while 6, 7, 8 give 1, 9..11 give 2
-            // and 12 gives 3 (for example 9/3 - 1 = 2).
+            // Month to quarter: months 1..3 give 0, 4..6 give 1, 7..9 give 2 and 10..12 give 3
+            // (for example (9 - 1)/3 = 2).
             int Mah = Globals.Shamsi.GetMonth(ShamsiDate.Emrooz);
             int Fasl = 0;
             if (Mah <= 3)
                 Fasl = 0;
             else
-                Fasl = (Mah / 3) - 1;
+                Fasl = (Mah - 1) / 3;
 
             // Setting the index raises cbFasl_SelectedIndexChanged, which fills the date boxes
             // before the show button runs.
