@@ -39,7 +39,7 @@ namespace Fenvonex
             if (Mah <= 3)
                 Fasl = 0;
             else
-                Fasl = Mah / 3 - 1;
+                Fasl = (Mah - 1) / 3;
             cbFasl.SelectedIndex = Fasl;
 
             // The show step runs at the end, after the season has been chosen, so its first load
