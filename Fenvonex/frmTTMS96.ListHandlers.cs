@@ -377,7 +377,7 @@ namespace Fenvonex
             int Mah = Globals.Shamsi.GetMonth(ShamsiDate.Emrooz);
             int Fasl = 0;
             if (Mah <= 3) Fasl = 0;
-            else Fasl = ((Mah / 3) - 1);
+            else Fasl = ((Mah - 1) / 3);
             cbFasl.SelectedIndex = Fasl;
             chShowEttelaatTakmili.Checked = false;
             btnShow.PerformClick();
