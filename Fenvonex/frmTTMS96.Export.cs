@@ -130,9 +130,9 @@ namespace Fenvonex
             // The season number is the combo index plus one, so the first item gives season 1.
             // With no selection the index is -1 and the season becomes 0.
             int IntFasl = cbFasl.SelectedIndex + 1;
-            // The month is read from the end-date box when it is empty, using today's date in that
-            // case, and from the start-date box otherwise.
-            int Month = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(hftbTa.Text) ? ShamsiDate.Emrooz : hftbAz.Text);
+            // The month is read from the start-date box, or from today's date when that box is
+            // empty.
+            int Month = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(hftbAz.Text) ? ShamsiDate.Emrooz : hftbAz.Text);
 
             //فروش
             //================================================================================================
