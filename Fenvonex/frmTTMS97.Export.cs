@@ -146,7 +146,7 @@ namespace Fenvonex
             // the season combo, so the first entry gives 1 and the fourth gives 4.
             int Year = Globals.Shamsi.GetYear(hftbAz.Text,true);
 			int FaslCode = cbFasl.SelectedIndex + 1;
-			int Month = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(hftbTa.Text) ? ShamsiDate.Emrooz : hftbAz.Text);
+			int Month = Globals.Shamsi.GetMonth(string.IsNullOrEmpty(hftbAz.Text) ? ShamsiDate.Emrooz : hftbAz.Text);
             //ارسال ردیف های فروش
             Count = 0;
             if (hDataGridView1.Rows.Count > 0)
