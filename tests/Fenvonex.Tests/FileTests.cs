@@ -96,5 +96,26 @@ namespace Fenvonex.Tests
             Assert.Contains("مریم احمدی", text);
             Assert.Contains("1403/02/01", text);
         }
+
+        // A thumbnail's preview stays open while the mouse goes from its border onto its rotate button,
+        // so the button can be clicked (a panel gets its mouse-leave when the mouse enters one of its children).
+        [Fact]
+        public void ImagePreviewStaysOpenWhenTheMouseGoesOntoItsButtons()
+        {
+            using (var f = new System.Windows.Forms.Form { Width = 700, Height = 500 })
+            using (var img = new System.Drawing.Bitmap(40, 40))
+            {
+                f.Show(); GridTests.Pump();
+                var pct = new frmImagePreview().ShowImagePreview(f, img, "لوله", f.PointToScreen(new System.Drawing.Point(50, 50)));
+                GridTests.Pump();
+                var pnl = pct.Parent.Parent;
+                var btn = pct.Parent.Controls["imgPrview_BtnRotate"];
+                System.Windows.Forms.Cursor.Position = btn.PointToScreen(new System.Drawing.Point(btn.Width / 2, btn.Height / 2));
+                GridTests.Pump();
+                typeof(System.Windows.Forms.Control).GetMethod("OnMouseLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(pnl, new object[] { EventArgs.Empty });
+                Assert.True(pnl.Visible);
+                f.Close();
+            }
+        }
     }
 }
