@@ -266,10 +266,12 @@ namespace Fenvonex
                 imgPrview_PnlMain.Hide();
             };
             // Leaving the panel closes it through the close button, so both paths run the same
-            // handler.
+            // handler. The panel also gets a leave when the mouse enters one of its children; the
+            // preview stays open then, so its buttons can be used.
             imgPrview_PnlMain.MouseLeave += (sdr, eva) =>
             {
-                imgPrview_BtnClose.PerformClick();
+                if (!imgPrview_PnlMain.IsMouseOverControl())
+                    imgPrview_BtnClose.PerformClick();
             };
 
             imgPrview_BtnFulScr.Click += (sdr, eva) =>
