@@ -383,5 +383,20 @@ namespace Fenvonex.Tests
             var sizes = new[] { System.Drawing.Printing.PaperKind.A4, System.Drawing.Printing.PaperKind.Letter }.Select(k => new MyPrint().GetPaperSizeFromKind(k)).Select(p => p.Width + "x" + p.Height);
             Assert.Equal(new[] { "827x1169", "850x1100" }, sizes);
         }
+
+        // The before-delete event of a grid's first row (RaiseRowDeletedByUserBefore(0), as the grid's delete-row menu raises it
+        // on row 0) lists that row only (it listed every row of the grid).
+        [Fact]
+        public void GridBeforeDeleteOfTheFirstRowListsThatRowOnly()
+        {
+            var g = new hDataGridView { AllowUserToAddRows = false };
+            g.Columns.Add("Sharh", "شرح");
+            foreach (var v in new[] { "a", "b", "c" }) g.Rows.Add(v);
+            RowDeletedByUserEventArgs seen = null;
+            g.RowDeletedByUserBefore += (s, e) => seen = e;
+            Assert.True(g.RaiseRowDeletedByUserBefore(0));
+            Assert.Equal(new[] { 0 }, seen.DeletedRowsIndex);
+            Assert.Equal(new[] { g.Rows[0] }, seen.DeletedRowsList);
+        }
     }
 }
