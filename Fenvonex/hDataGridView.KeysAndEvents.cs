@@ -582,10 +582,10 @@ namespace Fenvonex
         }
         public bool RaiseRowDeletedByUserBefore(int rowIndex, List<int> arRowsIdx, List<DataGridViewRow> arRowsLst)
         {
-            // A rowIndex of 0 or less is taken as "all rows", so row 0 on its own can never be
-            // reported; that call lists every row.
-            arRowsIdx = arRowsIdx ?? (rowIndex <= 0 ? Enumerable.Range(0, Rows.Count).ToList() : new List<int> { rowIndex });
-            arRowsLst = arRowsLst ?? (rowIndex <= 0 ? RowsAsList : new List<DataGridViewRow> { Rows[rowIndex] });
+            // A negative rowIndex is taken as "all rows"; row 0, like any other row, is reported
+            // on its own.
+            arRowsIdx = arRowsIdx ?? (rowIndex < 0 ? Enumerable.Range(0, Rows.Count).ToList() : new List<int> { rowIndex });
+            arRowsLst = arRowsLst ?? (rowIndex < 0 ? RowsAsList : new List<DataGridViewRow> { Rows[rowIndex] });
 
             var e = new RowDeletedByUserEventArgs(rowIndex, arRowsIdx, arRowsLst);
 
