@@ -601,8 +601,8 @@ namespace Fenvonex
         }
         public void RaiseRowDeletedByUser(int rowIndex, List<int> arRowsIdx, List<DataGridViewRow> arRowsLst)
         {
-            arRowsIdx = arRowsIdx ?? (rowIndex <= 0 ? Enumerable.Range(0, Rows.Count).ToList() : new List<int> { rowIndex });
-            arRowsLst = arRowsLst ?? (rowIndex <= 0 ? RowsAsList : new List<DataGridViewRow> { Rows[rowIndex] });
+            arRowsIdx = arRowsIdx ?? (rowIndex < 0 ? Enumerable.Range(0, Rows.Count).ToList() : new List<int> { rowIndex });
+            arRowsLst = arRowsLst ?? (rowIndex < 0 ? RowsAsList : new List<DataGridViewRow> { Rows[rowIndex] });
 
             RowDeletedByUserEventArgs e = new RowDeletedByUserEventArgs(rowIndex, arRowsIdx, arRowsLst);
 
