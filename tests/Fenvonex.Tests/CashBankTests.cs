@@ -42,7 +42,7 @@ namespace Fenvonex.Tests
             }
             throw new MissingMethodException(o.GetType().Name, name);
         }
-        static void Click(object frm, string handler) => Call(frm, handler, null, EventArgs.Empty);
+        internal static void Click(object frm, string handler) => Call(frm, handler, null, EventArgs.Empty);
 
         /// <summary>Shows the screen as the main window does (its Shown handler fills it), runs the action, closes it; gives the message boxes' texts.</summary>
         static List<string> OnScreen(Form frm, Action<Form> action) => Dialogs.During(() =>

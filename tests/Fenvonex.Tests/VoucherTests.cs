@@ -376,89 +376,41 @@ namespace Fenvonex.Tests
         // A serial typed to append to an existing voucher (answered Yes), then cleared (the window asks for a number and
         // gives a fresh one), saves the typed rows as a new voucher, none under voucher 0.
         [Fact]
-        public void SerialClearedAfterAppendSavesANewVoucher()
+        public void SerialClearedAfterAppendSavesANewVoucher() => SaveAfterAppendWithClearedSerial(() => new frmSanad(frmSanad.FrmSanadMode.New, 0), "hftbSerial_Leave", 3000, frm =>
         {
-            var existing = SaveVoucher(("1101", 1000, 0), ("2101", 0, 1000));
-            var shown = Dialogs.During(() =>
-            {
-                using (var frm = new frmSanad(frmSanad.FrmSanadMode.New, 0))
-                {
-                    frm.Show(); GridTests.Pump(20);
-                    void Call(string m) => frm.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
-                    Call("btnNew_Click");
-                    var dgv = Get<hDataGridView>(frm, "hDataGridView1");
-                    void Type(string column, int row, string text) { GridTests.ClickCell(dgv, Get<DataGridViewColumn>(frm, column).Index, row); Box(dgv).Text = text; GridTests.Pump(30); GridTests.Key(dgv, Keys.Return); }
-                    Type("cTgtHsb", 0, "101"); Type("cBed", 0, "3000");
-                    Type("cTgtHsb", 1, "102"); Type("cBes", 1, "3000");
-                    var serial = Get<Control>(frm, "hftbSerial");
-                    serial.Text = existing.ToString(); Call("hftbSerial_Leave");
-                    serial.Text = ""; Call("hftbSerial_Leave");
-                    Get<Button>(frm, "btnSave").PerformClick();
-                    frm.Close();
-                }
-            }, yes: true);
-            Assert.Contains(shown, s => s.Contains("ثبت سند با موفقیت انجام شد"));
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=0"));
-            Assert.Equal(2, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=" + existing));
-            Assert.Equal(3000, Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=(SELECT MAX([ID]) FROM [Sanad])"));
-        }
+            var dgv = Get<hDataGridView>(frm, "hDataGridView1");
+            void Type(string column, int row, string text) { GridTests.ClickCell(dgv, Get<DataGridViewColumn>(frm, column).Index, row); Box(dgv).Text = text; GridTests.Pump(30); GridTests.Key(dgv, Keys.Return); }
+            Type("cTgtHsb", 0, "101"); Type("cBed", 0, "3000");
+            Type("cTgtHsb", 1, "102"); Type("cBes", 1, "3000");
+        });
 
         // The four-level voucher window (frmSanad4Sathi): a serial typed to append to an existing voucher (answered Yes),
         // then cleared, saves the rows as a new voucher, none under voucher 0.
         [Fact]
-        public void FourLevelSerialClearedAfterAppendSavesANewVoucher()
-        {
-            var existing = SaveVoucher(("1101", 1000, 0), ("2101", 0, 1000));
-            var shown = Dialogs.During(() =>
-            {
-                using (var frm = new frmSanad4Sathi(frmSanad4Sathi.FrmSanadMode.New, 0))
-                {
-                    frm.Show(); GridTests.Pump(20);
-                    void Call(string m) => frm.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
-                    Call("btnNew_Click");
-                    var dgv = Get<DataGridView>(frm, "hDataGridView1");
-                    string c(string name) => Get<DataGridViewColumn>(frm, name).Name;
-                    foreach (var (hid, bed, bes) in new[] { ("101", 4000m, 0m), ("102", 0m, 4000m) })
-                    {
-                        var r = dgv.Rows[dgv.Rows.Add()];
-                        r.Cells[c("Hesab")].Value = hid; r.Cells[c("Kol")].Value = hid; r.Cells[c("Bed")].Value = bed; r.Cells[c("Bes")].Value = bes;
-                    }
-                    var serial = Get<Control>(frm, "hftbSerial");
-                    serial.Text = existing.ToString(); Call("hFieldTextBox1_Leave");
-                    serial.Text = ""; Call("hFieldTextBox1_Leave");
-                    Get<Button>(frm, "btnSave").PerformClick();
-                    frm.Close();
-                }
-            }, yes: true);
-            Assert.Contains(shown, s => s.Contains("ثبت سند با موفقیت انجام شد"));
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=0"));
-            Assert.Equal(2, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=" + existing));
-            Assert.Equal(4000, Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=(SELECT MAX([ID]) FROM [Sanad])"));
-        }
+        public void FourLevelSerialClearedAfterAppendSavesANewVoucher() =>
+            SaveAfterAppendWithClearedSerial(() => new frmSanad4Sathi(frmSanad4Sathi.FrmSanadMode.New, 0), "hFieldTextBox1_Leave", 4000, frm => AddRows(frm, 4000));
 
         // The free voucher window (frmSanadAzad): a serial typed to append to an existing voucher (answered Yes), then
         // cleared, saves the rows as a new voucher, none under voucher 0.
         [Fact]
-        public void FreeVoucherSerialClearedAfterAppendSavesANewVoucher()
+        public void FreeVoucherSerialClearedAfterAppendSavesANewVoucher() =>
+            SaveAfterAppendWithClearedSerial(() => new frmSanadAzad(frmSanadAzad.FrmSanadMode.New, 0), "hFieldTextBox1_Leave", 5000, frm => AddRows(frm, 5000));
+
+        // Opens a new voucher window, fills its rows, types an existing voucher's serial and leaves the box (the append
+        // question answered Yes), clears it and leaves it again, saves; the rows are a new voucher of the amount given.
+        void SaveAfterAppendWithClearedSerial(Func<Form> open, string serialLeave, long amount, Action<Form> fillRows)
         {
             var existing = SaveVoucher(("1101", 1000, 0), ("2101", 0, 1000));
             var shown = Dialogs.During(() =>
             {
-                using (var frm = new frmSanadAzad(frmSanadAzad.FrmSanadMode.New, 0))
+                using (var frm = open())
                 {
                     frm.Show(); GridTests.Pump(20);
-                    void Call(string m) => frm.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
-                    Call("btnNew_Click");
-                    var dgv = Get<DataGridView>(frm, "hDataGridView1");
-                    string c(string name) => Get<DataGridViewColumn>(frm, name).Name;
-                    foreach (var (hid, bed, bes) in new[] { ("101", 5000m, 0m), ("102", 0m, 5000m) })
-                    {
-                        var r = dgv.Rows[dgv.Rows.Add()];
-                        r.Cells[c("Hesab")].Value = hid; r.Cells[c("Kol")].Value = hid; r.Cells[c("Bed")].Value = bed; r.Cells[c("Bes")].Value = bes;
-                    }
+                    CashBankTests.Click(frm, "btnNew_Click");
+                    fillRows(frm);
                     var serial = Get<Control>(frm, "hftbSerial");
-                    serial.Text = existing.ToString(); Call("hFieldTextBox1_Leave");
-                    serial.Text = ""; Call("hFieldTextBox1_Leave");
+                    serial.Text = existing.ToString(); CashBankTests.Click(frm, serialLeave);
+                    serial.Text = ""; CashBankTests.Click(frm, serialLeave);
                     Get<Button>(frm, "btnSave").PerformClick();
                     frm.Close();
                 }
@@ -466,7 +418,19 @@ namespace Fenvonex.Tests
             Assert.Contains(shown, s => s.Contains("ثبت سند با موفقیت انجام شد"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=0"));
             Assert.Equal(2, Count("SELECT COUNT(*) FROM [SanadRadif] WHERE [ID]=" + existing));
-            Assert.Equal(5000, Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=(SELECT MAX([ID]) FROM [Sanad])"));
+            Assert.Equal(amount, Count("SELECT SUM([Bed]) FROM [SanadRadif] WHERE [ID]=(SELECT MAX([ID]) FROM [Sanad])"));
+        }
+
+        // The four-level and free voucher windows' grid: a debit row on 101 and a credit row on 102 of the amount.
+        static void AddRows(Form frm, decimal amount)
+        {
+            var dgv = Get<DataGridView>(frm, "hDataGridView1");
+            string c(string name) => Get<DataGridViewColumn>(frm, name).Name;
+            foreach (var (hid, bed, bes) in new[] { ("101", amount, 0m), ("102", 0m, amount) })
+            {
+                var r = dgv.Rows[dgv.Rows.Add()];
+                r.Cells[c("Hesab")].Value = hid; r.Cells[c("Kol")].Value = hid; r.Cells[c("Bed")].Value = bed; r.Cells[c("Bes")].Value = bes;
+            }
         }
     }
 }
