@@ -398,5 +398,37 @@ namespace Fenvonex.Tests
             Assert.Equal(new[] { 0 }, seen.DeletedRowsIndex);
             Assert.Equal(new[] { g.Rows[0] }, seen.DeletedRowsList);
         }
+
+        // The designer's column editor, when its commit fails (CommitColumnChanges after the name prefix renames "Price" to
+        // "grdPrice", a name that a text box of the form holds: the column takes "grdPrice1" and the header step finds no
+        // column "grdPrice"), says so (it stopped without a word, the header and the designer's change record lost).
+        [Fact]
+        public void ColumnEditorCommitThatFailsSaysSo()
+        {
+            var surface = (IServiceProvider)Activator.CreateInstance(Type.GetType("System.ComponentModel.Design.DesignSurface, System.Design, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"), typeof(Form));
+            var host = (System.ComponentModel.Design.IDesignerHost)surface.GetService(typeof(System.ComponentModel.Design.IDesignerHost));
+            // Mono has no designers of its own for a grid and its columns: the base ones stand in for them.
+            Action<System.ComponentModel.IComponent, string, string> site = (c, designer, name) =>
+            {
+                System.ComponentModel.TypeDescriptor.AddAttributes(c, new System.ComponentModel.DesignerAttribute(designer + ", System.Design, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"));
+                host.Container.Add(c, name);
+            };
+            var g = new hDataGridView();
+            site(g, "System.Windows.Forms.Design.ControlDesigner", "grd");
+            host.CreateComponent(typeof(TextBox), "grdPrice");
+            var col = new DataGridViewTextBoxColumn { Name = "Price", DataPropertyName = "Price", HeaderText = "Price" };
+            site(col, "System.ComponentModel.Design.ComponentDesigner", "Price");
+            g.Columns.Add(col);
+            var t = g.ColumnsArrangeAndEdit;
+            t.Columns.Add("OldName", typeof(string));
+            t.Rows[0]["OldName"] = "Price"; t.Rows[0]["Name"] = "grdPrice"; t.Rows[0]["HeaderText"] = "قیمت";   // as the editor's prefix "grd" renames (DoAutoRenameCols)
+            var arranger = Activator.CreateInstance(typeof(hDataGridView).GetNestedType("hDataGridViewColsArranger", BindingFlags.NonPublic), g);
+            var boxes = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var w in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) { boxes.Add(w.Text); w.Close(); } };
+            timer.Start();
+            try { arranger.GetType().GetMethod("CommitColumnChanges").Invoke(arranger, new object[] { t }); } finally { timer.Dispose(); }
+            Assert.Equal(new[] { "EXCEPTION / CommitColumnChanges" }, boxes);
+        }
     }
 }
