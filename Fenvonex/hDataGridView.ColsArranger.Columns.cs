@@ -66,7 +66,7 @@ namespace Fenvonex
                                 {
                                     // Every column needs a row whose OldName equals its current
                                     // name. Otherwise First throws and the catch at the end
-                                    // silently ends the commit.
+                                    // ends the commit and shows the error.
                                     string NewColName = curDt.Rows.Cast<DataRow>().First(x =>
                                     {
                                         return (x["OldName"].MyToString() == columnsToRemove[i].Name);
@@ -153,9 +153,9 @@ namespace Fenvonex
                         srv.OnComponentChanged(liveDataGridView, memberDesc, null, null);
                     }
                 }
-                catch
+                catch (Exception myException)
                 {
-
+                    MessageBox.Show(myException.ToString(), "EXCEPTION / CommitColumnChanges");
                 }
             }
 
