@@ -1495,7 +1495,7 @@ namespace Fenvonex
                     if (InGetCheckCacheFirst && (TempVal = Settings.InCache[SettingName, CreateWithDefValIfNotExist: false, ForCurrentUser: ForCurrentUser, ReturnDbNullIfDefValIsNull: true]) != DBNull.Value) { return TempVal; }
                     var ResVal = (SerializeValue ? new Settings().GetSettingObjectField(SettingName, ForCurrentUser: ForCurrentUser, DefaultValue: DefaultValue) : Settings.GetSettingRaw(SettingName, DefaultValue, ColNameToGet: _CurClassMainTableValCol1, ForCurrentUser: ForCurrentUser));
                     if (ResVal.IsOk && InGetAlsoSetCache)
-                        Settings.InCache[SettingName] = ResVal.Value;
+                        Settings.InCache[SettingName, ForCurrentUser: ForCurrentUser] = ResVal.Value;
                     return ResVal.Value;
                 }
                 set
