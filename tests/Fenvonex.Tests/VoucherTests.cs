@@ -432,5 +432,21 @@ namespace Fenvonex.Tests
                 r.Cells[c("Hesab")].Value = hid; r.Cells[c("Kol")].Value = hid; r.Cells[c("Bed")].Value = bed; r.Cells[c("Bes")].Value = bes;
             }
         }
+
+        // In the voucher window, a saved row's final moein (the code after its kol) cleared leaves the row on its kol, and
+        // a row's tafzil cleared leaves it on its kol and moein: the row's account no longer holds the cleared part.
+        [Fact]
+        public void ClearedAccountLevelIsTakenOutOfTheRowsAccount()
+        {
+            var id = SaveVoucher(("101002", 1000, 0), ("102003004", 0, 1000));
+            InVoucherWindow(id, (frm, dgv) =>
+            {
+                string c(string name) => Get<DataGridViewColumn>(frm, name).Name;
+                var rows = new[] { "101002", "102003004" }.Select(h => dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[c("cTgtHsb")].Value.MyToString() == h)).ToArray();
+                rows[0].Cells[c("cAzMNhy")].Value = "";
+                rows[1].Cells[c("cAzTfzl")].Value = "";
+                Assert.Equal(new[] { "101", "102003" }, rows.Select(r => r.Cells[c("cTgtHsb")].Value.MyToString()));
+            });
+        }
     }
 }
