@@ -349,6 +349,12 @@ namespace Fenvonex
                     var moeinh = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzKoll.Name].Value) + mnh;
                     hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = moeinh;
                 }
+                else
+                {
+                    // A cleared final-level value leaves the row on its first-level code alone.
+                    var koll = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzKoll.Name].Value);
+                    if (koll != "") hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = koll;
+                }
             }
             else if (e.ColumnIndex == cTgtHsb.Index)
             {
