@@ -324,6 +324,13 @@ namespace Fenvonex
                     hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = tafzil;
                     hDataGridView1[cAzMNhy.Index, e.RowIndex].Value = pr.Parent_Moein_Nahayi;
                 }
+                else
+                {
+                    // A cleared third level leaves the row on its first two levels.
+                    String moen = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzKoll.Name].Value)
+                                + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzMoen.Name].Value);
+                    if (moen != "") hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = moen;
+                }
             }
             else if (e.ColumnIndex == cAzJozz.Index)
             {
@@ -337,6 +344,14 @@ namespace Fenvonex
                     (String GParent,  String koll_id,String Parent,  String moen_id,String Parent_Moein,  String Parent_Moein_Nahayi) pr = Globals.mdah.ExtractHIDPartsAsKolMoeinTafzilJozMoeinNahayi(joz);
                     hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = joz;
                     hDataGridView1[cAzMNhy.Index, e.RowIndex].Value = pr.Parent_Moein_Nahayi;
+                }
+                else
+                {
+                    // A cleared fourth level leaves the row on its first three levels.
+                    String tafzil = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzKoll.Name].Value)
+                                  + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzMoen.Name].Value)
+                                  + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzTfzl.Name].Value);
+                    if (tafzil != "") hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = tafzil;
                 }
             }
             else if (e.ColumnIndex == cAzMNhy.Index)
