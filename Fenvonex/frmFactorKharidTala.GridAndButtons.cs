@@ -128,29 +128,27 @@ namespace Fenvonex
             }
             else if (e.ColumnIndex == cAyar.Index)
             {
-                decimal Ayar = MyExtensionMethods.MyToDecimal(hDataGridView1.CurrentRow.Cells[cAyar.Name].Value);
+                decimal Ayar = MyExtensionMethods.MyToDecimal(r.Cells[cAyar.Name].Value);
                 // Rate scales linearly with karat against 750 as the reference fineness, and the
                 // fraction is dropped. With a day rate of 2,000,000 and karat 900, the price is
-                // 900 / 750 * 2,000,000 = 2,400,000. Karat 0 or blank gives 0. This reads and
-                // writes CurrentRow, not row e.RowIndex, so it relies on the edited row being the
-                // current one.
-                hDataGridView1.CurrentRow.Cells[cNerkh.Name].Value = Math.Truncate(Ayar / 750 * hftbNerkheRoozeTala.NumericValue);
+                // 900 / 750 * 2,000,000 = 2,400,000. Karat 0 or blank gives 0.
+                r.Cells[cNerkh.Name].Value = Math.Truncate(Ayar / 750 * hftbNerkheRoozeTala.NumericValue);
             }
             else if (e.ColumnIndex == cNerkh.Index)
             {
                 // Fee per unit is the rate plus the making charge. Either side that is blank
                 // counts as 0.
-                hDataGridView1.CurrentRow.Cells[cFee.Name].Value = MyExtensionMethods.MyToDecimal(hDataGridView1.CurrentRow.Cells[cNerkh.Name].Value) + MyExtensionMethods.MyToDecimal(hDataGridView1.CurrentRow.Cells[cOjrat.Name].Value);
+                r.Cells[cFee.Name].Value = MyExtensionMethods.MyToDecimal(r.Cells[cNerkh.Name].Value) + MyExtensionMethods.MyToDecimal(r.Cells[cOjrat.Name].Value);
             }
             else if (e.ColumnIndex == cOjratDarsad.Index)
             {
-                decimal OjratDarsad = MyExtensionMethods.MyToDecimal(hDataGridView1.CurrentRow.Cells[cOjratDarsad.Name].Value);
+                decimal OjratDarsad = MyExtensionMethods.MyToDecimal(r.Cells[cOjratDarsad.Name].Value);
                 if (OjratDarsad > 0)
-                    hDataGridView1.CurrentRow.Cells[cOjrat.Name].Value = Math.Truncate(OjratDarsad * hftbNerkheRoozeTala.NumericValue / 100);
+                    r.Cells[cOjrat.Name].Value = Math.Truncate(OjratDarsad * hftbNerkheRoozeTala.NumericValue / 100);
             }
             else if (e.ColumnIndex == cOjrat.Index)
             {
-                hDataGridView1.CurrentRow.Cells[cFee.Name].Value = MyExtensionMethods.MyToDecimal(hDataGridView1.CurrentRow.Cells[cNerkh.Name].Value) + MyExtensionMethods.MyToDecimal(hDataGridView1.CurrentRow.Cells[cOjrat.Name].Value);
+                r.Cells[cFee.Name].Value = MyExtensionMethods.MyToDecimal(r.Cells[cNerkh.Name].Value) + MyExtensionMethods.MyToDecimal(r.Cells[cOjrat.Name].Value);
             }
             else if (e.ColumnIndex == cOftDarsad.Index)
             {
