@@ -138,9 +138,9 @@ namespace Fenvonex
             else if (e.ColumnIndex == cAyar.Index)
             {
                 //تغییر پارامتر عیار
-                decimal Ayar = hDataGridView1.CurrentRow.Cells[cAyar.Name].Value.MyToDecimal();
+                decimal Ayar = hDataGridView1.Rows[e.RowIndex].Cells[cAyar.Name].Value.MyToDecimal();
                 //محاسبه نرخ از نرخ روز با توجه به عیار
-                hDataGridView1.CurrentRow.Cells[cNerkh.Name].Value = Math.Truncate(Ayar / 750 * hftbNerkheRoozeTala.NumericValue);
+                hDataGridView1.Rows[e.RowIndex].Cells[cNerkh.Name].Value = Math.Truncate(Ayar / 750 * hftbNerkheRoozeTala.NumericValue);
             }
             else if (e.ColumnIndex == cFee.Index)
             {
@@ -150,22 +150,22 @@ namespace Fenvonex
             else if (e.ColumnIndex == cNerkh.Index)
             {
                 //تغییر پارامتر نرخ
-                hDataGridView1.CurrentRow.Cells[cFee.Name].Value = hDataGridView1.CurrentRow.Cells[cNerkh.Name].Value.MyToDecimal() + hDataGridView1.CurrentRow.Cells[cOjrat.Name].Value.MyToDecimal();
+                hDataGridView1.Rows[e.RowIndex].Cells[cFee.Name].Value = hDataGridView1.Rows[e.RowIndex].Cells[cNerkh.Name].Value.MyToDecimal() + hDataGridView1.Rows[e.RowIndex].Cells[cOjrat.Name].Value.MyToDecimal();
             }
             else if (e.ColumnIndex == cOjratDarsad.Index)
             {
                 //تغییر پارامتر درصد اجرت
-                decimal ojratdarsad = hDataGridView1.CurrentRow.Cells[cOjratDarsad.Name].Value.MyToDecimal();
+                decimal ojratdarsad = hDataGridView1.Rows[e.RowIndex].Cells[cOjratDarsad.Name].Value.MyToDecimal();
                 // A zero or negative percent leaves the existing per-gram making charge untouched,
                 // so a charge typed directly survives clearing the percent. Example: 7 percent of
                 // a daily rate of 2,000,000 gives 140,000 per gram, fractions dropped.
                 if (ojratdarsad > 0)
-                    hDataGridView1.CurrentRow.Cells[cOjrat.Name].Value = Math.Truncate((ojratdarsad * hftbNerkheRoozeTala.NumericValue / 100));//اجرت هر گرم از کالا
+                    hDataGridView1.Rows[e.RowIndex].Cells[cOjrat.Name].Value = Math.Truncate((ojratdarsad * hftbNerkheRoozeTala.NumericValue / 100));//اجرت هر گرم از کالا
             }
             else if (e.ColumnIndex == cOjrat.Index)
             {
                 //تغییر پارامتر اجرت
-                hDataGridView1.CurrentRow.Cells[cFee.Name].Value = hDataGridView1.CurrentRow.Cells[cNerkh.Name].Value.MyToDecimal() + hDataGridView1.CurrentRow.Cells[cOjrat.Name].Value.MyToDecimal();
+                hDataGridView1.Rows[e.RowIndex].Cells[cFee.Name].Value = hDataGridView1.Rows[e.RowIndex].Cells[cNerkh.Name].Value.MyToDecimal() + hDataGridView1.Rows[e.RowIndex].Cells[cOjrat.Name].Value.MyToDecimal();
             }
             else if (e.ColumnIndex == cMablagheSood.Index)
             {
