@@ -82,7 +82,7 @@ namespace Fenvonex
                 sanadID = mdaf.GetSanadID(factorID);
                 btnSave.Tag = factorID;
                 // The old invoice is removed and then written again under the same ID. Its result
-                // is not checked, and nothing below undoes it if a later call fails.
+                // is not checked; a header that is not saved then stops the edit below.
                 mdaf.DeleteFactorForUpdate(factorID);
                 // The two conditional amounts split the net balance by direction. With outgoing
                 // 500 and incoming 300, the first is 200 and the second 0; with outgoing 300 and
@@ -92,6 +92,13 @@ namespace Fenvonex
                                  hftbJameSadereh.NumericValue - hftbJameVaredeh.NumericValue > decimal.Zero ? hftbJameSadereh.NumericValue - hftbJameVaredeh.NumericValue : decimal.Zero,
                                  hftbJameVaredeh.NumericValue - hftbJameSadereh.NumericValue > decimal.Zero ? hftbJameVaredeh.NumericValue - hftbJameSadereh.NumericValue : decimal.Zero,
                                  "", hftbTozihat.Text);
+
+                // A header not saved writes no row, stock row or voucher.
+                if (!retVal)
+                {
+                    MyMessageBox.ShowFainlureMessage("ثبت تغییرات فاکتور");
+                    return;
+                }
 
                 // Save first datagridview
                 for (int i = 0; i < hDataGridView1.Rows.Count; i++)
