@@ -30,12 +30,12 @@ namespace Fenvonex
 
             dgvTol.RowsAsList.ForEach(x =>
             {
-                // The totals from every production row are summed. A material row shared by
-                // several production rows is recalculated once for each of them, so the returned
-                // total can count it more than once.
-                var rr = CalcAndSetTedadMasrafBasedOnTedadTolid(JustForVahed2: JustForVahed2, arRowIndex4Tolid: x.Index);
-                RetVal = (TotTedad1: RetVal.Item1 + rr.TotTedad1, TotTedad2: RetVal.Item2 + rr.TotTedad2);
+                // A material row shared by several production rows is recalculated once for each
+                // of them, so the totals are taken from the material rows below, each once.
+                CalcAndSetTedadMasrafBasedOnTedadTolid(JustForVahed2: JustForVahed2, arRowIndex4Tolid: x.Index);
             });
+            dgvMas.RowsAsEnumerable.Where(x => x.Cells[cMas_RelatedTolidRows.Index].Tag is List<DataGridViewRow>).ToList().ForEach(x =>
+                RetVal = (TotTedad1: RetVal.Item1 + x.Cells[cMas_Tedad1.Index].Value.MyToDecimal(), TotTedad2: RetVal.Item2 + x.Cells[cMas_Tedad2.Index].Value.MyToDecimal()));
             _Loading = false;
             return RetVal;
         }
