@@ -43,6 +43,7 @@ namespace Fenvonex
         private (decimal TotTedad1, decimal TotTedad2) CalcAndSetTedadMasrafBasedOnTedadTolid(bool JustForVahed2, params int[] arRowIndex4Tolid)
         {
             var RetVal = (TotTedad1: 0m, TotTedad2: 0m);
+            var doneMasRows = new HashSet<int>();
             foreach (var curTolRowIndex in arRowIndex4Tolid)
             {
                 var curTolDgr = dgvTol[curTolRowIndex];
@@ -52,9 +53,11 @@ namespace Fenvonex
                 { return RetVal; }
 
                 // Every material row whose related production rows include this row is
-                // recalculated in full, including its contributions from other production rows.
+                // recalculated in full, including its contributions from other production rows,
+                // so one already done for an earlier row of the list is not done or added again.
                 dgvMas.RowsValueForColumnWithIndex(cMas_RelatedTolidRows).Where(x => true == (x.Item3.Tag as List<DataGridViewRow>)?.Contains(curTolDgr)).ToList().ForEach(x =>
                 {
+                    if (!doneMasRows.Add(x.Item1)) return;
                     var rr = CalcAndSetTedadMasrafBasedOnTedadTolid4MasrafRow(x.Item1, null, null, null);
                     RetVal = (TotTedad1: RetVal.Item1 + rr.TotTedad1, TotTedad2: RetVal.Item2 + rr.TotTedad2);
                 });
