@@ -324,6 +324,13 @@ namespace Fenvonex
                     hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = tafzil;
                     hDataGridView1[cAzMNhy.Index, e.RowIndex].Value = pr.Parent_Moein_Nahayi;
                 }
+                else
+                {
+                    // A cleared third level leaves the row on its first two levels.
+                    String moen = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzKoll.Name].Value)
+                                + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzMoen.Name].Value);
+                    if (moen != "") hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = moen;
+                }
             }
             else if (e.ColumnIndex == cAzJozz.Index)
             {
@@ -338,6 +345,14 @@ namespace Fenvonex
                     hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = joz;
                     hDataGridView1[cAzMNhy.Index, e.RowIndex].Value = pr.Parent_Moein_Nahayi;
                 }
+                else
+                {
+                    // A cleared fourth level leaves the row on its first three levels.
+                    String tafzil = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzKoll.Name].Value)
+                                  + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzMoen.Name].Value)
+                                  + MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzTfzl.Name].Value);
+                    if (tafzil != "") hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = tafzil;
+                }
             }
             else if (e.ColumnIndex == cAzMNhy.Index)
             {
@@ -348,6 +363,12 @@ namespace Fenvonex
                     // suffix prefixed with the first-level segment only.
                     var moeinh = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzKoll.Name].Value) + mnh;
                     hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = moeinh;
+                }
+                else
+                {
+                    // A cleared final-level value leaves the row on its first-level code alone.
+                    var koll = MyConvert.ToString(hDataGridView1.Rows[e.RowIndex].Cells[cAzKoll.Name].Value);
+                    if (koll != "") hDataGridView1[cTgtHsb.Index, e.RowIndex].Value = koll;
                 }
             }
             else if (e.ColumnIndex == cTgtHsb.Index)
