@@ -28,14 +28,9 @@ namespace Fenvonex
                 x.Cells[cMas_Tedad2.Index].Value = 0;
             });
 
-            dgvTol.RowsAsList.ForEach(x =>
-            {
-                // A material row shared by several production rows is recalculated once for each
-                // of them, so the totals are taken from the material rows below, each once.
-                CalcAndSetTedadMasrafBasedOnTedadTolid(JustForVahed2: JustForVahed2, arRowIndex4Tolid: x.Index);
-            });
-            dgvMas.RowsAsEnumerable.Where(x => x.Cells[cMas_RelatedTolidRows.Index].Tag is List<DataGridViewRow>).ToList().ForEach(x =>
-                RetVal = (TotTedad1: RetVal.Item1 + x.Cells[cMas_Tedad1.Index].Value.MyToDecimal(), TotTedad2: RetVal.Item2 + x.Cells[cMas_Tedad2.Index].Value.MyToDecimal()));
+            // All production rows at once: a material row shared by several of them is
+            // recalculated and added once.
+            RetVal = CalcAndSetTedadMasrafBasedOnTedadTolid(JustForVahed2: JustForVahed2, arRowIndex4Tolid: dgvTol.RowsAsList.Select(x => x.Index).ToArray());
             _Loading = false;
             return RetVal;
         }
